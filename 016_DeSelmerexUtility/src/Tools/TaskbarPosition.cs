@@ -1,0 +1,11 @@
+namespace De.Selmerex.Utility.Tools
+{
+    public enum TaskbarPosition
+    {
+        Unknown = -1,
+        Left,
+        Top,
+        Right,
+        Bottom,
+    }
+}

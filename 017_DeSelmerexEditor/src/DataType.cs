@@ -1,0 +1,10 @@
+namespace De.Selmerex.Editor
+{
+    public enum DataType
+    {
+        /// <summary>
+        /// Kinds of editor data.
+        /// </summary>
+        Vectors, Drills
+    }
+}

@@ -1,0 +1,11 @@
+namespace De.Selmerex.Editor
+{
+    /// <summary>
+    /// Status values about editor data.
+    /// </summary>
+    public enum EditorStatus:int
+    {
+        DataChanged,
+        RadiusListDeleted
+    }
+}

@@ -1,0 +1,17 @@
+namespace norraRia.easyMarker.Interop
+{
+	/// <summary>
+	/// Pixels is the first member, so unset values default to Pixels.
+	/// </summary>
+	public enum eMObjectSpaceType
+	{
+		/// <summary>
+		/// input/output values in image pixels
+		/// </summary>
+		Pixels,
+		/// <summary>
+		/// input/output values in image milimeters
+		/// </summary>
+		Milimeters
+	};
+}

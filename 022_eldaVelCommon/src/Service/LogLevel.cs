@@ -1,0 +1,11 @@
+namespace eldaVel.Common.Service
+    {
+    /// <summary>
+    /// Severity levels used when writing log entries.
+    /// </summary>
+    public enum LogLevel
+        {
+        Info,
+        Error
+        }
+    }

@@ -1,0 +1,117 @@
+using De.Selmerex.NorraRia.Attributes;
+using De.Selmerex.NorraRia.Events;
+using De.Selmerex.NorraRia.SMC5D.Positions;
+using De.Selmerex.SMC5D.Basics;
+using De.Selmerex.SMC5D.Move;
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace De.Selmerex.NorraRia.SimpleMacro.Commands
+{
+    /// <summary>
+    /// Macro step that moves X and Y together to absolute target values at one speed. SMCStatus is
+    /// Moving from Start until the Location reports a new status.
+    /// </summary>
+    [Serializable()]
+    public class SimplePositionXY : I_SimpleMacroExecute
+    {
+        private NorraRiaApp myParent;
+
+        [MyDisplayName("Property_Description")]
+        public string Description { get; set; }
+
+        /// <summary>
+        /// Speed defaults to zero; it is cast to double and passed unchanged to the step list.
+        /// </summary>
+        private decimal mySpeed = decimal.Zero;
+        [MyDisplayName("Property_Speed")]
+        public decimal Speed
+        {
+            get
+            {
+                return mySpeed;
+            }
+            set
+            {
+                mySpeed = value;
+            }
+        }
+
+        public decimal X { get; set; } = decimal.Zero;
+        public decimal Y { get; set; } = decimal.Zero;
+
+        private Location myLocation;
+        public void Start(NorraRiaApp aParent)
+        {
+            // Set before the move starts so a caller polling SMCStatus never sees the previous
+            // state while the move is being queued.
+            SMCStatus = SMCStatus.Moving;
+
+            myParent = aParent;
+
+            // The step list starts from the connector's current global position, so X and Y are
+            // targets rather than offsets.
+            var steps = new StepList(myParent.Document.Connector.GlobPosition,
+                myParent.Document.Connector.SMCSettings);
+            steps.AddXY((double)X, (double)Y, (double)Speed);
+
+            myLocation = new Location(myParent, true);
+            // Subscribed before Move so no status change raised during the move is lost.
+            myLocation.OnStatusEventHandler += TheLocation_OnStatusEventHandler;
+            myLocation.Move(steps);
+        }
+
+        private void TheLocation_OnStatusEventHandler(object source, StatusEventArgs e)
+        {
+            // Mirrors the Location status on every event; the handler stays attached until
+            // Dispose.
+            SMCStatus = myLocation.Status;
+        }
+
+        [Browsable(false)]
+        [XmlIgnore]
+        public SMCStatus SMCStatus { get; protected set; }
+        /// <summary>
+        /// Abort before Start does nothing, because myLocation is still null.
+        /// </summary>
+        public void Abort()
+        {
+            if (myLocation != null)
+            {
+                myLocation.Abort();
+            }
+        }
+
+        public void Dispose()
+        {
+            if (myLocation != null)
+            {
+                myLocation.OnStatusEventHandler -= TheLocation_OnStatusEventHandler;
+            }
+        }
+
+        [Browsable(false)]
+        public string CommandName
+        {
+            get
+            {
+                return "MoveToPositionXY";
+            }
+        }
+
+        [Browsable(false)]
+        public bool Value
+        {
+            get
+            {
+                return myValue;
+            }
+            set
+            {
+                myValue = value;
+            }
+        }
+        private bool myValue = true;
+    }
+}

@@ -1,0 +1,31 @@
+/// <summary>
+/// Echo of a write to multiple registers (0x10). Payload bytes 1–4 hold the start address and
+/// quantity, big-endian.
+/// </summary>
+public class HoldingRegisterWriteConfirmation : IModbusResponse
+{
+    public ushort TransactionId { get; set; }
+    public ushort StartAddress { get; set; }
+    public ushort Quantity { get; set; }
+
+    public static HoldingRegisterWriteConfirmation Parse(byte[] header, byte[] payload)
+    {
+        return new HoldingRegisterWriteConfirmation
+        {
+            TransactionId = (ushort)((header[0] << 8) | header[1]),
+            StartAddress = (ushort)((payload[1] << 8) | payload[2]),
+            Quantity = (ushort)((payload[3] << 8) | payload[4])
+        };
+    }
+
+    public string GetValue()
+    {
+        return $"Count={Quantity}";
+    }
+
+    public override string ToString()
+    {
+        return $"TxId: {TransactionId}, WriteConfirmation: Start={StartAddress}, Count={Quantity}";
+    }
+
+}

@@ -1,0 +1,25 @@
+using System.Xml.Serialization;
+
+namespace De.Selmerex.SMC5D.Settings
+{
+    public enum Z2Mode
+    {
+        Z2ToA, Z2ToB, Z2ToC
+    }
+
+    public enum SMC
+    {
+        /// <summary>
+        /// XmlEnum stores the numeric text, so renaming members keeps stored settings readable.
+        /// </summary>
+        [XmlEnum("0")]
+        SMC5D_P32 = 0,
+        [XmlEnum("1")]
+        SMC5D_M4 = 1
+    }
+
+    public enum AAxisUnit
+    {
+        AMM, AGrad
+    }
+}

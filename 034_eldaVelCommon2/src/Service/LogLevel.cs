@@ -1,0 +1,8 @@
+namespace eldaVel.Common2.Service
+{
+    public enum LogLevel
+    {
+        Info,
+        Error
+    }
+}
