@@ -26,10 +26,11 @@ using Newtonsoft.Json;
 				/// <exception cref="UriFormatException">Thrown when <paramref name="baseUrl"/> is not a valid URI.</exception>
 				public LicenseApiClient(string baseUrl)
 				{
-					// new Uri throws UriFormatException for a malformed or relative baseUrl.
+					// new Uri throws UriFormatException for a malformed or relative baseUrl. The
+					// app setting "LicenseServerUrl", where given, points the client at another server.
 					_httpClient = new HttpClient
 					{
-						BaseAddress = new Uri(baseUrl)
+						BaseAddress = new Uri(System.Configuration.ConfigurationManager.AppSettings["LicenseServerUrl"] ?? baseUrl)
 					};
 					_httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 				}

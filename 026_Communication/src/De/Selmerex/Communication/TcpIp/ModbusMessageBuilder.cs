@@ -1,4 +1,3 @@
-using S7.StructIO.Modbus;
 using System;
 using System.Text;
 using System.Collections.Generic;

@@ -103,32 +103,4 @@ namespace De.Selmerex.Communication.TcpIp
 
 
     }
-
-    /// <summary>
-    /// Normaler Klient, der auf Modbus oder TCP hört.
-    /// </summary>
-    public enum TcpClientMode
-    {
-        /// <summary>
-        /// Die Daten kommen für den Sensor rein präpariert
-        /// </summary>
-        Receiver = 1,
-
-        /// <summary>
-        /// O->1 und 1->0 werden umgewandelt
-        /// </summary>
-        Mode1 = 2,
-        /// <summary>
-        /// 1 ->0 als Rising-Edge emulieren
-        /// </summary>
-        Mode2 = 3,
-        /// <summary>
-        /// 0-> 1 als Falling-Edge emulieren
-        /// </summary>
-        Mode3 = 4,
-        /// <summary>
-        /// 0->1 und 1->0 umwandeln (bei jedem puls)
-        /// </summary>
-        Mode4 = 5,
-    }
 }

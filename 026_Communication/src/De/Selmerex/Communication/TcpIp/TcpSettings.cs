@@ -23,7 +23,9 @@ namespace De.Selmerex.Communication.TcpIp
         [XmlEnum("1")]
         ModbusTcp = 1,      
         [XmlEnum("2")]
-        S7PLC= 2    
+        S7PLC= 2,
+        [XmlEnum("3")]
+        ListenOnly = 3
     }
 
     /// <summary>
