@@ -237,7 +237,7 @@ namespace norraRia.cncDroid
 					BaseCommand err = null;
 					// The response and any error are dropped, so a waiting send only blocks the
 					// caller for up to TCPResponseTimeSec seconds.
-					_communicationService.SendAndWaitForResponse(c.CommunicationChannel, cmd, _settings.TCPResponseTimeSec * 1000, out err);
+					_communicationService.SendAndWaitForResponse(c.CommunicationChannel, cmd, _settings.TCPResponseTimeSec * 1000, ref err);
 				}
 				else
 				{
@@ -357,7 +357,7 @@ namespace norraRia.cncDroid
 				// negotiation finishes.
 				var resp = _commandManager.GetOrCreateCommand<ErrorCommand>(cl.ProtocolVersion);
 				resp.SourceId = e.ReceivedCommand.Id;
-				resp.Error = ErrorType.InvalidCommand;
+				resp.Error = ErrorType.UnhandledCommandReceived;
 				_communicationService.Send(cl.CommunicationChannel, resp);
 				return;
 			}
@@ -399,14 +399,14 @@ namespace norraRia.cncDroid
 					//the client speaks - one will reply with an error
 					var cmdQ = _commandManager.GetOrCreateCommand<GetProtocolVersionCommand>(1);
 					BaseCommand resp = null;
-					var res = _communicationService.SendAndWaitForResponse(client.CommunicationChannel, cmdQ, _settings.TCPResponseTimeSec * 1000, out resp);
-					if (res == SendCommandResult.OK)
+					var res = _communicationService.SendAndWaitForResponse(client.CommunicationChannel, cmdQ, _settings.TCPResponseTimeSec * 1000, ref resp);
+					if (res == SendCommandResult.SendSuccessResponseReceived)
 					{
 						if (resp is ErrorCommand)
 						{
 							var cmdError = (ErrorCommand)resp;
 							//GT protocol version not implemented? => client supports legacy protocol version (1) only!
-							if (cmdError.Error == ErrorType.NotImplemented)
+							if (cmdError.Error == ErrorType.UnknownCommandType)
 							{
 								_logger.WarnFormat("Received error cmd while getting protocol version: {0} - setting LEGACY protocol version: {1}", cmdError.Error, ProtocolVersions.Version1);
 								return ProtocolVersions.Version1;
@@ -456,8 +456,8 @@ namespace norraRia.cncDroid
 					//send hello
 					var helloCommand = _commandManager.GetOrCreateCommand<HelloCommand>(c.ProtocolVersion);
 					BaseCommand resp = null;
-					var helloRes = _communicationService.SendAndWaitForResponse(client.CommunicationChannel, helloCommand, _settings.TCPResponseTimeSec * 1000, out resp);
-					if (helloRes == SendCommandResult.OK)
+					var helloRes = _communicationService.SendAndWaitForResponse(client.CommunicationChannel, helloCommand, _settings.TCPResponseTimeSec * 1000, ref resp);
+					if (helloRes == SendCommandResult.SendSuccessResponseReceived)
 					{
 						//and actually interpret the RESPONSE
 						if (resp is ErrorCommand)

@@ -18,6 +18,8 @@ namespace norraRia.cncDroid.Interop
         /// <summary>
         /// Stop state
         /// </summary>
-        Stop = 2
+        Stop = 2,
+
+        Release = Stop
     }
 }

@@ -10,6 +10,10 @@ namespace norraRia.cncDroid.Interop
         /// </summary>
         None = 0,
 
-        DefaultRingtone = 1
+        DefaultRingtone = 1,
+
+        Info = 2,
+
+        Warning = 3
     }
 }

@@ -11,6 +11,10 @@ namespace norraRia.cncDroid.Interop
 
         Job = 2,
 
-        JobPaused = 3
+        JobPaused = 3,
+
+        Running = Job,
+
+        Idle = Manual
     }
 }

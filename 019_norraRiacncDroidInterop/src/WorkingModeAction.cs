@@ -14,6 +14,8 @@ namespace norraRia.cncDroid.Interop
 
         Pause = 2,
 
-        Resume = 3
+        Resume = 3,
+
+        AbortProcessing = Esc
     }
 }

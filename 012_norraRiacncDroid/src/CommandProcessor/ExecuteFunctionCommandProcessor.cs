@@ -28,7 +28,7 @@ namespace norraRia.cncDroid.CommandProcessor
         public SendCommandResult ProcessCommand(cncDroidClient client, cncDroidModule module, norraRia.cncDroid.Interop.InorraRiaStateProvider norraRiaStateProvider, BaseCommand cmd, IList<BaseCommand> sentCmd) {
             var myCmd = cmd as ExecuteFunctionCommand;
             if (myCmd == null) {
-                return SendCommandResult.UnknownError;
+                return SendCommandResult.SendUnknownError;
             }
             var resCmd = _commandManager.GetOrCreateCommand<ExecuteFunctionResponseCommand>(client.ProtocolVersion);
             resCmd.SourceId = cmd.Id;

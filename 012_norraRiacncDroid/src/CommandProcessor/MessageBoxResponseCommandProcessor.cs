@@ -28,14 +28,14 @@ namespace norraRia.cncDroid.CommandProcessor
         public SendCommandResult ProcessCommand(cncDroidClient client, cncDroidModule module, norraRia.cncDroid.Interop.InorraRiaStateProvider norraRiaStateProvider, BaseCommand cmd, IList<BaseCommand> sentCmd) {
             var myCmd = cmd as ShowMessageBoxResponseCommand;
             if (myCmd == null) {
-                return SendCommandResult.UnknownError;
+                return SendCommandResult.SendUnknownError;
             }
 
             // Nothing is added to sentCmd because this is itself a response.
             module.onMessageBoxResponseRecevied(client, myCmd.ButtonId);
 
             // Always Ok once the type matches, whatever the module does with the button id.
-            return SendCommandResult.Ok;
+            return SendCommandResult.Success;
         }
     }
 }

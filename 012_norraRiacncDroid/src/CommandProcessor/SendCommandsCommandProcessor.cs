@@ -29,7 +29,7 @@ namespace norraRia.cncDroid.CommandProcessor
             var myCmd = cmd as SendCommandsCommand;
             // A command of another type yields UnknownError and sends nothing.
             if (myCmd == null) {
-                return SendCommandResult.UnknownError;
+                return SendCommandResult.SendUnknownError;
             }
 
             // The module is notified before the reply, so the client is acknowledged only after

@@ -28,7 +28,7 @@ namespace norraRia.cncDroid.CommandProcessor
         public SendCommandResult ProcessCommand(cncDroidClient client, cncDroidModule module, norraRia.cncDroid.Interop.InorraRiaStateProvider norraRiaStateProvider, BaseCommand cmd, IList<BaseCommand> sentCmd) {
             var myCmd = cmd as SetManualMoveStateCommand;
             if (myCmd == null) {
-                return SendCommandResult.UnknownError;
+                return SendCommandResult.SendUnknownError;
             }
 
             // State and direction are cast without validation, so out-of-range values reach the

@@ -28,7 +28,7 @@ namespace norraRia.cncDroid.CommandProcessor
         public SendCommandResult ProcessCommand(cncDroidClient client, cncDroidModule module, norraRia.cncDroid.Interop.InorraRiaStateProvider norraRiaStateProvider, BaseCommand cmd, IList<BaseCommand> sentCmd) {
             var myCmd = cmd as SetWorkingModeActionCommand;
             if (myCmd == null) {
-                return SendCommandResult.UnknownError;
+                return SendCommandResult.SendUnknownError;
             }
 
             // The numeric action is cast straight to the enum with no range check.

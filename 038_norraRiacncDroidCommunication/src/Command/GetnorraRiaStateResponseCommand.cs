@@ -9,8 +9,8 @@ namespace norraRia.cncDroid.Communication.Command
             get
             {
                 // The base SourceId, then 16 for the X and Y doubles, 1 for mode, 1 for progress,
-                // and 4 for the time Int32. String sizes are added without their 4-byte prefixes.
-                int ret = base.PayloadSize + 16 + 1 + 1 + 4;
+                // and 4 for the time Int32, and 4 for each string's length prefix.
+                int ret = base.PayloadSize + 16 + 1 + 1 + 4 + 3 * 4;
                 ret += getStringBytesLen(CurrentLine);
                 ret += getStringBytesLen(CurrentTool);
                 ret += getStringBytesLen(CurrentFileName);
@@ -24,7 +24,7 @@ namespace norraRia.cncDroid.Communication.Command
                 if (ProtocolVersion >= 4)
                 {
                     // WorkingModeDescription is on the wire only from version 4.
-                    ret += getStringBytesLen(WorkingModeDescription);
+                    ret += 4 + getStringBytesLen(WorkingModeDescription);
                 }
 
                 return ret;

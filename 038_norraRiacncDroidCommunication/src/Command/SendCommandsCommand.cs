@@ -18,8 +18,8 @@ namespace norraRia.cncDroid.Communication.Command
         {
             get
             {
-                // The 4-byte length prefixes of the two strings are not counted here.
-                int ret = 0;
+                // Both strings with their 4-byte length prefixes.
+                int ret = 2 * 4;
                 ret += getStringBytesLen(FileName);
                 ret += getStringBytesLen(Commands);
                 return ret;

@@ -24,14 +24,13 @@ namespace norraRia.cncDroid.Communication.Command
         public PlaySoundType PlaySoundType { get; set; }
 
         /// <summary>
-        /// Counts only string bytes, without their 4-byte prefixes, plus 2 sound bytes from version
-        /// 3.
+        /// Counts the six strings with their 4-byte prefixes, plus 2 sound bytes from version 3.
         /// </summary>
         public override int PayloadSize
         {
             get
             {
-                var ret = 0;
+                var ret = 6 * 4;
                 ret += getStringBytesLen(Title);
                 ret += getStringBytesLen(Content);
                 ret += getStringBytesLen(Button1Label);
