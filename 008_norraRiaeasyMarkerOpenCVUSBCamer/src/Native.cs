@@ -46,7 +46,7 @@ namespace norraRia.easyMarker.OpenCVUSBCameraInterface
 
             // The native call fills rawImageInfo in place; it reads the last grabbed frame and
             // does not grab a new one.
-            if (GetCurrentCameraImage(ref rawImageInfo) != (int)OperationStatus.Ok)
+            if (GetCurrentCameraImage(ref rawImageInfo) != (int)OperationStatus.Success)
                 return null;
 
             ret.RawImage = rawImageInfo;

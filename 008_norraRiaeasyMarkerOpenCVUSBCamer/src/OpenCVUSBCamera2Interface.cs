@@ -49,7 +49,7 @@ namespace norraRia.easyMarker.OpenCVUSBCameraInterface
         {
             // Opens device index 1, the second webcam, at a fixed 640×480; true only on an Ok
             // status.
-            return (Native.InitCameraCapture(640, 480, 1) == (int)OperationStatus.Ok);
+            return (Native.InitCameraCapture(640, 480, 1) == (int)OperationStatus.Success);
         }
 
         public OperationStatus UpdateCameraImage()

@@ -48,7 +48,7 @@ namespace norraRia.easyMarker.OpenCVUSBCameraInterface
         {
             // Opens device index 0, the first webcam, at a fixed 640×480; true only on an Ok
             // status.
-            return (Native.InitCameraCapture(640, 480, 0) == (int)OperationStatus.Ok);
+            return (Native.InitCameraCapture(640, 480, 0) == (int)OperationStatus.Success);
         }
 
         public OperationStatus UpdateCameraImage()

@@ -12,6 +12,10 @@ namespace norraRia.easyMarker.Interop
 		/// <summary>
 		/// input/output values in image milimeters
 		/// </summary>
-		Milimeters
+		Milimeters,
+		/// <summary>
+		/// input/output values in machine workplace milimeters
+		/// </summary>
+		Workplace
 	};
 }

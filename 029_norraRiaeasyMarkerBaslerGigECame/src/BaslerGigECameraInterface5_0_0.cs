@@ -419,7 +419,7 @@ namespace norraRia.easyMarker.BaslerGigECameraInterface5_0_0
                 }
                 // Even when a reconnect succeeds this call reports Error; the first frame can only
                 // arrive on a later call.
-                return norraRia.easyMarker.Interop.Settings.OperationStatus.Error;
+                return norraRia.easyMarker.OperationStatus.Error;
             }
 
             if (_hGrab.IsValid)
@@ -447,7 +447,7 @@ namespace norraRia.easyMarker.BaslerGigECameraInterface5_0_0
                         Dispose();
                     }
 
-                    return norraRia.easyMarker.Interop.Settings.OperationStatus.Error;
+                    return norraRia.easyMarker.OperationStatus.Error;
                 }
             }
             else
@@ -455,7 +455,7 @@ namespace norraRia.easyMarker.BaslerGigECameraInterface5_0_0
                 // The grabber is rebuilt without checking the result; if it fails, _hGrab stays
                 // invalid and the next call tries again.
                 createAndGetGrabber();
-                return norraRia.easyMarker.Interop.Settings.OperationStatus.Error;
+                return norraRia.easyMarker.OperationStatus.Error;
             }
 
 
@@ -465,7 +465,7 @@ namespace norraRia.easyMarker.BaslerGigECameraInterface5_0_0
             _idleGrabCount = 0;
 
             if (_lastGrabResult.Status != EPylonGrabStatus.Grabbed)
-                return norraRia.easyMarker.Interop.Settings.OperationStatus.Error;
+                return norraRia.easyMarker.OperationStatus.Error;
 
 
             // The buffer is re-queued right after being picked, so with one buffer the camera may
@@ -476,9 +476,9 @@ namespace norraRia.easyMarker.BaslerGigECameraInterface5_0_0
             Pylon.StreamGrabberQueueBuffer(_hGrab, _lastGrabResult.hBuffer, _lastGrabResult.Context);
 
             if (_lastImgBuf == null)
-                return norraRia.easyMarker.Interop.Settings.OperationStatus.Error;
+                return norraRia.easyMarker.OperationStatus.Error;
 
-            return norraRia.easyMarker.Interop.Settings.OperationStatus.Success;
+            return norraRia.easyMarker.OperationStatus.Success;
         }
     }
 

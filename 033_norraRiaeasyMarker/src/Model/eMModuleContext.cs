@@ -775,7 +775,7 @@ namespace norraRia.easyMarker.Model
             if (OnRecognized != null)
             {
                 var rslt = new eMRecognitionResult();
-                rslt.ResultType = eMRecognitionResultType.eMRecognitionSuccess;
+                rslt.ResultType = eMRecognitionResultType.Success;
                 rslt.RecognizedObjects = recognized;
                 OnRecognized(rslt);
             }
@@ -790,7 +790,7 @@ namespace norraRia.easyMarker.Model
             if (OnRecognized != null)
             {
                 var rCancel = new eMRecognitionResult();
-                rCancel.ResultType = eMRecognitionResultType.eMRecognitionCancel;
+                rCancel.ResultType = eMRecognitionResultType.Canceled;
                 OnRecognized(rCancel);
             }
         }
