@@ -1011,7 +1011,7 @@ namespace CNCSim
                 // Intermediate steps use UpdateMesh; the final step uses OptimizeMesh, the same
                 // mode used after a stopped or finished run.
                 _scene.Mesh.UpdateMesh(_simulation.Material, _simulation.Controller,
-                                       (bEndSim) ? IndicesUpdateMode.OptimizeMesh : IndicesUpdateMode.UpdateMesh);
+                                       (bEndSim) ? IndicesUpdateMode.OptimizeMesh : IndicesUpdateMode.DontUpdate);
                 //Kada je kraj simulacije
                 if (bEndSim)
                 {

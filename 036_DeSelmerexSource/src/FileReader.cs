@@ -4,6 +4,7 @@ using System.Text;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
+using De.Selmerex.Utility.Formulary;
 
 namespace De.Selmerex.Source
 {

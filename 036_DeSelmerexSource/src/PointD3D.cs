@@ -1,6 +1,6 @@
 using System;
 
-namespace De.Selmerex.Source
+namespace De.Selmerex.Utility.Formulary
 {
 	/// <summary>
 	/// A Clone copy is independent, because all fields are doubles.
@@ -22,6 +22,23 @@ namespace De.Selmerex.Source
 			myX = aX;
 			myY = aY;
 			myZ = aZ;
+		}
+		/// <summary>
+		/// Reads X, Y and Z as three doubles from aStartIndex on, the layout ToByteArray writes.
+		/// </summary>
+		public PointD3D(byte[] aBytes, int aStartIndex)
+		{
+			myX = BitConverter.ToDouble(aBytes, aStartIndex);
+			myY = BitConverter.ToDouble(aBytes, aStartIndex + 8);
+			myZ = BitConverter.ToDouble(aBytes, aStartIndex + 16);
+		}
+		public byte[] ToByteArray()
+		{
+			byte[] bytes = new byte[24];
+			BitConverter.GetBytes(myX).CopyTo(bytes, 0);
+			BitConverter.GetBytes(myY).CopyTo(bytes, 8);
+			BitConverter.GetBytes(myZ).CopyTo(bytes, 16);
+			return bytes;
 		}
 		public object Clone()
 		{

@@ -1,6 +1,6 @@
 using System;
 
-namespace De.Selmerex.Source
+namespace De.Selmerex.Utility.Formulary
 {
 	/// <summary>
 	/// A Clone copy is independent, because all fields are doubles.
@@ -24,6 +24,25 @@ namespace De.Selmerex.Source
 			myY = aY;
 			myZ = aZ;
 			myA = aA;
+		}
+		/// <summary>
+		/// Reads X, Y, Z and A as four doubles from aStartIndex on, the layout ToByteArray writes.
+		/// </summary>
+		public PointD4D(byte[] aBytes, int aStartIndex)
+		{
+			myX = BitConverter.ToDouble(aBytes, aStartIndex);
+			myY = BitConverter.ToDouble(aBytes, aStartIndex + 8);
+			myZ = BitConverter.ToDouble(aBytes, aStartIndex + 16);
+			myA = BitConverter.ToDouble(aBytes, aStartIndex + 24);
+		}
+		public byte[] ToByteArray()
+		{
+			byte[] bytes = new byte[32];
+			BitConverter.GetBytes(myX).CopyTo(bytes, 0);
+			BitConverter.GetBytes(myY).CopyTo(bytes, 8);
+			BitConverter.GetBytes(myZ).CopyTo(bytes, 16);
+			BitConverter.GetBytes(myA).CopyTo(bytes, 24);
+			return bytes;
 		}
 		public object Clone()
 		{

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Runtime.InteropServices;
 
-namespace De.Selmerex.Source {
+namespace De.Selmerex.Utility.Formulary {
     [Serializable]
     public class PointD : ICloneable {
         #region Konstruktoren
@@ -67,6 +67,9 @@ namespace De.Selmerex.Source {
 
         #endregion Eigenschaften
     }
+}
+namespace De.Selmerex.Source {
+    using De.Selmerex.Utility.Formulary;
 
     public class BitNr {
         public static byte Reset(int aBitNr, byte aByte) {
@@ -323,7 +326,8 @@ namespace De.Selmerex.Source {
             return P;
         }
     }
-
+}
+namespace De.Selmerex.Utility.File.Txt {
     public class TxtFile {
         private string myFileString;
         private string myLine;
@@ -332,6 +336,9 @@ namespace De.Selmerex.Source {
         private StreamReader myFile = null;
         private char[] myBuffer = null;
         private StringBuilder myStringBuilder = new StringBuilder();
+        private int myNewLines, myLastLine;
+        /// <summary>Physical lines that the last ReadPLine moved on by, blank lines included.</summary>
+        public int ReadPLines { get; private set; }
         public TxtFile(string aFileString) {
             myFileString = aFileString;
             myFileInfo = new FileInfo(myFileString);
@@ -386,11 +393,17 @@ namespace De.Selmerex.Source {
                 try {
                     myBuffer = ReadToEnd();
                     myPosition = 0;
+                    myNewLines = myLastLine = 0;
                 } catch(Exception e) {
                     throw e;
                 }
             myStringBuilder.Remove(0, myStringBuilder.Length);
+            int line = myLastLine;
             while(myPosition < myBuffer.Length) {
+                if(myBuffer[myPosition] == '\n')
+                    myNewLines++;
+                else if(myBuffer[myPosition] != '\r' && myStringBuilder.Length == 0)
+                    line = myNewLines + 1;
                 if(myBuffer[myPosition] != '\r' && myBuffer[myPosition] != '\n')
                     myStringBuilder.Append(myBuffer[myPosition]);
                 else if(myStringBuilder.Length > 0) {
@@ -400,6 +413,8 @@ namespace De.Selmerex.Source {
                 myPosition++;
             }
             myLine = myStringBuilder.ToString();
+            ReadPLines = line - myLastLine;
+            myLastLine = line;
             // Returns false only when the buffer is exhausted and no text was gathered.
             if(myPosition + 1 >= myBuffer.Length && myStringBuilder.Length == 0)
                 return false;

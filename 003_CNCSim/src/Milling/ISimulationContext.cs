@@ -1,7 +1,5 @@
 using System;
 using ISLib.Drawing.RenderSystem;
-using ISLib.Drawing.RenderSystem.Contents;
-using ISLib.Drawing.RenderSystem.Lights;
 
 using Tao.OpenGl;
 

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using ISLib.Math;
 using ISLib.Drawing.RenderSystem;
-using ISLib.Drawing.Graphics;
 using CNCSim.Milling.Objects;
 
 namespace CNCSim.Drawing.Objects

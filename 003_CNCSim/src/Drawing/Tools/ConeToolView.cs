@@ -4,11 +4,9 @@ using Tao.OpenGl;
 using CNCSim.Milling.Tools;
 using ISLib.Drawing.RenderSystem;
 using ISLib.Drawing.RenderSystem.Vertex;
-using ISLib.Interop;
 using ISLib.Math;
+using CNCSim.Milling.Utilities;
 using CNCSim.Milling;
-using ISLib.Diagnostic;
-using CNCSim.Common;
 
 namespace CNCSim.Drawing.Tools
 {

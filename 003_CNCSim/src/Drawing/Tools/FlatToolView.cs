@@ -5,11 +5,8 @@ using CNCSim.Milling.Tools;
 using ISLib.Drawing.RenderSystem;
 using ISLib.Drawing.RenderSystem.Vertex;
 using System.Drawing;
-using ISLib.Interop;
 using ISLib.Math;
 using CNCSim.Milling;
-using ISLib.Diagnostic;
-using CNCSim.Common;
 
 namespace CNCSim.Drawing.Tools
 {

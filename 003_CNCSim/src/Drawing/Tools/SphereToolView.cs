@@ -3,11 +3,8 @@ using Tao.OpenGl;
 using CNCSim.Milling.Tools;
 using ISLib.Drawing.RenderSystem;
 using ISLib.Drawing.RenderSystem.Vertex;
-using ISLib.Interop;
 using ISLib.Math;
 using CNCSim.Milling;
-using ISLib.Diagnostic;
-using CNCSim.Common;
 
 namespace CNCSim.Drawing.Tools
 {

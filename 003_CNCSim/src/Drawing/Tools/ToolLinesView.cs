@@ -1,6 +1,7 @@
 using ISLib.Drawing.OpenGL.RenderSystem;
 using ISLib.Drawing.RenderSystem.Vertex;
 using ISLib.Math;
+using CNCSim.Milling.Utilities;
 using System;
 using System.Linq;
 using Tao.OpenGl;
@@ -171,7 +172,7 @@ namespace CNCSim.Drawing.Tools
                 // Draws only up to the tool's current position.
                 _endVertexIndex = _curPathIndex;
             }
-            else if (_settings.PathVisibility == ToolPathVisibility.All)
+            else if (_settings.PathVisibility == ToolPathVisibility.Whole)
             {
                 _startVertexIndex = 0;
                 // Zero for both is presumably read by the base renderer as the whole buffer.

@@ -4,7 +4,6 @@ using ISLib.Drawing.RenderSystem;
 using ISLib.Drawing.OpenGL.RenderSystem;
 using CNCSim.Milling;
 using CNCSim.Milling.Tools;
-using ISLib.Diagnostic;
 
 namespace CNCSim.Drawing.Tools
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using De.Selmerex.Source;
 using ISLib.Drawing.OpenGL.RenderSystem;
-using ISLib.Drawing.Primitives;
 using ISLib.Drawing.RenderSystem;
 using ISLib.Drawing.RenderSystem.Vertex;
 using ISLib.Math;
@@ -136,7 +135,7 @@ namespace CNCSim.Drawing.Tools
             // When the path is hidden or shows nothing, quads are sorted by height. This breaks
             // the link between vertex order and path index, but ProcessedOnly drawing depends on
             // that link and it only holds when the list is not sorted.
-            if (_settings.PathVisibility == ToolPathVisibility.Hide || _settings.PathVisibility == ToolPathVisibility.None)
+            if (_settings.PathVisibility == ToolPathVisibility.Hide || _settings.PathVisibility == ToolPathVisibility.Whole)
             {
                 list = list.OrderBy(x => x.Position.z).ToList();
             }
@@ -228,7 +227,7 @@ namespace CNCSim.Drawing.Tools
                 // position, index 10 means vertices 0 through 59.
                 _endVertexIndex = _curPathIndex * 6;
             }
-            else if (_settings.PathVisibility == ToolPathVisibility.None)
+            else if (_settings.PathVisibility == ToolPathVisibility.Whole)
             {
                 _startVertexIndex = 0;
                 // With an empty range the base render draws nothing, while the state setup and

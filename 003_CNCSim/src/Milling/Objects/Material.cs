@@ -1,6 +1,7 @@
 using System;
 using CNCSim.Milling.Tools;
 using ISLib.Math;
+using CNCSim.Milling.Utilities;
 
 namespace CNCSim.Milling.Objects
 {

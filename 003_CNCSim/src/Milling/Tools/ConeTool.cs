@@ -1,5 +1,6 @@
 using CNCSim.Milling.Objects;
 using ISLib.Math;
+using CNCSim.Milling.Utilities;
 
 namespace CNCSim.Milling.Tools
 {

@@ -4,7 +4,6 @@ namespace De.Selmerex.Text.Languages.DIN66025
     using ActiproSoftware.Text;
     using ActiproSoftware.Text.Implementation;
     using ActiproSoftware.Text.Languages.CSharp.Implementation;
-    using ActiproSoftware.Text.Parsing.Implementation;
     using ActiproSoftware.Text.Tagging;
     using ActiproSoftware.Text.Tagging.Implementation;
     using ActiproSoftware.Text.Utility;
