@@ -108,16 +108,22 @@ namespace Tests.EasyMarker
             CameraImageUpdatedHandler counter = args => frames++;
             module.OnCameraImageUpdated += counter;
 
-            module.StartVideoCapture();
-            for (var end = DateTime.Now.AddSeconds(10); frames == 0 && DateTime.Now < end; Thread.Sleep(10))
-                Application.DoEvents();
-            module.StopVideoCapture();
+            // the capture's timer ticks in the message loop of the thread that starts it
+            var capture = new Thread(() =>
+            {
+                module.StartVideoCapture();
+                for (var end = DateTime.Now.AddSeconds(10); frames == 0 && DateTime.Now < end; Thread.Sleep(10))
+                    Application.DoEvents();
+                module.StopVideoCapture();
+            });
+            capture.Start();
+            capture.Join();
             module.OnCameraImageUpdated -= counter;
 
-            Assert.True(module.HasCameraSet);
+            Assert.True(module.HasCameraSet, "camera");
             // the Basler interface is not offered: its pylon library is not installed here
             Assert.Equal(new[] { "VGA USB", "VGA USB #2" }, module.GetAvailableCameraInterfaces().Select(i => i.Name).OrderBy(n => n));
-            Assert.True(frames > 0);
+            Assert.True(frames > 0, "frames");
             Bitmap frame = ((IFrameGrabberClient)module).TargetBitmap;
             Assert.Equal(new Size(640, 480), frame.Size);
             Assert.Equal(Color.FromArgb(128, 128, 128), frame.GetPixel(320, 240));

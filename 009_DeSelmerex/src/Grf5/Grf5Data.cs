@@ -16,7 +16,7 @@ namespace De.Selmerex.Grf5
     /// <summary>
     /// Radius-correction points are kept two-dimensional.
     /// </summary>
-    public PolygonList RadiusCorrection { get; set; } = new PolygonList(Dimension.D2);
+    public PolygonList RadiusCorrection { get; set; } = new PolygonList(Dimension.Level2D);
     public PolygonList Vectors { get; set; } = new PolygonList();
     public PolygonList Drills { get; set; } = new PolygonList();
     public string MaterialName { get; set; } = "";

@@ -94,6 +94,11 @@ public enum Dimension
   /// die Grafik ist planar als Körper unterteilt in XYZ-AB
   /// </summary>
   Level5D = 4,
+
+  /// <summary>
+  /// 2D- und 3D-Grafiken (die Dateifilter beider)
+  /// </summary>
+  D23 = 5,
   }
 
 public enum DataFrom

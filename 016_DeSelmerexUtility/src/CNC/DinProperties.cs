@@ -4,14 +4,9 @@ using System.Collections.Generic;
 using System.Collections;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.Utility.Formulary;
-using De.Selmerex.Logger;
-using De.Selmerex.Utility.CNC.BlockFunctions;
 using De.Selmerex.Utility.CNC.Parameter;
-using De.Selmerex.Functions;
 using De.Selmerex.Utility.CNC.Postprozessor;
-using De.Selmerex.SMC5D.Basics.Syntax.SM700.Constants;
 using System.Xml.Serialization;
-using De.Selmerex.SMC5D.Basics.DXF;
 
 namespace De.Selmerex.Utility.CNC
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using De.Selmerex.Utility.Formulary;
+using Position3d = De.Selmerex.Source.Position;
 
 namespace De.Selmerex.Utility.CNC
 {

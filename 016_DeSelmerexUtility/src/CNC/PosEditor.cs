@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using De.Selmerex.Utility.Formulary;
+using Position3d = De.Selmerex.Source.Position;
 
 namespace De.Selmerex.Utility.CNC
 {

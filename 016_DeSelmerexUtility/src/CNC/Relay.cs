@@ -1,7 +1,6 @@
 using System;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.Utility.Formulary;
-using De.Selmerex.Logger;
 
 namespace De.Selmerex.Utility.CNC
 {
@@ -14,7 +13,7 @@ namespace De.Selmerex.Utility.CNC
     public class Relay
     {
         private bool myOn = false;
-        private Module myModule = null;
+        private Module myModule;
         private byte myRelayNumber = 4;
 
         //HE

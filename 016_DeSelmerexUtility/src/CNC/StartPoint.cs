@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 
 using De.Selmerex.Utility.Formulary;
-using De.Selmerex.Logger;
 
 namespace De.Selmerex.Utility.CNC
 {

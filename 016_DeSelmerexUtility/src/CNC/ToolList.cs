@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using De.Selmerex.Utility.CNC.BlockFunctions;
 
 namespace De.Selmerex.Utility.CNC
 {

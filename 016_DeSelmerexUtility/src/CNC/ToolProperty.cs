@@ -1,9 +1,9 @@
 using System;
 
-using De.Selmerex.Utility.CNC.EventArg;
 using De.Selmerex.Utility.Formulary;
 using De.Selmerex.Utility.Parser;
 using De.Selmerex.SMC5D.Settings.Laser;
+using De.Selmerex.SMC5D.Core;
 
 namespace De.Selmerex.Utility.CNC
   {
@@ -141,6 +141,26 @@ namespace De.Selmerex.Utility.CNC
 
     #region Public methods
 
+    public ToolProperty()
+      {
+      }
+
+    /// <summary>
+    /// Reads a record written by ToByteArray (the raw DataV2 bytes and the name); a record of any
+    /// other length is read in the layout CreateFrom(byte[]) parses.
+    /// </summary>
+    public ToolProperty(byte[] aBytes)
+      {
+      int length = System.Runtime.InteropServices.Marshal.SizeOf(typeof(DataV2));
+      if (aBytes.Length == length + C_NameLength)
+        {
+        myDataV2 = (DataV2)StructByteArray.RawDeserializeEx(aBytes, typeof(DataV2));
+        this.Name = ByteArray.GetString(aBytes, length, C_NameLength);
+        }
+      else
+        CreateFrom(aBytes);
+      }
+
     /// <summary>
     /// Not declared override, so it hides object.ToString. A call through an object reference does
     /// not reach this text.
@@ -213,8 +233,7 @@ namespace De.Selmerex.Utility.CNC
       this.Argb = BitConverter.ToInt32(aBytes, I);
       I += 4;
 
-      // The name sits right after the 6 byte header, before the speeds. ToByteArray instead
-      // appends it after the raw struct, so the two layouts differ.
+      // The name sits right after the 6 byte header, before the speeds.
       this.Name = ByteArray.GetString(aBytes, I, C_NameLength);
       I += C_NameLength;
 
@@ -311,9 +330,8 @@ namespace De.Selmerex.Utility.CNC
 
 
     /// <summary>
-    /// Output is the raw DataV2 bytes followed by the name padded to C_NameLength. Both the length
-    /// and the order depend on the struct layout, so this is a different layout from the one
-    /// CreateFrom(byte[]) parses.
+    /// Output is the raw DataV2 bytes followed by the name padded to C_NameLength, the layout that
+    /// ToolProperty(byte[]) reads back.
     /// </summary>
     public byte[] ToByteArray()
       {

@@ -188,23 +188,23 @@ namespace De.Selmerex.Utility.Formulary
 				// max. 10 für Abweichung
 				// </summary>
 				myVectorLength=0.03M;
-				// A detail value outside D0..D4 leaves myN at 0, and CreateG2 and CreateG3 then
+				// A detail value outside Low..Max leaves myN at 0, and CreateG2 and CreateG3 then
 				// produce no points at all.
 				switch(aSoluton)
 				{
-					case Ac.Formulary.ArcDetail.D0:
+					case Ac.Formulary.ArcDetail.Low:
 						myN=12;
 						break;
-					case Ac.Formulary.ArcDetail.D1:
+					case Ac.Formulary.ArcDetail.Medium:
 						myN=8;
 						break;
-					case Ac.Formulary.ArcDetail.D2:
+					case Ac.Formulary.ArcDetail.High:
 						myN=6;
 						break;
-					case Ac.Formulary.ArcDetail.D3:
+					case Ac.Formulary.ArcDetail.VeryHigh:
 						myN=4;
 						break;
-					case Ac.Formulary.ArcDetail.D4:
+					case Ac.Formulary.ArcDetail.Max:
 						myN=2;
 						break;
 				}

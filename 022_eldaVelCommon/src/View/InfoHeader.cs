@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using eldaVel.Common.Framework;
+using eldaVel.Common2;
 using eldaVel.Common.Service;
 
 namespace eldaVel.Common.View

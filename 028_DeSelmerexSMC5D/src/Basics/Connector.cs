@@ -1252,7 +1252,7 @@ namespace De.Selmerex.SMC5D.Basics
             {
                 if (mySMCSettings.HandWheelSettings.On)
                 {
-                    if (mySMCSettings.GlobPosition.HardwareKey == (byte)HardwareKey.EmergencyMadeByHandWheel)
+                    if (mySMCSettings.GlobPosition.HardwareKey == (byte)HardwareKey.EmergencyMade)
                     {
                         return true;
                     }
@@ -1267,7 +1267,7 @@ namespace De.Selmerex.SMC5D.Basics
             {
                 if (mySMCSettings.JoystickSettings.On || mySMCSettings.HandWheelSettings.On)
                 {
-                    if (mySMCSettings.GlobPosition.HardwareKey == (byte)HardwareKey.NoMovePossible)
+                    if (mySMCSettings.GlobPosition.HardwareKey == (byte)HardwareKey.MoveNotPossible)
                     {
                         return true;
                     }
@@ -1693,17 +1693,17 @@ namespace De.Selmerex.SMC5D.Basics
                 // They are exposed through IsHandWheelEmergencyMade and IsMoveNotPossible and are
                 // never raised as key events.
                 if ((myOdczytajDane.HardwareKey != 0)   //without key
-                    && (myOdczytajDane.HardwareKey != (byte)HardwareKey.EmergencyMadeByHandWheel) 
-                    && (myOdczytajDane.HardwareKey != (byte)HardwareKey.NoMovePossible))
+                    && (myOdczytajDane.HardwareKey != (byte)HardwareKey.EmergencyMade) 
+                    && (myOdczytajDane.HardwareKey != (byte)HardwareKey.MoveNotPossible))
                 {
                     myLastPressedHardwareKey = myOdczytajDane.HardwareKey;
                     if (SMCSettings.JoystickSettings.On && (JoystickKeyPressed != null))
                     {
-                        if ((myOdczytajDane.HardwareKey == (byte)HardwareKey.D) ||
-                            (myOdczytajDane.HardwareKey == (byte)HardwareKey.E) ||
-                            (myOdczytajDane.HardwareKey == (byte)HardwareKey.F) ||
-                            (myOdczytajDane.HardwareKey == (byte)HardwareKey.H) ||
-                            (myOdczytajDane.HardwareKey == (byte)HardwareKey.I))
+                        if ((myOdczytajDane.HardwareKey == (byte)HardwareKey.JoystickF1) ||
+                            (myOdczytajDane.HardwareKey == (byte)HardwareKey.JoystickF2) ||
+                            (myOdczytajDane.HardwareKey == (byte)HardwareKey.JoystickF3) ||
+                            (myOdczytajDane.HardwareKey == (byte)HardwareKey.JoystickEsc) ||
+                            (myOdczytajDane.HardwareKey == (byte)HardwareKey.JoystickOk))
                         {
                             JoystickKeyPressed((HardwareKey)myOdczytajDane.HardwareKey, this);
                         }

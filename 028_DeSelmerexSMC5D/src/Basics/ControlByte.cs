@@ -72,26 +72,6 @@ namespace De.Selmerex.SMC5D.Basics
 			return false;
 		}
 
-		// in aByte steht bit aBitValue auf 1
-		public static bool IsOne( ushort aBitValue, ushort aUshort )
-		{
-			if( ControlByte.Reset( aBitValue, aUshort ) != aUshort )
-			{
-				return true;
-			}
-			return false;
-		}
-
-		// is controlbyte one mit aBitNr
-		public static bool IsOne( byte aBitValue, byte aByte )
-		{
-			if( ControlByte.Reset( aBitValue, aByte ) != aByte )
-			{
-				return true;
-			}
-			return false;
-		}
-
 		// controlbyte auf null w mit aBitNr
 		public static byte Reset( byte aBitValue, byte aByte )
 		{
@@ -135,6 +115,28 @@ namespace De.Selmerex.SMC5D.Basics
 		public static byte And( int aBitNr, byte aByte )
 		{
 			return ( byte )( aByte & aBitNr );
+		}
+			/// <summary>
+		/// Bits of ReadData.JobMode.
+		/// </summary>
+		public enum JobMode : ushort
+		{
+			Esc = 0,
+			Next = 1,
+			JobHalt = 2,
+			Start = 4,
+			JobEnd = 16
+		}
+
+		/// <summary>
+		/// Bits of Step.Commands.
+		/// </summary>
+		public enum Command : ushort
+		{
+			PreventAxisValueFromBeingIgnored = 2,
+			WithA = 32,
+			WithB = 64,
+			WithC = 128
 		}
 	}
 }

@@ -31,7 +31,7 @@ namespace De.Selmerex.SMC5D.Basics
 					if( myConnector.SMCSettings.AxisA.On == true )
 					{
 						if( myConnector.SMCSettings.Z2.On == true &&
-							myConnector.SMCSettings.Z2.Mode == Z2Mode.Fixie )
+							myConnector.SMCSettings.Z2.Mode == Settings.Z2Mode.Fixie )
 						{
 							return ( double )aGlobPosition.A / myConnector.SMCSettings.GetAStepsMM();
 						}

@@ -137,19 +137,19 @@ namespace De.Selmerex.SMC5D.Basics
 
             // Bit 8 is set above YStart, bit 4 beyond YEnd, bit 2 beyond XEnd, and bit 1 before
             // XStart. A point inside the area gives 0.
-            if (aPoint.Y < aArea.YStart) top = 1;
+            if (aPoint.Y < (double)aArea.YStart) top = 1;
             top <<= 3;
 
             int bottom = 0;
-            if (aPoint.Y > aArea.YEnd) bottom = 1;
+            if (aPoint.Y > (double)aArea.YEnd) bottom = 1;
             bottom <<= 2;
 
             int right = 0;
-            if (aPoint.X > aArea.XEnd) right = 1;
+            if (aPoint.X > (double)aArea.XEnd) right = 1;
             right <<= 1;
 
             int left = 0;
-            if (aPoint.X < aArea.XStart) left = 1;
+            if (aPoint.X < (double)aArea.XStart) left = 1;
 
             return top + bottom + right + left;
         }

@@ -1,6 +1,7 @@
 using De.Selmerex.SMC5D.Core;
 using De.Selmerex.SMC5D.Core.Mill;
 using System;
+using De.Selmerex.Utility.Formulary;
 
 namespace De.Selmerex.SMC5D.Basics {
 
@@ -61,7 +62,7 @@ namespace De.Selmerex.SMC5D.Basics {
             // The buffer is always 16 bytes: X at offset 0 and Y at offset 8, each an 8-byte
             // double, matching the constructor that reads them back.
             byte[] r = new byte[C_Length];
-            De.Selmerex.SMC5D.Core.Mill.ByteArray.Set(0, X,r);
+            De.Selmerex.Utility.Formulary.ByteArray.Set(0, X,r);
             ByteArray.Set(0 + 8, Y, r);
             return r;
         }

@@ -104,7 +104,7 @@ namespace De.Selmerex.SMC5D.Core
     /// fields shifts every later offset.
     /// </summary>
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
-    struct INIT
+    public struct INIT
     {
         public int max_X;
         public int max_Y;

@@ -3,7 +3,7 @@ using De.Selmerex.SMC5D.Settings;
 
 namespace De.Selmerex.SMC5D.Core
 {
-    internal class OutputDirection
+    public class OutputDirection
     {
         /// <summary>
         /// Builds the Con2 control word from separate flags. Bits 0-4 are drive direction X-B, bits

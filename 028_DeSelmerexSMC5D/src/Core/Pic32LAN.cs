@@ -208,14 +208,14 @@ namespace De.Selmerex.SMC5D.Core
         {
             lock (myThisLock)
             {
-                SEND_COMMAND(Command.INIT_AUSG_AN, "BLOCK_INIT_OUTPUTS_ON", "Error: BLOCK_INIT_OUTPUTS_ON command not posted");
+                SEND_COMMAND(Command.BLOCK_INIT_OUTPUTS_ON, "BLOCK_INIT_OUTPUTS_ON", "Error: BLOCK_INIT_OUTPUTS_ON command not posted");
             }
         }
         public void BLOCK_INIT_OUTPUTS_OFF()
         {
             lock (myThisLock)
             {
-                SEND_COMMAND(Command.INIT_AUSG_AUS, "BLOCK_INIT_OUTPUTS_OFF", "Error: BLOCK_INIT_OUTPUTS_OFF command not posted");
+                SEND_COMMAND(Command.BLOCK_INIT_OUTPUTS_OFF, "BLOCK_INIT_OUTPUTS_OFF", "Error: BLOCK_INIT_OUTPUTS_OFF command not posted");
             }
         }
 
@@ -272,7 +272,7 @@ namespace De.Selmerex.SMC5D.Core
             lock (myThisLock)
             {
 
-                SEND_COMMAND(Command.REBOOT, "PICRESET", "Error: PICRESET command not posted");
+                SEND_COMMAND(Command.PICRESET, "PICRESET", "Error: PICRESET command not posted");
             }
         }
         /// <summary>
@@ -288,7 +288,7 @@ namespace De.Selmerex.SMC5D.Core
                 {
                     bDaten[0] = 1;
                 }
-                SEND_COMMAND(Command.COUNTER_INSPECTION_RESET, bDaten, "RESET_INSPECTION_TIME", "Error: RESET_INSPECTION_TIME command not posted");
+                SEND_COMMAND(Command.RESET_INSPECTION_TIME, bDaten, "RESET_INSPECTION_TIME", "Error: RESET_INSPECTION_TIME command not posted");
             }
         }
         public void START()
@@ -325,7 +325,7 @@ namespace De.Selmerex.SMC5D.Core
                 if( ManualMoveStopExecuted != Command.MOVE_MANUALLY_STOP)
                 {
                     ManualMoveStopExecuted = Command.MOVE_MANUALLY_STOP;
-                    SEND_COMMAND(Command.STOP, "STOP_POSUW_RECZNY", "Error: STOP_POSUW_RECZNY command not posted");
+                    SEND_COMMAND(Command.MOVE_MANUALLY_STOP, "STOP_POSUW_RECZNY", "Error: STOP_POSUW_RECZNY command not posted");
                 }
                
             }
@@ -537,7 +537,7 @@ namespace De.Selmerex.SMC5D.Core
             lock (myThisLock)
             {
                 ReadSD aReadSD; 
-                SEND_COMMAND(Command.SD_DIR, "Error: READ_SD_DIR_FILES command not posted");
+                SEND_COMMAND(Command.READ_SD, "Error: READ_SD_DIR_FILES command not posted");
 
                 //Daten  auslesen
                 byte[] aByteArray = GetBytesArray();
@@ -554,7 +554,7 @@ namespace De.Selmerex.SMC5D.Core
                 {
                     if (this.Pic32Command != null)
                     {
-                        this.Pic32Command("Error: READ_SD_DIR_FILES command not posted(" + ex.Message + ")", (Int16)Command.SD_DIR, aByteArray);
+                        this.Pic32Command("Error: READ_SD_DIR_FILES command not posted(" + ex.Message + ")", (Int16)Command.READ_SD, aByteArray);
                     }
                     throw new SMCException(SMCStatus.NotFound);
                 }
@@ -577,7 +577,7 @@ namespace De.Selmerex.SMC5D.Core
                     {
                         this.Pic32Command("READ SD [SD card: "
                             + aReadSD.Option.ToString()
-                            + " Files: " + aReadSD.FileName.Count.ToString() + "]", (Int16)Command.SD_DIR, aByteArray);
+                            + " Files: " + aReadSD.FileName.Count.ToString() + "]", (Int16)Command.READ_SD, aByteArray);
                     }
                     return aReadSD;
                 }
@@ -612,7 +612,7 @@ namespace De.Selmerex.SMC5D.Core
 
                     // A failed header send is only logged, and the file bytes are still sent
                     // afterwards.
-                    SEND_COMMAND(Command.DIR_TO_SD, bDaten, "WRITE_FILE_TO_SD", "Error: WRITE_FILE_TO_SD command not posted");
+                    SEND_COMMAND(Command.WRITE_SD, bDaten, "WRITE_FILE_TO_SD", "Error: WRITE_FILE_TO_SD command not posted");
 
                     try
                     {
@@ -622,14 +622,14 @@ namespace De.Selmerex.SMC5D.Core
                     {
                         if (this.Pic32Command != null)
                         {
-                            this.Pic32Command("Error: WRITE_FILE_TO_SD package byte array not posted", (Int16)Command.SD_DIR, null);
+                            this.Pic32Command("Error: WRITE_FILE_TO_SD package byte array not posted", (Int16)Command.READ_SD, null);
                         }
                         return false;
                     }
 
                     if (this.Pic32Command != null)
                     {
-                        this.Pic32Command("WRITE_FILE_TO_SD [byte array]", (Int16)Command.SD_DIR, null);
+                        this.Pic32Command("WRITE_FILE_TO_SD [byte array]", (Int16)Command.READ_SD, null);
                     }
                 }
 
@@ -777,7 +777,7 @@ namespace De.Selmerex.SMC5D.Core
                 if (aBytes != null || myTwoBuffersFull < 2) // at the end SMC needs two end buffers full with zeros
                 {
                     //Admin command: Datenvorbereitung zum Schreiben
-                    SEND_COMMAND(Command.JOB_DATA_WRITE_PREPARE, "WRITE_SEND_COMMAND", "Error: WRITE_SEND_COMMAND  command not posted");
+                    SEND_COMMAND(Command.WRITE_DATA, "WRITE_SEND_COMMAND", "Error: WRITE_SEND_COMMAND  command not posted");
                 }
                 if (myTwoBuffersFull < 2)
                 {
@@ -864,7 +864,7 @@ namespace De.Selmerex.SMC5D.Core
         {
             lock (myThisLock)
             {
-                SEND_COMMAND(Command.WRITE_END, "SEND_JOB_END_DATA", "Error: SEND_JOB_END_DATA command not posted");
+                SEND_COMMAND(Command.END_LOAD, "SEND_JOB_END_DATA", "Error: SEND_JOB_END_DATA command not posted");
             }
         }
         public void RESET_DATA()
@@ -872,7 +872,7 @@ namespace De.Selmerex.SMC5D.Core
             lock (myThisLock)
             {
                 //Admin command: Datenablage wird gelöscht 
-                SEND_COMMAND(Command.CLEAR_DATA, "RESET_DANE", "Error: RESET_DANE command not posted");
+                SEND_COMMAND(Command.RESET_DATA, "RESET_DANE", "Error: RESET_DANE command not posted");
             }
         }
         /// <summary>
@@ -1052,7 +1052,7 @@ namespace De.Selmerex.SMC5D.Core
         {
             lock (myThisLock)
             {
-                SEND_COMMAND(Command.CONTINUE_JOB, "JOB_CONTINUE", "Error: JOB_CONTINUE command not posted");
+                SEND_COMMAND(Command.JOB_CONTINUE, "JOB_CONTINUE", "Error: JOB_CONTINUE command not posted");
             }
         }
         /// <summary>
@@ -1233,7 +1233,7 @@ namespace De.Selmerex.SMC5D.Core
             lock (myThisLock)
             {
 
-                SEND_COMMAND(Command.INIT_DATA_READ, "ODCZYTAJ_INIT", "Error: ODCZYTAJ_INIT command not posted");
+                SEND_COMMAND(Command.READ_INIT, "ODCZYTAJ_INIT", "Error: ODCZYTAJ_INIT command not posted");
 
                 //Daten  auslesen
                 byte[] aByteArray = GetBytesArray();
@@ -1303,7 +1303,7 @@ namespace De.Selmerex.SMC5D.Core
             lock (myThisLock)
             {
 
-                SEND_COMMAND(Command.INIT_READ_REFERENCE, "ODCZYTAJ_INIT_REFERENCJA_WEJSCIA", "Error: ODCZYTAJ_INIT_REFERENCJA_WEJSCIA command not posted");
+                SEND_COMMAND(Command.READ_INIT_REFERENCE_INPUT, "ODCZYTAJ_INIT_REFERENCJA_WEJSCIA", "Error: ODCZYTAJ_INIT_REFERENCJA_WEJSCIA command not posted");
 
                 //Daten  auslesen
                 byte[] aByteArray = GetBytesArray();
@@ -1341,7 +1341,7 @@ namespace De.Selmerex.SMC5D.Core
             lock (myThisLock)
             {
 
-                SEND_COMMAND(Command.READ_BACKLASH_STATUS, "READ_BACKLASH_STATUS", "Error: READ_BACKLASH_STATUS command not posted");
+                SEND_COMMAND(Command.BACKLASH_STATUS, "READ_BACKLASH_STATUS", "Error: READ_BACKLASH_STATUS command not posted");
 
                 //Daten  auslesen
                 byte[] aByteArray = GetBytesArray();
@@ -1867,7 +1867,7 @@ namespace De.Selmerex.SMC5D.Core
             {
 
                 //" Befehlspost " FLASH LESEN
-                SEND_COMMAND(Command.READ_FLASH, "READ_FLASH", "Error: READ_FLASH command not posted");
+                SEND_COMMAND(Command.FLASH_READ, "READ_FLASH", "Error: READ_FLASH command not posted");
 
                 byte[] aByteArray = new byte[GetSizeArray()];
                 try
@@ -1929,7 +1929,7 @@ namespace De.Selmerex.SMC5D.Core
             lock (myThisLock)
             {
 
-                SEND_COMMAND(Command.LASER_REGELN_INIT_LESEN, "READ_INIT_LASER", "Error: READ_INIT_LASER command not posted");
+                SEND_COMMAND(Command.LASER_READ_INIT, "READ_INIT_LASER", "Error: READ_INIT_LASER command not posted");
 
                 //Daten  auslesen
                 byte[] aByteArray = GetBytesArray();
@@ -1968,7 +1968,7 @@ namespace De.Selmerex.SMC5D.Core
             lock (myThisLock)
             {
 
-                SEND_COMMAND(Command.LASER_REGELN_LESEN, "LASER_ODCZYTAJ_DANE", "Error: LASER_ODCZYTAJ_DANE command not posted");
+                SEND_COMMAND(Command.LASER_READ_DATA, "LASER_ODCZYTAJ_DANE", "Error: LASER_ODCZYTAJ_DANE command not posted");
 
 
                 byte[] aByteArray = GetBytesArray();
@@ -2076,7 +2076,7 @@ namespace De.Selmerex.SMC5D.Core
         {
             lock (myThisLock)
             {
-                SEND_COMMAND(Command.EIN_SCHRITT, "STEP_MOVE", "Error: STEP_MOVE command not posted");
+                SEND_COMMAND(Command.MOVE_ONE_STEP, "STEP_MOVE", "Error: STEP_MOVE command not posted");
             }
         }
 
@@ -2088,7 +2088,7 @@ namespace De.Selmerex.SMC5D.Core
         {
             lock(myThisLock)
             {
-                SEND_COMMAND(Command.DEBUG_JOB_DATEN, "READ_DEBUG_JOB_DATA", "Error: READ_DEBUG_JOB_DATA command not posted");
+                SEND_COMMAND(Command.DEBUG_JOB, "READ_DEBUG_JOB_DATA", "Error: READ_DEBUG_JOB_DATA command not posted");
 
 
                 byte[] aByteArray = new byte[GetSizeArray()];
@@ -2116,7 +2116,7 @@ namespace De.Selmerex.SMC5D.Core
         {
             lock (myThisLock)
             {
-                SEND_COMMAND(Command.DEBUG_JOB_WEITER, "CONTINUE_DEBUG_JOB", "Error: CONTINUE_DEBUG_JOB command not posted");
+                SEND_COMMAND(Command.CONTINUE_DEBUG_JOB, "CONTINUE_DEBUG_JOB", "Error: CONTINUE_DEBUG_JOB command not posted");
             }
         }
 

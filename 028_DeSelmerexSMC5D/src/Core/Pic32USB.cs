@@ -486,7 +486,7 @@ namespace De.Selmerex.SMC5D.Core
             {
                 if (myDevice != null)
                 {
-                    SEND_COMMAND(Command.PIC_RESET, "PIC_RESET", "Error: PIC_RESET command not posted");
+                    SEND_COMMAND(Command.PICRESET, "PIC_RESET", "Error: PIC_RESET command not posted");
                 }
             }
         }
@@ -534,19 +534,19 @@ namespace De.Selmerex.SMC5D.Core
                         break;
 
                     case 1:
-                        SEND_COMMAND(Command.START_WITH_HANDWEEL, "START", "Error: START  command not posted");
+                        SEND_COMMAND(Command.START_ECO, "START", "Error: START  command not posted");
                         break;
 
                     case 2:
-                        SEND_COMMAND(Command.START_WITH_JOYSTICK, "START", "Error: START  command not posted");
+                        SEND_COMMAND(Command.START_ST, "START", "Error: START  command not posted");
                         break;
 
                     case 3:
-                        SEND_COMMAND(Command.START_WITH_MULTIMODE, "START", "Error: START  command not posted");
+                        SEND_COMMAND(Command.START_STD, "START", "Error: START  command not posted");
                         break;
 
                     case 4:
-                        SEND_COMMAND(Command.START_WITH_JOYSTICK, "START", "Error: START  command not posted");
+                        SEND_COMMAND(Command.START_ST, "START", "Error: START  command not posted");
                         break;
                 }
             }
@@ -653,7 +653,7 @@ namespace De.Selmerex.SMC5D.Core
             {
                 if (myDevice != null)
                 {
-                    SEND_COMMAND(Command.STOP, "STOP_JOB", "Error: STOP_JOB command not posted");
+                    SEND_COMMAND(Command.STOP_JOB, "STOP_JOB", "Error: STOP_JOB command not posted");
                 }
             }
         }
@@ -844,7 +844,7 @@ namespace De.Selmerex.SMC5D.Core
                 {
 
                     // The error text still names READ_DATA. It is only shown if the write fails.
-                    SEND_COMMAND(Command.READ_SD_DIR_FILES, "Error: READ_DATA command not posted");
+                    SEND_COMMAND(Command.READ_SD, "Error: READ_DATA command not posted");
 
 
                     byte[] aReadBufferByteArray = GetBytesArray();
@@ -875,7 +875,7 @@ namespace De.Selmerex.SMC5D.Core
 
                     if (Pic32Command != null)
                     {
-                        Pic32Command("READ SD [SD card: " + aRead_SD.Option + " Files: " + aRead_SD.FileName + "]", (short)Command.READ_SD_DIR_FILES, aReadBufferByteArray);
+                        Pic32Command("READ SD [SD card: " + aRead_SD.Option + " Files: " + aRead_SD.FileName + "]", (short)Command.READ_SD, aReadBufferByteArray);
                     }
 
                     return aRead_SD;
@@ -918,7 +918,7 @@ namespace De.Selmerex.SMC5D.Core
                     // The header packet goes out before the data. If it fails, the device is
                     // dropped and the data write below then fails too, because myUsbInterface
                     // still refers to the disposed device.
-                    SEND_COMMAND(Command.WRITE_FILE_TO_SD, aByteArray, "WRITE_FILE_TO_SD", "Error: WRITE_FILE_TO_SD command not posted");
+                    SEND_COMMAND(Command.WRITE_SD, aByteArray, "WRITE_FILE_TO_SD", "Error: WRITE_FILE_TO_SD command not posted");
 
                     if (aBytes != null)
                     {
@@ -935,14 +935,14 @@ namespace De.Selmerex.SMC5D.Core
                             {
                                 // The success and error events report the READ_SD_DIR_FILES
                                 // command number, not WRITE_FILE_TO_SD.
-                                Pic32Command("Error: WRITE_FILE_TO_SD package byte array not posted", (short)Command.READ_SD_DIR_FILES, null);
+                                Pic32Command("Error: WRITE_FILE_TO_SD package byte array not posted", (short)Command.READ_SD, null);
                             }
 
                             return false;
                         }
                         if (Pic32Command != null)
                         {
-                            Pic32Command("WRITE_FILE_TO_SD [byte array]", (short)Command.READ_SD_DIR_FILES, null);
+                            Pic32Command("WRITE_FILE_TO_SD [byte array]", (short)Command.READ_SD, null);
                         }
 
                         return true;
@@ -976,7 +976,7 @@ namespace De.Selmerex.SMC5D.Core
                 aByteArray = StructByteArray.CopyTo(aByteArray, GetSizeArray());
                 // No length check is done before byte 63 is set. CopyTo must return at least
                 // GetSizeArray() bytes here.
-                aByteArray[63] = (byte)Command.SET_UPDATE_MODE;
+                aByteArray[63] = (byte)Command.UPDATE;
                 try
                 {
                     myUsbInterface.OutPipe.Write(aByteArray);
@@ -1122,7 +1122,7 @@ namespace De.Selmerex.SMC5D.Core
                     // counted, a null call sends nothing.
                     if (aBytes != null || myTwoBuffersFull < 2)
                     {
-                        SEND_COMMAND(Command.SEND_JOB_DATA, "WRITE_SEND_COMMAND", "Error: WRITE_SEND_COMMAND  command not posted");
+                        SEND_COMMAND(Command.WRITE_DATA, "WRITE_SEND_COMMAND", "Error: WRITE_SEND_COMMAND  command not posted");
                     }
 
                     // Only the first two calls of an upload are counted. They fill the board's two
@@ -1191,7 +1191,7 @@ namespace De.Selmerex.SMC5D.Core
                 if (myDevice != null)
                 {
                     // Ends the job transfer started with SEND_JOB_DATA packets.
-                    SEND_COMMAND(Command.SEND_JOB_END_DATA, "SEND_JOB_END_DATA", "Error: SEND_JOB_END_DATA command not posted");
+                    SEND_COMMAND(Command.END_LOAD, "SEND_JOB_END_DATA", "Error: SEND_JOB_END_DATA command not posted");
                 }
             }
         }
@@ -1238,11 +1238,11 @@ namespace De.Selmerex.SMC5D.Core
                         // onto the switch and the run away from it.
                         if (aToSwitch == true)
                         {
-                            aByteArray[63] = (byte)Command.REFERENCE_MOVE;
+                            aByteArray[63] = (byte)Command.MOVE_TO_REF_SWITCH;
                         }
                         else
                         {
-                            aByteArray[63] = (byte)Command.REFERENCE_MOVE_FROM_SWITCH;
+                            aByteArray[63] = (byte)Command.MOVE_FROM_REF_SWITCH;
                         }
 
                         try
@@ -1348,7 +1348,7 @@ namespace De.Selmerex.SMC5D.Core
 
                     Byte[] aByteArray = StructByteArray.RawSerializeEx(aDOPISZ_DANE);
                     aByteArray = StructByteArray.CopyTo(aByteArray, GetSizeArray());
-                    aByteArray[63] = (byte)Command.JOG_CHANGE;
+                    aByteArray[63] = (byte)Command.SPEED_CHANGE;
 
                     try
                     {
@@ -1431,7 +1431,7 @@ namespace De.Selmerex.SMC5D.Core
                     // aKey must hold at least 16 bytes. Only the first 16 are sent, in bytes 0 to
                     // 15.
                     Array.Copy(aKey, 0, aByteArray, 0, 16);
-                    aByteArray[63] = (byte)Command.SET_UPGRADE_MODE;
+                    aByteArray[63] = (byte)Command.UPGRADE_KEY;
                     try
                     {
                         myUsbInterface.OutPipe.Write(aByteArray);
@@ -1467,7 +1467,7 @@ namespace De.Selmerex.SMC5D.Core
             {
                 if (myDevice != null)
                 {
-                    SEND_COMMAND(Command.CONTINUE_JOB, "JOB_CONTINUE", "Error: JOB_CONTINUE command not posted");
+                    SEND_COMMAND(Command.JOB_CONTINUE, "JOB_CONTINUE", "Error: JOB_CONTINUE command not posted");
                 }
             }
         }
@@ -1488,7 +1488,7 @@ namespace De.Selmerex.SMC5D.Core
                 {
                     byte[] aByteArray = StructByteArray.RawSerializeEx(aINIT_JOYSTICK);
                     aByteArray = StructByteArray.CopyTo(aByteArray, GetSizeArray());
-                    aByteArray[63] = (byte)Command.INIT_WRITE_JOYSTICK;
+                    aByteArray[63] = (byte)Command.INIT_JOYSTICK;
                     try
                     {
                         myUsbInterface.OutPipe.Write(aByteArray);
@@ -1534,7 +1534,7 @@ namespace De.Selmerex.SMC5D.Core
                 {
                     byte[] aByteArray = StructByteArray.RawSerializeEx(aINIT_HANDWHEEL);
                     aByteArray = StructByteArray.CopyTo(aByteArray, GetSizeArray());
-                    aByteArray[63] = (byte)Command.INIT_WRITE_HANDWHEEL;
+                    aByteArray[63] = (byte)Command.INIT_HANDWHEEL;
                     try
                     {
                         myUsbInterface.OutPipe.Write(aByteArray);
@@ -1580,7 +1580,7 @@ namespace De.Selmerex.SMC5D.Core
                 {
                     Byte[] aByteArray = StructByteArray.RawSerializeEx(aINIT);
                     aByteArray = StructByteArray.CopyTo(aByteArray, GetSizeArray());
-                    aByteArray[63] = (byte)Command.INIT_WRITE;
+                    aByteArray[63] = (byte)Command.INIT;
                     try
                     {
                         // Exactly one packet is written, even if the serialized INIT comes out
@@ -1622,7 +1622,7 @@ namespace De.Selmerex.SMC5D.Core
                 {
                     Byte[] aByteArray = StructByteArray.RawSerializeEx(aINIT2);
                     aByteArray = StructByteArray.CopyTo(aByteArray, GetSizeArray());
-                    aByteArray[63] = (byte)Command.INIT_WRITE2;
+                    aByteArray[63] = (byte)Command.INIT2;
 
                     try
                     {
@@ -1666,7 +1666,7 @@ namespace De.Selmerex.SMC5D.Core
                     aByteArray = StructByteArray.CopyTo(aByteArray, GetSizeArray());
                     // Same INIT2 struct as WRITE_INIT2, sent with the LAN command code so the
                     // board takes the network fields.
-                    aByteArray[63] = (byte)Command.INIT2_WRITE_LAN;
+                    aByteArray[63] = (byte)Command.IP_WRITER;
 
                     try
                     {
@@ -1754,7 +1754,7 @@ namespace De.Selmerex.SMC5D.Core
                     aByteArray = StructByteArray.CopyTo(aByteArray, GetSizeArray());
                     // The reference inputs are written with the INIT_BACKLASH command code and
                     // read back with READ_INIT_BACKLASH.
-                    aByteArray[63] = (byte)Command.INIT_BACKLASH;
+                    aByteArray[63] = (byte)Command.INIT_REFERENCE_INPUT;
                     try
                     {
                         myUsbInterface.OutPipe.Write(aByteArray);
@@ -1792,7 +1792,7 @@ namespace De.Selmerex.SMC5D.Core
             {
                 if (myDevice != null)
                 {
-                    SEND_COMMAND(Command.READ_INIT_BACKLASH, "READ_INIT_REFERENCE_INPUTS", "Error: READ_INIT_REFERENCE_INPUTS command not posted");
+                    SEND_COMMAND(Command.READ_INIT_REFERENCE_INPUT, "READ_INIT_REFERENCE_INPUTS", "Error: READ_INIT_REFERENCE_INPUTS command not posted");
 
                     Byte[] aByteArray = GetBytesArray();
 
@@ -1829,7 +1829,7 @@ namespace De.Selmerex.SMC5D.Core
             {
                 if (myDevice != null)
                 {
-                    SEND_COMMAND(Command.READ_BACKLASH_STATUS, "READ_BACKLASH_STATUS", "Error: READ_BACKLASH_STATUS command not posted");
+                    SEND_COMMAND(Command.BACKLASH_STATUS, "READ_BACKLASH_STATUS", "Error: READ_BACKLASH_STATUS command not posted");
 
                     Byte[] aByteArray = GetBytesArray();
 
@@ -1880,7 +1880,7 @@ namespace De.Selmerex.SMC5D.Core
                     aByteArray = StructByteArray.CopyTo(aByteArray, GetSizeArray());
                     if (aByteArray.Length == GetSizeArray())
                     {
-                        aByteArray[63] = (byte)Command.RELAY_OUT;
+                        aByteArray[63] = (byte)Command.RELAY_ON;
                         try
                         {
                             myUsbInterface.OutPipe.Write(aByteArray, 0, aByteArray.Length);
@@ -2237,7 +2237,7 @@ namespace De.Selmerex.SMC5D.Core
                     aByteArray = StructByteArray.CopyTo(aByteArray, GetSizeArray());
                     if (aByteArray.Length == GetSizeArray())
                     {
-                        aByteArray[63] = (byte)Command.SET_PWM;
+                        aByteArray[63] = (byte)Command.PWM;
                         try
                         {
                             myUsbInterface.OutPipe.Write(aByteArray, 0, aByteArray.Length);
@@ -2285,7 +2285,7 @@ namespace De.Selmerex.SMC5D.Core
                     aByteArray = StructByteArray.CopyTo(aByteArray, GetSizeArray());
                     if (aByteArray.Length == GetSizeArray())
                     {
-                        aByteArray[63] = (byte)Command.RELAY_OUT;
+                        aByteArray[63] = (byte)Command.RELAY_ON;
                         try
                         {
                             myUsbInterface.OutPipe.Write(aByteArray, 0, aByteArray.Length);
@@ -2470,7 +2470,7 @@ namespace De.Selmerex.SMC5D.Core
                         Array.Copy(aBytes, aByteArray, aByteArray.Length);
                     }
 
-                    aByteArray[63] = (byte)Command.FLASH_COMMAND_WRITE;
+                    aByteArray[63] = (byte)Command.FLASH_WRITE;
                     try
                     {
                         myUsbInterface.OutPipe.Write(aByteArray);
@@ -2510,7 +2510,7 @@ namespace De.Selmerex.SMC5D.Core
                     {
                         // SEND_COMMAND does not throw on a failed write, so the outer catch serves
                         // only other exceptions. In that case the zero buffer is still returned.
-                        SEND_COMMAND(Command.FLASH_COMMAND_READ, "FLASH_READ", "Error: FLASH_READ command not posted");
+                        SEND_COMMAND(Command.FLASH_READ, "FLASH_READ", "Error: FLASH_READ command not posted");
                         try
                         {
                             myUsbInterface.InPipe.Read(aByteArray);
@@ -2529,7 +2529,7 @@ namespace De.Selmerex.SMC5D.Core
                     }
                     if (Pic32Command != null)
                     {
-                        Pic32Command("FLASH_READ", (byte)Command.FLASH_COMMAND_READ, aByteArray);
+                        Pic32Command("FLASH_READ", (byte)Command.FLASH_READ, aByteArray);
                     }
 
                     return aByteArray;
@@ -2552,7 +2552,7 @@ namespace De.Selmerex.SMC5D.Core
                 {
                     Byte[] aByteArray = StructByteArray.RawSerializeEx(aINIT);
                     aByteArray = StructByteArray.CopyTo(aByteArray, GetSizeArray());
-                    aByteArray[63] = (byte)Command.INIT_LASER_WRITE;
+                    aByteArray[63] = (byte)Command.LASER_GRANIT_INIT;
                     try
                     {
                         myUsbInterface.OutPipe.Write(aByteArray);
@@ -2780,7 +2780,7 @@ namespace De.Selmerex.SMC5D.Core
                 if (myDevice != null)
                 {
                     // Each call sends one single-step command. The board counts the steps.
-                    SEND_COMMAND(Command.JEDEN_KROK, "SEND_STEP", "Error: SEND_STEP command not posted");
+                    SEND_COMMAND(Command.MOVE_ONE_STEP, "SEND_STEP", "Error: SEND_STEP command not posted");
                 }
             }
         }
@@ -2832,7 +2832,7 @@ namespace De.Selmerex.SMC5D.Core
             {
                 if (myDevice != null)
                 {
-                    SEND_COMMAND(Command.DEBUG_JOB_CONTINUE, "CONTINUE_DEBUG_JOB", "Error: CONTINUE_DEBUG_JOB command not posted");
+                    SEND_COMMAND(Command.CONTINUE_DEBUG_JOB, "CONTINUE_DEBUG_JOB", "Error: CONTINUE_DEBUG_JOB command not posted");
                 }
             }
         }

@@ -6,7 +6,7 @@ namespace De.Selmerex.SMC5D.Core
     /// <summary>
     /// Converter from a byte array to a struct and vice versa
     /// </summary>
-    internal static class StructByteArray
+    public static class StructByteArray
     {
         /// <summary>
         /// returns a copy of a struct

@@ -1,6 +1,5 @@
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Settings;
-using De.Selmerex.SMC5D.Settings.LanSettings;
 using System;
 using System.Linq;
 using System.Net.NetworkInformation;
@@ -134,10 +133,10 @@ namespace De.Selmerex.SMC5D.Core
                                 Accept = true;
                                 break;
                             }
-                            // A MAC prefix of 00-60-37 or a loopback IP selects the 512-byte
-                            // buffer and the SMC5D_M4 type; anything else selects 64 bytes and
-                            // SMC5D_P32.
-                            if (((aPinger.RequestMACAddress(TCPInfoObj.RemoteEndPoint.Address.ToString()).IndexOf("00-60-37")) == 0) || (mySMCSettings.Lan.IP.IndexOf("127.0.0.") != -1))
+                            // A loopback IP (the emulator, checked first so no ARP request is made)
+                            // or a MAC prefix of 00-60-37 selects the 512-byte buffer and the
+                            // SMC5D_M4 type; anything else selects 64 bytes and SMC5D_P32.
+                            if ((mySMCSettings.Lan.IP.IndexOf("127.0.0.") != -1) || ((aPinger.RequestMACAddress(TCPInfoObj.RemoteEndPoint.Address.ToString()).IndexOf("00-60-37")) == 0))
                             {
                                 //MAC Address is Microchip
                                 myBuffer = Buffer.Size512;

@@ -881,19 +881,19 @@ namespace De.Selmerex.SMC5D.Move
             // issues its own move command in this order.
             if (myConnector.SMCSettings.ReferencePosition.ReferenceLU == true)
             {
-                this.Run(ManualMoveAxis.XPlus_YPlus, true);
+                this.Run(ManualMoveAxis.XPlusYPlus, true);
             }
             if (myConnector.SMCSettings.ReferencePosition.ReferenceLO == true)
             {
-                this.Run(ManualMoveAxis.XMinus_YPlus, true);
+                this.Run(ManualMoveAxis.XMinusYPlus, true);
             }
             if (myConnector.SMCSettings.ReferencePosition.ReferenceRO == true)
             {
-                this.Run(ManualMoveAxis.XMinus_YMinus, true);
+                this.Run(ManualMoveAxis.XMinusYMinus, true);
             }
             if (myConnector.SMCSettings.ReferencePosition.ReferenceRU == true)
             {
-                this.Run(ManualMoveAxis.XPlus_YMinus, true);
+                this.Run(ManualMoveAxis.XPlusYMinus, true);
             }
 
             myInputChecker.SetAutomaticallyInputDefaultStatus();
@@ -994,11 +994,11 @@ namespace De.Selmerex.SMC5D.Move
                 myAxisStatus.RunToSwitch = false;
                 if (myXY2 == true)
                 {
-                    this.Run(ManualMoveAxis.XMinusOBVAVIA, false);
+                    this.Run(ManualMoveAxis.XYMinus, false);
                 }
                 else
                 {
-                    this.Run(ManualMoveAxis.XPlus_OBVAVIA, false);
+                    this.Run(ManualMoveAxis.XYPlus, false);
                 }
             }
             else
@@ -1006,11 +1006,11 @@ namespace De.Selmerex.SMC5D.Move
                 myAxisStatus.RunToSwitch = true;
                 if (myXY2 == true)
                 {
-                    this.Run(ManualMoveAxis.XMinusOBVAVIA, true);
+                    this.Run(ManualMoveAxis.XYMinus, true);
                 }
                 else
                 {
-                    this.Run(ManualMoveAxis.XPlus_OBVAVIA, true);
+                    this.Run(ManualMoveAxis.XYPlus, true);
                 }
             }
             myInputChecker.SetAutomaticallyInputDefaultStatus();
@@ -1043,22 +1043,22 @@ namespace De.Selmerex.SMC5D.Move
                 {
                     if (myXY2 == true)
                     {
-                        this.Run(ManualMoveAxis.XMinusOBVAVIA, false);
+                        this.Run(ManualMoveAxis.XYMinus, false);
                     }
                     else
                     {
-                        this.Run(ManualMoveAxis.XPlus_OBVAVIA, false);
+                        this.Run(ManualMoveAxis.XYPlus, false);
                     }
                 }
                 else
                 {
                     if (myXY2 == true)
                     {
-                        this.Run(ManualMoveAxis.XMinusDa, false);
+                        this.Run(ManualMoveAxis.XY2Minus, false);
                     }
                     else
                     {
-                        this.Run(ManualMoveAxis.XPlusDa, false);
+                        this.Run(ManualMoveAxis.XY2Plus, false);
                     }
 
                 }
@@ -1071,22 +1071,22 @@ namespace De.Selmerex.SMC5D.Move
 
                     if (myXY2 == true)
                     {
-                        this.Run(ManualMoveAxis.XMinusDa, true);
+                        this.Run(ManualMoveAxis.XY2Minus, true);
                     }
                     else
                     {
-                        this.Run(ManualMoveAxis.XPlusDa, true);
+                        this.Run(ManualMoveAxis.XY2Plus, true);
                     }
                 }
                 else
                 {
                     if (myXY2 == true)
                     {
-                        this.Run(ManualMoveAxis.XMinusOBVAVIA, true);
+                        this.Run(ManualMoveAxis.XYMinus, true);
                     }
                     else
                     {
-                        this.Run(ManualMoveAxis.XPlus_OBVAVIA, true);
+                        this.Run(ManualMoveAxis.XYPlus, true);
                     }
                 }
             }
@@ -1115,11 +1115,11 @@ namespace De.Selmerex.SMC5D.Move
                 myAxisStatus.RunToSwitch = false;
                 if (myXY2 == true)
                 {
-                    this.Run(ManualMoveAxis.XMinusOBVAVIA, false);
+                    this.Run(ManualMoveAxis.XYMinus, false);
                 }
                 else
                 {
-                    this.Run(ManualMoveAxis.XPlus_OBVAVIA, false);
+                    this.Run(ManualMoveAxis.XYPlus, false);
                 }
             }
             else
@@ -1127,11 +1127,11 @@ namespace De.Selmerex.SMC5D.Move
                 myAxisStatus.RunToSwitch = true;
                 if (myXY2 == true)
                 {
-                    this.Run(ManualMoveAxis.XMinusOBVAVIA, true);
+                    this.Run(ManualMoveAxis.XYMinus, true);
                 }
                 else
                 {
-                    this.Run(ManualMoveAxis.XPlus_OBVAVIA, true);
+                    this.Run(ManualMoveAxis.XYPlus, true);
                 }
             }
             myInputChecker.SetAutomaticallyInputDefaultStatus();
@@ -1161,22 +1161,22 @@ namespace De.Selmerex.SMC5D.Move
                 {
                     if (myXY2 == true)
                     {
-                        this.Run(ManualMoveAxis.XMinusOBVAVIA, false);
+                        this.Run(ManualMoveAxis.XYMinus, false);
                     }
                     else
                     {
-                        this.Run(ManualMoveAxis.XPlus_OBVAVIA, false);
+                        this.Run(ManualMoveAxis.XYPlus, false);
                     }
                 }
                 else
                 {
                     if (myXY2 == true)
                     {
-                        this.Run(ManualMoveAxis.XMinusDa, false);
+                        this.Run(ManualMoveAxis.XY2Minus, false);
                     }
                     else
                     {
-                        this.Run(ManualMoveAxis.XPlusDa, false);
+                        this.Run(ManualMoveAxis.XY2Plus, false);
                     }
 
                 }
@@ -1189,22 +1189,22 @@ namespace De.Selmerex.SMC5D.Move
 
                     if (myXY2 == true)
                     {
-                        this.Run(ManualMoveAxis.XMinusDa, true);
+                        this.Run(ManualMoveAxis.XY2Minus, true);
                     }
                     else
                     {
-                        this.Run(ManualMoveAxis.XPlusDa, true);
+                        this.Run(ManualMoveAxis.XY2Plus, true);
                     }
                 }
                 else
                 {
                     if (myXY2 == true)
                     {
-                        this.Run(ManualMoveAxis.XMinusOBVAVIA, true);
+                        this.Run(ManualMoveAxis.XYMinus, true);
                     }
                     else
                     {
-                        this.Run(ManualMoveAxis.XPlus_OBVAVIA, true);
+                        this.Run(ManualMoveAxis.XYPlus, true);
                     }
                 }
             }

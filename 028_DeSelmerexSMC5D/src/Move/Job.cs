@@ -3,7 +3,6 @@ using De.Selmerex.SMC5D.Core;
 using De.Selmerex.SMC5D.Core.Mill;
 using De.Selmerex.SMC5D.Settings;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Threading;
 

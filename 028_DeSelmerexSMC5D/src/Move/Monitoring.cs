@@ -144,7 +144,7 @@ namespace De.Selmerex.SMC5D.Move
                                 // DeltaX = 1 marks X as the only moving axis, so the brake way is
                                 // computed for a single-axis move along X only.
                                 myBrakeWay = myAccelerationBrakeWay.GetBrakeWay(myParameter, 
-                                    aSpeed, mySpeed.GetSpeed(AxisNumber.X, mySMCSettings.AxisX.StartStopSpeed));
+                                    aSpeed, mySpeed.GetSpeed(AxisNumber.X, (float)mySMCSettings.AxisX.StartStopSpeed));
                                 // Converts the brake way from steps to millimetres, then truncates
                                 // it to whole millimetres. Adding 1 rounds it up, so the margin is
                                 // never shorter than the real stopping distance. For example, 2.7
@@ -168,7 +168,7 @@ namespace De.Selmerex.SMC5D.Move
                                 
                                 myParameter.DeltaY = 1;    // nur die Achse Y ist interessant
                                 myBrakeWay = myAccelerationBrakeWay.GetBrakeWay(myParameter, 
-                                    aSpeed, mySpeed.GetSpeed(AxisNumber.Y, mySMCSettings.AxisY.StartStopSpeed));
+                                    aSpeed, mySpeed.GetSpeed(AxisNumber.Y, (float)mySMCSettings.AxisY.StartStopSpeed));
                                 myBrakeWay = (long)(StepCalc.GetMMY(myConnector, (int)myBrakeWay)) + 1;
 
                                 if (!InAreaY(myBrakeWay, myRestrictedArea, aGlobPosition.GetMMX(mySMCSettings), aGlobPosition.GetMMY(mySMCSettings), aPlus))

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using System.Reflection;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Core;
 using De.Selmerex.SMC5D.Settings;

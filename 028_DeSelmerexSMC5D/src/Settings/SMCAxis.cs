@@ -63,7 +63,7 @@ namespace De.Selmerex.SMC5D.Settings
 		/// </summary>
 		/// <param name="aReferencePinNumber">Pinnummer am Mod2</param>
 		/// <param name="aOn">Achse mit Treiber?</param>
-		public SMCAxis(byte aReferencePinNumber, bool aOn)
+		public SMCAxis(byte aReferencePinNumber, bool aOn = false)
 		{
 			myReferencePinNumber = aReferencePinNumber;
 			myOn = aOn;

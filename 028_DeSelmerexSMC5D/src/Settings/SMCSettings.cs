@@ -1267,7 +1267,7 @@ namespace De.Selmerex.SMC5D.Settings
             // case the pin and its inversion are copied from MeasureZForZeroPoint. This runs in
             // both the getter and the setter, so the order in which XML elements are deserialized
             // does not matter.
-            if (myMeasureZPerBlockPin.Pin == Input.None) //Wenn alt-SAD-Version geladen.
+            if (myMeasureZPerBlockPin.Pin == Input.Default) //Wenn alt-SAD-Version geladen.
             {
                 myMeasureZPerBlockPin.Pin = MeasureZForZeroPoint.Pin;
                 myMeasureZPerBlockPin.PinInvert = MeasureZForZeroPoint.PinInvert;
@@ -1862,7 +1862,7 @@ namespace De.Selmerex.SMC5D.Settings
                 // 3600 steps gives 0.1 degrees per step.
                 if (AxisX.Rotate.AxisUnit == AxisUnit.AGrad)//aufl = 360° / AnzSteps
                     return 360 / AxisX.Rotate.StepsTurn;
-                else if (AxisX.Rotate.AxisUnit == AxisUnit.MM)//X-Achse-Durchmesser*PI = RollUmfang
+                else if (AxisX.Rotate.AxisUnit == AxisUnit.AMM)//X-Achse-Durchmesser*PI = RollUmfang
                     return (double)(decimal)AxisX.Rotate.Diameter * Math.PI / AxisX.Rotate.StepsTurn;
                 else //Höhe
                     return (double)(decimal)AxisX.Rotate.Diameter * Math.PI / AxisX.Rotate.StepsTurn;
@@ -1888,7 +1888,7 @@ namespace De.Selmerex.SMC5D.Settings
             {
                 if (AxisX.Rotate.AxisUnit == AxisUnit.AGrad)//aufl = 360° / AnzSteps
                     return AxisX.Rotate.StepsTurn / 360;
-                else if (AxisX.Rotate.AxisUnit == AxisUnit.MM)//X-Achse-Durchmesser*PI = RollUmfang
+                else if (AxisX.Rotate.AxisUnit == AxisUnit.AMM)//X-Achse-Durchmesser*PI = RollUmfang
                     return AxisX.Rotate.StepsTurn / ((double)(decimal)AxisX.Rotate.Diameter * Math.PI);
                 else //Höhe
                     return AxisX.Rotate.StepsTurn / ((double)(decimal)AxisX.Rotate.Diameter * Math.PI);
@@ -1913,7 +1913,7 @@ namespace De.Selmerex.SMC5D.Settings
             {
                 if (AxisY.Rotate.AxisUnit == AxisUnit.AGrad)//aufl = 360° / AnzSteps
                     return 360 / AxisY.Rotate.StepsTurn;
-                else if (AxisY.Rotate.AxisUnit == AxisUnit.MM)//Y-Achse-Durchmesser*PI = RollUmfang
+                else if (AxisY.Rotate.AxisUnit == AxisUnit.AMM)//Y-Achse-Durchmesser*PI = RollUmfang
                     return (double)(decimal)AxisY.Rotate.Diameter * Math.PI / AxisY.Rotate.StepsTurn;
                 else //Höhe
                     return (double)(decimal)AxisY.Rotate.Diameter * Math.PI / AxisY.Rotate.StepsTurn;
@@ -1936,7 +1936,7 @@ namespace De.Selmerex.SMC5D.Settings
             {
                 if (AxisY.Rotate.AxisUnit == AxisUnit.AGrad)//aufl = 360° / AnzSteps
                     return AxisY.Rotate.StepsTurn / 360;
-                else if (AxisY.Rotate.AxisUnit == AxisUnit.MM)//Y-Achse-Durchmesser*PI = RollUmfang
+                else if (AxisY.Rotate.AxisUnit == AxisUnit.AMM)//Y-Achse-Durchmesser*PI = RollUmfang
                     return AxisY.Rotate.StepsTurn / ((double)(decimal)AxisY.Rotate.Diameter * Math.PI);
                 else //Höhe
                     return AxisY.Rotate.StepsTurn / ((double)(decimal)AxisY.Rotate.Diameter * Math.PI);
@@ -1983,7 +1983,7 @@ namespace De.Selmerex.SMC5D.Settings
             {
                 if (AxisA.Rotate.AxisUnit == AxisUnit.AGrad)//aufl = 360° / AnzSteps
                     return 360 / AxisA.Rotate.StepsTurn;
-                else if (AxisA.Rotate.AxisUnit == AxisUnit.MM)//A-Achse-Durchmesser*PI = RollUmfang
+                else if (AxisA.Rotate.AxisUnit == AxisUnit.AMM)//A-Achse-Durchmesser*PI = RollUmfang
                     return (double)(decimal)AxisA.Rotate.Diameter * Math.PI / AxisA.Rotate.StepsTurn;
                 else //Höhe
                     return (double)(decimal)AxisA.Rotate.Diameter * Math.PI / AxisA.Rotate.StepsTurn;
@@ -2008,7 +2008,7 @@ namespace De.Selmerex.SMC5D.Settings
             {
                 if (AxisA.Rotate.AxisUnit == AxisUnit.AGrad)//aufl = 360° / AnzSteps
                     return AxisA.Rotate.StepsTurn / 360;
-                else if (AxisA.Rotate.AxisUnit == AxisUnit.MM)//A-Achse-Durchmesser*PI = RollUmfang
+                else if (AxisA.Rotate.AxisUnit == AxisUnit.AMM)//A-Achse-Durchmesser*PI = RollUmfang
                     return AxisA.Rotate.StepsTurn / ((double)(decimal)AxisA.Rotate.Diameter * Math.PI);
                 else //Höhe
                     return AxisA.Rotate.StepsTurn / ((double)(decimal)AxisA.Rotate.Diameter * Math.PI);

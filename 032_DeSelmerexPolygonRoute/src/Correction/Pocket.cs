@@ -119,7 +119,7 @@ namespace De.Selmerex.PolygonRoute.Correction
                         if (!PolyDirection.IsPolyClockwise(aPolygons[ic].Polygons))
                         {
                             MillingDirection md = new MillingDirection();
-                            md.SetDirection(aPolygons[ic].Polygons, MillingDirection.MDirection.Climbing);
+                            md.SetDirection(aPolygons[ic].Polygons, MillingDirection.MDirection.Clockwise);
                         }
                         break;
 
@@ -127,7 +127,7 @@ namespace De.Selmerex.PolygonRoute.Correction
                         if (PolyDirection.IsPolyClockwise(aPolygons[ic].Polygons))
                         {
                             MillingDirection md = new MillingDirection();
-                            md.SetDirection(aPolygons[ic].Polygons, MillingDirection.MDirection.Conventionell);
+                            md.SetDirection(aPolygons[ic].Polygons, MillingDirection.MDirection.CounterClockwise);
                         }
                         break;
                 }
@@ -236,7 +236,7 @@ namespace De.Selmerex.PolygonRoute.Correction
                     if (!PolyDirection.IsPolyClockwise(polygonListR))
                     {
                         MillingDirection md = new MillingDirection();
-                        md.SetDirection(polygonListR, MillingDirection.MDirection.Climbing);
+                        md.SetDirection(polygonListR, MillingDirection.MDirection.Clockwise);
                     }
                     break;
 
@@ -244,7 +244,7 @@ namespace De.Selmerex.PolygonRoute.Correction
                     if (PolyDirection.IsPolyClockwise(polygonListR))
                     {
                         MillingDirection md = new MillingDirection();
-                        md.SetDirection(polygonListR, MillingDirection.MDirection.Conventionell);
+                        md.SetDirection(polygonListR, MillingDirection.MDirection.CounterClockwise);
                     }
                     break;
             }

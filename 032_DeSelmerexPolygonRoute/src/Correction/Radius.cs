@@ -40,7 +40,7 @@ namespace De.Selmerex.PolygonRoute.Correction
 
             switch (aToolProperty.RadiusPType)
             {
-                case RadiusType.CorrIn:
+                case RadiusType.InsideClosed:
                     {
                         // Works on a copy made by a byte round trip of the tool, while Intersect
                         // still receives the original.
@@ -63,7 +63,7 @@ namespace De.Selmerex.PolygonRoute.Correction
                         OutPolygons.List.AddRange(pocket.Bind(poly));
                     }
                     break;
-                case RadiusType.CorrOut:
+                case RadiusType.ExternalClosed:
                     {
                         ToolProperty tp = new ToolProperty(aToolProperty.ToByteArray());
                         Pocket pocket = new Pocket(Progress, mySettings.Unit, mySettings.Factor.X);
@@ -79,7 +79,7 @@ namespace De.Selmerex.PolygonRoute.Correction
                         intersect.Create(OutPolygons.List, aToolProperty);
                     }
                     break;
-                case RadiusType.Pocket:
+                case RadiusType.PocketOut:
                     {
                         ToolProperty tp = new ToolProperty(aToolProperty.ToByteArray());
                         Pocket pocket = new Pocket(Progress, mySettings.Unit, mySettings.Factor.X);
@@ -87,13 +87,13 @@ namespace De.Selmerex.PolygonRoute.Correction
                         List<PocketElement> poly = pocket.Create(aPolygons, tp, mySettings.Coverage, mySettings.CalculationResolution, C_RadiusDigits);
                         poly = pocket.Group(poly, aPolygons);
                         OutPolygons.List.AddRange(pocket.Bind(poly));
-                        // Only the plain pocket reverses the bound path, so the last point is
-                        // milled first. PocketCrossEuc keeps the forward order.
+                        // Only PocketOut reverses the bound path, so the last point is milled
+                        // first. PocketIn keeps the forward order.
                         OutPolygons.List.Reverse();
 
                     }
                     break;
-                case RadiusType.PocketCrossEuc:
+                case RadiusType.PocketIn:
                     {
                         ToolProperty tp = new ToolProperty(aToolProperty.ToByteArray());
                         Pocket pocket = new Pocket(Progress, mySettings.Unit, mySettings.Factor.X);
@@ -106,8 +106,8 @@ namespace De.Selmerex.PolygonRoute.Correction
                     break;
                 // These types produce no path but are still marked completed. An unknown type
                 // returns with IsCompleted false.
-                case RadiusType.CrossEuc:
-                case RadiusType.CrossWC:
+                case RadiusType.Right:
+                case RadiusType.Left:
                     break;
                 default:
                     return;

@@ -262,10 +262,10 @@ namespace De.Selmerex.PolygonRoute.Dialogs
                         case RadiusType.InsideClosed:
                             node.SetValue("Align", GetResourceString("norraRia_InsideClosed"));
                             break;
-                        case RadiusType.PocketToIn:
+                        case RadiusType.PocketIn:
                             node.SetValue("Align", GetResourceString("norraRia_PocketToIn"));
                             break;
-                        case RadiusType.PocketToOut:
+                        case RadiusType.PocketOut:
                             node.SetValue("Align", GetResourceString("norraRia_PocketToOut"));
                             break;
                         default:
@@ -732,11 +732,11 @@ namespace De.Selmerex.PolygonRoute.Dialogs
                 }
                 if (align == GetResourceString("norraRia_PocketToIn"))
                 {
-                    toolProperty.RadiusPType = RadiusType.PocketToIn;
+                    toolProperty.RadiusPType = RadiusType.PocketIn;
                 }
                 if (align == GetResourceString("norraRia_PocketToOut"))
                 {
-                    toolProperty.RadiusPType = RadiusType.PocketToOut;
+                    toolProperty.RadiusPType = RadiusType.PocketOut;
                 }
 
                 // set direction of radius

@@ -78,7 +78,7 @@ namespace De.Selmerex.PolygonRoute.Edit
         private PolygonList CreateThread(PolygonList aPolygonList, ThreadSettings aSettings, double aUnit, double aFactor)
         {
             var calculation = new Calculation();
-            var aPolygonListNeu = new PolygonList(Dimension.Primitive);
+            var aPolygonListNeu = new PolygonList(Dimension.Level2D);
             aPolygonListNeu.Tools = aPolygonList.Tools;
 
             // Die Spiralen muessen den gleichen Abstand haben !!!!

@@ -139,7 +139,7 @@ namespace eldaVel.Common2.Service {
                             return false;
                         }
 
-                        int daysPassed = (int) Math.Floor((utcNow - trialDateSigned).TotalDays);
+                        int daysPassed = (int) System.Math.Floor((utcNow - trialDateSigned).TotalDays);
                         if (daysPassed > trialDaysNum) {
                             return false;
                         }
@@ -174,7 +174,7 @@ namespace eldaVel.Common2.Service {
                         DateTime dt = toDateTime(enc);
                         if (dt == dateSigned) {
                             //Got some extended key?
-                            int daysPassed = (int) Math.Floor((utcNow - trialDateNow).TotalDays);
+                            int daysPassed = (int) System.Math.Floor((utcNow - trialDateNow).TotalDays);
                             if (daysPassed > trialDaysNum) {
                                 _validationMessages.Add("Trial days expired: " + daysPassed + " (max trial days: " + trialDaysNum + ")");
                                 return false;

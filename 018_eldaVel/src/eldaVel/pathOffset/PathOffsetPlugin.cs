@@ -279,13 +279,13 @@ namespace eldaVel.pathOffset {
                         } else {
                             ToolProperty tool = orgPolygon.Tools.GetTool((int)Polygon.GetTx(orgP));
                             switch (tool.RadiusPType) {
-                                case RadiusType.InnerSingle:
+                                case RadiusType.Inside:
                                     actSubPoly.OffsetType = OffsetType.Left;
                                     break;
-                                case RadiusType.ExternalSingle:
+                                case RadiusType.External:
                                     actSubPoly.OffsetType = OffsetType.Right;
                                     break;
-                                case RadiusType.InnerClosed:
+                                case RadiusType.InsideClosed:
                                     actSubPoly.OffsetType = OffsetType.InnerClosed;
                                     break;
                                 case RadiusType.ExternalClosed:
@@ -387,7 +387,7 @@ namespace eldaVel.pathOffset {
             List<SubPoly> skippedSubPolys = new List<SubPoly>();
             IList<SubPoly> subPolys = null;
             // An Unknown dimension leaves subPolys null, and the loop below throws on it.
-            if (dim == Dimension.Dim2D) {
+            if (dim == Dimension.Level2D) {
                 subPolys = this.get2DSubPolys(clipperPoly, orgPolygon, settings, forceOffset, forceOffsetType);
             } else if (dim != Dimension.Unknown) {
                 subPolys = this.getGCodesSubPolys(clipperPoly, orgPolygon, settings, forceOffset, forceOffsetType);
@@ -491,7 +491,7 @@ namespace eldaVel.pathOffset {
                     }
                     // In 2D, the tool-up entry just before the run is moved onto the run's first
                     // offset point, so the tool descends where the compensated path starts.
-                    if (dim == Dimension.Dim2D && radPLastIdx > 0 && !Polygon.IsDown(radP[radPLastIdx - 1])) {
+                    if (dim == Dimension.Level2D && radPLastIdx > 0 && !Polygon.IsDown(radP[radPLastIdx - 1])) {
                         byte[] cp = radP[radPLastIdx - 1];
                         float x = Polygon.GetX(radP[radPLastIdx]);
                         float y = Polygon.GetY(radP[radPLastIdx]);

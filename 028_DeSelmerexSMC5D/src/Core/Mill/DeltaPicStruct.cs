@@ -44,18 +44,18 @@ namespace De.Selmerex.SMC5D.Core.Mill
                 if (ControlByte.IsOne((uint)EnumStatusBits.Pick_and_Place, (uint)lP32OutputData.Step.Commands) == true)
                 {
                     if (ControlByte.IsOne((uint)EnumStatusBits.Pick_and_Place, (uint)lDP.dane_Status) == false)
-                        lDP.dane_Status += (ushort)EnumStatusBits.Pick_and_Place;
+                        lDP.dane_Status += (byte)EnumStatusBits.Pick_and_Place;
                 }
                 else if (ControlByte.IsOne((uint)EnumStatusBits.Pick_and_Place, (uint)lDP.dane_Status) == true)
-                    lDP.dane_Status -= (ushort)EnumStatusBits.Pick_and_Place;
+                    lDP.dane_Status -= (byte)EnumStatusBits.Pick_and_Place;
 
                 if (ControlByte.IsOne((uint)EnumStatusBits.MeasureMent, (uint)lP32OutputData.Step.Commands) == true)
                 {
                     if (ControlByte.IsOne((uint)EnumStatusBits.MeasureMent, (uint)lDP.dane_Status) == false)
-                        lDP.dane_Status += (ushort)EnumStatusBits.MeasureMent;
+                        lDP.dane_Status += (byte)EnumStatusBits.MeasureMent;
                 }
                 else if (ControlByte.IsOne((uint)EnumStatusBits.MeasureMent, (uint)lDP.dane_Status) == true)
-                    lDP.dane_Status -= (ushort)EnumStatusBits.MeasureMent;
+                    lDP.dane_Status -= (byte)EnumStatusBits.MeasureMent;
 
                 lDP.Czekaj = aDStruct.Wait;
                 lDP.WYJSCIA = (uint)aDStruct.Output;

@@ -1017,7 +1017,7 @@ namespace De.Selmerex.SMC5D.Core.Mill
 			int i = aStartIndex;
 			// For example, a distance of 1 mm at a resolution of 0.01 mm gives 100 steps; with a
 			// factor of 2, moves shorter than 50 steps count as short.
-			uint distance = (uint)(mySettings.SmoothSpeed.Distance / mySettings.GetXAxisResolution());
+			uint distance = (uint)((double)mySettings.SmoothSpeed.Distance / mySettings.GetXAxisResolution());
 			float factor = (float)mySettings.ASpeedFactor;
 			if(factor < 1.0)
 			{

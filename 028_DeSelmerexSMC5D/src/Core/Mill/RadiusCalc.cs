@@ -1,5 +1,6 @@
 using System;
 using De.Selmerex.SMC5D.Settings;
+using De.Selmerex.Utility.Formulary;
 
 using De.Selmerex.SMC5D.Core.Mill.Tangential;
 

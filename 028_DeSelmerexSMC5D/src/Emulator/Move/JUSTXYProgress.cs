@@ -1,5 +1,6 @@
 using System.Threading;
 using De.Selmerex.SMC5D.Core;
+using De.Selmerex.SMC5D.Emulator.Basics;
 
 namespace De.Selmerex.SMC5D.Emulator.Move
 {

@@ -50,8 +50,8 @@ namespace De.Selmerex.SMC5D.Core.Mill.Tangential
 			// Both thresholds are configured in degrees and compared in radians; turns above
 			// RotateAngle lift the knife, turns between RotateAngleTo and RotateAngle only get a
 			// catch-up step.
-			float xMinDist = (float)Radian(mySettings.AxisB.Tangential.RotateAngle); // minimaler Winkelabstand
-			float aSmallDist = (float)Radian(mySettings.AxisB.Tangential.RotateAngleTo); //Winkelabstand ab wann alpha nachgefahren wird
+			float xMinDist = (float)Radian((double)mySettings.AxisB.Tangential.RotateAngle); // minimaler Winkelabstand
+			float aSmallDist = (float)Radian((double)mySettings.AxisB.Tangential.RotateAngleTo); //Winkelabstand ab wann alpha nachgefahren wird
 			Step lastStep = myStepList[0];
 			Step aLastPU = null;
 			Boolean wasPowerOn = false;	//selbe Verwendung wie in Tangential creator A
@@ -199,7 +199,7 @@ namespace De.Selmerex.SMC5D.Core.Mill.Tangential
 			SetUp(aStep);
 			SetOutBytes(aStep, aLastPU);
 			if (mySettings.AxisB.Tangential.UseSpeed)
-			{ aStep.Speed = mySettings.AxisB.Tangential.SpeedOfZ; }
+			{ aStep.Speed = (double)mySettings.AxisB.Tangential.SpeedOfZ; }
 			else
 			{ aStep.Speed = mySettings.AxisZ.MaximumSpeed; }
 
@@ -216,7 +216,7 @@ namespace De.Selmerex.SMC5D.Core.Mill.Tangential
 			SetUp(aStep);
 			SetOutBytes(aStep, aLastPU);
 			if (mySettings.AxisB.Tangential.UseSpeed)
-			{ aStep.Speed = mySettings.AxisB.Tangential.SpeedZ; }
+			{ aStep.Speed = (double)mySettings.AxisB.Tangential.SpeedZ; }
 			else
 			{ aStep.Speed = mySettings.AxisZ.MaximumSpeed; }
 
@@ -229,7 +229,7 @@ namespace De.Selmerex.SMC5D.Core.Mill.Tangential
 			aStep.Down = false;
 			aStep.B = aAlphaTang;
 			if (mySettings.AxisB.Tangential.UseSpeed)
-			{ aStep.Speed = mySettings.AxisB.Tangential.SpeedZ; }
+			{ aStep.Speed = (double)mySettings.AxisB.Tangential.SpeedZ; }
 			else
 			{ aStep.Speed = mySettings.AxisZ.MaximumSpeed; }
 			SetOutBytes(aStep, aLastPU);

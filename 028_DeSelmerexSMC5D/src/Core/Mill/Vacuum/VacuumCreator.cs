@@ -186,23 +186,23 @@ namespace De.Selmerex.SMC5D.Core.Mill.Vacuum
         /// </summary>
         private Module GetActiveModule(Output aOut)
         {
-            if (ControlByte.IsOne((uint)Output.LaserOut, (uint)aOut))
+            if (ControlByte.IsOne((uint)Output.Mod1, (uint)aOut))
             {
                 return Module.Mod1InOut;
             }
-            else if (ControlByte.IsOne((uint)Output.Out1, (uint)aOut))
+            else if (ControlByte.IsOne((uint)Output.Mod2, (uint)aOut))
             {
                 return Module.Mod2InOut;
             }
-            else if (ControlByte.IsOne((uint)Output.Out2, (uint)aOut))
+            else if (ControlByte.IsOne((uint)Output.Mod3, (uint)aOut))
             {
                 return Module.Mod3InOut;
             }
-            else if (ControlByte.IsOne((uint)Output.Out3, (uint)aOut))
+            else if (ControlByte.IsOne((uint)Output.Mod4, (uint)aOut))
             {
                 return Module.Mod4InOut;
             }
-            else if (ControlByte.IsOne((uint)Output.Out4, (uint)aOut))
+            else if (ControlByte.IsOne((uint)Output.Mod5, (uint)aOut))
             {
                 return Module.Mod5InOut;
             }

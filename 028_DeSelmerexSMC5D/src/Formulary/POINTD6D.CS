@@ -1,5 +1,4 @@
 using System;
-using De.Selmerex.Utility.CNC;
 
 namespace De.Selmerex.Utility.Formulary
 {

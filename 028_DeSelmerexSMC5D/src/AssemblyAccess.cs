@@ -1,0 +1,5 @@
+using System.Runtime.CompilerServices;
+
+// The main program reads the controller's INIT through Connector.Get(); the tests drive the job buffer path.
+[assembly: InternalsVisibleTo("De.Selmerex.NorraRia")]
+[assembly: InternalsVisibleTo("Tests")]
