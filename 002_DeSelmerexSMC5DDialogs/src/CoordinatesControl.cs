@@ -21,7 +21,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 		/// Initializing the Instanze of the CoordinatesControl
 		/// </summary>
 		//********************************************************************************
-		public void Init(Basics.Connector aConnector, Settings.SMC5dSettings aSMC5dSettings)
+		public void Init(Basics.Connector aConnector, global::De.Selmerex.SMC5D.Settings.SMC5dSettings aSMC5dSettings)
 		{
 			myConnector = aConnector;
 

@@ -8,7 +8,7 @@ namespace De.Selmerex.SMC5D.Dialogs
   public partial class DlgAddMaterial : XtraForm
   {
 
-    public DlgAddMaterial(Settings.SMC5dSettings aSMC5dSettings)
+    public DlgAddMaterial(global::De.Selmerex.SMC5D.Settings.SMC5dSettings aSMC5dSettings)
     {
       this.InitializeComponent();
 
@@ -26,7 +26,7 @@ namespace De.Selmerex.SMC5D.Dialogs
     /// Call after construction. With a null material only the list is loaded, for adding; otherwise
     /// its values are set for editing.
     /// </summary>
-    public void Init(Settings.Laser.LaserListSettings aLaserPowerListSettings, Settings.Laser.LaserMaterial aLaserPowerSettings)
+    public void Init(global::De.Selmerex.SMC5D.Settings.Laser.LaserListSettings aLaserPowerListSettings, global::De.Selmerex.SMC5D.Settings.Laser.LaserMaterial aLaserPowerSettings)
     {
       this.addMaterialControl.Init(aLaserPowerListSettings, this.mySMC5dSettings);
       if (aLaserPowerSettings != null)
@@ -60,7 +60,7 @@ namespace De.Selmerex.SMC5D.Dialogs
     #region private VARIABLEN
 
     private LayoutControlAdmin myLayoutControlAdmin;
-    private Settings.SMC5dSettings mySMC5dSettings; 
+    private global::De.Selmerex.SMC5D.Settings.SMC5dSettings mySMC5dSettings; 
 
     #endregion
   }

@@ -17,7 +17,7 @@ namespace De.Selmerex.SMC5D.Dialogs
         /// for both time fields.
         /// </summary>
         Basics.SecCalc mySecCalc = new Basics.SecCalc();
-        Settings.SMC5dSettings mySMC5dSettings;
+        global::De.Selmerex.SMC5D.Settings.SMC5dSettings mySMC5dSettings;
         /// <summary>
         /// Index 0 is always the connector passed to the constructor; any slaves follow in the
         /// order they were given, so an index here matches the position of its entry in the
@@ -48,7 +48,7 @@ namespace De.Selmerex.SMC5D.Dialogs
         /// <summary>
         /// The list of slaves may be null or empty; in that case the controller menu is hidden.
         /// </summary>
-        public DlgConnectorInfo(Basics.Connector aConnector, Settings.SMC5dSettings aSMC5dSettings, List<Basics.Connector> aSlave)
+        public DlgConnectorInfo(Basics.Connector aConnector, global::De.Selmerex.SMC5D.Settings.SMC5dSettings aSMC5dSettings, List<Basics.Connector> aSlave)
         {
             InitializeComponent();
             mySMC5dSettings = aSMC5dSettings;
@@ -247,37 +247,37 @@ namespace De.Selmerex.SMC5D.Dialogs
         {
             switch (myModule)
             {
-                case Basics.Module.SMC5D:
+                case Basics.Module.SMC5DMod0InOut:
                     if (this.InvokeRequired)
                         this.BeginInvoke(new Action(UpdateOutputs));
                     else
                         UpdateOutputs();
                     break;
-                case Basics.Module.Module1:
+                case Basics.Module.Mod1InOut:
                     if (this.InvokeRequired)
                         this.BeginInvoke(new Action(UpdateOutputsMod1));
                     else
                         UpdateOutputsMod1();
                     break;
-                case Basics.Module.Module2:
+                case Basics.Module.Mod2InOut:
                     if (this.InvokeRequired)
                         this.BeginInvoke(new Action(UpdateOutputsMod2));
                     else
                         UpdateOutputsMod2();
                     break;
-                case Basics.Module.Module3:
+                case Basics.Module.Mod3InOut:
                     if (this.InvokeRequired)
                         this.BeginInvoke(new Action(UpdateOutputsMod3));
                     else
                         UpdateOutputsMod3();
                     break;
-                case Basics.Module.Module4:
+                case Basics.Module.Mod4InOut:
                     if (this.InvokeRequired)
                         this.BeginInvoke(new Action(UpdateOutputsMod4));
                     else
                         UpdateOutputsMod4();
                     break;
-                case Basics.Module.Module5:
+                case Basics.Module.Mod5InOut:
                     if (this.InvokeRequired)
                         this.BeginInvoke(new Action(UpdateOutputsMod5));
                     else
@@ -292,7 +292,7 @@ namespace De.Selmerex.SMC5D.Dialogs
         /// </summary>
         void InputChanged(object aConnector)
         {
-            if (myModule == Basics.Module.SMC5D)
+            if (myModule == Basics.Module.SMC5DMod0InOut)
             {
                 if (this.InvokeRequired)
                     this.BeginInvoke(new Action(UpdateInputs));
@@ -392,30 +392,30 @@ namespace De.Selmerex.SMC5D.Dialogs
         private void UpdateOutputs()
         {
             Basics.Switch TempSwitch = new Basics.Switch(myConnectors[myConnectorId]);
-            UpdateOutput(TempSwitch, Basics.Output.OUT1, "O1", "S1", "S1.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT2, "O2", "S2", "S2.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT3, "O3", "S3", "S3.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT4, "O4", "S4", "S4.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT5, "O5", "S5", "S5.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT6, "O6", "S6", "S6.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT7, "O7", "S7", "S7.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT8, "O8", "S8", "S8.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT9, "O9", "S9", "S9.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT10, "O10", "S10", "S10.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT11, "O11", "S11", "S11.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT12, "O12", "S12", "S12.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT13, "O13", "S13", "S13.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT14, "O14", "S14", "S14.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT15, "O15", "S15", "S15.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT16, "O16", "S16", "S16.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT17, "O17", "S17", "S17.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT18, "O18", "S18", "S18.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT19, "O19", "S19", "S19.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT20, "O20", "S20", "S20.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT21, "O21", "S21", "S21.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT22, "O22", "S22", "S22.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT23, "O23", "S23", "S23.2");
-            UpdateOutput(TempSwitch, Basics.Output.OUT24, "O24", "S24", "S24.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con2Pin1, "O1", "S1", "S1.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con2Pin2, "O2", "S2", "S2.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con2Pin3, "O3", "S3", "S3.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con2Pin4, "O4", "S4", "S4.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con3Pin5, "O5", "S5", "S5.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con3Pin6, "O6", "S6", "S6.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con3Pin7, "O7", "S7", "S7.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con3Pin8, "O8", "S8", "S8.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con3Pin9, "O9", "S9", "S9.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con3Pin10, "O10", "S10", "S10.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con3Pin11, "O11", "S11", "S11.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con3Pin12, "O12", "S12", "S12.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con3Pin13, "O13", "S13", "S13.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con3Pin14, "O14", "S14", "S14.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con4Pin15, "O15", "S15", "S15.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con4Pin16, "O16", "S16", "S16.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con4Pin17, "O17", "S17", "S17.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con4Pin18, "O18", "S18", "S18.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con4Pin19, "O19", "S19", "S19.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con4Pin20, "O20", "S20", "S20.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con4Pin21, "O21", "S21", "S21.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con4Pin22, "O22", "S22", "S22.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con4Pin23, "O23", "S23", "S23.2");
+            UpdateOutput(TempSwitch, Basics.Output.Con4Pin24, "O24", "S24", "S24.2");
         }
 
         /// <summary>
@@ -443,30 +443,30 @@ namespace De.Selmerex.SMC5D.Dialogs
         /// </summary>
         private void UpdateInputs()
         {
-            UpdateInput(Basics.Input.IN1, "In1");
-            UpdateInput(Basics.Input.IN2, "In2");
-            UpdateInput(Basics.Input.IN3, "In3");
-            UpdateInput(Basics.Input.IN4, "In4");
-            UpdateInput(Basics.Input.IN5, "In5");
-            UpdateInput(Basics.Input.IN6, "In6");
-            UpdateInput(Basics.Input.IN7, "In7");
-            UpdateInput(Basics.Input.IN8, "In8");
-            UpdateInput(Basics.Input.IN9, "In9");
-            UpdateInput(Basics.Input.IN10, "In10");
-            UpdateInput(Basics.Input.IN11, "In11");
-            UpdateInput(Basics.Input.IN12, "In12");
-            UpdateInput(Basics.Input.IN13, "In13");
-            UpdateInput(Basics.Input.IN14, "In14");
-            UpdateInput(Basics.Input.IN15, "In15");
-            UpdateInput(Basics.Input.IN16, "In16");
-            UpdateInput(Basics.Input.IN17, "In17");
-            UpdateInput(Basics.Input.IN18, "In18");
-            UpdateInput(Basics.Input.IN19, "In19");
-            UpdateInput(Basics.Input.IN20, "In20");
-            UpdateInput(Basics.Input.IN21, "In21");
-            UpdateInput(Basics.Input.IN22, "In22");
-            UpdateInput(Basics.Input.IN23, "In23");
-            UpdateInput(Basics.Input.IN24, "In24");
+            UpdateInput(Basics.Input.Con2Pin1, "In1");
+            UpdateInput(Basics.Input.Con2Pin2, "In2");
+            UpdateInput(Basics.Input.Con2Pin3, "In3");
+            UpdateInput(Basics.Input.Con2Pin4, "In4");
+            UpdateInput(Basics.Input.Con2Pin5, "In5");
+            UpdateInput(Basics.Input.Con2Pin6, "In6");
+            UpdateInput(Basics.Input.Con2Pin7, "In7");
+            UpdateInput(Basics.Input.Con2Pin8, "In8");
+            UpdateInput(Basics.Input.Con3Pin9, "In9");
+            UpdateInput(Basics.Input.Con3Pin10, "In10");
+            UpdateInput(Basics.Input.Con3Pin11, "In11");
+            UpdateInput(Basics.Input.Con3Pin12, "In12");
+            UpdateInput(Basics.Input.Con3Pin13, "In13");
+            UpdateInput(Basics.Input.Con3Pin14, "In14");
+            UpdateInput(Basics.Input.Con3Pin15, "In15");
+            UpdateInput(Basics.Input.Con3Pin16, "In16");
+            UpdateInput(Basics.Input.Con4Pin17, "In17");
+            UpdateInput(Basics.Input.Con4Pin18, "In18");
+            UpdateInput(Basics.Input.Con4Pin19, "In19");
+            UpdateInput(Basics.Input.Con4Pin20, "In20");
+            UpdateInput(Basics.Input.Con4Pin21, "In21");
+            UpdateInput(Basics.Input.Con4Pin22, "In22");
+            UpdateInput(Basics.Input.Con4Pin23, "In23");
+            UpdateInput(Basics.Input.Con4Pin24, "In24");
         }
 
         //
@@ -478,7 +478,7 @@ namespace De.Selmerex.SMC5D.Dialogs
             SvgImageItem TempItem = svgImageBoxOut.FindItemByTag(aTagOutput);
             if (TempItem != null)
             {
-                if (aSwitch.IsOutputOn(aOutput, Basics.Module.Module1) == true)
+                if (aSwitch.IsOutputOn(aOutput, Basics.Module.Mod1InOut) == true)
                 {
                     TempItem.Appearance.Normal.FillColor = Color.Red;
                 }
@@ -522,26 +522,26 @@ namespace De.Selmerex.SMC5D.Dialogs
         private void UpdateOutputsMod1()
         {
             Basics.Switch TempSwitch = new Basics.Switch(myConnectors[myConnectorId]);
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT5, "O5", "S5", "S5.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT6, "O6", "S6", "S6.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT7, "O7", "S7", "S7.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT8, "O8", "S8", "S8.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT9, "O9", "S9", "S9.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT10, "O10", "S10", "S10.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT11, "O11", "S11", "S11.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT12, "O12", "S12", "S12.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT13, "O13", "S13", "S13.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT14, "O14", "S14", "S14.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT15, "O15", "S15", "S15.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT16, "O16", "S16", "S16.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT17, "O17", "S17", "S17.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT18, "O18", "S18", "S18.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT19, "O19", "S19", "S19.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT20, "O20", "S20", "S20.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT21, "O21", "S21", "S21.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT22, "O22", "S22", "S22.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT23, "O23", "S23", "S23.2");
-            UpdateOutputMod1(TempSwitch, Basics.Output.OUT24, "O24", "S24", "S24.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con3Pin5, "O5", "S5", "S5.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con3Pin6, "O6", "S6", "S6.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con3Pin7, "O7", "S7", "S7.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con3Pin8, "O8", "S8", "S8.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con3Pin9, "O9", "S9", "S9.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con3Pin10, "O10", "S10", "S10.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con3Pin11, "O11", "S11", "S11.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con3Pin12, "O12", "S12", "S12.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con3Pin13, "O13", "S13", "S13.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con3Pin14, "O14", "S14", "S14.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con4Pin15, "O15", "S15", "S15.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con4Pin16, "O16", "S16", "S16.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con4Pin17, "O17", "S17", "S17.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con4Pin18, "O18", "S18", "S18.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con4Pin19, "O19", "S19", "S19.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con4Pin20, "O20", "S20", "S20.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con4Pin21, "O21", "S21", "S21.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con4Pin22, "O22", "S22", "S22.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con4Pin23, "O23", "S23", "S23.2");
+            UpdateOutputMod1(TempSwitch, Basics.Output.Con4Pin24, "O24", "S24", "S24.2");
         }
 
         /// <summary>
@@ -568,22 +568,22 @@ namespace De.Selmerex.SMC5D.Dialogs
         /// </summary>
         private void UpdateInputsMod(Basics.Module aModule)
         {
-            UpdateInputsMod1_5(Basics.Input.IN9, aModule, "In9");
-            UpdateInputsMod1_5(Basics.Input.IN10, aModule, "In10");
-            UpdateInputsMod1_5(Basics.Input.IN11, aModule, "In11");
-            UpdateInputsMod1_5(Basics.Input.IN12, aModule, "In12");
-            UpdateInputsMod1_5(Basics.Input.IN13, aModule, "In13");
-            UpdateInputsMod1_5(Basics.Input.IN14, aModule, "In14");
-            UpdateInputsMod1_5(Basics.Input.IN15, aModule, "In15");
-            UpdateInputsMod1_5(Basics.Input.IN16, aModule, "In16");
-            UpdateInputsMod1_5(Basics.Input.IN17, aModule, "In17");
-            UpdateInputsMod1_5(Basics.Input.IN18, aModule, "In18");
-            UpdateInputsMod1_5(Basics.Input.IN19, aModule, "In19");
-            UpdateInputsMod1_5(Basics.Input.IN20, aModule, "In20");
-            UpdateInputsMod1_5(Basics.Input.IN21, aModule, "In21");
-            UpdateInputsMod1_5(Basics.Input.IN22, aModule, "In22");
-            UpdateInputsMod1_5(Basics.Input.IN23, aModule, "In23");
-            UpdateInputsMod1_5(Basics.Input.IN24, aModule, "In24");
+            UpdateInputsMod1_5(Basics.Input.Con3Pin9, aModule, "In9");
+            UpdateInputsMod1_5(Basics.Input.Con3Pin10, aModule, "In10");
+            UpdateInputsMod1_5(Basics.Input.Con3Pin11, aModule, "In11");
+            UpdateInputsMod1_5(Basics.Input.Con3Pin12, aModule, "In12");
+            UpdateInputsMod1_5(Basics.Input.Con3Pin13, aModule, "In13");
+            UpdateInputsMod1_5(Basics.Input.Con3Pin14, aModule, "In14");
+            UpdateInputsMod1_5(Basics.Input.Con3Pin15, aModule, "In15");
+            UpdateInputsMod1_5(Basics.Input.Con3Pin16, aModule, "In16");
+            UpdateInputsMod1_5(Basics.Input.Con4Pin17, aModule, "In17");
+            UpdateInputsMod1_5(Basics.Input.Con4Pin18, aModule, "In18");
+            UpdateInputsMod1_5(Basics.Input.Con4Pin19, aModule, "In19");
+            UpdateInputsMod1_5(Basics.Input.Con4Pin20, aModule, "In20");
+            UpdateInputsMod1_5(Basics.Input.Con4Pin21, aModule, "In21");
+            UpdateInputsMod1_5(Basics.Input.Con4Pin22, aModule, "In22");
+            UpdateInputsMod1_5(Basics.Input.Con4Pin23, aModule, "In23");
+            UpdateInputsMod1_5(Basics.Input.Con4Pin24, aModule, "In24");
         }
 
         //
@@ -595,7 +595,7 @@ namespace De.Selmerex.SMC5D.Dialogs
             SvgImageItem TempItem = svgImageBoxOut.FindItemByTag(aTagOutput);
             if (TempItem != null)
             {
-                if (aSwitch.IsOutputOn(aOutput, Basics.Module.Module2) == true)
+                if (aSwitch.IsOutputOn(aOutput, Basics.Module.Mod2InOut) == true)
                 {
                     TempItem.Appearance.Normal.FillColor = Color.Red;
                 }
@@ -635,26 +635,26 @@ namespace De.Selmerex.SMC5D.Dialogs
         private void UpdateOutputsMod2()
         {
             Basics.Switch TempSwitch = new Basics.Switch(myConnectors[myConnectorId]);
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT5, "O5", "S5", "S5.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT6, "O6", "S6", "S6.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT7, "O7", "S7", "S7.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT8, "O8", "S8", "S8.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT9, "O9", "S9", "S9.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT10, "O10", "S10", "S10.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT11, "O11", "S11", "S11.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT12, "O12", "S12", "S12.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT13, "O13", "S13", "S13.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT14, "O14", "S14", "S14.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT15, "O15", "S15", "S15.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT16, "O16", "S16", "S16.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT17, "O17", "S17", "S17.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT18, "O18", "S18", "S18.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT19, "O19", "S19", "S19.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT20, "O20", "S20", "S20.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT21, "O21", "S21", "S21.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT22, "O22", "S22", "S22.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT23, "O23", "S23", "S23.2");
-            UpdateOutputMod2(TempSwitch, Basics.Output.OUT24, "O24", "S24", "S24.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con3Pin5, "O5", "S5", "S5.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con3Pin6, "O6", "S6", "S6.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con3Pin7, "O7", "S7", "S7.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con3Pin8, "O8", "S8", "S8.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con3Pin9, "O9", "S9", "S9.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con3Pin10, "O10", "S10", "S10.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con3Pin11, "O11", "S11", "S11.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con3Pin12, "O12", "S12", "S12.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con3Pin13, "O13", "S13", "S13.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con3Pin14, "O14", "S14", "S14.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con4Pin15, "O15", "S15", "S15.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con4Pin16, "O16", "S16", "S16.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con4Pin17, "O17", "S17", "S17.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con4Pin18, "O18", "S18", "S18.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con4Pin19, "O19", "S19", "S19.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con4Pin20, "O20", "S20", "S20.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con4Pin21, "O21", "S21", "S21.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con4Pin22, "O22", "S22", "S22.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con4Pin23, "O23", "S23", "S23.2");
+            UpdateOutputMod2(TempSwitch, Basics.Output.Con4Pin24, "O24", "S24", "S24.2");
         }
 
         private void UpdateOutputMod3(Basics.Switch aSwitch, Basics.Output aOutput, string aTagOutput, string aTagS, string aTagS2)
@@ -662,7 +662,7 @@ namespace De.Selmerex.SMC5D.Dialogs
             SvgImageItem TempItem = svgImageBoxOut.FindItemByTag(aTagOutput);
             if (TempItem != null)
             {
-                if (aSwitch.IsOutputOn(aOutput, Basics.Module.Module3) == true)
+                if (aSwitch.IsOutputOn(aOutput, Basics.Module.Mod3InOut) == true)
                 {
                     TempItem.Appearance.Normal.FillColor = Color.Red;
                 }
@@ -702,26 +702,26 @@ namespace De.Selmerex.SMC5D.Dialogs
         private void UpdateOutputsMod3()
         {
             Basics.Switch TempSwitch = new Basics.Switch(myConnectors[myConnectorId]);
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT5, "O5", "S5", "S5.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT6, "O6", "S6", "S6.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT7, "O7", "S7", "S7.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT8, "O8", "S8", "S8.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT9, "O9", "S9", "S9.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT10, "O10", "S10", "S10.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT11, "O11", "S11", "S11.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT12, "O12", "S12", "S12.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT13, "O13", "S13", "S13.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT14, "O14", "S14", "S14.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT15, "O15", "S15", "S15.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT16, "O16", "S16", "S16.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT17, "O17", "S17", "S17.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT18, "O18", "S18", "S18.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT19, "O19", "S19", "S19.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT20, "O20", "S20", "S20.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT21, "O21", "S21", "S21.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT22, "O22", "S22", "S22.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT23, "O23", "S23", "S23.2");
-            UpdateOutputMod3(TempSwitch, Basics.Output.OUT24, "O24", "S24", "S24.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con3Pin5, "O5", "S5", "S5.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con3Pin6, "O6", "S6", "S6.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con3Pin7, "O7", "S7", "S7.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con3Pin8, "O8", "S8", "S8.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con3Pin9, "O9", "S9", "S9.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con3Pin10, "O10", "S10", "S10.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con3Pin11, "O11", "S11", "S11.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con3Pin12, "O12", "S12", "S12.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con3Pin13, "O13", "S13", "S13.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con3Pin14, "O14", "S14", "S14.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con4Pin15, "O15", "S15", "S15.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con4Pin16, "O16", "S16", "S16.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con4Pin17, "O17", "S17", "S17.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con4Pin18, "O18", "S18", "S18.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con4Pin19, "O19", "S19", "S19.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con4Pin20, "O20", "S20", "S20.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con4Pin21, "O21", "S21", "S21.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con4Pin22, "O22", "S22", "S22.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con4Pin23, "O23", "S23", "S23.2");
+            UpdateOutputMod3(TempSwitch, Basics.Output.Con4Pin24, "O24", "S24", "S24.2");
         }
 
         private void UpdateOutputMod4(Basics.Switch aSwitch, Basics.Output aOutput, string aTagOutput, string aTagS, string aTagS2)
@@ -729,7 +729,7 @@ namespace De.Selmerex.SMC5D.Dialogs
             SvgImageItem TempItem = svgImageBoxOut.FindItemByTag(aTagOutput);
             if (TempItem != null)
             {
-                if (aSwitch.IsOutputOn(aOutput, Basics.Module.Module4) == true)
+                if (aSwitch.IsOutputOn(aOutput, Basics.Module.Mod4InOut) == true)
                 {
                     TempItem.Appearance.Normal.FillColor = Color.Red;
                 }
@@ -769,26 +769,26 @@ namespace De.Selmerex.SMC5D.Dialogs
         private void UpdateOutputsMod4()
         {
             Basics.Switch TempSwitch = new Basics.Switch(myConnectors[myConnectorId]);
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT5, "O5", "S5", "S5.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT6, "O6", "S6", "S6.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT7, "O7", "S7", "S7.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT8, "O8", "S8", "S8.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT9, "O9", "S9", "S9.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT10, "O10", "S10", "S10.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT11, "O11", "S11", "S11.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT12, "O12", "S12", "S12.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT13, "O13", "S13", "S13.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT14, "O14", "S14", "S14.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT15, "O15", "S15", "S15.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT16, "O16", "S16", "S16.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT17, "O17", "S17", "S17.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT18, "O18", "S18", "S18.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT19, "O19", "S19", "S19.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT20, "O20", "S20", "S20.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT21, "O21", "S21", "S21.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT22, "O22", "S22", "S22.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT23, "O23", "S23", "S23.2");
-            UpdateOutputMod4(TempSwitch, Basics.Output.OUT24, "O24", "S24", "S24.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con3Pin5, "O5", "S5", "S5.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con3Pin6, "O6", "S6", "S6.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con3Pin7, "O7", "S7", "S7.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con3Pin8, "O8", "S8", "S8.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con3Pin9, "O9", "S9", "S9.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con3Pin10, "O10", "S10", "S10.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con3Pin11, "O11", "S11", "S11.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con3Pin12, "O12", "S12", "S12.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con3Pin13, "O13", "S13", "S13.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con3Pin14, "O14", "S14", "S14.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con4Pin15, "O15", "S15", "S15.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con4Pin16, "O16", "S16", "S16.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con4Pin17, "O17", "S17", "S17.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con4Pin18, "O18", "S18", "S18.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con4Pin19, "O19", "S19", "S19.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con4Pin20, "O20", "S20", "S20.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con4Pin21, "O21", "S21", "S21.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con4Pin22, "O22", "S22", "S22.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con4Pin23, "O23", "S23", "S23.2");
+            UpdateOutputMod4(TempSwitch, Basics.Output.Con4Pin24, "O24", "S24", "S24.2");
         }
 
         private void UpdateOutputMod5(Basics.Switch aSwitch, Basics.Output aOutput, string aTagOutput, string aTagS, string aTagS2)
@@ -796,7 +796,7 @@ namespace De.Selmerex.SMC5D.Dialogs
             SvgImageItem TempItem = svgImageBoxOut.FindItemByTag(aTagOutput);
             if (TempItem != null)
             {
-                if (aSwitch.IsOutputOn(aOutput, Basics.Module.Module5) == true)
+                if (aSwitch.IsOutputOn(aOutput, Basics.Module.Mod5InOut) == true)
                 {
                     TempItem.Appearance.Normal.FillColor = Color.Red;
                 }
@@ -836,26 +836,26 @@ namespace De.Selmerex.SMC5D.Dialogs
         private void UpdateOutputsMod5()
         {
             Basics.Switch TempSwitch = new Basics.Switch(myConnectors[myConnectorId]);
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT5, "O5", "S5", "S5.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT6, "O6", "S6", "S6.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT7, "O7", "S7", "S7.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT8, "O8", "S8", "S8.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT9, "O9", "S9", "S9.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT10, "O10", "S10", "S10.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT11, "O11", "S11", "S11.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT12, "O12", "S12", "S12.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT13, "O13", "S13", "S13.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT14, "O14", "S14", "S14.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT15, "O15", "S15", "S15.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT16, "O16", "S16", "S16.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT17, "O17", "S17", "S17.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT18, "O18", "S18", "S18.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT19, "O19", "S19", "S19.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT20, "O20", "S20", "S20.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT21, "O21", "S21", "S21.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT22, "O22", "S22", "S22.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT23, "O23", "S23", "S23.2");
-            UpdateOutputMod5(TempSwitch, Basics.Output.OUT24, "O24", "S24", "S24.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con3Pin5, "O5", "S5", "S5.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con3Pin6, "O6", "S6", "S6.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con3Pin7, "O7", "S7", "S7.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con3Pin8, "O8", "S8", "S8.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con3Pin9, "O9", "S9", "S9.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con3Pin10, "O10", "S10", "S10.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con3Pin11, "O11", "S11", "S11.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con3Pin12, "O12", "S12", "S12.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con3Pin13, "O13", "S13", "S13.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con3Pin14, "O14", "S14", "S14.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con4Pin15, "O15", "S15", "S15.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con4Pin16, "O16", "S16", "S16.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con4Pin17, "O17", "S17", "S17.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con4Pin18, "O18", "S18", "S18.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con4Pin19, "O19", "S19", "S19.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con4Pin20, "O20", "S20", "S20.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con4Pin21, "O21", "S21", "S21.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con4Pin22, "O22", "S22", "S22.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con4Pin23, "O23", "S23", "S23.2");
+            UpdateOutputMod5(TempSwitch, Basics.Output.Con4Pin24, "O24", "S24", "S24.2");
         }
 
         /// <summary>
@@ -944,7 +944,7 @@ namespace De.Selmerex.SMC5D.Dialogs
         {
             if (barCheckItemSMC5dM0.Checked == true)
             {
-                myModule = Basics.Module.SMC5D;
+                myModule = Basics.Module.SMC5DMod0InOut;
                 myConnectors[myConnectorId].InputChanged -= this.InputChanged;
                 myConnectors[myConnectorId].OutputChanged -= this.OutputChanged;
                 barCheckItemMod1.Checked = false;
@@ -967,7 +967,7 @@ namespace De.Selmerex.SMC5D.Dialogs
         {
             if (barCheckItemMod1.Checked == true)
             {
-                myModule = Basics.Module.Module1;
+                myModule = Basics.Module.Mod1InOut;
                 myConnectors[myConnectorId].InputChanged -= this.InputChanged;
                 myConnectors[myConnectorId].OutputChanged -= this.OutputChanged;
                 barCheckItemSMC5dM0.Checked = false;
@@ -989,7 +989,7 @@ namespace De.Selmerex.SMC5D.Dialogs
         {
             if (barCheckItemMod2.Checked == true)
             {
-                myModule = Basics.Module.Module2;
+                myModule = Basics.Module.Mod2InOut;
                 myConnectors[myConnectorId].InputChanged -= this.InputChanged;
                 myConnectors[myConnectorId].OutputChanged -= this.OutputChanged;
                 barCheckItemSMC5dM0.Checked = false;
@@ -1010,7 +1010,7 @@ namespace De.Selmerex.SMC5D.Dialogs
         {
             if (barCheckItemMod3.Checked == true)
             {
-                myModule = Basics.Module.Module3;
+                myModule = Basics.Module.Mod3InOut;
                 myConnectors[myConnectorId].InputChanged -= this.InputChanged;
                 myConnectors[myConnectorId].OutputChanged -= this.OutputChanged;
                 barCheckItemSMC5dM0.Checked = false;
@@ -1031,7 +1031,7 @@ namespace De.Selmerex.SMC5D.Dialogs
         {
             if (barCheckItemMod4.Checked == true)
             {
-                myModule = Basics.Module.Module4;
+                myModule = Basics.Module.Mod4InOut;
                 myConnectors[myConnectorId].InputChanged -= this.InputChanged;
                 myConnectors[myConnectorId].OutputChanged -= this.OutputChanged;
                 barCheckItemSMC5dM0.Checked = false;
@@ -1052,7 +1052,7 @@ namespace De.Selmerex.SMC5D.Dialogs
         {
             if (barCheckItemMod5.Checked == true)
             {
-                myModule = Basics.Module.Module5;
+                myModule = Basics.Module.Mod5InOut;
                 myConnectors[myConnectorId].InputChanged -= this.InputChanged;
                 myConnectors[myConnectorId].OutputChanged -= this.OutputChanged;
                 barCheckItemSMC5dM0.Checked = false;

@@ -865,27 +865,27 @@ namespace De.Selmerex.SMC5D.Dialogs
 				layoutControlGroupSMC5D.CaptionImageOptions.ImageIndex = 1;
 			// Item 0 counts as present if the connector is enabled with an SMC5D controller, or if
 			// the SMC5D module reports as connected.
-			if ((myConnector.Enabled && myConnector.GetControllerType() == ControllerType.SMC5D) || myConnector.IsExpansionIOConnected(Module.SMC5D))
+			if ((myConnector.Enabled && myConnector.GetControllerType() == (int)SMC.SMC5D) || myConnector.IsExpansionIOConnected(Module.SMC5DMod0InOut))
 				imageComboBoxEditModule.Properties.Items[0].ImageIndex = 0;
 			else
 				imageComboBoxEditModule.Properties.Items[0].ImageIndex = 1;
-			if(myConnector.IsExpansionIOConnected(Module.Expansion_IO_1))
+			if(myConnector.IsExpansionIOConnected(Module.Mod1InOut))
 				imageComboBoxEditModule.Properties.Items[1].ImageIndex = 0;
 			else
 				imageComboBoxEditModule.Properties.Items[1].ImageIndex = 1;
-			if (myConnector.IsExpansionIOConnected(Module.Expansion_IO_2))
+			if (myConnector.IsExpansionIOConnected(Module.Mod2InOut))
 				imageComboBoxEditModule.Properties.Items[2].ImageIndex = 0;
 			else
 				imageComboBoxEditModule.Properties.Items[2].ImageIndex = 1;
-			if (myConnector.IsExpansionIOConnected(Module.Expansion_IO_3))
+			if (myConnector.IsExpansionIOConnected(Module.Mod3InOut))
 				imageComboBoxEditModule.Properties.Items[3].ImageIndex = 0;
 			else
 				imageComboBoxEditModule.Properties.Items[3].ImageIndex = 1;
-			if (myConnector.IsExpansionIOConnected(Module.Expansion_IO_4))
+			if (myConnector.IsExpansionIOConnected(Module.Mod4InOut))
 				imageComboBoxEditModule.Properties.Items[4].ImageIndex = 0;
 			else
 				imageComboBoxEditModule.Properties.Items[4].ImageIndex = 1;
-			if (myConnector.IsExpansionIOConnected(Module.Expansion_IO_5))
+			if (myConnector.IsExpansionIOConnected(Module.Mod5InOut))
 				imageComboBoxEditModule.Properties.Items[5].ImageIndex = 0;
 			else
 				imageComboBoxEditModule.Properties.Items[5].ImageIndex = 1;
@@ -921,36 +921,36 @@ namespace De.Selmerex.SMC5D.Dialogs
 					SetText(mySelectedIndex);
 					inputCon3Control.Start(myConnector, 1);
 					inputCon4Control.Start(myConnector, 1);
-					outputCon3Control.Start(myConnector, Module.Expansion_IO_1);
-					outputCon4Control.Start(myConnector, Module.Expansion_IO_1);
+					outputCon3Control.Start(myConnector, Module.Mod1InOut);
+					outputCon4Control.Start(myConnector, Module.Mod1InOut);
 					break;
 				case 2:
 					SetText(mySelectedIndex);
 					inputCon3Control.Start(myConnector, 2);
 					inputCon4Control.Start(myConnector, 2);
-					outputCon3Control.Start(myConnector, Module.Expansion_IO_2);
-					outputCon4Control.Start(myConnector, Module.Expansion_IO_2);
+					outputCon3Control.Start(myConnector, Module.Mod2InOut);
+					outputCon4Control.Start(myConnector, Module.Mod2InOut);
 					break;
 				case 3:
      				SetText(mySelectedIndex);
 					inputCon3Control.Start(myConnector, 3);
 					inputCon4Control.Start(myConnector, 3);
-					outputCon3Control.Start(myConnector, Module.Expansion_IO_3);
-					outputCon4Control.Start(myConnector, Module.Expansion_IO_3);
+					outputCon3Control.Start(myConnector, Module.Mod3InOut);
+					outputCon4Control.Start(myConnector, Module.Mod3InOut);
 					break;
 				case 4:
 					SetText(mySelectedIndex);
 					inputCon3Control.Start(myConnector, 4);
 					inputCon4Control.Start(myConnector, 4);
-					outputCon3Control.Start(myConnector, Module.Expansion_IO_4);
-					outputCon4Control.Start(myConnector, Module.Expansion_IO_4);
+					outputCon3Control.Start(myConnector, Module.Mod4InOut);
+					outputCon4Control.Start(myConnector, Module.Mod4InOut);
 					break;
 				case 5:
 					SetText(mySelectedIndex);
 					inputCon3Control.Start(myConnector, 5);
 					inputCon4Control.Start(myConnector, 5);
-					outputCon3Control.Start(myConnector, Module.Expansion_IO_5);
-					outputCon4Control.Start(myConnector, Module.Expansion_IO_5);
+					outputCon3Control.Start(myConnector, Module.Mod5InOut);
+					outputCon4Control.Start(myConnector, Module.Mod5InOut);
 					break;
 			}
 		}

@@ -21,7 +21,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 		/// under which this panel's layout is kept in aSMC5dSettings.LayoutSettings. Keep it
 		/// unchanged so that a previously saved layout still matches.
 		/// </summary>
-		public void Init(Settings.SMC5dSettings aSMC5dSettings)
+		public void Init(global::De.Selmerex.SMC5D.Settings.SMC5dSettings aSMC5dSettings)
 		{
 			var LayoutAdmin = new LayoutAdminHelper().Get(layoutControl, null, "DlgInterface-OutputCon3Control", aSMC5dSettings.LayoutSettings);
 			// Runs after the designer has built every layout item, since Init works on the
@@ -150,12 +150,12 @@ namespace De.Selmerex.SMC5D.Dialogs
 		/// <summary>
 		/// This must run before any button click, because the click handlers use mySwitch, and it
 		/// is null until Start assigns it. This overload always targets the main board through
-		/// Module.None.
+		/// Module.SMC5DMod0InOut.
 		/// </summary>
 		public void Start(De.Selmerex.SMC5D.Basics.Connector aConnector)
 		{
 			mySwitch = new De.Selmerex.SMC5D.Basics.Switch(aConnector);
-			myModule = De.Selmerex.SMC5D.Basics.Module.None;
+			myModule = De.Selmerex.SMC5D.Basics.Module.SMC5DMod0InOut;
 
 			Init();
 		}
@@ -170,25 +170,25 @@ namespace De.Selmerex.SMC5D.Dialogs
 			myModule = aMod;
 
 			// Each case reads the state through a separate query method for that module.
-			// Module.None reuses Init, which passes myModule to IsOutputOn.
+			// Module.SMC5DMod0InOut reuses Init, which passes myModule to IsOutputOn.
 			switch (aMod)
 			{
-				case Basics.Module.None:
+				case Basics.Module.SMC5DMod0InOut:
 					Init();
 					break;
-				case Basics.Module.Modul1:
+				case Basics.Module.Mod1InOut:
 					InitMod1();
 					break;
-				case Basics.Module.Modul2:
+				case Basics.Module.Mod2InOut:
 					InitMod2();
 					break;
-				case Basics.Module.Modul3:
+				case Basics.Module.Mod3InOut:
 					InitMod3();
 					break;
-				case Basics.Module.Modul4:
+				case Basics.Module.Mod4InOut:
 					InitMod4();
 					break;
-				case Basics.Module.Modul5:
+				case Basics.Module.Mod5InOut:
 					InitMod5();
 					break;
 			}
@@ -204,52 +204,52 @@ namespace De.Selmerex.SMC5D.Dialogs
 		/// </summary>
 		private void Init()
 		{
-			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Out5, myModule) == true)
+			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Con3Pin5, myModule) == true)
 			{ simpleButton5.Text = "H"; }
 			else
 			{ simpleButton5.Text = "L"; }
 
-			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Out6, myModule) == true)
+			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Con3Pin6, myModule) == true)
 			{ simpleButton6.Text = "H"; }
 			else
 			{ simpleButton6.Text = "L"; }
 
-			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Out7, myModule) == true)
+			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Con3Pin7, myModule) == true)
 			{ simpleButton7.Text = "H"; }
 			else
 			{ simpleButton7.Text = "L"; }
 
-			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Out8, myModule) == true)
+			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Con3Pin8, myModule) == true)
 			{ simpleButton8.Text = "H"; }
 			else
 			{ simpleButton8.Text = "L"; }
 
-			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Out9, myModule) == true)
+			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Con3Pin9, myModule) == true)
 			{ simpleButton9.Text = "H"; }
 			else
 			{ simpleButton9.Text = "L"; }
 
-			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Out10, myModule) == true)
+			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Con3Pin10, myModule) == true)
 			{ simpleButton10.Text = "H"; }
 			else
 			{ simpleButton10.Text = "L"; }
 
-			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Out11, myModule) == true)
+			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Con3Pin11, myModule) == true)
 			{ simpleButton11.Text = "H"; }
 			else
 			{ simpleButton11.Text = "L"; }
 
-			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Out12, myModule) == true)
+			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Con3Pin12, myModule) == true)
 			{ simpleButton12.Text = "H"; }
 			else
 			{ simpleButton12.Text = "L"; }
 
-			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Out13, myModule) == true)
+			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Con3Pin13, myModule) == true)
 			{ simpleButton13.Text = "H"; }
 			else
 			{ simpleButton13.Text = "L"; }
 
-			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Out14, myModule) == true)
+			if (mySwitch.IsOutputOn(De.Selmerex.SMC5D.Basics.Output.Con3Pin14, myModule) == true)
 			{ simpleButton14.Text = "H"; }
 			else
 			{ simpleButton14.Text = "L"; }
@@ -262,52 +262,52 @@ namespace De.Selmerex.SMC5D.Dialogs
 		/// </summary>
 		private void InitMod1()
 		{
-			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Out5) == true)
+			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Con3Pin5) == true)
 			{ simpleButton5.Text = "H"; }
 			else
 			{ simpleButton5.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Out6) == true)
+			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Con3Pin6) == true)
 			{ simpleButton6.Text = "H"; }
 			else
 			{ simpleButton6.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Out7) == true)
+			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Con3Pin7) == true)
 			{ simpleButton7.Text = "H"; }
 			else
 			{ simpleButton7.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Out8) == true)
+			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Con3Pin8) == true)
 			{ simpleButton8.Text = "H"; }
 			else
 			{ simpleButton8.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Out9) == true)
+			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Con3Pin9) == true)
 			{ simpleButton9.Text = "H"; }
 			else
 			{ simpleButton9.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Out10) == true)
+			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Con3Pin10) == true)
 			{ simpleButton10.Text = "H"; }
 			else
 			{ simpleButton10.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Out11) == true)
+			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Con3Pin11) == true)
 			{ simpleButton11.Text = "H"; }
 			else
 			{ simpleButton11.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Out12) == true)
+			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Con3Pin12) == true)
 			{ simpleButton12.Text = "H"; }
 			else
 			{ simpleButton12.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Out13) == true)
+			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Con3Pin13) == true)
 			{ simpleButton13.Text = "H"; }
 			else
 			{ simpleButton13.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Out14) == true)
+			if (mySwitch.IsOutputAtMod1On(De.Selmerex.SMC5D.Basics.Output.Con3Pin14) == true)
 			{ simpleButton14.Text = "H"; }
 			else
 			{ simpleButton14.Text = "L"; }
@@ -316,52 +316,52 @@ namespace De.Selmerex.SMC5D.Dialogs
 
 		private void InitMod2()
 		{
-			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Out5) == true)
+			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Con3Pin5) == true)
 			{ simpleButton5.Text = "H"; }
 			else
 			{ simpleButton5.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Out6) == true)
+			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Con3Pin6) == true)
 			{ simpleButton6.Text = "H"; }
 			else
 			{ simpleButton6.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Out7) == true)
+			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Con3Pin7) == true)
 			{ simpleButton7.Text = "H"; }
 			else
 			{ simpleButton7.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Out8) == true)
+			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Con3Pin8) == true)
 			{ simpleButton8.Text = "H"; }
 			else
 			{ simpleButton8.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Out9) == true)
+			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Con3Pin9) == true)
 			{ simpleButton9.Text = "H"; }
 			else
 			{ simpleButton9.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Out10) == true)
+			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Con3Pin10) == true)
 			{ simpleButton10.Text = "H"; }
 			else
 			{ simpleButton10.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Out11) == true)
+			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Con3Pin11) == true)
 			{ simpleButton11.Text = "H"; }
 			else
 			{ simpleButton11.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Out12) == true)
+			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Con3Pin12) == true)
 			{ simpleButton12.Text = "H"; }
 			else
 			{ simpleButton12.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Out13) == true)
+			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Con3Pin13) == true)
 			{ simpleButton13.Text = "H"; }
 			else
 			{ simpleButton13.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Out14) == true)
+			if (mySwitch.IsOutputAtMod2On(De.Selmerex.SMC5D.Basics.Output.Con3Pin14) == true)
 			{ simpleButton14.Text = "H"; }
 			else
 			{ simpleButton14.Text = "L"; }
@@ -370,52 +370,52 @@ namespace De.Selmerex.SMC5D.Dialogs
 
 		private void InitMod3()
 		{
-			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Out5) == true)
+			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Con3Pin5) == true)
 			{ simpleButton5.Text = "H"; }
 			else
 			{ simpleButton5.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Out6) == true)
+			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Con3Pin6) == true)
 			{ simpleButton6.Text = "H"; }
 			else
 			{ simpleButton6.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Out7) == true)
+			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Con3Pin7) == true)
 			{ simpleButton7.Text = "H"; }
 			else
 			{ simpleButton7.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Out8) == true)
+			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Con3Pin8) == true)
 			{ simpleButton8.Text = "H"; }
 			else
 			{ simpleButton8.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Out9) == true)
+			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Con3Pin9) == true)
 			{ simpleButton9.Text = "H"; }
 			else
 			{ simpleButton9.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Out10) == true)
+			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Con3Pin10) == true)
 			{ simpleButton10.Text = "H"; }
 			else
 			{ simpleButton10.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Out11) == true)
+			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Con3Pin11) == true)
 			{ simpleButton11.Text = "H"; }
 			else
 			{ simpleButton11.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Out12) == true)
+			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Con3Pin12) == true)
 			{ simpleButton12.Text = "H"; }
 			else
 			{ simpleButton12.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Out13) == true)
+			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Con3Pin13) == true)
 			{ simpleButton13.Text = "H"; }
 			else
 			{ simpleButton13.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Out14) == true)
+			if (mySwitch.IsOutputAtMod3On(De.Selmerex.SMC5D.Basics.Output.Con3Pin14) == true)
 			{ simpleButton14.Text = "H"; }
 			else
 			{ simpleButton14.Text = "L"; }
@@ -424,52 +424,52 @@ namespace De.Selmerex.SMC5D.Dialogs
 
 		private void InitMod4()
 		{
-			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Out5) == true)
+			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Con3Pin5) == true)
 			{ simpleButton5.Text = "H"; }
 			else
 			{ simpleButton5.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Out6) == true)
+			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Con3Pin6) == true)
 			{ simpleButton6.Text = "H"; }
 			else
 			{ simpleButton6.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Out7) == true)
+			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Con3Pin7) == true)
 			{ simpleButton7.Text = "H"; }
 			else
 			{ simpleButton7.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Out8) == true)
+			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Con3Pin8) == true)
 			{ simpleButton8.Text = "H"; }
 			else
 			{ simpleButton8.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Out9) == true)
+			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Con3Pin9) == true)
 			{ simpleButton9.Text = "H"; }
 			else
 			{ simpleButton9.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Out10) == true)
+			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Con3Pin10) == true)
 			{ simpleButton10.Text = "H"; }
 			else
 			{ simpleButton10.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Out11) == true)
+			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Con3Pin11) == true)
 			{ simpleButton11.Text = "H"; }
 			else
 			{ simpleButton11.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Out12) == true)
+			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Con3Pin12) == true)
 			{ simpleButton12.Text = "H"; }
 			else
 			{ simpleButton12.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Out13) == true)
+			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Con3Pin13) == true)
 			{ simpleButton13.Text = "H"; }
 			else
 			{ simpleButton13.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Out14) == true)
+			if (mySwitch.IsOutputAtMod4On(De.Selmerex.SMC5D.Basics.Output.Con3Pin14) == true)
 			{ simpleButton14.Text = "H"; }
 			else
 			{ simpleButton14.Text = "L"; }
@@ -478,52 +478,52 @@ namespace De.Selmerex.SMC5D.Dialogs
 
 		private void InitMod5()
 		{
-			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Out5) == true)
+			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Con3Pin5) == true)
 			{ simpleButton5.Text = "H"; }
 			else
 			{ simpleButton5.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Out6) == true)
+			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Con3Pin6) == true)
 			{ simpleButton6.Text = "H"; }
 			else
 			{ simpleButton6.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Out7) == true)
+			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Con3Pin7) == true)
 			{ simpleButton7.Text = "H"; }
 			else
 			{ simpleButton7.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Out8) == true)
+			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Con3Pin8) == true)
 			{ simpleButton8.Text = "H"; }
 			else
 			{ simpleButton8.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Out9) == true)
+			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Con3Pin9) == true)
 			{ simpleButton9.Text = "H"; }
 			else
 			{ simpleButton9.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Out10) == true)
+			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Con3Pin10) == true)
 			{ simpleButton10.Text = "H"; }
 			else
 			{ simpleButton10.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Out11) == true)
+			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Con3Pin11) == true)
 			{ simpleButton11.Text = "H"; }
 			else
 			{ simpleButton11.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Out12) == true)
+			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Con3Pin12) == true)
 			{ simpleButton12.Text = "H"; }
 			else
 			{ simpleButton12.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Out13) == true)
+			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Con3Pin13) == true)
 			{ simpleButton13.Text = "H"; }
 			else
 			{ simpleButton13.Text = "L"; }
 
-			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Out14) == true)
+			if (mySwitch.IsOutputAtMod5On(De.Selmerex.SMC5D.Basics.Output.Con3Pin14) == true)
 			{ simpleButton14.Text = "H"; }
 			else
 			{ simpleButton14.Text = "L"; }
@@ -562,52 +562,52 @@ namespace De.Selmerex.SMC5D.Dialogs
 		/// </summary>
 		private void simpleButton5_Click(object sender, EventArgs e)
 		{
-			SetOutput(De.Selmerex.SMC5D.Basics.Output.Out5, simpleButton5);
+			SetOutput(De.Selmerex.SMC5D.Basics.Output.Con3Pin5, simpleButton5);
 		}
 
 		private void simpleButton6_Click(object sender, EventArgs e)
 		{
-			SetOutput(De.Selmerex.SMC5D.Basics.Output.Out6, simpleButton6);
+			SetOutput(De.Selmerex.SMC5D.Basics.Output.Con3Pin6, simpleButton6);
 		}
 
 		private void simpleButton7_Click(object sender, EventArgs e)
 		{
-			SetOutput(De.Selmerex.SMC5D.Basics.Output.Out7, simpleButton7);
+			SetOutput(De.Selmerex.SMC5D.Basics.Output.Con3Pin7, simpleButton7);
 		}
 
 		private void simpleButton8_Click(object sender, EventArgs e)
 		{
-			SetOutput(De.Selmerex.SMC5D.Basics.Output.Out8, simpleButton8);
+			SetOutput(De.Selmerex.SMC5D.Basics.Output.Con3Pin8, simpleButton8);
 		}
 
 		private void simpleButton9_Click(object sender, EventArgs e)
 		{
-			SetOutput(De.Selmerex.SMC5D.Basics.Output.Out9, simpleButton9);
+			SetOutput(De.Selmerex.SMC5D.Basics.Output.Con3Pin9, simpleButton9);
 		}
 
 		private void simpleButton10_Click(object sender, EventArgs e)
 		{
-			SetOutput(De.Selmerex.SMC5D.Basics.Output.Out10, simpleButton10);
+			SetOutput(De.Selmerex.SMC5D.Basics.Output.Con3Pin10, simpleButton10);
 		}
 
 		private void simpleButton11_Click(object sender, EventArgs e)
 		{
-			SetOutput(De.Selmerex.SMC5D.Basics.Output.Out11, simpleButton11);
+			SetOutput(De.Selmerex.SMC5D.Basics.Output.Con3Pin11, simpleButton11);
 		}
 
 		private void simpleButton12_Click(object sender, EventArgs e)
 		{
-			SetOutput(De.Selmerex.SMC5D.Basics.Output.Out12, simpleButton12);
+			SetOutput(De.Selmerex.SMC5D.Basics.Output.Con3Pin12, simpleButton12);
 		}
 
 		private void simpleButton13_Click(object sender, EventArgs e)
 		{
-			SetOutput(De.Selmerex.SMC5D.Basics.Output.Out13, simpleButton13);
+			SetOutput(De.Selmerex.SMC5D.Basics.Output.Con3Pin13, simpleButton13);
 		}
 
 		private void simpleButton14_Click(object sender, EventArgs e)
 		{
-			SetOutput(De.Selmerex.SMC5D.Basics.Output.Out14, simpleButton14);
+			SetOutput(De.Selmerex.SMC5D.Basics.Output.Con3Pin14, simpleButton14);
 		}
 
 		#endregion

@@ -216,22 +216,22 @@ namespace De.Selmerex.SMC5D.Dialogs
 			// designer's number captions on the buttons.
 			switch( aMod )
 			{
-				case Module.Mod0:
+				case Module.SMC5DMod0InOut:
 					Init();
 					break;
-				case Module.Mod1:
+				case Module.Mod1InOut:
 					InitMod1();
 					break;
-				case Module.Mod2:
+				case Module.Mod2InOut:
 					InitMod2();
 					break;
-				case Module.Mod3:
+				case Module.Mod3InOut:
 					InitMod3();
 					break;
-				case Module.Mod4:
+				case Module.Mod4InOut:
 					InitMod4();
 					break;
-				case Module.Mod5:
+				case Module.Mod5InOut:
 					InitMod5();
 					break;
 			}
@@ -246,7 +246,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 		{		
 			// Reads each output through the module stored in myModule, unlike the InitModN
 			// methods, which use a fixed per-module query and ignore myModule.
-			if ( mySwitch.IsOutputOn( Output.Pin15, myModule ) )
+			if ( mySwitch.IsOutputOn( Output.Con4Pin15, myModule ) )
 			{ 
 				simpleButton15.Text = "H";
 			}
@@ -255,7 +255,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton15.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputOn( Output.Pin16, myModule ) ) 
+			if ( mySwitch.IsOutputOn( Output.Con4Pin16, myModule ) ) 
 			{
 				simpleButton16.Text = "H";
 			}
@@ -264,7 +264,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton16.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputOn( Output.Pin17, myModule ) )
+			if ( mySwitch.IsOutputOn( Output.Con4Pin17, myModule ) )
 			{
 				simpleButton17.Text = "H";
 			}
@@ -273,7 +273,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton17.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputOn( Output.Pin18, myModule ) )
+			if ( mySwitch.IsOutputOn( Output.Con4Pin18, myModule ) )
 			{
 				simpleButton18.Text = "H";
 			}
@@ -282,7 +282,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton18.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputOn( Output.Pin19, myModule ) )
+			if ( mySwitch.IsOutputOn( Output.Con4Pin19, myModule ) )
 			{
 				simpleButton19.Text = "H";
 			}
@@ -291,7 +291,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton19.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputOn( Output.Pin20, myModule ) )
+			if ( mySwitch.IsOutputOn( Output.Con4Pin20, myModule ) )
 			{
 				simpleButton20.Text = "H";
 			}
@@ -300,7 +300,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton20.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputOn( Output.Pin21, myModule ) )
+			if ( mySwitch.IsOutputOn( Output.Con4Pin21, myModule ) )
 			{
 				simpleButton21.Text = "H";
 			}
@@ -309,7 +309,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton21.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputOn( Output.Pin22, myModule ) )
+			if ( mySwitch.IsOutputOn( Output.Con4Pin22, myModule ) )
 			{
 				simpleButton22.Text = "H";
 			}
@@ -318,7 +318,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton22.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputOn( Output.Pin23, myModule ) )
+			if ( mySwitch.IsOutputOn( Output.Con4Pin23, myModule ) )
 			{
 				simpleButton23.Text = "H";
 			}
@@ -327,7 +327,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton23.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputOn( Output.Pin24, myModule ) )
+			if ( mySwitch.IsOutputOn( Output.Con4Pin24, myModule ) )
 			{
 				simpleButton24.Text = "H";
 			}
@@ -346,7 +346,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 			// The state is read with the module 1 query, while clicks switch through SetPin and
 			// IsOutputOn with myModule, so the shown caption and the switched output use different
 			// calls.
-			if ( mySwitch.IsOutputAtMod1On( Output.Pin15 ) )
+			if ( mySwitch.IsOutputAtMod1On( Output.Con4Pin15 ) )
 			{ 
 				simpleButton15.Text = "H";
 			}
@@ -355,7 +355,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton15.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod1On( Output.Pin16 ) ) 
+			if ( mySwitch.IsOutputAtMod1On( Output.Con4Pin16 ) ) 
 			{
 				simpleButton16.Text = "H";
 			}
@@ -364,7 +364,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton16.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod1On( Output.Pin17 ) )
+			if ( mySwitch.IsOutputAtMod1On( Output.Con4Pin17 ) )
 			{
 				simpleButton17.Text = "H";
 			}
@@ -373,7 +373,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton17.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod1On( Output.Pin18 ) )
+			if ( mySwitch.IsOutputAtMod1On( Output.Con4Pin18 ) )
 			{
 				simpleButton18.Text = "H";
 			}
@@ -382,7 +382,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton18.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod1On( Output.Pin19 ) )
+			if ( mySwitch.IsOutputAtMod1On( Output.Con4Pin19 ) )
 			{
 				simpleButton19.Text = "H";
 			}
@@ -391,7 +391,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton19.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod1On( Output.Pin20 ) )
+			if ( mySwitch.IsOutputAtMod1On( Output.Con4Pin20 ) )
 			{
 				simpleButton20.Text = "H";
 			}
@@ -400,7 +400,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton20.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod1On( Output.Pin21 ) )
+			if ( mySwitch.IsOutputAtMod1On( Output.Con4Pin21 ) )
 			{
 				simpleButton21.Text = "H";
 			}
@@ -409,7 +409,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton21.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod1On( Output.Pin22 ) )
+			if ( mySwitch.IsOutputAtMod1On( Output.Con4Pin22 ) )
 			{
 				simpleButton22.Text = "H";
 			}
@@ -418,7 +418,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton22.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod1On( Output.Pin23 ) )
+			if ( mySwitch.IsOutputAtMod1On( Output.Con4Pin23 ) )
 			{
 				simpleButton23.Text = "H";
 			}
@@ -427,7 +427,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton23.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod1On( Output.Pin24 ) )
+			if ( mySwitch.IsOutputAtMod1On( Output.Con4Pin24 ) )
 			{
 				simpleButton24.Text = "H";
 			}
@@ -443,7 +443,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 		/// </summary>
 		private void InitMod2( )
 		{
-			if ( mySwitch.IsOutputAtMod2On( Output.Pin15 ) )
+			if ( mySwitch.IsOutputAtMod2On( Output.Con4Pin15 ) )
 			{ 
 				simpleButton15.Text = "H";
 			}
@@ -452,7 +452,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton15.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod2On( Output.Pin16 ) ) 
+			if ( mySwitch.IsOutputAtMod2On( Output.Con4Pin16 ) ) 
 			{
 				simpleButton16.Text = "H";
 			}
@@ -461,7 +461,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton16.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod2On( Output.Pin17 ) )
+			if ( mySwitch.IsOutputAtMod2On( Output.Con4Pin17 ) )
 			{
 				simpleButton17.Text = "H";
 			}
@@ -470,7 +470,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton17.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod2On( Output.Pin18 ) )
+			if ( mySwitch.IsOutputAtMod2On( Output.Con4Pin18 ) )
 			{
 				simpleButton18.Text = "H";
 			}
@@ -479,7 +479,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton18.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod2On( Output.Pin19 ) )
+			if ( mySwitch.IsOutputAtMod2On( Output.Con4Pin19 ) )
 			{
 				simpleButton19.Text = "H";
 			}
@@ -488,7 +488,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton19.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod2On( Output.Pin20 ) )
+			if ( mySwitch.IsOutputAtMod2On( Output.Con4Pin20 ) )
 			{
 				simpleButton20.Text = "H";
 			}
@@ -497,7 +497,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton20.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod2On( Output.Pin21 ) )
+			if ( mySwitch.IsOutputAtMod2On( Output.Con4Pin21 ) )
 			{
 				simpleButton21.Text = "H";
 			}
@@ -506,7 +506,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton21.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod2On( Output.Pin22 ) )
+			if ( mySwitch.IsOutputAtMod2On( Output.Con4Pin22 ) )
 			{
 				simpleButton22.Text = "H";
 			}
@@ -515,7 +515,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton22.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod2On( Output.Pin23 ) )
+			if ( mySwitch.IsOutputAtMod2On( Output.Con4Pin23 ) )
 			{
 				simpleButton23.Text = "H";
 			}
@@ -524,7 +524,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton23.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod2On( Output.Pin24 ) )
+			if ( mySwitch.IsOutputAtMod2On( Output.Con4Pin24 ) )
 			{
 				simpleButton24.Text = "H";
 			}
@@ -540,7 +540,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 		/// </summary>
 		private void InitMod3( )
 		{
-			if ( mySwitch.IsOutputAtMod3On( Output.Pin15 ) )
+			if ( mySwitch.IsOutputAtMod3On( Output.Con4Pin15 ) )
 			{ 
 				simpleButton15.Text = "H";
 			}
@@ -549,7 +549,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton15.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod3On( Output.Pin16 ) ) 
+			if ( mySwitch.IsOutputAtMod3On( Output.Con4Pin16 ) ) 
 			{
 				simpleButton16.Text = "H";
 			}
@@ -558,7 +558,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton16.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod3On( Output.Pin17 ) )
+			if ( mySwitch.IsOutputAtMod3On( Output.Con4Pin17 ) )
 			{
 				simpleButton17.Text = "H";
 			}
@@ -567,7 +567,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton17.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod3On( Output.Pin18 ) )
+			if ( mySwitch.IsOutputAtMod3On( Output.Con4Pin18 ) )
 			{
 				simpleButton18.Text = "H";
 			}
@@ -576,7 +576,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton18.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod3On( Output.Pin19 ) )
+			if ( mySwitch.IsOutputAtMod3On( Output.Con4Pin19 ) )
 			{
 				simpleButton19.Text = "H";
 			}
@@ -585,7 +585,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton19.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod3On( Output.Pin20 ) )
+			if ( mySwitch.IsOutputAtMod3On( Output.Con4Pin20 ) )
 			{
 				simpleButton20.Text = "H";
 			}
@@ -594,7 +594,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton20.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod3On( Output.Pin21 ) )
+			if ( mySwitch.IsOutputAtMod3On( Output.Con4Pin21 ) )
 			{
 				simpleButton21.Text = "H";
 			}
@@ -603,7 +603,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton21.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod3On( Output.Pin22 ) )
+			if ( mySwitch.IsOutputAtMod3On( Output.Con4Pin22 ) )
 			{
 				simpleButton22.Text = "H";
 			}
@@ -612,7 +612,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton22.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod3On( Output.Pin23 ) )
+			if ( mySwitch.IsOutputAtMod3On( Output.Con4Pin23 ) )
 			{
 				simpleButton23.Text = "H";
 			}
@@ -621,7 +621,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton23.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod3On( Output.Pin24 ) )
+			if ( mySwitch.IsOutputAtMod3On( Output.Con4Pin24 ) )
 			{
 				simpleButton24.Text = "H";
 			}
@@ -637,7 +637,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 		/// </summary>
 		private void InitMod4( )
 		{
-			if ( mySwitch.IsOutputAtMod4On( Output.Pin15 ) )
+			if ( mySwitch.IsOutputAtMod4On( Output.Con4Pin15 ) )
 			{ 
 				simpleButton15.Text = "H";
 			}
@@ -646,7 +646,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton15.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod4On( Output.Pin16 ) ) 
+			if ( mySwitch.IsOutputAtMod4On( Output.Con4Pin16 ) ) 
 			{
 				simpleButton16.Text = "H";
 			}
@@ -655,7 +655,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton16.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod4On( Output.Pin17 ) )
+			if ( mySwitch.IsOutputAtMod4On( Output.Con4Pin17 ) )
 			{
 				simpleButton17.Text = "H";
 			}
@@ -664,7 +664,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton17.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod4On( Output.Pin18 ) )
+			if ( mySwitch.IsOutputAtMod4On( Output.Con4Pin18 ) )
 			{
 				simpleButton18.Text = "H";
 			}
@@ -673,7 +673,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton18.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod4On( Output.Pin19 ) )
+			if ( mySwitch.IsOutputAtMod4On( Output.Con4Pin19 ) )
 			{
 				simpleButton19.Text = "H";
 			}
@@ -682,7 +682,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton19.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod4On( Output.Pin20 ) )
+			if ( mySwitch.IsOutputAtMod4On( Output.Con4Pin20 ) )
 			{
 				simpleButton20.Text = "H";
 			}
@@ -691,7 +691,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton20.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod4On( Output.Pin21 ) )
+			if ( mySwitch.IsOutputAtMod4On( Output.Con4Pin21 ) )
 			{
 				simpleButton21.Text = "H";
 			}
@@ -700,7 +700,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton21.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod4On( Output.Pin22 ) )
+			if ( mySwitch.IsOutputAtMod4On( Output.Con4Pin22 ) )
 			{
 				simpleButton22.Text = "H";
 			}
@@ -709,7 +709,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton22.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod4On( Output.Pin23 ) )
+			if ( mySwitch.IsOutputAtMod4On( Output.Con4Pin23 ) )
 			{
 				simpleButton23.Text = "H";
 			}
@@ -718,7 +718,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton23.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod4On( Output.Pin24 ) )
+			if ( mySwitch.IsOutputAtMod4On( Output.Con4Pin24 ) )
 			{
 				simpleButton24.Text = "H";
 			}
@@ -734,7 +734,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 		/// </summary>
 		private void InitMod5( )
 		{
-			if ( mySwitch.IsOutputAtMod5On( Output.Pin15 ) )
+			if ( mySwitch.IsOutputAtMod5On( Output.Con4Pin15 ) )
 			{ 
 				simpleButton15.Text = "H";
 			}
@@ -743,7 +743,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton15.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod5On( Output.Pin16 ) ) 
+			if ( mySwitch.IsOutputAtMod5On( Output.Con4Pin16 ) ) 
 			{
 				simpleButton16.Text = "H";
 			}
@@ -752,7 +752,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton16.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod5On( Output.Pin17 ) )
+			if ( mySwitch.IsOutputAtMod5On( Output.Con4Pin17 ) )
 			{
 				simpleButton17.Text = "H";
 			}
@@ -761,7 +761,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton17.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod5On( Output.Pin18 ) )
+			if ( mySwitch.IsOutputAtMod5On( Output.Con4Pin18 ) )
 			{
 				simpleButton18.Text = "H";
 			}
@@ -770,7 +770,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton18.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod5On( Output.Pin19 ) )
+			if ( mySwitch.IsOutputAtMod5On( Output.Con4Pin19 ) )
 			{
 				simpleButton19.Text = "H";
 			}
@@ -779,7 +779,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton19.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod5On( Output.Pin20 ) )
+			if ( mySwitch.IsOutputAtMod5On( Output.Con4Pin20 ) )
 			{
 				simpleButton20.Text = "H";
 			}
@@ -788,7 +788,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton20.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod5On( Output.Pin21 ) )
+			if ( mySwitch.IsOutputAtMod5On( Output.Con4Pin21 ) )
 			{
 				simpleButton21.Text = "H";
 			}
@@ -797,7 +797,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton21.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod5On( Output.Pin22 ) )
+			if ( mySwitch.IsOutputAtMod5On( Output.Con4Pin22 ) )
 			{
 				simpleButton22.Text = "H";
 			}
@@ -806,7 +806,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton22.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod5On( Output.Pin23 ) )
+			if ( mySwitch.IsOutputAtMod5On( Output.Con4Pin23 ) )
 			{
 				simpleButton23.Text = "H";
 			}
@@ -815,7 +815,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 				simpleButton23.Text = "L";
 			}
 
-			if ( mySwitch.IsOutputAtMod5On( Output.Pin24 ) )
+			if ( mySwitch.IsOutputAtMod5On( Output.Con4Pin24 ) )
 			{
 				simpleButton24.Text = "H";
 			}
@@ -861,52 +861,52 @@ namespace De.Selmerex.SMC5D.Dialogs
 		/// </summary>
 		private void simpleButton15_Click(object sender, EventArgs e)
 		{
-			SetOutput( Output.Pin15, simpleButton15 );
+			SetOutput( Output.Con4Pin15, simpleButton15 );
 		}
 
 		private void simpleButton16_Click(object sender, EventArgs e)
 		{
-			SetOutput( Output.Pin16, simpleButton16 );
+			SetOutput( Output.Con4Pin16, simpleButton16 );
 		}
 
 		private void simpleButton17_Click(object sender, EventArgs e)
 		{
-			SetOutput( Output.Pin17, simpleButton17 );
+			SetOutput( Output.Con4Pin17, simpleButton17 );
 		}
 
 		private void simpleButton18_Click(object sender, EventArgs e)
 		{
-			SetOutput( Output.Pin18, simpleButton18 );
+			SetOutput( Output.Con4Pin18, simpleButton18 );
 		}
 
 		private void simpleButton19_Click(object sender, EventArgs e)
 		{
-			SetOutput( Output.Pin19, simpleButton19 );
+			SetOutput( Output.Con4Pin19, simpleButton19 );
 		}
 
 		private void simpleButton20_Click(object sender, EventArgs e)
 		{
-			SetOutput( Output.Pin20, simpleButton20 );
+			SetOutput( Output.Con4Pin20, simpleButton20 );
 		}
 
 		private void simpleButton21_Click(object sender, EventArgs e)
 		{
-			SetOutput( Output.Pin21, simpleButton21 );
+			SetOutput( Output.Con4Pin21, simpleButton21 );
 		}
 
 		private void simpleButton22_Click(object sender, EventArgs e)
 		{
-			SetOutput( Output.Pin22, simpleButton22 );
+			SetOutput( Output.Con4Pin22, simpleButton22 );
 		}
 
 		private void simpleButton23_Click(object sender, EventArgs e)
 		{
-			SetOutput( Output.Pin23, simpleButton23 );
+			SetOutput( Output.Con4Pin23, simpleButton23 );
 		}
 
 		private void simpleButton24_Click(object sender, EventArgs e)
 		{
-			SetOutput( Output.Pin24, simpleButton24 );
+			SetOutput( Output.Con4Pin24, simpleButton24 );
 		}
 	}
 }

@@ -142,7 +142,7 @@ namespace De.Selmerex.SMC5D.Dialogs
             else
             {
                 layoutControlItemX.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                if (!IsAxisInSequnce(AxisNumber.Axis_1))
+                if (!IsAxisInSequnce(AxisNumber.X))
                 {
                     checkEditX.Checked = false;
                     layoutControlItemX.Enabled = false;
@@ -157,7 +157,7 @@ namespace De.Selmerex.SMC5D.Dialogs
             else
             {
                 layoutControlItemY.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                if (!IsAxisInSequnce(AxisNumber.Axis_2))
+                if (!IsAxisInSequnce(AxisNumber.Y))
                 {
                     checkEditY.Checked = false;
                     layoutControlItemY.Enabled = false;
@@ -179,7 +179,7 @@ namespace De.Selmerex.SMC5D.Dialogs
             else
             {
                 layoutControlItemZ.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                if (!IsAxisInSequnce(AxisNumber.Axis_3))
+                if (!IsAxisInSequnce(AxisNumber.Z))
                 {
                     checkEditZ.Checked = false;
                     layoutControlItemZ.Enabled = false;
@@ -201,7 +201,7 @@ namespace De.Selmerex.SMC5D.Dialogs
             else
             {
                 layoutControlItemA.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                if (!IsAxisInSequnce(AxisNumber.Axis_4))
+                if (!IsAxisInSequnce(AxisNumber.A))
                 {
                     checkEditA.Checked = false;
                     layoutControlItemA.Enabled = false;
@@ -223,7 +223,7 @@ namespace De.Selmerex.SMC5D.Dialogs
             else
             {
                 layoutControlItemB.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                if (!IsAxisInSequnce(AxisNumber.Axis_5))
+                if (!IsAxisInSequnce(AxisNumber.B))
                 {
                     checkEditB.Checked = false;
                     layoutControlItemB.Enabled = false;
@@ -246,7 +246,7 @@ namespace De.Selmerex.SMC5D.Dialogs
             else
             {
                 layoutControlItemC.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                if (!IsAxisInSequnce(AxisNumber.Axis_6))
+                if (!IsAxisInSequnce(AxisNumber.C))
                 {
                     checkEditC.Checked = false;
                     layoutControlItemC.Enabled = false;
@@ -303,7 +303,7 @@ namespace De.Selmerex.SMC5D.Dialogs
             {
                 switch (mySettings.Z2.Mode)
                 {
-                    case Z2Mode.ReferenceX:
+                    case Z2Mode.Z2ToA:
                         if (Axis == 'A')
                         {
                             if (CheckBoxA.Length > 0)
@@ -316,7 +316,7 @@ namespace De.Selmerex.SMC5D.Dialogs
                             }
                         }
                         break;
-                    case Z2Mode.ReferenceY:
+                    case Z2Mode.Z2ToB:
                         if (Axis == 'B')
                         {
                             if (CheckBoxB.Length > 0)
@@ -329,7 +329,7 @@ namespace De.Selmerex.SMC5D.Dialogs
                             }
                         }
                         break;
-                    case Z2Mode.CYAxis:
+                    case Z2Mode.Z2ToC:
                         if (Axis == 'C')
                         {
                             if (CheckBoxC.Length > 0)
@@ -478,7 +478,7 @@ namespace De.Selmerex.SMC5D.Dialogs
             // Passes a single condition name to the Reference; what that name means is decided by
             // the Reference class.
             myReference.IgnoreConditions = new string[1] { "IgnoreIfReferenceMove" };
-            myStatus = SMCStatus.Busy;
+            myStatus = SMCStatus.Run;
             myReference.Start();
             // The timer puts the cursor back to normal once the Reference reports a status other
             // than Busy. See timer_Tick.
@@ -491,7 +491,7 @@ namespace De.Selmerex.SMC5D.Dialogs
         /// </summary>
         public void Abort()
         {
-            if (myReference.Status != SMCStatus.Finish)
+            if (myReference.Status != SMCStatus.Ready)
             {
                 myReference.Abort();
                 myStatus = SMCStatus.Abort;
@@ -509,7 +509,7 @@ namespace De.Selmerex.SMC5D.Dialogs
             get
             {
                 if (myStatus.HasValue) return myStatus.Value;
-                else return SMCStatus.Finish;
+                else return SMCStatus.Ready;
             }
         }
 
@@ -1101,7 +1101,7 @@ namespace De.Selmerex.SMC5D.Dialogs
         /// </summary>
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            if ((e.KeyCode == Keys.Escape) && (myReference.Status == SMCStatus.Busy))
+            if ((e.KeyCode == Keys.Escape) && (myReference.Status == SMCStatus.Run))
             {
                 Abort();
             }
@@ -1348,7 +1348,7 @@ namespace De.Selmerex.SMC5D.Dialogs
                         }
                         else
                         {
-                            if ((mySettings.Z2.On) && (mySettings.Z2.Mode == Z2Mode.ReferenceX))
+                            if ((mySettings.Z2.On) && (mySettings.Z2.Mode == Z2Mode.Z2ToA))
                             {
                                 checkEditA.Text = "Z2 " + "Steps: " + mySMCRefEventArgs.StepError.ToString() + "; MM: " + aDMM.ToString();
                             }
@@ -1384,7 +1384,7 @@ namespace De.Selmerex.SMC5D.Dialogs
                         {
                             checkEditB.ForeColor = System.Drawing.Color.Black;
                         }
-                        if ((mySettings.Z2.On) && (mySettings.Z2.Mode == Z2Mode.ReferenceY))
+                        if ((mySettings.Z2.On) && (mySettings.Z2.Mode == Z2Mode.Z2ToB))
                         {
                             checkEditB.Text = "Z2 " + "Steps: " + mySMCRefEventArgs.StepError.ToString() + "; MM: " + aDMM.ToString();
                         }
@@ -1414,7 +1414,7 @@ namespace De.Selmerex.SMC5D.Dialogs
                         {
                             checkEditC.ForeColor = System.Drawing.Color.Black;
                         }
-                        if ((mySettings.Z2.On) && (mySettings.Z2.Mode == Z2Mode.CYAxis))
+                        if ((mySettings.Z2.On) && (mySettings.Z2.Mode == Z2Mode.Z2ToC))
                         {
                             checkEditC.Text = "Z2 " + "Steps: " + mySMCRefEventArgs.StepError.ToString() + "; MM: " + aDMM.ToString();
                         }
@@ -1717,7 +1717,7 @@ namespace De.Selmerex.SMC5D.Dialogs
         /// </summary>
         private void timer_Tick(object sender, EventArgs e)
         {
-            if((this.timer.Enabled) && (this.myReference.Status != SMCStatus.Busy))
+            if((this.timer.Enabled) && (this.myReference.Status != SMCStatus.Run))
             {
                 this.Cursor = Cursors.Default;
                 timer.Stop();

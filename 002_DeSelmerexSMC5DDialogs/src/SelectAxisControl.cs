@@ -34,10 +34,10 @@ namespace De.Selmerex.SMC5D.Dialogs
 
       // The Z2 rename runs after blanking, and only if the paired axis is on; if it is off its
       // letter is already '_' and there is nothing to rename.
-      if ( aSMCSettings.Z2.On && aSMCSettings.Z2.Mode == Z2Mode.Z2_Parallel_A)
+      if ( aSMCSettings.Z2.On && aSMCSettings.Z2.Mode == Z2Mode.Z2ToA)
       {  if( aSMCSettings.AxisA.On)
           ReplaceToZ2( "A"); }
-      if ( aSMCSettings.Z2.On && aSMCSettings.Z2.Mode == Z2Mode.Z2_Parallel_B)
+      if ( aSMCSettings.Z2.On && aSMCSettings.Z2.Mode == Z2Mode.Z2ToB)
       { if ( aSMCSettings.AxisB.On)
           ReplaceToZ2( "B"); }
 

@@ -1,5 +1,4 @@
 using De.Selmerex.SMC5D.Basics;
-using De.Selmerex.SMC5D.Protocol;
 using De.Selmerex.SMC5D.Settings;
 
 namespace De.Selmerex.SMC5D.Dialogs

@@ -4,7 +4,6 @@ using System.Threading;
 using System.Windows.Forms;
 
 using De.Selmerex.SMC5D.Basics;
-using De.Selmerex.SMC5D.Protocol;
 using De.Selmerex.SMC5D.Settings;
 
 namespace De.Selmerex.SMC5D.Dialogs
@@ -138,14 +137,14 @@ namespace De.Selmerex.SMC5D.Dialogs
         }
 
         /// <summary>
-        /// Starts an update only when the file exists and the connector is in one of the two listed
-        /// states. Otherwise it does nothing and gives no message.
+        /// Starts an update only when the file exists and the connector is enabled (connected).
+        /// Otherwise it does nothing and gives no message.
         /// </summary>
         private void simpleButtonUpdate_Click(object sender, EventArgs e)
         {
             if (this.textEditFile.Text.Length > 0 && File.Exists(this.textEditFile.Text))
             {
-                if (((STATUS)myConnector.Status == STATUS.CONNECTED_CLOSED_COMMUNICATION) || ((STATUS)myConnector.Status == STATUS.OPENED_COMMUNICATION))
+                if (myConnector.Enabled)
                 {
                     // Controls are disabled before any check. Every early return below must call
                     // EnableDlg(true) again.
@@ -377,13 +376,13 @@ namespace De.Selmerex.SMC5D.Dialogs
             {
                 switch (myConnector.GetControllerType())
                 {
-                    case SMC5dLibrary.CONTROLLER.SMC5D_P32:
+                    case 1: // SMC5D-P32, see Connector.GetControllerName
                         aFileFilter = "smc5dp32v";
                         break;
-                    case SMC5dLibrary.CONTROLLER.SMC5D_M4:
+                    case 2: // SMC5D-M4 LAN
                         aFileFilter = "smc5dm4v";
                         break;
-                    case SMC5dLibrary.CONTROLLER.SMC5D_P512:
+                    case 3: // SMC5D-M4 Pro (P512)
                         aFileFilter = "smc5dm4v";
                         break;
                     default:

@@ -104,9 +104,9 @@ namespace De.Selmerex.SMC5D.Dialogs {
 
         private void simpleButtonUpdate_Click(object sender, EventArgs e) {
             // Nothing happens unless a path is entered, the firmware file given to Init exists,
-            // and the device is connected or in config state; the click is then silently ignored.
+            // and the device is connected (Connector.Enabled); the click is then silently ignored.
             if((textEditFile.Text.Length > 0) && File.Exists(myFirmwareFile)) {
-                if((myConnector.Status == Connector.STATUS.CONNECTED) || (myConnector.Status == Connector.STATUS.CONFIG)) {
+                if(myConnector.Enabled) {
                     // The version is captured before the device is switched to upgrade mode, so
                     // timer_Tick can later compare it with the version reported after the upgrade.
                     myStartVersion = myConnector.Version; // Get version before update

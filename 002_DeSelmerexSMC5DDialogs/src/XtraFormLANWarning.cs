@@ -4,7 +4,7 @@ namespace De.Selmerex.SMC5D.Dialogs
 {
     public partial class XtraFormLANWarning : DevExpress.XtraEditors.XtraForm
     {
-        public XtraFormLANWarning(Settings.SMC5dSettings aSMC5dSettings)
+        public XtraFormLANWarning(global::De.Selmerex.SMC5D.Settings.SMC5dSettings aSMC5dSettings)
         {
             this.InitializeComponent();
             this.labelControlInfo.AllowHtmlString = true;

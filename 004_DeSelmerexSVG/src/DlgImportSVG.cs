@@ -23,7 +23,7 @@ namespace De.Selmerex.SVG
         private LayoutControlItem layoutControlItemHelp;
         private LayoutControlItem layoutControlItemSVGControl;
 
-        public DlgImportSVG(HelpSettings aHelpSettings, LayoutSettings aLayoutSettings)
+        public DlgImportSVG(HelpSettings aHelpSettings, De.Selmerex.Layout.LayoutSettings aLayoutSettings)
 		{
 			InitializeComponent();
             myHelpSettings = aHelpSettings;

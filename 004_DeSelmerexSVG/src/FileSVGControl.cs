@@ -38,7 +38,7 @@ namespace De.Selmerex.SVG
         /// Must be called before the control is shown; the layout admin field stays null until
         /// then.
         /// </summary>
-        public void Init(LayoutSettings aLayoutSettings)
+        public void Init(De.Selmerex.Layout.LayoutSettings aLayoutSettings)
         {
             LayoutAdminHelper myLayoutAdminHelper = new LayoutAdminHelper();
             // A null owner form is passed because this control is embedded in another form's

@@ -24,8 +24,8 @@ namespace De.Selmerex.SVG
         {
             mySVGProperties = aSVGProperties;
             myLayoutSettings = aLayoutSettings;
-            myPolygonList = new PolygonList(aTempFile, Dimension.INCH, false);
-            // Read together with the INCH dimension passed to the list; both shape how the points
+            myPolygonList = new PolygonList(aTempFile, Dimension.Level2D, false);
+            // Read together with the 2D dimension passed to the list; both shape how the points
             // are interpreted.
             myPolygonList.LoadExactly = false;
         }

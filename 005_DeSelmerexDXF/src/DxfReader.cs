@@ -1808,7 +1808,7 @@ namespace De.Selmerex.DXF
             this.myWriter = new PolygonWriter(aTempFile);
             // The indexed colour table is filled in stages. Entries 1-9 are fixed, and each hue at
             // a multiple of 10 is derived into darker even shades (0.8, 0.6, 0.5, 0.3).
-            this.myPolygonList = new PolygonList(aTempFile, Dimension.d2, false);
+            this.myPolygonList = new PolygonList(aTempFile, Dimension.Level2D, false);
             myAutocadColorTable[1]   = Color.FromArgb(255,   0,   0);
             myAutocadColorTable[2]   = Color.FromArgb(255, 255,   0);
             myAutocadColorTable[3]   = Color.FromArgb(0,   255,   0);

@@ -49,7 +49,7 @@ namespace De.Selmerex.DXF
 			InitializeComponent();
 		}
 
-		public void Init(LayoutSettings aLayoutSettings)
+		public void Init(De.Selmerex.Layout.LayoutSettings aLayoutSettings)
 		{
 			// The "file-dxfcontrol" key ties saved layout customisations to this control.
 			myLayoutControlAdmin = new LayoutAdminHelper().Get(layoutControl, null, "file-dxfcontrol", aLayoutSettings);

@@ -7,7 +7,6 @@ namespace De.Selmerex.DXF
 	using De.Selmerex.Layout;
 	using De.Selmerex.Help;
 	using De.Selmerex.Utility.CNC;
-	using De.Selmerex.Utility.Geometry;
 	using De.Selmerex.Utility.Formulary;
 
 	public class ImportDXF
@@ -25,7 +24,7 @@ namespace De.Selmerex.DXF
 		/// aFormObject must be an IWin32Window because it is cast to one. The properties change
 		/// only when the dialog returns OK, so Cancel leaves them as they were.
 		/// </summary>
-		public void Show(object aFormObject, LayoutSettings aLayoutSettings)
+		public void Show(object aFormObject, De.Selmerex.Layout.LayoutSettings aLayoutSettings)
 		{
 			DlgImportDxf myDialog = new DlgImportDxf(myHelpSettings, aLayoutSettings);
 			UpdateToDlgFiles(myDialog);

@@ -42,7 +42,7 @@ namespace De.Selmerex.DXF
 		/// </summary>
 		/// <param name="aDxfProperties">a DXF properties.</param>
 		/// <param name="aLayoutSettings">The layout settings.</param>
-		public LayerDlg(DxfProperties aDxfProperties, LayoutSettings aLayoutSettings)
+		public LayerDlg(DxfProperties aDxfProperties, De.Selmerex.Layout.LayoutSettings aLayoutSettings)
 		{
 			InitializeComponent();
 

@@ -48,7 +48,7 @@ namespace De.Selmerex.AIEPS {
       myLayoutSettings = aLayoutSettings;
 
       myBezier = new Bezier(aProperties.ArcSolution);
-      myPolygonList = new PolygonList(aTempFile, Dimension.PCB, true);
+      myPolygonList = new PolygonList(aTempFile, Dimension.Level2D, true);
       myWriter = new PolygonWriter(aTempFile);
     }
     //--- Properties

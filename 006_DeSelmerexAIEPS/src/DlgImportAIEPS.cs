@@ -22,7 +22,7 @@ namespace De.Selmerex.AIEPS {
 		/// <summary>
 		/// The layout of the controls is kept under the key "dlgimport-aieps" in aLayoutSettings.
 		/// </summary>
-		public DlgImportAIEPS(HelpSettings aHelpSettings, LayoutSettings aLayoutSettings) {
+		public DlgImportAIEPS(HelpSettings aHelpSettings, De.Selmerex.Layout.LayoutSettings aLayoutSettings) {
 			InitializeComponent();
 
 			myHelpSettings = aHelpSettings;

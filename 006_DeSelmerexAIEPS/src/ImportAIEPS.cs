@@ -20,7 +20,7 @@ namespace De.Selmerex.AIEPS {
 			myHelpSettings = aHelpSettings;
 		}
 
-		public void Show(Object aFormObject, LayoutSettings aLayoutSettings) {
+		public void Show(Object aFormObject, De.Selmerex.Layout.LayoutSettings aLayoutSettings) {
 			DlgImportAIEPS tDlgFiles = new DlgImportAIEPS(myHelpSettings, aLayoutSettings);
 			UpdateToDlgFiles(tDlgFiles);
 			// Properties change only on OK; cancelling or closing leaves them as they were.

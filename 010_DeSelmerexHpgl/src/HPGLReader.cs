@@ -40,7 +40,7 @@ namespace De.Selmerex.Hpgl
 		{
 			myProperties = aProperties;
 			myLayoutSettings = aLayoutSettings;
-			myPolygonList = new PolygonList(aTempFile,Dimension.Millimeter,false);
+			myPolygonList = new PolygonList(aTempFile,Dimension.Level2D,false);
 			myPolygonList.LoadExactly = aProperties.LoadExactly;
 			myWriter = new PolygonWriter(aTempFile);
 		}
@@ -215,7 +215,10 @@ namespace De.Selmerex.Hpgl
 
 			if (IndexSP != -1)		// SPn
 				if (myParser.ParseToStrNumber(aLine, IndexSP, 1, false))
+				{
 					myPolygon.T = GetNumber(Byte.Parse(myParser.StrNumber));
+					myNewSp = true;
+				}
 		}
 
 		private byte GetNumber(byte aT)
@@ -240,7 +243,7 @@ namespace De.Selmerex.Hpgl
 			if ((Index=aLine.IndexOf("PU"))!=-1) // PU
 			{
 				myPolygon.SetUp();
-				CreatePolygons(aLine, Index, false);
+				CreatePolygons(aLine, Index + 2, false);
 				
 				myPUSaved = true;
 				myPDSaved = false;
@@ -269,7 +272,7 @@ namespace De.Selmerex.Hpgl
 					Save(PolyFirst);
 				}
 
-				CreatePolygons(aLine,Index,true);
+				CreatePolygons(aLine, Index + 2, true);
 
 				myPUSaved = false;
 				myPDSaved = true;
@@ -288,7 +291,7 @@ namespace De.Selmerex.Hpgl
 			if ((Index=aLine.IndexOf("PA"))!=-1) // PA
 			{
 				myRelative = false;
-				CreatePolygons(aLine, Index, false);
+				CreatePolygons(aLine, Index + 2, false);
 			}
 		}		
 
@@ -296,21 +299,21 @@ namespace De.Selmerex.Hpgl
 		{
 			int Index;
 			if ((Index=aLine.IndexOf("AA"))!=-1) // AA
-				CreateAA(aLine,Index);
+				CreateAA(aLine, Index + 2);
 		}		
 
 		private void AddAR(string aLine) 
 		{
 			int Index;
 			if ((Index=aLine.IndexOf("AR"))!=-1) // AR
-				CreateAR(aLine,Index);
+				CreateAR(aLine, Index + 2);
 		}		
 		private void AddCI(string aLine) 
 		{
 
 			int Index;
 			if ((Index=aLine.IndexOf("CI"))!=-1) // CI
-				CreateCircle(aLine,Index);
+				CreateCircle(aLine, Index + 2);
 		}		
 		
 		private void AddPR(string aLine) 
@@ -319,7 +322,7 @@ namespace De.Selmerex.Hpgl
 			if ((Index=aLine.IndexOf("PR"))!=-1) // PR
 			{
 				myRelative = true;
-				CreatePolygons(aLine, Index, false);
+				CreatePolygons(aLine, Index + 2, false);
 			}
 		}
 

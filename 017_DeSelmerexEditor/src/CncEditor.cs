@@ -1,4 +1,3 @@
-using De.Selmerex.Editor.Control;
 using De.Selmerex.Editor.Settings;
 using De.Selmerex.Editor.View;
 using System;
@@ -63,8 +62,8 @@ namespace De.Selmerex.Editor
 
 		public const int C_ToolNumber = 100;
 		private PolygonList myVectorList = new PolygonList();
-		private PolygonList myDrillList  = new PolygonList( Dimension.Dim2D );
-		private PolygonList myRadiusList = new PolygonList( Dimension.Dim2D );
+		private PolygonList myDrillList  = new PolygonList( Dimension.Level2D );
+		private PolygonList myRadiusList = new PolygonList( Dimension.Level2D );
 
 		Calculation myCalculation = new Calculation();
 
@@ -192,7 +191,7 @@ namespace De.Selmerex.Editor
 
 		public void ResetDrills()
 		{
-			// Unlike the field initializer, this list is built without Dimension.Dim2D.
+			// Unlike the field initializer, this list is built without Dimension.Level2D.
 			myDrillList = new PolygonList();
 			GC.Collect();
 			

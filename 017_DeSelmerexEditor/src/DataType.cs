@@ -5,6 +5,10 @@ namespace De.Selmerex.Editor
         /// <summary>
         /// Kinds of editor data.
         /// </summary>
-        Vectors, Drills
+        Vectors, Drills,
+        /// <summary>
+        /// Names the main program inserts with.
+        /// </summary>
+        PolygonList = Vectors, MovePosition = Vectors, DrillList = Drills
     }
 }

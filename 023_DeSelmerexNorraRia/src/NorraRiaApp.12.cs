@@ -5,19 +5,11 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTreeList.Nodes;
 
 using De.Selmerex.NorraRia.Creator;
-using De.Selmerex.NorraRia.Creator.Macros;
-using De.Selmerex.NorraRia.Creator.MoveSystem;
 using De.Selmerex.NorraRia.Creator.Settings;
-using De.Selmerex.NorraRia.lib.Communication;
 using De.Selmerex.NorraRia.Plugins;
-using De.Selmerex.CNCSim.EasyMarker;
-using De.Selmerex.Editor.Declaration;
-using De.Selmerex.Editor.Hpgl;
-using De.Selmerex.Editor.SubSetting;
 using De.Selmerex.SendProblem;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Settings;
-using De.Selmerex.SMC5D.Settings.Helper;
 using De.Selmerex.SMC5D.Settings.Slave;
 
 using System;
@@ -131,7 +123,7 @@ namespace De.Selmerex.NorraRia
 
         private void barButtonItemMachineParametersAdjust_ItemClick(object sender, ItemClickEventArgs e)
         {
-            SMCSettings lSMCSettings = new SMCSettings(this);
+            Creator.Settings.SMCSettings lSMCSettings = new Creator.Settings.SMCSettings(this);
             if (lSMCSettings.Show())
             {
                 // The coordinate displays are re-initialised only when the settings dialog reports
@@ -155,7 +147,7 @@ namespace De.Selmerex.NorraRia
         #region barButtonItemOpenMachineParameters_Click
         private void barButtonItemOpenMachineParameters_ItemClick(object sender, ItemClickEventArgs e)
         {
-            SMCSettings lSMCSettings = new SMCSettings(this);
+            Creator.Settings.SMCSettings lSMCSettings = new Creator.Settings.SMCSettings(this);
             // An empty path is passed on to Open. On success the app closes with the restart flag
             // set, so the loaded parameters apply on start-up.
             if (lSMCSettings.Open(""))
@@ -172,7 +164,7 @@ namespace De.Selmerex.NorraRia
         #region barButtonItemSaveMachineParameters_Click
         private void barButtonItemSaveMachineParameters_ItemClick(object sender, ItemClickEventArgs e)
         {
-            SMCSettings lSMCSettings = new SMCSettings(this);
+            Creator.Settings.SMCSettings lSMCSettings = new Creator.Settings.SMCSettings(this);
             lSMCSettings.Save();
         }
         #endregion
@@ -352,7 +344,7 @@ namespace De.Selmerex.NorraRia
             // persists between openings.
             if (myRestrictedArea == null)
             {
-                myRestrictedArea = new RestrictedArea(this);
+                myRestrictedArea = new Creator.Settings.RestrictedArea(this);
             }
             myRestrictedArea.Show();
         }

@@ -1,36 +1,9 @@
-using norraRia.cncDroid.Comm.Exceptions;
-using norraRia.cncDroid.Comm.ModbusProtocol;
-using norraRia.cncDroid.Comm.Packet;
 using norraRia.easyMarker.Interop.Result;
 using DevExpress.XtraEditors;
-using De.Selmerex.Beamer.Interop;
-using De.Selmerex.NorraRia.Comm.Arduino.Mode;
-using De.Selmerex.NorraRia.Comm.Arduino.OtherPlugins;
-using De.Selmerex.NorraRia.Comm.Web;
-using De.Selmerex.NorraRia.Creator.Setup;
 using De.Selmerex.NorraRia.Dialog;
-using De.Selmerex.NorraRia.Dialog.CNCSim;
-using De.Selmerex.NorraRia.Dialog.Log;
-using De.Selmerex.NorraRia.Dialog.Small;
-using De.Selmerex.NorraRia.Dialog.TxTEditor.Controls;
-using De.Selmerex.NorraRia.Dialog.UserControler;
-using De.Selmerex.NorraRia.Drawing;
-using De.Selmerex.NorraRia.Drawing.Creator;
-using De.Selmerex.NorraRia.Language;
-using De.Selmerex.NorraRia.Logging;
-using De.Selmerex.NorraRia.Router;
-using De.Selmerex.NorraRia.Settings.TFormMenu;
-using De.Selmerex.NorraRia.Settings.TFormMenu.Loader;
 using De.Selmerex.NorraRia.SMC5D.Positions;
-using De.Selmerex.NorraRia.SMC5D.Print.Set;
-using De.Selmerex.NorraRia.SMC5D.Setups.Calibration;
-using De.Selmerex.HandWheel;
-using De.Selmerex.MachineText.Interop;
 using De.Selmerex.SMC5D.Dialogs;
 using De.Selmerex.SMC5D.Move;
-using De.Selmerex.SMC5D.Setups.Calibration;
-using De.Selmerex.Utility.CNC.Polygons.Classes;
-using De.Selmerex.Utility.CNC.Rectangles.Classes;
 using ISLib.Drawing.RenderSystem;
 using NLog;
 using System;
@@ -451,7 +424,7 @@ namespace De.Selmerex.NorraRia
       var stepList = new StepList(myDocument.Connector.GlobPosition, myDocument.Connector.SMCSettings);
       stepList.AddZ(z, myDocument.Settings.SMC.AxisZ.MaximumSpeed);
       stepList.AddXY(x, y, myDocument.Settings.SMC.MaximumSpeedXY);
-      if(!Location.CheckArea(this, stepList.List, "Video-> GoTo"))
+      if(!De.Selmerex.NorraRia.SMC5D.Positions.Location.CheckArea(this, stepList.List, "Video-> GoTo"))
       {
         return false;
       }
@@ -473,7 +446,7 @@ namespace De.Selmerex.NorraRia
       var y = De.Selmerex.SMC5D.Basics.StepCalc.GetMMY(myDocument.Connector);
       var stepList = new StepList(myDocument.Connector.GlobPosition, myDocument.Connector.SMCSettings);
       stepList.AddXY(x+offsetX, y+offsetY, myDocument.Settings.SMC.MaximumSpeedXY);
-      if(!Location.CheckArea(this, stepList.List, "Video-> MoveTo"))
+      if(!De.Selmerex.NorraRia.SMC5D.Positions.Location.CheckArea(this, stepList.List, "Video-> MoveTo"))
       {
         return false;
       }

@@ -12,11 +12,8 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraVerticalGrid.Views.Layout;
-using De.Selmerex.Actions.Keyboard;
-using De.Selmerex.NorraRia.Creator.Simulation;
 using De.Selmerex.NorraRia.Document;
 using De.Selmerex.NorraRia.Settings;
-using De.Selmerex.NorraRia.SMC5D.Star;
 using De.Selmerex.Editor;
 using De.Selmerex.SMC5D.Move;
 using ISLib.Math;
@@ -29,24 +26,17 @@ using De.Selmerex.NorraRia.Settings.Material;
 using ISLib.Drawing.RenderSystem;
 using CNCSim;
 using CNCSim.Drawing;
-using CNCSim.Drawing.Cameras;
 using CNCSim.Drawing.Tools;
 using De.Selmerex.NorraRia.Creator.Move;
 using De.Selmerex.NorraRia.SMC5D;
 using De.Selmerex.NorraRia.SMC5D.Mill;
-using De.Selmerex.NorraRia.Scope;
-using De.Selmerex.NorraRia.Properties;
 using De.Selmerex.Utility.Formulary;
-using De.Selmerex.NorraRia.Dialog.Point2Point.Curve;
-using De.Selmerex.NorraRia.Controler;
-using De.Selmerex.NorraRia.Scope.Infos;
 using De.Selmerex.NorraRia.Dialog.Info.Center;
 using De.Selmerex.SMC5D;
 using De.Selmerex.Utility;
 using ISLib.Drawing.OpenGL.RenderSystem;
 using System.IO;
 using De.Selmerex.NorraRia.View3d;
-using norraRia.Cmd;
 using DevExpress.XtraBars.Ribbon;
 using Microsoft.Win32;
 
@@ -158,7 +148,7 @@ namespace De.Selmerex.NorraRia
 
                     myCNCSimControl.Dock = DockStyle.Fill;
                     myCNCSimControl.DontUpdatePathLength = 0.5f;
-                    myCNCSimControl.SetToolPathVisibility(0, ToolPathVisibility.Visible);
+                    myCNCSimControl.SetToolPathVisibility(0, ToolPathVisibility.Whole);
 
                     // Order matters: the machine area and material have to be set up before the
                     // checkboxes are applied, because those handlers only act on an existing
@@ -237,11 +227,11 @@ namespace De.Selmerex.NorraRia
                     int newID = myCNCSimControl.SetToolPathData(-1, aToolPathData[j].ToolPathData    [i]);
                     if (myDocument.Settings.Simulation.ToolPathVisibility)
                     {
-                        myCNCSimControl.SetToolPathVisibility(newID, ToolPathVisibility.Visible);
+                        myCNCSimControl.SetToolPathVisibility(newID, ToolPathVisibility.Whole);
                     }
                     else
                     {
-                        myCNCSimControl.SetToolPathVisibility(newID, ToolPathVisibility.VisibleLess);
+                        myCNCSimControl.SetToolPathVisibility(newID, ToolPathVisibility.ProcessedOnly);
                     }
 
                     myCNCSimControl.SetToolPathVisibleElement(newID, aToolPathData[j].ToolPathVisibleElement);
@@ -303,7 +293,7 @@ namespace De.Selmerex.NorraRia
 
             if (myCNCSimControl != null && dockPanel3DView.Visibility == DockVisibility.Visible)
             {
-                if (myDocument.CncEditor.GetVectors().GetDimension() == Dimension.Dim_2D)
+                if (myDocument.CncEditor.GetVectors().GetDimension() == Dimension.Level2D)
                 {
                     // Sim2D
                     var data2d = new ToolPathData2D(this);
@@ -508,11 +498,11 @@ namespace De.Selmerex.NorraRia
                 if (myDocument.Settings.Simulation.ToolPathVisibility)
                 {
                     // Only path 0 is switched here. Paths added later take the setting in SetData.
-                    myCNCSimControl.SetToolPathVisibility(0, ToolPathVisibility.Visible);
+                    myCNCSimControl.SetToolPathVisibility(0, ToolPathVisibility.Whole);
                 }
                 else
                 {
-                    myCNCSimControl.SetToolPathVisibility(0, ToolPathVisibility.VisibleLess);
+                    myCNCSimControl.SetToolPathVisibility(0, ToolPathVisibility.ProcessedOnly);
                 }
             }
         }
@@ -521,7 +511,7 @@ namespace De.Selmerex.NorraRia
         {
             if (myCNCSimControl != null)
             {
-                myCNCSimControl.SetViewPlane(ViewPlane.ViewPlaneXY);
+                myCNCSimControl.SetViewPlane(ViewPlane.XY);
             }
         }
 
@@ -529,7 +519,7 @@ namespace De.Selmerex.NorraRia
         {
             if (myCNCSimControl != null)
             {
-                myCNCSimControl.SetViewPlane(ViewPlane.ViewPlaneXZ);
+                myCNCSimControl.SetViewPlane(ViewPlane.XZ);
             }
         }
 
@@ -537,7 +527,7 @@ namespace De.Selmerex.NorraRia
         {
             if (myCNCSimControl != null)
             {
-                myCNCSimControl.SetViewPlane(ViewPlane.ViewPlaneYZ);
+                myCNCSimControl.SetViewPlane(ViewPlane.YZ);
             }
         }
 

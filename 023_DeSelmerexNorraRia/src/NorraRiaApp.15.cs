@@ -18,51 +18,26 @@ using De.Selmerex.Utility;
 using De.Selmerex.NorraRia.Document;
 using De.Selmerex.NorraRia.Entries;
 using De.Selmerex.NorraRia.Plugins;
-using De.Selmerex.NorraRia.Editor;
 using De.Selmerex.NorraRia.Settings;
 using De.Selmerex.NorraRia.SMC5D;
 using De.Selmerex.SMC5D;
 using De.Selmerex.SMC5D.Emulator;
 using De.Selmerex.SMC5D.Move;
 using De.Selmerex.SMC5D.Settings;
-using De.Selmerex.SMC5D.Protocol;
 using De.Selmerex.SMC5D.Dialogs;
-using De.Selmerex.SMC5D.Drawings.Axis2D;
-using De.Selmerex.SMC5D.Tool;
-using De.Selmerex.SMC5D.Entries;
-using De.Selmerex.SMC5D.Gamepad;
 using De.Selmerex.SMC5D.Basics;
-using De.Selmerex.NorraRia.Editor.Graphic;
 using norraRia.easyMarker.Interop;
 using norraRia.cncDroid.Interop;
-using De.Selmerex.NorraRia.CncTest;
 using De.Selmerex.NorraRia.Creator;
-using De.Selmerex.NorraRia.BarcodeScanner;
 using De.Selmerex.Utility.CNC.Info;
 using De.Selmerex.NorraRia.Dialog.Info.Center;
-using De.Selmerex.NorraRia.Machinesettings;
 using De.Selmerex.NorraRia.Extensions;
-using De.Selmerex.NorraRia.Extensions.SiemensPlc;
-using De.Selmerex.NorraRia.Dialog.barcode;
-using De.Selmerex.NorraRia.Exceptions;
 using De.Selmerex.Properties;
 using De.Selmerex.NorraRia.Dialog.Info;
 using De.Selmerex.NorraRia.Dialog;
-using De.Selmerex.SMC5D.Drawings;
-using De.Selmerex.Utility.CNCSim.GCode;
-using De.Selmerex.SMC5D.Tool.Contour;
-using De.Selmerex.SMC5D.Tool.Graphic;
-using De.Selmerex.SMC5D.Tool.Compensation;
 using System.Threading.Tasks;
-using De.Selmerex.is7.CenterDot.Connector;
 using DevExpress.XtraSplashScreen;
-using ISLib.Math.DoubleD;
-using De.Selmerex.SMC5D.InterpreterCmd;
-using ISLib.Drawing.RenderSystem.OpenGL;
-using De.Selmerex.NorraRia.Dialog.Timer;
 using System.Windows.Forms.Integration;
-using De.Selmerex.SMC5D.Dialogs.Axis2D;
-using De.Selmerex.NorraRia.SMC5D.Fixpoints;
 using NLog;
 
 namespace De.Selmerex.NorraRia
@@ -166,7 +141,7 @@ namespace De.Selmerex.NorraRia
 
       // The monitoring and plugin manager are created in this order: cached DLLs are deleted
       // before the PluginManager exists, and InitPlugins runs much later.
-      myMonitoring = new Monitoring(myDocument.Connector);
+      myMonitoring = new De.Selmerex.SMC5D.Move.Monitoring(myDocument.Connector);
       RemoveFilesInCache("*.dll");
       myPluginManager = new PluginManager(this);
 

@@ -436,15 +436,15 @@ namespace De.Selmerex.NorraRia
 		private void Connector_InputChanged(object aConnector)
 		{
 			Logger.Info("SMC5D Inputs Mod0/p32: " + ((Connector)aConnector).GlobPosition.In.ToString());
-			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod1))
+			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod1InOut))
 				Logger.Info("SMC5D Inputs Mod1: " + ((Connector)aConnector).GlobPosition.InMod1.ToString());
-			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod2))
+			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod2InOut))
 				Logger.Info("SMC5D Inputs Mod2: " + ((Connector)aConnector).GlobPosition.InMod2.ToString());
-			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod3))
+			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod3InOut))
 				Logger.Info("SMC5D Inputs Mod3: " + ((Connector)aConnector).GlobPosition.InMod3.ToString());
-			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod4))
+			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod4InOut))
 				Logger.Info("SMC5D Inputs Mod4: " + ((Connector)aConnector).GlobPosition.InMod4.ToString());
-			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod5))
+			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod5InOut))
 				Logger.Info("SMC5D Inputs Mod5: " + ((Connector)aConnector).GlobPosition.InMod5.ToString());
 
 		}
@@ -453,15 +453,15 @@ namespace De.Selmerex.NorraRia
 		private void Connector_OutputChanged(object aConnector)
 		{
 			Logger.Info("SMC5D Outputs Mod0/p32: " + ((Connector)aConnector).GlobPosition.Out.ToString());
-			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod1))
+			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod1InOut))
 				Logger.Info("SMC5D Outputs: " + ((Connector)aConnector).GlobPosition.OutMod1.ToString());
-			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod2))
+			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod2InOut))
 				Logger.Info("SMC5D Outputs: " + ((Connector)aConnector).GlobPosition.OutMod2.ToString());
-			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod3))
+			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod3InOut))
 				Logger.Info("SMC5D Outputs: " + ((Connector)aConnector).GlobPosition.OutMod3.ToString());
-			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod4))
+			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod4InOut))
 				Logger.Info("SMC5D Outputs: " + ((Connector)aConnector).GlobPosition.OutMod4.ToString());
-			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod5))
+			if (((Connector)aConnector).IsExpansionIOConnected(Module.Mod5InOut))
 				Logger.Info("SMC5D Outputs: " + ((Connector)aConnector).GlobPosition.OutMod5.ToString());
 		}
 

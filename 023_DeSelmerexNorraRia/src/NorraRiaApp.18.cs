@@ -12,14 +12,9 @@ using System.Threading.Tasks;
 using System.Reflection;
 
 using De.Selmerex.Editor;
-using De.Selmerex.Editor.Draw;
 using De.Selmerex.Editor.Selector;
-using De.Selmerex.Editor.Object.Simple;
-using De.Selmerex.Editor.Object.CNC;
 using De.Selmerex.Editor.View;
-using De.Selmerex.NorraRia.Draw;
 
-using De.Selmerex.Flash.SMC;
 using De.Selmerex.SMC5D.Settings;
 
 using norraRia.cncDroid.Interop;

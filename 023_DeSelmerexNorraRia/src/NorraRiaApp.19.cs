@@ -1,32 +1,15 @@
-using De.Selmerex.NorraRia.Calibration;
 using De.Selmerex.NorraRia.Core;
-using De.Selmerex.NorraRia.CoordinateSystem;
 using De.Selmerex.NorraRia.Creator.File;
-using De.Selmerex.NorraRia.Creator.G_Code;
-using De.Selmerex.NorraRia.Creator.Job;
 using De.Selmerex.NorraRia.Creator.Settings;
 using De.Selmerex.NorraRia.Dialog;
 using De.Selmerex.NorraRia.Dialog.Messages;
 using De.Selmerex.NorraRia.Events;
-using De.Selmerex.NorraRia.Interface;
 using De.Selmerex.NorraRia.Macro;
 using De.Selmerex.NorraRia.SMC5D;
 using De.Selmerex.NorraRia.SMC5D.Positions;
-using De.Selmerex.NorraRia.Tool;
-using De.Selmerex.CncSim;
-using De.Selmerex.CncSim.Core;
-using De.Selmerex.CncSim.SettingsDlg;
-using De.Selmerex.CncSim.Settings;
-using De.Selmerex.Dlg;
-using De.Selmerex.Drawing.UtilityEx;
-using De.Selmerex.Drawing.Views;
-using De.Selmerex.Editor.File.NcFile.Gcode.Settings;
-using De.Selmerex.Gamepad;
-using De.Selmerex.MagicKey;
 using De.Selmerex.SMC5D.Dialogs;
 using De.Selmerex.Utility.CNC;
 using De.Selmerex.Utility.CNC.Info;
-using De.Selmerex.Utility.CNC.Material;
 using De.Selmerex.Utility.WMI;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Customization;
@@ -36,11 +19,8 @@ using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList;
-using ISLib.Drawing.Grid;
 using ISLib.Drawing.OpenGL.RenderSystem;
 using ISLib.Drawing.RenderSystem;
-using ISLib.Math.Geometry;
-using ISLib.Math.Material;
 using System;
 using System.ComponentModel;
 using System.IO;
@@ -476,7 +456,7 @@ namespace De.Selmerex.NorraRia
             }
             catch (Exception ex)
             {
-                MessageBox.Show(myEntry, ex.Message);
+                MessageBox.Show((IWin32Window)myEntry, ex.Message);
             }
 
             //public product name
@@ -513,7 +493,7 @@ namespace De.Selmerex.NorraRia
             if (!ConfigLoaded)
             {
                 //house point (zero point by 1. load)
-                myCncEditor.Edit.Positions.Save((new Position(PositionType.HYBRID, 10, 10, 50, 0, "sample zero point", true)));
+                myCncEditor.Edit.Positions.Save((new Position(PositionType.Zero, 10, 10, 50, 0, "sample zero point", true)));
             }
 
             // Init Mouse Coordinate Settings
@@ -526,7 +506,7 @@ namespace De.Selmerex.NorraRia
             simulationControl.Init(this);
 
             //draw default part
-            myCncEditor.View.Draw(Drawing.Layer);
+            myCncEditor.View.Draw(De.Selmerex.Editor.View.Drawing.Layer);
 
             //if settings AutoFileLoad
             if (myDocument.Settings.AutoFileLoadSettings.On)

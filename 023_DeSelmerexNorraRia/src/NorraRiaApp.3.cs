@@ -11,7 +11,6 @@ using DevExpress.Utils.Menu;
 using DevExpress.Utils.Win;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
-using De.Selmerex.NorraRia.Drawing.Simulation;
 using De.Selmerex.NorraRia.Dialog.Info.Center;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.ToolTips;
@@ -50,9 +49,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using norraRia.cncDroid.Interop;
 using norraRia.easyMarker.Interop;
-using ISLib.Drawing.Math;
-using ISLib.Drawing.Math3D;
-using restfullicense.client.licensebase;
 using System.Threading.Tasks;
 using DevExpress.XtraBars.ToolbarForm;
 using DevExpress.XtraBars;
@@ -286,7 +282,7 @@ namespace De.Selmerex.NorraRia
             {
                 switch (fieldType)
                 {
-                    case S7.JsonSchemaIO.S7FieldType.BOOL:
+                    case S7.JsonSchemaIO.S7FieldType.Bool:
                         if (bool.TryParse(value, out bool bVal))
                             return bVal;
                         // Besides "true"/"false" in any letter case, the strings "1" and "0" are
@@ -295,18 +291,18 @@ namespace De.Selmerex.NorraRia
                         if (value == "0") return false;
                         return null;
 
-                    case S7.JsonSchemaIO.S7FieldType.BYTE:
+                    case S7.JsonSchemaIO.S7FieldType.Byte:
                         if (byte.TryParse(value, out byte byteVal))
                             return byteVal;
                         return null;
-                     case S7.JsonSchemaIO.S7FieldType.INT:
+                     case S7.JsonSchemaIO.S7FieldType.Int:
                         if (short.TryParse(value, out short intVal))
                             return intVal;
                         if (int.TryParse(value, out int int32Val))
                             return (short)int32Val;
                         return null;
 
-                    case S7.JsonSchemaIO.S7FieldType.REAL:
+                    case S7.JsonSchemaIO.S7FieldType.Real:
                         // A comma decimal separator is turned into a point and the text is parsed
                         // with the invariant culture. So "1,5" and "1.5" both give 1.5, whatever
                         // the Windows locale is.
@@ -317,14 +313,14 @@ namespace De.Selmerex.NorraRia
                             return realVal;
                         return null;
 
-                    case S7.JsonSchemaIO.S7FieldType.CHAR:
+                    case S7.JsonSchemaIO.S7FieldType.Char:
                        if (value.Length > 0)
                             return value[0];
                         // Only the first character is kept. This line is unreachable, because
                         // empty input already returned null above.
                         return '\0';
 
-                    case S7.JsonSchemaIO.S7FieldType.STRING:
+                    case S7.JsonSchemaIO.S7FieldType.String:
                         return value;
 
                     default:
@@ -463,14 +459,14 @@ namespace De.Selmerex.NorraRia
                     // Sende ein ResetRequest über den TcpClient
                     switch (modbusFilter.Type)
                     {
-                        case Communication.Filter.DataFilterModbusSettings.DataType.Coil:
+                        case Communication.Filter.DataFilterModbusSettings.DataType.Coils:
                             // Unit id 1 is used. The coil is written false so the remote side no
                             // longer shows the command as pending, and it is not taken again on
                             // the next tick.
                             byte[] resetCoilRequest = ModbusMessageBuilder.BuildWriteSingleCoilRequest(modbusFilter.TransactionId, 1, modbusFilter.StartAddress, false);
                             await tcpClientSettings.GetClient().SendModbusRequestAsync(resetCoilRequest); // Senden an SMC
                             break;
-                        case Communication.Filter.DataFilterModbusSettings.DataType.Register:
+                        case Communication.Filter.DataFilterModbusSettings.DataType.HoldingRegisters:
                             // The register block is filled with spaces across the filter's Count,
                             // in the client's byte order, which clears a text command held in
                             // registers.

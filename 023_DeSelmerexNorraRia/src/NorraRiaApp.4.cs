@@ -254,7 +254,7 @@ namespace De.Selmerex.NorraRia {
             } catch (Exception ex) {
                 // Errors are shown to the user here instead of escaping from the module's event
                 // callback.
-                ShowOK("norraRia_19", 19, ex.Message, System.Windows.Forms.MessageBoxIcon.Hand);
+                ShowOK("norraRia_19", 19, new[] { e.FileName, ex.Message }, System.Windows.Forms.MessageBoxIcon.Hand);
             }
         }
 

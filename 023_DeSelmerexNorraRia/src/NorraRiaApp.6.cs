@@ -1,32 +1,17 @@
 namespace De.Selmerex.NorraRia {
     #region Using
 
-    using autoload;
-    using cnceditor;
     using norraRia.cncDroid.Interop;
     using norraRia.easyMarker.Interop;
-    using norraRia.iplugin;
     using DevExpress.Utils.Drawing;
     using DevExpress.Utils.Text;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using DXF;
-    using grf5;
-    using hpgl;
     using ISLib.Drawing.OpenGL.RenderSystem;
-    using layout;
-    using Microsoft.WindowsAPICodePack.Dialogs;
-    using Microsoft.WindowsAPICodePack.Shell;
-    using Microsoft.WindowsAPICodePack.Shell.PropertySystem;
     using NLog;
-    using ragTreeView;
-    using route;
     using S7.StructIO;
-    using skalp;
     using SMC5D;
-    using smc5d.core;
-    using smc5d_p32;
-    using sworder;
     using System.Collections.Generic;
     using System.IO.Compression;
     using System.Security.Cryptography;

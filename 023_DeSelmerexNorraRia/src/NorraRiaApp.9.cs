@@ -100,7 +100,7 @@ namespace De.Selmerex.NorraRia
 
 		private void BarButtonItemPauseItemClick(object sender, ItemClickEventArgs e)
 		{
-			Pause.Create(this);
+			Creator.Edit.Pause.Create(this);
 		}
 
 		private void BarButtonItemCadDrawingItemClick(object sender, ItemClickEventArgs e)
@@ -536,7 +536,7 @@ namespace De.Selmerex.NorraRia
 			}
 			// These firmware levels are below the per-model minimum for an automatic update, so
 			// only a warning is shown. P32 needs at least 143 and M4 at least 131.
-			if ((myDocument.Connector.FirmwareVersion < 143 && myDocument.Connector.SMCSettings.SMCType == SMC.SMC_P32) || (myDocument.Connector.FirmwareVersion < 131 && myDocument.Connector.SMCSettings.SMCType == SMC.SMC_M4))
+			if ((myDocument.Connector.FirmwareVersion < 143 && myDocument.Connector.SMCSettings.SMCType == SMC.SMC5D_P32) || (myDocument.Connector.FirmwareVersion < 131 && myDocument.Connector.SMCSettings.SMCType == SMC.SMC5D_M4))
 			{
 				ShowOK("norraRia_267", 267, MessageBoxIcon.Exclamation);
 				return;
@@ -569,7 +569,7 @@ namespace De.Selmerex.NorraRia
 			// M4 controllers always get the PRO image. For P32 the later assignments override
 			// earlier ones, so a non-USB connection gets PRO_LAN whatever the edition. Example: a
 			// Student edition on LAN gets "smc5dp32v<ver>PRO_LAN.fme".
-			if (myDocument.Connector.SMCSettings.SMCType == SMC.SMC_M4)
+			if (myDocument.Connector.SMCSettings.SMCType == SMC.SMC5D_M4)
 			{
 				return new C_norraRia().GetConfigDirectory(SubDir) + "\\firmware\\smc5dm4v" + C_norraRia.GetFirmwareVersion(myDocument.Settings.SMC).ToString() + "PRO.fme";
 			}
@@ -733,11 +733,11 @@ namespace De.Selmerex.NorraRia
 
 		private void barButtonItemUpgrade_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			using (DlgUpgrader dlgUpgrader = new DlgUpgrader(this))
+			using (DlgFirmwareUpdater dlgUpgrader = new DlgFirmwareUpdater(this))
 			{
 				// The upgrade dialog always gets the PRO image, whatever the edition or
 				// connection, unlike GetFirmwareFile.
-				if (myDocument.Connector.SMCSettings.SMCType == SMC.SMC_M4)
+				if (myDocument.Connector.SMCSettings.SMCType == SMC.SMC5D_M4)
 				{
 					dlgUpgrader.Init(myDocument.Connector, new C_norraRia().GetConfigDirectory(SubDir) + "\\firmware\\smc5dm4v" + C_norraRia.GetFirmwareVersion(myDocument.Settings.SMC).ToString() + "PRO.fme");
 				}

@@ -352,13 +352,13 @@ namespace De.Selmerex.NorraRia
             panelControlDrawing = new DevExpress.XtraEditors.PanelControl();
             dockPanelRelativeCoordinates = new DevExpress.XtraBars.Docking.DockPanel();
             controlContainer6 = new DevExpress.XtraBars.Docking.ControlContainer();
-            rCoordinatesControl = new SMC5D.Dialogs.RCoordinatesControl();
+            rCoordinatesControl = new global::De.Selmerex.SMC5D.Dialogs.RCoordinatesControl();
             dockAbsoluteCoordinates = new DevExpress.XtraBars.Docking.DockPanel();
             controlContainer5 = new DevExpress.XtraBars.Docking.ControlContainer();
-            coordinatesControlAbsCoordinates = new SMC5D.Dialogs.CoordinatesControl();
+            coordinatesControlAbsCoordinates = new global::De.Selmerex.SMC5D.Dialogs.CoordinatesControl();
             dockPanelMaterialCoordinates = new DevExpress.XtraBars.Docking.DockPanel();
             controlContainer7 = new DevExpress.XtraBars.Docking.ControlContainer();
-            materialCoordinatesControl = new SMC5D.Dialogs.MaterialCoordinatesControl();
+            materialCoordinatesControl = new global::De.Selmerex.SMC5D.Dialogs.MaterialCoordinatesControl();
             dockPanelSystemInfo = new DevExpress.XtraBars.Docking.DockPanel();
             controlContainer8 = new DevExpress.XtraBars.Docking.ControlContainer();
             systemInfoControl = new Dialog.Info.SystemInfoControl();

@@ -551,7 +551,7 @@ namespace De.Selmerex.NorraRia
 
 		#endregion DLV Projekt
 
-		private RestrictedArea myRestrictedArea;
+		private Creator.Settings.RestrictedArea myRestrictedArea;
 		private DlgConnectorInfo myDlgConnectorInfo;
 		/// <summary>
 		/// Being a public const, this text is also copied into callers at compile time. The doubled
@@ -567,7 +567,7 @@ namespace De.Selmerex.NorraRia
 		private Task myPipeServerTask;
 		public InfoCenterRemember myInfoCenterRemember;
 		public InfoCenterChecker myInfoCenterChecker;
-		public Monitoring myMonitoring;
+		public De.Selmerex.SMC5D.Move.Monitoring myMonitoring;
 		private bool myEthernetCloseWait;
 		/// <summary>
 		/// A byte holds only 0 to 255; storing a larger value needs an explicit cast, which wraps

@@ -1,7 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.ToolbarForm;
 using DevExpress.XtraEditors;
-using De.Selmerex.Plugin;
 using De.Selmerex.NorraRia.Plugins;
 using System.Collections.Generic;
 

@@ -10,21 +10,11 @@ namespace De.Selmerex.NorraRia
     using DevExpress.Utils.Svg;
     using DevExpress.Utils;
     using DevExpress.Utils.Design;
-    using CsvHelper;
-    using NorraRiaSim;
-    using De.Selmerex.NorraRia.Configuration;
-    using De.Selmerex.NorraRia.Database;
-    using De.Selmerex.NorraRia.Localization;
-    using De.Selmerex.NorraRia.Plugin;
-    using De.Selmerex.Interop.UsbBoard360;
-    using De.Selmerex.Interop.UsbBoard360.GamePads;
-    using De.Selmerex.WinService;
     using NLog;
     using System;
     using System.Collections.Generic;
     using System.Drawing;
     using System.Windows.Forms;
-    using Microsoft.WindowsAPICodePack.Taskbar;
     using System.Net.Mail;
     using System.Windows.Media.Media3D;
     using System.Xml.Serialization;
@@ -32,14 +22,12 @@ namespace De.Selmerex.NorraRia
     using ISLib.Drawing.OpenGL;
     using ISLib.Drawing.RenderSystem;
     using Microsoft.Win32;
-    using NorraRia.Plugin;
     using ISLib.Math;
     using DevExpress.XtraBars.Ribbon;
     using System.ComponentModel;
     using System.Security.Principal;
     using System.Runtime.InteropServices;
     using De.Selmerex.Communication;
-    using De.Selmerex.Interop.cncDroid;
     using System.Windows.Forms.Integration;
     using ActiproSoftware.Text;
 

@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using System.IO;
 
 using De.Selmerex.Utility.Parser;
@@ -27,7 +26,7 @@ namespace De.Selmerex.SiebMaier
 		{
 			mySiebMaierProperties = aProperties;
 			myLayoutSettings = aLayoutSettings;
-			myPolygonList = new PolygonList(aTempFile, Dimension.Mm, false);
+			myPolygonList = new PolygonList(aTempFile, Dimension.Level2D, false);
 			myPolygonList.LoadExactly = false;
 			myWriter = new PolygonWriter(aTempFile);
 		}

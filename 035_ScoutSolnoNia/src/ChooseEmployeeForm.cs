@@ -9,7 +9,7 @@ namespace Scout.SolnoNia {
 
         bool logErrors => _plugin.Context.GetSettings<Settings>().Debug ?? false;
 
-        public EmployeeInfo SelectedEmployee { get; private set; }
+        public Data.EmployeeInfo SelectedEmployee { get; private set; }
 
         public ChooseEmployeeForm(ScoutPlugin plugin, long preselectEmployeeId) {
             _plugin = plugin;
@@ -27,7 +27,7 @@ namespace Scout.SolnoNia {
                 MessageBox.Show(Resources.PasswordCannotBeEmpty, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            var selectedEmp = _employeeList.SelectedItem as EmployeeInfo;
+            var selectedEmp = _employeeList.SelectedItem as Data.EmployeeInfo;
             if (selectedEmp == null) {
                 MessageBox.Show(Resources.PleaseSelectEmployee, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -44,12 +44,12 @@ namespace Scout.SolnoNia {
                 if (res.Result.Success) {
                     // A fresh EmployeeInfo is built from the copied values rather than exposing
                     // the list item bound to the combo box.
-                    SelectedEmployee = new EmployeeInfo { Id = empId, Label = empLabel };
+                    SelectedEmployee = new Data.EmployeeInfo { Id = empId, Label = empLabel };
                     DialogResult = DialogResult.OK;
                     Close();
                 }
                 else {
-                    if (logErrors) _plugin.Context.LogService.Error($"Error validating employee password: {res.Result.ErrorMsg}", toStatusBar: true);
+                    if (logErrors) _plugin.Context.LogService.Error($"Error validating employee password: {res.Result.ErrorMsg}", true);
                     // The user may have cancelled the dialog while the request was in flight;
                     // showing a message box for a disposed form is skipped.
                     if (!IsDisposed) {
@@ -63,7 +63,7 @@ namespace Scout.SolnoNia {
             // NotOnFaulted and OnlyOnFaulted split the outcomes so exactly one continuation runs;
             // reading Result on a faulted task in the first one would rethrow.
             t.ContinueWith(res => {
-                if (logErrors) _plugin.Context.LogService.Error($"Unexpeceted error validating employee password: {res.Exception}", toStatusBar: true);
+                if (logErrors) _plugin.Context.LogService.Error($"Unexpeceted error validating employee password: {res.Exception}", true);
                 if (!IsDisposed) {
                     MessageBox.Show(Resources.ErrorValidatingEmployeePass, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -93,7 +93,7 @@ namespace Scout.SolnoNia {
                         }
                     }
                     else {
-                        if (logErrors) _plugin.Context.LogService.Error($"Error getting employees: {res.Result.ErrorMsg}", toStatusBar: true);
+                        if (logErrors) _plugin.Context.LogService.Error($"Error getting employees: {res.Result.ErrorMsg}", true);
                         if (!IsDisposed) {
                             MessageBox.Show(string.Format(Resources.ErrorGettingEmployees, res.Result.ErrorMsg), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
@@ -103,7 +103,7 @@ namespace Scout.SolnoNia {
                 System.Threading.Tasks.TaskContinuationOptions.NotOnFaulted,
                 System.Threading.Tasks.TaskScheduler.FromCurrentSynchronizationContext());
             t.ContinueWith(res => {
-                    if (logErrors) _plugin.Context.LogService.Error($"Unexpeceted error getting employees: {res.Exception}", toStatusBar: true);
+                    if (logErrors) _plugin.Context.LogService.Error($"Unexpeceted error getting employees: {res.Exception}", true);
                     if (!IsDisposed) {
                         MessageBox.Show(Resources.ErrorGettingEployeesConnection, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using eldaVel.Common2;
 using Scout.SolnoNia.Data;
-using eldaVel.Common2.Rpc.Scout;
 using System.Threading.Tasks;
 
 namespace Scout.SolnoNia {
@@ -34,13 +33,13 @@ namespace Scout.SolnoNia {
 
         private void logError(string msg) {
             if (debug) {
-                _context.LogService.Error(msg, toStatusBar: true);
+                _context.LogService.Error(msg, true);
             }
         }
 
         private void logInfo(string msg) {
             if (debug) {
-                _context.LogService.Info(msg, toStatusBar: true);
+                _context.LogService.Info(msg, true);
             }
         }
 
@@ -147,7 +146,7 @@ namespace Scout.SolnoNia {
                     Task.Factory.StartNew(() => downloadQueueInfo(foundQueue))
                         .IgnoreExceptions(ex => {
                             if (debug) {
-                                _context.LogService.Error($"Exception when downloading queue info (qid: {foundQueue.Id}): {ex.Message}: {ex.ToString()}", toStatusBar: true);
+                                _context.LogService.Error($"Exception when downloading queue info (qid: {foundQueue.Id}): {ex.Message}: {ex.ToString()}", true);
                             }
                         });
                 } else {
@@ -159,7 +158,7 @@ namespace Scout.SolnoNia {
                         Task.Factory.StartNew(() => downloadJobFile(foundFile))
                             .IgnoreExceptions(ex => {
                                 if (debug) {
-                                    _context.LogService.Error($"Exception when downloading file (fid: {foundFile.Id}): {ex.Message}: {ex.ToString()}", toStatusBar: true);
+                                    _context.LogService.Error($"Exception when downloading file (fid: {foundFile.Id}): {ex.Message}: {ex.ToString()}", true);
                                 }
                             });
                     }

@@ -338,7 +338,7 @@ namespace Scout.SolnoNia
             // While unauthenticated or disconnected nothing is sent and no job timer is started or
             // stopped. A pending finished file stays stored until a later call gets past this
             // check.
-            if (!_serviceClient.IsAuthenticated || _connector.Status == SMCStatus.NotConnected)
+            if (!_serviceClient.IsAuthenticated || _connector.Status == SMCStatus.NotFound)
             {
                 logError(string.Format("Cannot send current machine state: is authenticated: {0}, connector status: {1}", _serviceClient.IsAuthenticated, _connector.Status));
                 return;

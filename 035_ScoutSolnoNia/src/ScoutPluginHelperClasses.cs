@@ -149,9 +149,9 @@ namespace Scout.SolnoNia
 
     public class GetEmployeesRequestResult : RequestResult
     {
-        public IList<EmployeeInfo> Employees { get; private set; }
+        public IList<Data.EmployeeInfo> Employees { get; private set; }
 
-        public GetEmployeesRequestResult(bool success, IList<EmployeeInfo> employees, string errorMsg = null) : base(success, errorMsg)
+        public GetEmployeesRequestResult(bool success, IList<Data.EmployeeInfo> employees, string errorMsg = null) : base(success, errorMsg)
         {
             Employees = employees;
         }

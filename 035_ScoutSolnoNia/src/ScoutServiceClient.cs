@@ -73,7 +73,7 @@ namespace Scout.SolnoNia
 
         private class GetEmployeesScoutServiceResponse : BaseScoutServiceResponse
         {
-            public List<EmployeeInfo> employees { get; set; }
+            public List<Data.EmployeeInfo> employees { get; set; }
             public GetEmployeesScoutServiceResponse()
             {
             }

@@ -105,8 +105,8 @@ namespace De.Selmerex.Din66025
 				myArc=new Utility.Formulary.Arc(myProperties.ArcSolution,myProperties.GetVectorLength(),myProperties.DecimalPlaces); 
 			
 			
-			myPolygonList=new Utility.CNC.PolygonList(myTempFile,Utility.CNC.Dimension.D2,myProperties.Axis4InGrad,true); 
-			myPolygonList.DataFrom=Utility.CNC.DataFrom.File;
+			myPolygonList=new Utility.CNC.PolygonList(myTempFile,Utility.CNC.Dimension.Level2D,myProperties.Axis4InGrad,true); 
+			myPolygonList.DataFrom=Utility.CNC.DataFrom.Din66025;
 
 			myG87=new G87(myProperties);
 			InitG84v();
@@ -167,14 +167,14 @@ namespace De.Selmerex.Din66025
 				}
 				#endregion
 
-				if(myPolygonList.GetDimension()==Utility.CNC.Dimension.D3) 
+				if(myPolygonList.GetDimension()==Utility.CNC.Dimension.Level3D) 
 				{					
 					// If only one of X and Y ever held a non-zero value, the 3D result deviates
 					// along the axis that never moved.
 					if(!myXAxis)
-						myPolygonList.DeviationAxis=Utility.CNC.DeviationAxis.XAxis;
+						myPolygonList.DeviationAxis=Utility.CNC.DeviationAxis.AToX;
 					if(!myYAxis)
-						myPolygonList.DeviationAxis=Utility.CNC.DeviationAxis.YAxis;					
+						myPolygonList.DeviationAxis=Utility.CNC.DeviationAxis.AToY;					
 						
 				}
 				ShowMessage();

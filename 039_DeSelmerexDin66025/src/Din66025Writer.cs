@@ -96,7 +96,7 @@ namespace De.Selmerex.Din66025
 					myCurrentCount++;
 					byte x = 1;
 					StrLine = "";
-					if (Polygon.NotFilled != aPolygon.X)
+					if (Polygon.C_NotUsedValue != aPolygon.X)
 					{
 						// Each column is 11 characters wide. The value plus padding is cut to x *
 						// 11, so longer values are truncated. For example, X 12.3456 rounds to
@@ -109,7 +109,7 @@ namespace De.Selmerex.Din66025
 						StrLine += "          ";
 					}
 					x++;
-					if (Polygon.NotFilled != aPolygon.Y)
+					if (Polygon.C_NotUsedValue != aPolygon.Y)
 					{
 						StrLine = StrLine + Math.Round(aPolygon.Y, C_Decimals).ToString() + "          ";
 						StrLine = StrLine.Substring(0, x * 11);
@@ -121,7 +121,7 @@ namespace De.Selmerex.Din66025
 					x++;
 					// Z, A and B are written only when both filled and requested by their flag.
 					// Otherwise the column is left blank.
-					if ((Polygon.NotFilled != aPolygon.Z) & aZ)
+					if ((Polygon.C_NotUsedValue != aPolygon.Z) & aZ)
 					{
 						StrLine = StrLine + Math.Round(aPolygon.Z, C_Decimals).ToString() + "          ";
 						StrLine = StrLine.Substring(0, x * 11);
@@ -131,7 +131,7 @@ namespace De.Selmerex.Din66025
 						StrLine += "          ";
 					}
 					x++;
-					if ((aPolygon.A != Polygon.NotFilled) & aA)
+					if ((aPolygon.A != Polygon.C_NotUsedValue) & aA)
 					{
 						StrLine = StrLine + Math.Round(aPolygon.A, C_Decimals).ToString() + "          ";
 						StrLine = StrLine.Substring(0, x * 11);
@@ -141,7 +141,7 @@ namespace De.Selmerex.Din66025
 						StrLine += "          ";
 					}
 					x++;
-					if ((aPolygon.B != Polygon.NotFilled) & aB)
+					if ((aPolygon.B != Polygon.C_NotUsedValue) & aB)
 					{
 						StrLine = StrLine + Math.Round(aPolygon.B, C_Decimals).ToString() + "          ";
 						StrLine = StrLine.Substring(0, x * 11); ;
@@ -206,24 +206,24 @@ namespace De.Selmerex.Din66025
 					{
 						StrLine += " G00";
 					}
-					if (Polygon.NotFilled != aPolygon.X)
+					if (Polygon.C_NotUsedValue != aPolygon.X)
 					{
 						StrLine = StrLine + " X " + Math.Round(aPolygon.X, C_Decimals).ToString();
 					}
-					if (Polygon.NotFilled != aPolygon.Y)
+					if (Polygon.C_NotUsedValue != aPolygon.Y)
 					{
 						StrLine = StrLine + " Y " + Math.Round(aPolygon.Y, C_Decimals).ToString();
 					}
 					// Z is left out for 2D lists even when requested.
-					if ((Polygon.NotFilled != aPolygon.Z) && (myList.GetDimension() != Dimension.D2) && aZ)
+					if ((Polygon.C_NotUsedValue != aPolygon.Z) && (myList.GetDimension() != Dimension.Level2D) && aZ)
 					{
 						StrLine = StrLine + " Z " + Math.Round(aPolygon.Z, C_Decimals).ToString();
 					}
-					if ((aPolygon.A != Polygon.NotFilled) & aA)
+					if ((aPolygon.A != Polygon.C_NotUsedValue) & aA)
 					{
 						StrLine = StrLine + " " + myProperties.CharacterFor4Axis.ToString() + " " + Math.Round(aPolygon.A, C_Decimals).ToString();
 					}
-					if ((aPolygon.B != Polygon.NotFilled) & aB)
+					if ((aPolygon.B != Polygon.C_NotUsedValue) & aB)
 					{
 						StrLine = StrLine + " " + myProperties.CharacterFor4Axis.ToString() + " " + Math.Round(aPolygon.B, C_Decimals).ToString();
 					}
@@ -327,7 +327,7 @@ namespace De.Selmerex.Din66025
 					{
 						// On a change from up to down, a separate G01 line plunges to minus the
 						// tool depth before the XY move, using its own line number.
-						if (Polygon.NotFilled != aPolygon.Z && (moveUp || leftDown))
+						if (Polygon.C_NotUsedValue != aPolygon.Z && (moveUp || leftDown))
 						{
 							StrLine = StrLine + " G01 Z " + Math.Round(-tool.Depth, C_Decimals).ToString();
 							Writer.WriteLine(StrLine.Replace(",", "."));
@@ -342,7 +342,7 @@ namespace De.Selmerex.Din66025
 					{
 						// On a change from down to up, a separate G00 line retracts to Z0.000
 						// first.
-						if (Polygon.NotFilled != aPolygon.Z && (!moveUp || leftDown))
+						if (Polygon.C_NotUsedValue != aPolygon.Z && (!moveUp || leftDown))
 						{
 							StrLine = StrLine + " G00" + " Z0.000 ";
 							Writer.WriteLine(StrLine.Replace(",", "."));
@@ -353,21 +353,21 @@ namespace De.Selmerex.Din66025
 						moveUp = true;
 						leftDown = false;
 					}
-					if (Polygon.NotFilled != aPolygon.X)
+					if (Polygon.C_NotUsedValue != aPolygon.X)
 					{
 						// Offset, unit and factor all apply. For zero X 5, X 15, unit 1 and factor
 						// 2, the output is X 20. Z is written unshifted and unscaled.
 						StrLine = StrLine + " X " + Math.Round((aPolygon.X - myZero.X) * myUnit * myFactor.X, C_Decimals).ToString();
 					}
-					if (Polygon.NotFilled != aPolygon.Y)
+					if (Polygon.C_NotUsedValue != aPolygon.Y)
 					{
 						StrLine = StrLine + " Y " + Math.Round((aPolygon.Y - myZero.Y) * myUnit * myFactor.Y , C_Decimals).ToString();
 					}
-					if (Polygon.NotFilled != aPolygon.Z && myList.GetDimension() != Dimension.D2)
+					if (Polygon.C_NotUsedValue != aPolygon.Z && myList.GetDimension() != Dimension.Level2D)
 					{
 						StrLine = StrLine + " Z " + Math.Round(aPolygon.Z, C_Decimals).ToString();
 					}
-					if (aPolygon.A != Polygon.NotFilled)
+					if (aPolygon.A != Polygon.C_NotUsedValue)
 					{
 						// A is shifted by the zero position but not scaled.
 						StrLine = StrLine + " " + myProperties.CharacterFor4Axis.ToString() + " " + Math.Round((aPolygon.A - myZero.A), C_Decimals).ToString();

@@ -7,7 +7,6 @@ using De.Selmerex.Help;
 using De.Selmerex.Utility;
 using De.Selmerex.Layout;
 using De.Selmerex.SMC5D.Settings;
-using De.Selmerex.Utility.ToolService;
 
 namespace De.Selmerex.Din66025
 {

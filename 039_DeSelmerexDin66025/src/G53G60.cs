@@ -15,14 +15,14 @@ namespace De.Selmerex.Din66025
   {
     private bool myG53 = false;
 
-    private Formulary.PointD3D myG53asZero = new Formulary.PointD3D ();
-    private Formulary.PointD3D myG54 = new Formulary.PointD3D ();
-    private Formulary.PointD3D myG55 = new Formulary.PointD3D ();
-    private Formulary.PointD3D myG56 = new Formulary.PointD3D ();
-    private Formulary.PointD3D myG57 = new Formulary.PointD3D ();
-    private Formulary.PointD3D myG58 = new Formulary.PointD3D ();
-    private Formulary.PointD3D myG59 = new Formulary.PointD3D ();
-    private Formulary.PointD3D myPointD3D = new Formulary.PointD3D ();
+    private Utility.Formulary.PointD3D myG53asZero = new Utility.Formulary.PointD3D ();
+    private Utility.Formulary.PointD3D myG54 = new Utility.Formulary.PointD3D ();
+    private Utility.Formulary.PointD3D myG55 = new Utility.Formulary.PointD3D ();
+    private Utility.Formulary.PointD3D myG56 = new Utility.Formulary.PointD3D ();
+    private Utility.Formulary.PointD3D myG57 = new Utility.Formulary.PointD3D ();
+    private Utility.Formulary.PointD3D myG58 = new Utility.Formulary.PointD3D ();
+    private Utility.Formulary.PointD3D myG59 = new Utility.Formulary.PointD3D ();
+    private Utility.Formulary.PointD3D myPointD3D = new Utility.Formulary.PointD3D ();
 
     private DinProperties myDinProperties = null;
 
@@ -52,7 +52,7 @@ namespace De.Selmerex.Din66025
       myG53 = true;
 
       // A G53 entry is stored with a zero point, so its polygons use machine coordinates.
-      myDinProperties.G53G59.Add (new DinG53G59 (new Formulary.PointD3D (), aLine, aPolygonIndex)); 
+      myDinProperties.G53G59.Add (new DinG53G59 (new Utility.Formulary.PointD3D (), aLine, aPolygonIndex)); 
     }
 
     /// <summary>
@@ -86,7 +86,7 @@ namespace De.Selmerex.Din66025
             Position aTempPos = myDinProperties.GetPositionWithG54G59Command ("G54");
             if (aTempPos != null)
             {
-              myG54 = new Formulary.PointD3D (aTempPos.X - myDinProperties.ZeroPosition.X,
+              myG54 = new Utility.Formulary.PointD3D (aTempPos.X - myDinProperties.ZeroPosition.X,
                                               aTempPos.Y - myDinProperties.ZeroPosition.Y,
                                               aTempPos.Z - myDinProperties.ZeroPosition.Z);
             }
@@ -126,7 +126,7 @@ namespace De.Selmerex.Din66025
             Position aTempPos = myDinProperties.GetPositionWithG54G59Command ("G55");
             if (aTempPos != null)
             {
-              myG55 = new Formulary.PointD3D (aTempPos.X - myDinProperties.ZeroPosition.X,
+              myG55 = new Utility.Formulary.PointD3D (aTempPos.X - myDinProperties.ZeroPosition.X,
                                               aTempPos.Y - myDinProperties.ZeroPosition.Y,
                                               aTempPos.Z - myDinProperties.ZeroPosition.Z);
             }
@@ -162,7 +162,7 @@ namespace De.Selmerex.Din66025
             Position aTempPos = myDinProperties.GetPositionWithG54G59Command ("G56");
             if (aTempPos != null)
             {
-              myG56 = new Formulary.PointD3D (aTempPos.X - myDinProperties.ZeroPosition.X,
+              myG56 = new Utility.Formulary.PointD3D (aTempPos.X - myDinProperties.ZeroPosition.X,
                                               aTempPos.Y - myDinProperties.ZeroPosition.Y,
                                               aTempPos.Z - myDinProperties.ZeroPosition.Z);
             }
@@ -198,7 +198,7 @@ namespace De.Selmerex.Din66025
             Position aTempPos = myDinProperties.GetPositionWithG54G59Command ("G57");
             if (aTempPos != null)
             {
-              myG57 = new Formulary.PointD3D (aTempPos.X - myDinProperties.ZeroPosition.X,
+              myG57 = new Utility.Formulary.PointD3D (aTempPos.X - myDinProperties.ZeroPosition.X,
                                               aTempPos.Y - myDinProperties.ZeroPosition.Y,
                                               aTempPos.Z - myDinProperties.ZeroPosition.Z);
             }
@@ -238,7 +238,7 @@ namespace De.Selmerex.Din66025
             Position aTempPos = myDinProperties.GetPositionWithG54G59Command ("G58");
             if (aTempPos != null)
             {
-              myG58 = new Formulary.PointD3D (aTempPos.X - myDinProperties.ZeroPosition.X,
+              myG58 = new Utility.Formulary.PointD3D (aTempPos.X - myDinProperties.ZeroPosition.X,
                                               aTempPos.Y - myDinProperties.ZeroPosition.Y,
                                               aTempPos.Z - myDinProperties.ZeroPosition.Z);
             }
@@ -274,7 +274,7 @@ namespace De.Selmerex.Din66025
             Position aTempPos = myDinProperties.GetPositionWithG54G59Command ("G59");
             if (aTempPos != null)
             {
-              myG59 = new Formulary.PointD3D (aTempPos.X - myDinProperties.ZeroPosition.X,
+              myG59 = new Utility.Formulary.PointD3D (aTempPos.X - myDinProperties.ZeroPosition.X,
                                               aTempPos.Y - myDinProperties.ZeroPosition.Y,
                                               aTempPos.Z - myDinProperties.ZeroPosition.Z);
             }
@@ -304,7 +304,7 @@ namespace De.Selmerex.Din66025
       // stands and no entry is added here.
       if (retIndex < aIndex)
       {
-        myDinProperties.G53G59.Add (new DinG53G59 (new Formulary.PointD3D (myG54.X, myG54.Y, myG54.Z), aLine, aPolygonIndex)); 
+        myDinProperties.G53G59.Add (new DinG53G59 (new Utility.Formulary.PointD3D (myG54.X, myG54.Y, myG54.Z), aLine, aPolygonIndex)); 
       }
       return aIndex;
     }
@@ -312,7 +312,7 @@ namespace De.Selmerex.Din66025
     /// <summary>
     /// Initialisierungsroutine
     /// </summary>
-    private int Init (Formulary.PointD3D aG5459, string aLine, int aIndex, RMemory aRMemory)
+    private int Init (Utility.Formulary.PointD3D aG5459, string aLine, int aIndex, RMemory aRMemory)
     {
       // Init
       myFoundValueX = myFoundValueY = myFoundValueZ = false;
@@ -395,7 +395,7 @@ namespace De.Selmerex.Din66025
       return aIndex;
     }
 
-    public Formulary.PointD3D PointXYZ
+    public Utility.Formulary.PointD3D PointXYZ
     {
       get
       {

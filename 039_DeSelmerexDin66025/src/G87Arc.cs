@@ -15,7 +15,7 @@ namespace De.Selmerex.Din66025
     private double myNextY = 0.0f;
 
     private DinProperties myDinProperties = null;
-    private Formulary.Arc myArc = null;
+    private Utility.Formulary.Arc myArc = null;
 
     private ArrayList myPolygonList = null;
     private Polygon myPolygon = null;
@@ -30,7 +30,7 @@ namespace De.Selmerex.Din66025
       myDinProperties = aDinProperties;
       // The arc helper is built once from the properties present at construction, so later changes
       // to them are not seen.
-      myArc = new Formulary.Arc (myDinProperties.ArcSolution, myDinProperties.GetVectorLength (), myDinProperties.DecimalPlaces);
+      myArc = new Utility.Formulary.Arc (myDinProperties.ArcSolution, myDinProperties.GetVectorLength (), myDinProperties.DecimalPlaces);
     }
 
     public double BeginX

@@ -282,31 +282,31 @@ namespace De.Selmerex.Din66025
 			// Module 0 carries no select bit; modules 1 to 5 each set one high bit.
 			switch(aModule)
 			{
-				case Module.SMC5D_1: 
+				case Module.Mod1InOut: 
 				{
 					aPolygon.Output = (Output)BitNr.Or(0x02000000,(uint)aPolygon.Output);
 					break;
 				}
 
-				case Module.SMC5D_2: 
+				case Module.Mod2InOut: 
 				{
 					aPolygon.Output = (Output)BitNr.Or(0x04000000,(uint)aPolygon.Output);
 					break;
 				}
 
-				case Module.SMC5D_3: 
+				case Module.Mod3InOut: 
 				{
 					aPolygon.Output = (Output)BitNr.Or(0x08000000,(uint)aPolygon.Output);
 					break;
 				}
 
-				case Module.SMC5D_4: 
+				case Module.Mod4InOut: 
 				{
 					aPolygon.Output = (Output)BitNr.Or(0x10000000,(uint)aPolygon.Output);
 					break;
 				}
 
-				case Module.SMC5D_5: 
+				case Module.Mod5InOut: 
 				{
 					aPolygon.Output = (Output)BitNr.Or(0x20000000,(uint)aPolygon.Output);
 					break;

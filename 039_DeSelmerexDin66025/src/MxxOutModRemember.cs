@@ -8,13 +8,13 @@ namespace De.Selmerex.Din66025
 	/// </summary>
 	public class MxxOutModRemember
 	{
-		private Module myModule = Module.SMC5D_0;
-		private Output OutputMod0 = Output.Nothing;
-		private Output OutputMod1 = Output.Nothing;
-		private Output OutputMod2 = Output.Nothing;
-		private Output OutputMod3 = Output.Nothing;
-		private Output OutputMod4 = Output.Nothing;
-		private Output OutputMod5 = Output.Nothing;
+		private Module myModule = Module.SMC5DMod0InOut;
+		private Output OutputMod0 = Output.Default;
+		private Output OutputMod1 = Output.Default;
+		private Output OutputMod2 = Output.Default;
+		private Output OutputMod3 = Output.Default;
+		private Output OutputMod4 = Output.Default;
+		private Output OutputMod5 = Output.Default;
 
 		/// <summary>
 		/// Only on a module change is the stored word for the new module returned; otherwise
@@ -27,22 +27,22 @@ namespace De.Selmerex.Din66025
 				myModule = aModule;
 				switch(aModule)
 				{
-					case Module.SMC5D_0: 
+					case Module.SMC5DMod0InOut: 
 						return OutputMod0;
 					
-					case Module.SMC5D_1: 
+					case Module.Mod1InOut: 
 						return OutputMod1;
 					
-					case Module.SMC5D_2: 
+					case Module.Mod2InOut: 
 						return OutputMod2;
 					
-					case Module.SMC5D_3: 
+					case Module.Mod3InOut: 
 						return OutputMod3;
 					
-					case Module.SMC5D_4: 
+					case Module.Mod4InOut: 
 						return OutputMod4;
 					
-					case Module.SMC5D_5: 
+					case Module.Mod5InOut: 
 						return OutputMod5;
 				}
 			}
@@ -56,37 +56,37 @@ namespace De.Selmerex.Din66025
 		{
 			switch(myModule)
 			{
-				case Module.SMC5D_0: 
+				case Module.SMC5DMod0InOut: 
 				{
 					OutputMod0 = aOutput;
 					break;
 				}
 
-				case Module.SMC5D_1: 
+				case Module.Mod1InOut: 
 				{
 					OutputMod1 = aOutput;
 					break;
 				}
 
-				case Module.SMC5D_2: 
+				case Module.Mod2InOut: 
 				{
 					OutputMod2 = aOutput;
 					break;
 				}
 
-				case Module.SMC5D_3: 
+				case Module.Mod3InOut: 
 				{
 					OutputMod3 = aOutput;
 					break;
 				}
 
-				case Module.SMC5D_4: 
+				case Module.Mod4InOut: 
 				{
 					OutputMod4 = aOutput;
 					break;
 				}
 
-				case Module.SMC5D_5: 
+				case Module.Mod5InOut: 
 				{
 					OutputMod5 = aOutput;
 					break;

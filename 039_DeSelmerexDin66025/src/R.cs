@@ -183,12 +183,12 @@ namespace De.Selmerex.Din66025
           {
             case '-':
               zSkip += aWords[i].Length + 1;
-              zArithmetics.Add(new De.Selmerex.Utility.CNC.Parameter.Arithmetic() { Symbol = De.Selmerex.Utility.CNC.Parameter.Arithmetic.ArithmeticSymbol.Subtract });
+              zArithmetics.Add(new De.Selmerex.Utility.CNC.Parameter.Arithmetic() { Symbol = De.Selmerex.Utility.CNC.Parameter.Arithmetic.ArithmeticSymbol.Minus });
               break;
 
             case '+':
               zSkip += aWords[i].Length + 1;
-              zArithmetics.Add(new De.Selmerex.Utility.CNC.Parameter.Arithmetic() { Symbol = De.Selmerex.Utility.CNC.Parameter.Arithmetic.ArithmeticSymbol.Add });
+              zArithmetics.Add(new De.Selmerex.Utility.CNC.Parameter.Arithmetic() { Symbol = De.Selmerex.Utility.CNC.Parameter.Arithmetic.ArithmeticSymbol.Plus });
               break;
 
             case '/':
@@ -310,8 +310,8 @@ namespace De.Selmerex.Din66025
       List<De.Selmerex.Utility.CNC.Parameter.Arithmetic> zArithmetics = new List<De.Selmerex.Utility.CNC.Parameter.Arithmetic>();
       zArithmetics.Add(new De.Selmerex.Utility.CNC.Parameter.Arithmetic() { Symbol = De.Selmerex.Utility.CNC.Parameter.Arithmetic.ArithmeticSymbol.Multiply });
       zArithmetics.Add(new De.Selmerex.Utility.CNC.Parameter.Arithmetic() { Symbol = De.Selmerex.Utility.CNC.Parameter.Arithmetic.ArithmeticSymbol.Divide });
-      zArithmetics.Add(new De.Selmerex.Utility.CNC.Parameter.Arithmetic() { Symbol = De.Selmerex.Utility.CNC.Parameter.Arithmetic.ArithmeticSymbol.Subtract });
-      zArithmetics.Add(new De.Selmerex.Utility.CNC.Parameter.Arithmetic() { Symbol = De.Selmerex.Utility.CNC.Parameter.Arithmetic.ArithmeticSymbol.Add });
+      zArithmetics.Add(new De.Selmerex.Utility.CNC.Parameter.Arithmetic() { Symbol = De.Selmerex.Utility.CNC.Parameter.Arithmetic.ArithmeticSymbol.Minus });
+      zArithmetics.Add(new De.Selmerex.Utility.CNC.Parameter.Arithmetic() { Symbol = De.Selmerex.Utility.CNC.Parameter.Arithmetic.ArithmeticSymbol.Plus });
 
       double zNumber = 0;
 
@@ -376,10 +376,10 @@ namespace De.Selmerex.Din66025
         case De.Selmerex.Utility.CNC.Parameter.Arithmetic.ArithmeticSymbol.Multiply:
           return zNumber1 * zNumber2;
 
-        case De.Selmerex.Utility.CNC.Parameter.Arithmetic.ArithmeticSymbol.Add:
+        case De.Selmerex.Utility.CNC.Parameter.Arithmetic.ArithmeticSymbol.Plus:
           return zNumber1 + zNumber2;
 
-        case De.Selmerex.Utility.CNC.Parameter.Arithmetic.ArithmeticSymbol.Subtract:
+        case De.Selmerex.Utility.CNC.Parameter.Arithmetic.ArithmeticSymbol.Minus:
           return zNumber1 - zNumber2;
 
         default:

@@ -108,22 +108,20 @@ namespace Tests.EasyMarker
             CameraImageUpdatedHandler counter = args => frames++;
             module.OnCameraImageUpdated += counter;
 
-            // the capture's timer ticks in the message loop of the thread that starts it
-            var capture = new Thread(() =>
-            {
-                module.StartVideoCapture();
-                for (var end = DateTime.Now.AddSeconds(10); frames == 0 && DateTime.Now < end; Thread.Sleep(10))
-                    Application.DoEvents();
-                module.StopVideoCapture();
-            });
-            capture.Start();
-            capture.Join();
+            // a Windows Forms timer (the frame grabber's) ticks only on a thread that has a message
+            // queue, as the program's UI thread has; a run of another test may have left the capture on
+            Application.DoEvents();
+            module.StopVideoCapture();
+            module.StartVideoCapture();
+            for (var end = DateTime.Now.AddSeconds(10); frames == 0 && DateTime.Now < end; Thread.Sleep(10))
+                Application.DoEvents();
+            module.StopVideoCapture();
             module.OnCameraImageUpdated -= counter;
 
-            Assert.True(module.HasCameraSet, "camera");
+            Assert.True(module.HasCameraSet);
             // the Basler interface is not offered: its pylon library is not installed here
             Assert.Equal(new[] { "VGA USB", "VGA USB #2" }, module.GetAvailableCameraInterfaces().Select(i => i.Name).OrderBy(n => n));
-            Assert.True(frames > 0, "frames");
+            Assert.True(frames > 0);
             Bitmap frame = ((IFrameGrabberClient)module).TargetBitmap;
             Assert.Equal(new Size(640, 480), frame.Size);
             Assert.Equal(Color.FromArgb(128, 128, 128), frame.GetPixel(320, 240));

@@ -8,7 +8,6 @@ using De.Selmerex.SMC5D.Core;
 using De.Selmerex.SMC5D.Settings;
 using De.Selmerex.SMC5D.Settings.Laser;
 using De.Selmerex.Layout;
-using De.Selmerex.SMC5D.Resources;
 
 namespace De.Selmerex.SMC5D.Dialogs.Laser
 {

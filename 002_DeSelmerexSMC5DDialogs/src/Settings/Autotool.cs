@@ -23,7 +23,7 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
 
             // The basic edition forces the "none" type and locks the combo box, so the changer
             // cannot be turned on.
-            if (aSoftwareversion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Versions.Basic)
+            if (aSoftwareversion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Basic)
             { 
                 SetMask(0);
                 layoutControlItemLicenseInfo.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.Commands;
-using De.Selmerex.SMC5D.Device;
 using De.Selmerex.SMC5D.Settings;
 using De.Selmerex.Utility;
 using System;

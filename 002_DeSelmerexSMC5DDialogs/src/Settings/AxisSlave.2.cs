@@ -227,7 +227,7 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
         }
         /// <summary>
         /// Refreshes the X resolution and max-speed boxes from way per turn and steps per turn. X
-        /// is sent to SpeedArea as Axis.USB1, and Y to B follow as USB2 to USB5.
+        /// is sent to SpeedArea as Axis.X, and Y to B follow as USB2 to USB5.
         /// </summary>
         private void SetResolutionX()
         {
@@ -252,13 +252,13 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
                 // This line runs outside the zero guard, so the max speed is recomputed even when
                 // the resolution box was just cleared. Any exception from StepCalc or SpeedArea
                 // lands in the empty catch below and leaves this text as it was.
-                this.buttonEditMaxSpeedX.Text = SpeedArea.GetMaxSpeed(SpeedArea.Axis.USB1, StepCalc.GetAxisResolution(stepsTurn, wayTurn), this.myFrequence).ToString();
+                this.buttonEditMaxSpeedX.Text = SpeedArea.GetMaxSpeed(SpeedArea.Axis.X, StepCalc.GetAxisResolution(stepsTurn, wayTurn), this.myFrequence).ToString();
             }
             catch
             {}
         }
         /// <summary>
-        /// Same steps as SetResolutionX for Y, with Axis.USB2.
+        /// Same steps as SetResolutionX for Y, with Axis.Y.
         /// </summary>
         private void SetResolutionY()
         {
@@ -274,13 +274,13 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
                 {
                     this.buttonEditResolutionY.Text = "";
                 }
-                this.buttonEditMaxSpeedY.Text = SpeedArea.GetMaxSpeed(SpeedArea.Axis.USB2, StepCalc.GetAxisResolution(stepsTurn, wayTurn), this.myFrequence).ToString();
+                this.buttonEditMaxSpeedY.Text = SpeedArea.GetMaxSpeed(SpeedArea.Axis.Y, StepCalc.GetAxisResolution(stepsTurn, wayTurn), this.myFrequence).ToString();
             }
             catch
             { }
         }
         /// <summary>
-        /// Same steps as SetResolutionX for Z, with Axis.USB3.
+        /// Same steps as SetResolutionX for Z, with Axis.Z.
         /// </summary>
         private void SetResolutionZ()
         {
@@ -296,13 +296,13 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
                 {
                     this.buttonEditResolutionZ.Text = "";
                 }
-                this.buttonEditMaxSpeedZ.Text = SpeedArea.GetMaxSpeed(SpeedArea.Axis.USB3, StepCalc.GetAxisResolution(stepsTurn, (double)wayTurn), this.myFrequence).ToString();
+                this.buttonEditMaxSpeedZ.Text = SpeedArea.GetMaxSpeed(SpeedArea.Axis.Z, StepCalc.GetAxisResolution(stepsTurn, (double)wayTurn), this.myFrequence).ToString();
             }
             catch
             { }
         }
         /// <summary>
-        /// Same steps as SetResolutionX for A, with Axis.USB4.
+        /// Same steps as SetResolutionX for A, with Axis.A.
         /// </summary>
         private void SetResolutionA()
         {
@@ -318,13 +318,13 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
                 {
                     this.buttonEditResolutionA.Text = "";
                 }
-                this.buttonEditMaxSpeedA.Text = SpeedArea.GetMaxSpeed(SpeedArea.Axis.USB4, StepCalc.GetAxisResolution(stepsTurn, (double)wayTurn), this.myFrequence).ToString();
+                this.buttonEditMaxSpeedA.Text = SpeedArea.GetMaxSpeed(SpeedArea.Axis.A, StepCalc.GetAxisResolution(stepsTurn, (double)wayTurn), this.myFrequence).ToString();
             }
             catch
             { }
         }
         /// <summary>
-        /// Same steps as SetResolutionX for B, with Axis.USB5.
+        /// Same steps as SetResolutionX for B, with Axis.B.
         /// </summary>
         private void SetResolutionB()
         {
@@ -340,7 +340,7 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
                 {
                     this.buttonEditResolutionB.Text = "";
                 }
-                this.buttonEditMaxSpeedB.Text = SpeedArea.GetMaxSpeed(SpeedArea.Axis.USB5, StepCalc.GetAxisResolution(stepsTurn, (double)wayTurn), this.myFrequence).ToString();
+                this.buttonEditMaxSpeedB.Text = SpeedArea.GetMaxSpeed(SpeedArea.Axis.B, StepCalc.GetAxisResolution(stepsTurn, (double)wayTurn), this.myFrequence).ToString();
             }
             catch
             { }

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using De.Selmerex.SMC5D.Dialogs;
 using De.Selmerex.SMC5D.Settings;
 using De.Selmerex.Layout;
-using De.Selmerex.Layout.Event;
 using De.Selmerex.Utility;
 
 namespace De.Selmerex.SMC5D.Dialogs.Settings
@@ -225,7 +224,7 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
 
             // Applies select-all-on-first-click to every editor in the layout, so a typed value
             // replaces the old one instead of being inserted into it.
-            layoutControl.Controls.EnableAutoSelectAllOnFirstMouseUp();
+            De.Selmerex.Utility.AutoSelect.EnableAutoSelectAllOnFirstMouseUp(layoutControl.Controls);
 
             InitMonitoringMinType();
         }

@@ -44,7 +44,7 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings {
 			myLayoutControlAdmin.Init();
 			// Editions other than Prod force the switch off and lock it, and keep the upgrade
 			// notice visible.
-			if (aSoftwareversion.Version != Version.Prod) {
+			if (aSoftwareversion.Version != De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Prod) {
 				checkEditOnSlave.Checked = false;
 				checkEditOnSlave.Enabled = false;
 				layoutControlItemLicenseInfo.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;

@@ -90,11 +90,11 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings {
         }
 
         private void simpleButtonLoad_Click(object sender, EventArgs e) {
-            // Reads the addresses from the connected controller through myConnector and overwrites
+            // Reads the addresses from the connector's LAN settings through myConnector and overwrites
             // all three fields.
-            textEditIP.Text = Basics.IP.ToAddress(myConnector.ODCZYTAJ_DANE.IP_ADDR);
-            textEditDefaultGateway.Text = Basics.IP.ToAddress(myConnector.ODCZYTAJ_DANE.GATEWAY_ADDR);
-            textEditMask.Text = Basics.IP.ToAddress(myConnector.ODCZYTAJ_DANE.Mask_ADDR);
+            textEditIP.Text = myConnector.SMCSettings.Lan.IP;
+            textEditDefaultGateway.Text = myConnector.SMCSettings.Lan.DefaultGateway;
+            textEditMask.Text = myConnector.SMCSettings.Lan.Mask;
         }
     }
 }

@@ -1,6 +1,4 @@
 using De.Selmerex.SMC5D.Basics;
-using De.Selmerex.SMC5D.Communication;
-using De.Selmerex.SMC5D.Device;
 using De.Selmerex.SMC5D.Settings;
 using System;
 using System.Net.NetworkInformation;

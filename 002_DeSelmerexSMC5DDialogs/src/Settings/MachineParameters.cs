@@ -8,8 +8,6 @@ using System.Resources;
 using EncodedData = System.Collections.Hashtable;
 
 using De.Selmerex.SMC5D.Settings;
-using De.Selmerex.SMC5D.Dialogs.Jobs;
-using De.Selmerex.Toolbox;
 using De.Selmerex.Layout;
 
 

@@ -1,22 +1,12 @@
-extern alias PRXmlLib;
-extern alias PRCommonDataLib;
 
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking;
-using PRCommonDataLib::De.Selmerex.AppBasets.ConfigDataTypes;
-using De.Selmerex.Basics;
-using De.Selmerex.Configuration;
-using De.Selmerex.DevEx;
 using De.Selmerex.SMC5D.Basics;
-using De.Selmerex.SMC5D.MachineData;
 using De.Selmerex.SMC5D.Settings;
-using De.Selmerex.SMC5D.Settings.Boards.SMC5Boards;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraEditors;
-using PRXmlLib::De.Selmerex.XmlServices.XmlSerialization;
 
-using Action = De.Selmerex.Basics.Action;
 using Module = De.Selmerex.SMC5D.Basics.Module;
 using Timer = System.Windows.Forms.Timer;
 
@@ -93,7 +83,7 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
 			// Tab pages 0 to 5 stand for CON34 to CON39 in that order, so all six pages must exist
 			// and keep that order.
 			if (
-				myConnector.IsExpansionIOConnected(Module.CON34))
+				myConnector.IsExpansionIOConnected(Module.SMC5DMod0InOut))
 			{
 				// Image 0 marks a connected module and -1 shows no image, so a module that
 				// disconnects loses its mark on the next tick.
@@ -104,7 +94,7 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
 				xtraTabControlCon34.TabPages[0].ImageIndex = -1;
 			}
 			if (
-				myConnector.IsExpansionIOConnected(Module.CON35))
+				myConnector.IsExpansionIOConnected(Module.Mod1InOut))
 			{
 				xtraTabControlCon34.TabPages[1].ImageIndex = 0;
 			}
@@ -113,7 +103,7 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
 				xtraTabControlCon34.TabPages[1].ImageIndex = -1;
 			}
 			if (
-				myConnector.IsExpansionIOConnected(Module.CON36))
+				myConnector.IsExpansionIOConnected(Module.Mod2InOut))
 			{
 				xtraTabControlCon34.TabPages[2].ImageIndex = 0;
 			}
@@ -122,7 +112,7 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
 				xtraTabControlCon34.TabPages[2].ImageIndex = -1;
 			}
 			if (
-				myConnector.IsExpansionIOConnected(Module.CON37))
+				myConnector.IsExpansionIOConnected(Module.Mod3InOut))
 			{
 				xtraTabControlCon34.TabPages[3].ImageIndex = 0;
 			}
@@ -131,7 +121,7 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
 				xtraTabControlCon34.TabPages[3].ImageIndex = -1;
 			}
 			if (
-				myConnector.IsExpansionIOConnected(Module.CON38))
+				myConnector.IsExpansionIOConnected(Module.Mod4InOut))
 			{
 				xtraTabControlCon34.TabPages[4].ImageIndex = 0;
 			}
@@ -140,7 +130,7 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
 				xtraTabControlCon34.TabPages[4].ImageIndex = -1;
 			}
 			if (
-				myConnector.IsExpansionIOConnected(Module.CON39))
+				myConnector.IsExpansionIOConnected(Module.Mod5InOut))
 			{
 				xtraTabControlCon34.TabPages[5].ImageIndex = 0;
 			}

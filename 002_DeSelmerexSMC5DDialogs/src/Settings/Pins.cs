@@ -240,12 +240,12 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
 			// checkEditClampingDeviceOnOff.Checked to false, so a later ClampingDeviceOn
 			// assignment by the caller overrides that reset.
 			InitSoftwareVersion(aSoftwareversion);
-			outputs34Mod0.SetTooltips(mySMC5dSettings.GetOutNames(Module.Mod0));
-			outputs34Mod1.SetTooltips(mySMC5dSettings.GetOutNames(Module.Mod1));
-			outputs34Mod2.SetTooltips(mySMC5dSettings.GetOutNames(Module.Mod2));
-			outputs34Mod3.SetTooltips(mySMC5dSettings.GetOutNames(Module.Mod3));
-			outputs34Mod4.SetTooltips(mySMC5dSettings.GetOutNames(Module.Mod4));
-			outputs34Mod5.SetTooltips(mySMC5dSettings.GetOutNames(Module.Mod5));
+			outputs34Mod0.SetTooltips(mySMC5dSettings.GetOutNames(Module.SMC5DMod0InOut));
+			outputs34Mod1.SetTooltips(mySMC5dSettings.GetOutNames(Module.Mod1InOut));
+			outputs34Mod2.SetTooltips(mySMC5dSettings.GetOutNames(Module.Mod2InOut));
+			outputs34Mod3.SetTooltips(mySMC5dSettings.GetOutNames(Module.Mod3InOut));
+			outputs34Mod4.SetTooltips(mySMC5dSettings.GetOutNames(Module.Mod4InOut));
+			outputs34Mod5.SetTooltips(mySMC5dSettings.GetOutNames(Module.Mod5InOut));
 			// Output names are numbered from 1, matching the Out1 to Out4 check boxes.
 			checkEditOut1.ToolTip = mySMC5dSettings.GetOutName(1);
 			checkEditOut2.ToolTip = mySMC5dSettings.GetOutName(2);

@@ -1,11 +1,8 @@
-extern alias PRCommonDataLib;
 
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using PRCommonDataLib::De.Selmerex.AppBasets.ConfigDataTypes;
-using De.Selmerex.DevEx;
 using De.Selmerex.Layout;
 using De.Selmerex.SMC5D.Settings;
 using De.Selmerex.Utility;

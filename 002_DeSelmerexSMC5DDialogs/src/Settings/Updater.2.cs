@@ -1,7 +1,5 @@
 using System;
 using De.Selmerex.SMC5D.Basics;
-using De.Selmerex.SMC5D.Dialogs.Basics;
-using De.Selmerex.SMC5D.Dialogs.EditorControls;
 using De.Selmerex.SMC5D.Settings;
 
 namespace De.Selmerex.SMC5D.Dialogs.Settings
@@ -103,42 +101,42 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
             // driver frequency that were just copied. They only lower a value and never raise it.
             // If the reachable maximum is 80 and MaxSpeedXY is 100, it becomes 80. If MaxSpeedXY
             // is 60, it stays 60.
-            if(SpeedArea.GetMaxSpeed(SpeedArea.Axis.Axis_X,
+            if(SpeedArea.GetMaxSpeed(SpeedArea.Axis.X,
                 StepCalc.GetAxisResolution(mySMCSettings.AxisX.StepsTurn,
                 mySMCSettings.AxisX.WayTurn), mySMCSettings.SteppingDriver.Frequence)
                 < (double)mySMCSettings.HandWheelSettings.MaxSpeedXY)
             {
-                mySMCSettings.HandWheelSettings.MaxSpeedXY = (decimal) SpeedArea.GetMaxSpeed(SpeedArea.Axis.Axis_X,
+                mySMCSettings.HandWheelSettings.MaxSpeedXY = (decimal) SpeedArea.GetMaxSpeed(SpeedArea.Axis.X,
                     StepCalc.GetAxisResolution(mySMCSettings.AxisX.StepsTurn,
                     mySMCSettings.AxisX.WayTurn), mySMCSettings.SteppingDriver.Frequence);
             }
 
-            if (SpeedArea.GetMaxSpeed(SpeedArea.Axis.Axis_Z,
+            if (SpeedArea.GetMaxSpeed(SpeedArea.Axis.Z,
                 StepCalc.GetAxisResolution(mySMCSettings.AxisZ.StepsTurn,
                 mySMCSettings.AxisZ.WayTurn), mySMCSettings.SteppingDriver.Frequence)
                 < (double)mySMCSettings.HandWheelSettings.MaxSpeedZ)
             {
-                mySMCSettings.HandWheelSettings.MaxSpeedZ = (decimal)SpeedArea.GetMaxSpeed(SpeedArea.Axis.Axis_Z,
+                mySMCSettings.HandWheelSettings.MaxSpeedZ = (decimal)SpeedArea.GetMaxSpeed(SpeedArea.Axis.Z,
                     StepCalc.GetAxisResolution(mySMCSettings.AxisZ.StepsTurn,
                     mySMCSettings.AxisZ.WayTurn), mySMCSettings.SteppingDriver.Frequence);
             }
 
-            if (SpeedArea.GetMaxSpeed(SpeedArea.Axis.Axis_4,
+            if (SpeedArea.GetMaxSpeed(SpeedArea.Axis.A,
                 StepCalc.GetAxisResolution(mySMCSettings.AxisA.StepsTurn,
                 mySMCSettings.AxisA.WayTurn), mySMCSettings.SteppingDriver.Frequence)
                 < (double)mySMCSettings.HandWheelSettings.MaxSpeedA)
             {
-                mySMCSettings.HandWheelSettings.MaxSpeedA = (decimal)SpeedArea.GetMaxSpeed(SpeedArea.Axis.Axis_4,
+                mySMCSettings.HandWheelSettings.MaxSpeedA = (decimal)SpeedArea.GetMaxSpeed(SpeedArea.Axis.A,
                     StepCalc.GetAxisResolution(mySMCSettings.AxisA.StepsTurn,
                     mySMCSettings.AxisA.WayTurn), mySMCSettings.SteppingDriver.Frequence);
             }
 
-            if (SpeedArea.GetMaxSpeed(SpeedArea.Axis.Axis_5,
+            if (SpeedArea.GetMaxSpeed(SpeedArea.Axis.B,
                 StepCalc.GetAxisResolution(mySMCSettings.AxisB.StepsTurn,
                 mySMCSettings.AxisB.WayTurn), mySMCSettings.SteppingDriver.Frequence)
                 < (double)mySMCSettings.HandWheelSettings.MaxSpeedB)
             {
-                mySMCSettings.HandWheelSettings.MaxSpeedB = (decimal)SpeedArea.GetMaxSpeed(SpeedArea.Axis.Axis_5,
+                mySMCSettings.HandWheelSettings.MaxSpeedB = (decimal)SpeedArea.GetMaxSpeed(SpeedArea.Axis.B,
                     StepCalc.GetAxisResolution(mySMCSettings.AxisB.StepsTurn,
                     mySMCSettings.AxisB.WayTurn), mySMCSettings.SteppingDriver.Frequence);
             }

@@ -146,154 +146,154 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
 
          // Outputs 1 to 4 sit on the base board. Their inversion flags are read from the whole
          // settings object by output identity.
-         aPinsPortA.Output1 = d.IsOutputInvertInSettings(Output.Output1EmergencyStop, mySMCSettings);
-         aPinsPortA.Output2 = d.IsOutputInvertInSettings(Output.Output2LubricationPump, mySMCSettings);
-         aPinsPortA.Output3 = d.IsOutputInvertInSettings(Output.Output3PotentiometerINC, mySMCSettings);
-         aPinsPortA.Output4 = d.IsOutputInvertInSettings(Output.Output4PotentiometerUD, mySMCSettings);
+         aPinsPortA.Output1 = d.IsOutputInvertInSettings(Output.Con2Pin1, mySMCSettings);
+         aPinsPortA.Output2 = d.IsOutputInvertInSettings(Output.Con2Pin2, mySMCSettings);
+         aPinsPortA.Output3 = d.IsOutputInvertInSettings(Output.Con2Pin3, mySMCSettings);
+         aPinsPortA.Output4 = d.IsOutputInvertInSettings(Output.Con2Pin4, mySMCSettings);
          // This writes MotorCurrentInvert a second time, after the motor-current region set it
          // from MotorCurrent.Invert. Because it runs later, the output-invert lookup for
          // Output7MotorCurrent decides the final value. Moving this line above the motor-current
          // region would change which setting reaches the controller.
-         aPinsPortA.MotorCurrentInvert = d.IsOutputInvertInSettings(Output.Output7MotorCurrent, mySMCSettings);
+         aPinsPortA.MotorCurrentInvert = d.IsOutputInvertInSettings(Output.Con2Pin8MotorCurrent, mySMCSettings);
 
          // Mod0 is filled through IsOutputInvertInSettings with the whole settings object, while
          // Mod1 to Mod5 use IsOutputModInvertInSettings with explicit Con3 and Con4 lists. Keep
          // this split in mind when adding a module.
-         aPinsPortA.Mod0.Output5 = d.IsOutputInvertInSettings(Output.Output5Con3, mySMCSettings);
-         aPinsPortA.Mod0.Output6 = d.IsOutputInvertInSettings(Output.Output6Con3, mySMCSettings);
-         aPinsPortA.Mod0.Output7 = d.IsOutputInvertInSettings(Output.Output7Con3, mySMCSettings);
-         aPinsPortA.Mod0.Output8 = d.IsOutputInvertInSettings(Output.Output8Con3, mySMCSettings);
-         aPinsPortA.Mod0.Output9 = d.IsOutputInvertInSettings(Output.Output9Con3, mySMCSettings);
-         aPinsPortA.Mod0.Output10 = d.IsOutputInvertInSettings(Output.Output10Con3, mySMCSettings);
-         aPinsPortA.Mod0.Output11 = d.IsOutputInvertInSettings(Output.Output11Con3, mySMCSettings);
-         aPinsPortA.Mod0.Output12 = d.IsOutputInvertInSettings(Output.Output12Con3, mySMCSettings);
-         aPinsPortA.Mod0.Output13 = d.IsOutputInvertInSettings(Output.Output13Con3, mySMCSettings);
-         aPinsPortA.Mod0.Output14 = d.IsOutputInvertInSettings(Output.Output14Con3, mySMCSettings);
-         aPinsPortA.Mod0.Output15 = d.IsOutputInvertInSettings(Output.Output15Con4, mySMCSettings);
-         aPinsPortA.Mod0.Output16 = d.IsOutputInvertInSettings(Output.Output16Con4, mySMCSettings);
-         aPinsPortA.Mod0.Output17 = d.IsOutputInvertInSettings(Output.Output17Con4, mySMCSettings);
-         aPinsPortA.Mod0.Output18 = d.IsOutputInvertInSettings(Output.Output18Con4, mySMCSettings);
-         aPinsPortA.Mod0.Output19 = d.IsOutputInvertInSettings(Output.Output19Con4, mySMCSettings);
-         aPinsPortA.Mod0.Output20 = d.IsOutputInvertInSettings(Output.Output20Con4, mySMCSettings);
-         aPinsPortA.Mod0.Output21 = d.IsOutputInvertInSettings(Output.Output21Con4, mySMCSettings);
-         aPinsPortA.Mod0.Output22 = d.IsOutputInvertInSettings(Output.Output22Con4, mySMCSettings);
-         aPinsPortA.Mod0.Output23 = d.IsOutputInvertInSettings(Output.Output23Con4, mySMCSettings);
-         aPinsPortA.Mod0.Output24 = d.IsOutputInvertInSettings(Output.Output24Con4, mySMCSettings);
+         aPinsPortA.Mod0.Output5 = d.IsOutputInvertInSettings(Output.Con3Pin5, mySMCSettings);
+         aPinsPortA.Mod0.Output6 = d.IsOutputInvertInSettings(Output.Con3Pin6, mySMCSettings);
+         aPinsPortA.Mod0.Output7 = d.IsOutputInvertInSettings(Output.Con3Pin7, mySMCSettings);
+         aPinsPortA.Mod0.Output8 = d.IsOutputInvertInSettings(Output.Con3Pin8, mySMCSettings);
+         aPinsPortA.Mod0.Output9 = d.IsOutputInvertInSettings(Output.Con3Pin9, mySMCSettings);
+         aPinsPortA.Mod0.Output10 = d.IsOutputInvertInSettings(Output.Con3Pin10, mySMCSettings);
+         aPinsPortA.Mod0.Output11 = d.IsOutputInvertInSettings(Output.Con3Pin11, mySMCSettings);
+         aPinsPortA.Mod0.Output12 = d.IsOutputInvertInSettings(Output.Con3Pin12, mySMCSettings);
+         aPinsPortA.Mod0.Output13 = d.IsOutputInvertInSettings(Output.Con3Pin13, mySMCSettings);
+         aPinsPortA.Mod0.Output14 = d.IsOutputInvertInSettings(Output.Con3Pin14, mySMCSettings);
+         aPinsPortA.Mod0.Output15 = d.IsOutputInvertInSettings(Output.Con4Pin15, mySMCSettings);
+         aPinsPortA.Mod0.Output16 = d.IsOutputInvertInSettings(Output.Con4Pin16, mySMCSettings);
+         aPinsPortA.Mod0.Output17 = d.IsOutputInvertInSettings(Output.Con4Pin17, mySMCSettings);
+         aPinsPortA.Mod0.Output18 = d.IsOutputInvertInSettings(Output.Con4Pin18, mySMCSettings);
+         aPinsPortA.Mod0.Output19 = d.IsOutputInvertInSettings(Output.Con4Pin19, mySMCSettings);
+         aPinsPortA.Mod0.Output20 = d.IsOutputInvertInSettings(Output.Con4Pin20, mySMCSettings);
+         aPinsPortA.Mod0.Output21 = d.IsOutputInvertInSettings(Output.Con4Pin21, mySMCSettings);
+         aPinsPortA.Mod0.Output22 = d.IsOutputInvertInSettings(Output.Con4Pin22, mySMCSettings);
+         aPinsPortA.Mod0.Output23 = d.IsOutputInvertInSettings(Output.Con4Pin23, mySMCSettings);
+         aPinsPortA.Mod0.Output24 = d.IsOutputInvertInSettings(Output.Con4Pin24, mySMCSettings);
 
          // For each expansion module, the module's own Con3 and Con4 inversion lists are passed
          // in. The same Output identifiers are reused on every module, so the lists are what tell
          // the modules apart. Each block of 20 lines must pair ModN with OutputsOfModNCon3 and
          // OutputsOfModNCon4. Mixing up the indices would copy another module's polarity without
          // any error.
-         aPinsPortA.Mod1.Output5 = d.IsOutputModInvertInSettings(Output.Output5Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output6 = d.IsOutputModInvertInSettings(Output.Output6Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output7 = d.IsOutputModInvertInSettings(Output.Output7Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output8 = d.IsOutputModInvertInSettings(Output.Output8Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output9 = d.IsOutputModInvertInSettings(Output.Output9Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output10 = d.IsOutputModInvertInSettings(Output.Output10Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output11 = d.IsOutputModInvertInSettings(Output.Output11Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output12 = d.IsOutputModInvertInSettings(Output.Output12Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output13 = d.IsOutputModInvertInSettings(Output.Output13Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output14 = d.IsOutputModInvertInSettings(Output.Output14Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output15 = d.IsOutputModInvertInSettings(Output.Output15Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output16 = d.IsOutputModInvertInSettings(Output.Output16Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output17 = d.IsOutputModInvertInSettings(Output.Output17Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output18 = d.IsOutputModInvertInSettings(Output.Output18Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output19 = d.IsOutputModInvertInSettings(Output.Output19Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output20 = d.IsOutputModInvertInSettings(Output.Output20Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output21 = d.IsOutputModInvertInSettings(Output.Output21Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output22 = d.IsOutputModInvertInSettings(Output.Output22Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output23 = d.IsOutputModInvertInSettings(Output.Output23Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-         aPinsPortA.Mod1.Output24 = d.IsOutputModInvertInSettings(Output.Output24Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output5 = d.IsOutputModInvertInSettings(Output.Con3Pin5, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output6 = d.IsOutputModInvertInSettings(Output.Con3Pin6, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output7 = d.IsOutputModInvertInSettings(Output.Con3Pin7, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output8 = d.IsOutputModInvertInSettings(Output.Con3Pin8, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output9 = d.IsOutputModInvertInSettings(Output.Con3Pin9, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output10 = d.IsOutputModInvertInSettings(Output.Con3Pin10, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output11 = d.IsOutputModInvertInSettings(Output.Con3Pin11, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output12 = d.IsOutputModInvertInSettings(Output.Con3Pin12, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output13 = d.IsOutputModInvertInSettings(Output.Con3Pin13, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output14 = d.IsOutputModInvertInSettings(Output.Con3Pin14, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output15 = d.IsOutputModInvertInSettings(Output.Con4Pin15, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output16 = d.IsOutputModInvertInSettings(Output.Con4Pin16, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output17 = d.IsOutputModInvertInSettings(Output.Con4Pin17, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output18 = d.IsOutputModInvertInSettings(Output.Con4Pin18, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output19 = d.IsOutputModInvertInSettings(Output.Con4Pin19, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output20 = d.IsOutputModInvertInSettings(Output.Con4Pin20, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output21 = d.IsOutputModInvertInSettings(Output.Con4Pin21, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output22 = d.IsOutputModInvertInSettings(Output.Con4Pin22, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output23 = d.IsOutputModInvertInSettings(Output.Con4Pin23, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+         aPinsPortA.Mod1.Output24 = d.IsOutputModInvertInSettings(Output.Con4Pin24, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
 
          // Module 2 follows the same pattern as module 1, using the Mod2 lists.
-         aPinsPortA.Mod2.Output5 = d.IsOutputModInvertInSettings(Output.Output5Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output6 = d.IsOutputModInvertInSettings(Output.Output6Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output7 = d.IsOutputModInvertInSettings(Output.Output7Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output8 = d.IsOutputModInvertInSettings(Output.Output8Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output9 = d.IsOutputModInvertInSettings(Output.Output9Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output10 = d.IsOutputModInvertInSettings(Output.Output10Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output11 = d.IsOutputModInvertInSettings(Output.Output11Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output12 = d.IsOutputModInvertInSettings(Output.Output12Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output13 = d.IsOutputModInvertInSettings(Output.Output13Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output14 = d.IsOutputModInvertInSettings(Output.Output14Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output15 = d.IsOutputModInvertInSettings(Output.Output15Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output16 = d.IsOutputModInvertInSettings(Output.Output16Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output17 = d.IsOutputModInvertInSettings(Output.Output17Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output18 = d.IsOutputModInvertInSettings(Output.Output18Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output19 = d.IsOutputModInvertInSettings(Output.Output19Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output20 = d.IsOutputModInvertInSettings(Output.Output20Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output21 = d.IsOutputModInvertInSettings(Output.Output21Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output22 = d.IsOutputModInvertInSettings(Output.Output22Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output23 = d.IsOutputModInvertInSettings(Output.Output23Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-         aPinsPortA.Mod2.Output24 = d.IsOutputModInvertInSettings(Output.Output24Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output5 = d.IsOutputModInvertInSettings(Output.Con3Pin5, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output6 = d.IsOutputModInvertInSettings(Output.Con3Pin6, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output7 = d.IsOutputModInvertInSettings(Output.Con3Pin7, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output8 = d.IsOutputModInvertInSettings(Output.Con3Pin8, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output9 = d.IsOutputModInvertInSettings(Output.Con3Pin9, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output10 = d.IsOutputModInvertInSettings(Output.Con3Pin10, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output11 = d.IsOutputModInvertInSettings(Output.Con3Pin11, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output12 = d.IsOutputModInvertInSettings(Output.Con3Pin12, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output13 = d.IsOutputModInvertInSettings(Output.Con3Pin13, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output14 = d.IsOutputModInvertInSettings(Output.Con3Pin14, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output15 = d.IsOutputModInvertInSettings(Output.Con4Pin15, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output16 = d.IsOutputModInvertInSettings(Output.Con4Pin16, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output17 = d.IsOutputModInvertInSettings(Output.Con4Pin17, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output18 = d.IsOutputModInvertInSettings(Output.Con4Pin18, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output19 = d.IsOutputModInvertInSettings(Output.Con4Pin19, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output20 = d.IsOutputModInvertInSettings(Output.Con4Pin20, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output21 = d.IsOutputModInvertInSettings(Output.Con4Pin21, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output22 = d.IsOutputModInvertInSettings(Output.Con4Pin22, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output23 = d.IsOutputModInvertInSettings(Output.Con4Pin23, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+         aPinsPortA.Mod2.Output24 = d.IsOutputModInvertInSettings(Output.Con4Pin24, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
 
          // Module 3 follows the same pattern, using the Mod3 lists.
-         aPinsPortA.Mod3.Output5 = d.IsOutputModInvertInSettings(Output.Output5Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output6 = d.IsOutputModInvertInSettings(Output.Output6Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output7 = d.IsOutputModInvertInSettings(Output.Output7Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output8 = d.IsOutputModInvertInSettings(Output.Output8Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output9 = d.IsOutputModInvertInSettings(Output.Output9Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output10 = d.IsOutputModInvertInSettings(Output.Output10Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output11 = d.IsOutputModInvertInSettings(Output.Output11Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output12 = d.IsOutputModInvertInSettings(Output.Output12Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output13 = d.IsOutputModInvertInSettings(Output.Output13Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output14 = d.IsOutputModInvertInSettings(Output.Output14Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output15 = d.IsOutputModInvertInSettings(Output.Output15Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output16 = d.IsOutputModInvertInSettings(Output.Output16Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output17 = d.IsOutputModInvertInSettings(Output.Output17Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output18 = d.IsOutputModInvertInSettings(Output.Output18Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output19 = d.IsOutputModInvertInSettings(Output.Output19Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output20 = d.IsOutputModInvertInSettings(Output.Output20Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output21 = d.IsOutputModInvertInSettings(Output.Output21Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output22 = d.IsOutputModInvertInSettings(Output.Output22Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output23 = d.IsOutputModInvertInSettings(Output.Output23Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-         aPinsPortA.Mod3.Output24 = d.IsOutputModInvertInSettings(Output.Output24Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output5 = d.IsOutputModInvertInSettings(Output.Con3Pin5, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output6 = d.IsOutputModInvertInSettings(Output.Con3Pin6, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output7 = d.IsOutputModInvertInSettings(Output.Con3Pin7, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output8 = d.IsOutputModInvertInSettings(Output.Con3Pin8, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output9 = d.IsOutputModInvertInSettings(Output.Con3Pin9, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output10 = d.IsOutputModInvertInSettings(Output.Con3Pin10, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output11 = d.IsOutputModInvertInSettings(Output.Con3Pin11, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output12 = d.IsOutputModInvertInSettings(Output.Con3Pin12, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output13 = d.IsOutputModInvertInSettings(Output.Con3Pin13, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output14 = d.IsOutputModInvertInSettings(Output.Con3Pin14, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output15 = d.IsOutputModInvertInSettings(Output.Con4Pin15, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output16 = d.IsOutputModInvertInSettings(Output.Con4Pin16, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output17 = d.IsOutputModInvertInSettings(Output.Con4Pin17, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output18 = d.IsOutputModInvertInSettings(Output.Con4Pin18, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output19 = d.IsOutputModInvertInSettings(Output.Con4Pin19, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output20 = d.IsOutputModInvertInSettings(Output.Con4Pin20, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output21 = d.IsOutputModInvertInSettings(Output.Con4Pin21, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output22 = d.IsOutputModInvertInSettings(Output.Con4Pin22, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output23 = d.IsOutputModInvertInSettings(Output.Con4Pin23, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+         aPinsPortA.Mod3.Output24 = d.IsOutputModInvertInSettings(Output.Con4Pin24, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
 
          // Module 4 follows the same pattern, using the Mod4 lists.
-         aPinsPortA.Mod4.Output5 = d.IsOutputModInvertInSettings(Output.Output5Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output6 = d.IsOutputModInvertInSettings(Output.Output6Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output7 = d.IsOutputModInvertInSettings(Output.Output7Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output8 = d.IsOutputModInvertInSettings(Output.Output8Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output9 = d.IsOutputModInvertInSettings(Output.Output9Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output10 = d.IsOutputModInvertInSettings(Output.Output10Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output11 = d.IsOutputModInvertInSettings(Output.Output11Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output12 = d.IsOutputModInvertInSettings(Output.Output12Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output13 = d.IsOutputModInvertInSettings(Output.Output13Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output14 = d.IsOutputModInvertInSettings(Output.Output14Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output15 = d.IsOutputModInvertInSettings(Output.Output15Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output16 = d.IsOutputModInvertInSettings(Output.Output16Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output17 = d.IsOutputModInvertInSettings(Output.Output17Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output18 = d.IsOutputModInvertInSettings(Output.Output18Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output19 = d.IsOutputModInvertInSettings(Output.Output19Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output20 = d.IsOutputModInvertInSettings(Output.Output20Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output21 = d.IsOutputModInvertInSettings(Output.Output21Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output22 = d.IsOutputModInvertInSettings(Output.Output22Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output23 = d.IsOutputModInvertInSettings(Output.Output23Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-         aPinsPortA.Mod4.Output24 = d.IsOutputModInvertInSettings(Output.Output24Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output5 = d.IsOutputModInvertInSettings(Output.Con3Pin5, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output6 = d.IsOutputModInvertInSettings(Output.Con3Pin6, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output7 = d.IsOutputModInvertInSettings(Output.Con3Pin7, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output8 = d.IsOutputModInvertInSettings(Output.Con3Pin8, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output9 = d.IsOutputModInvertInSettings(Output.Con3Pin9, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output10 = d.IsOutputModInvertInSettings(Output.Con3Pin10, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output11 = d.IsOutputModInvertInSettings(Output.Con3Pin11, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output12 = d.IsOutputModInvertInSettings(Output.Con3Pin12, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output13 = d.IsOutputModInvertInSettings(Output.Con3Pin13, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output14 = d.IsOutputModInvertInSettings(Output.Con3Pin14, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output15 = d.IsOutputModInvertInSettings(Output.Con4Pin15, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output16 = d.IsOutputModInvertInSettings(Output.Con4Pin16, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output17 = d.IsOutputModInvertInSettings(Output.Con4Pin17, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output18 = d.IsOutputModInvertInSettings(Output.Con4Pin18, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output19 = d.IsOutputModInvertInSettings(Output.Con4Pin19, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output20 = d.IsOutputModInvertInSettings(Output.Con4Pin20, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output21 = d.IsOutputModInvertInSettings(Output.Con4Pin21, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output22 = d.IsOutputModInvertInSettings(Output.Con4Pin22, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output23 = d.IsOutputModInvertInSettings(Output.Con4Pin23, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+         aPinsPortA.Mod4.Output24 = d.IsOutputModInvertInSettings(Output.Con4Pin24, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
 
          // Module 5 is the last expansion module filled here. Any further module on the controller
          // would need its own block of 20 assignments.
-         aPinsPortA.Mod5.Output5 = d.IsOutputModInvertInSettings(Output.Output5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output6 = d.IsOutputModInvertInSettings(Output.Output6Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output7 = d.IsOutputModInvertInSettings(Output.Output7Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output8 = d.IsOutputModInvertInSettings(Output.Output8Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output9 = d.IsOutputModInvertInSettings(Output.Output9Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output10 = d.IsOutputModInvertInSettings(Output.Output10Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output11 = d.IsOutputModInvertInSettings(Output.Output11Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output12 = d.IsOutputModInvertInSettings(Output.Output12Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output13 = d.IsOutputModInvertInSettings(Output.Output13Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output14 = d.IsOutputModInvertInSettings(Output.Output14Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output15 = d.IsOutputModInvertInSettings(Output.Output15Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output16 = d.IsOutputModInvertInSettings(Output.Output16Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output17 = d.IsOutputModInvertInSettings(Output.Output17Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output18 = d.IsOutputModInvertInSettings(Output.Output18Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output19 = d.IsOutputModInvertInSettings(Output.Output19Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output20 = d.IsOutputModInvertInSettings(Output.Output20Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output21 = d.IsOutputModInvertInSettings(Output.Output21Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output22 = d.IsOutputModInvertInSettings(Output.Output22Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output23 = d.IsOutputModInvertInSettings(Output.Output23Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-         aPinsPortA.Mod5.Output24 = d.IsOutputModInvertInSettings(Output.Output24Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output5 = d.IsOutputModInvertInSettings(Output.Con3Pin5, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output6 = d.IsOutputModInvertInSettings(Output.Con3Pin6, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output7 = d.IsOutputModInvertInSettings(Output.Con3Pin7, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output8 = d.IsOutputModInvertInSettings(Output.Con3Pin8, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output9 = d.IsOutputModInvertInSettings(Output.Con3Pin9, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output10 = d.IsOutputModInvertInSettings(Output.Con3Pin10, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output11 = d.IsOutputModInvertInSettings(Output.Con3Pin11, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output12 = d.IsOutputModInvertInSettings(Output.Con3Pin12, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output13 = d.IsOutputModInvertInSettings(Output.Con3Pin13, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output14 = d.IsOutputModInvertInSettings(Output.Con3Pin14, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output15 = d.IsOutputModInvertInSettings(Output.Con4Pin15, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output16 = d.IsOutputModInvertInSettings(Output.Con4Pin16, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output17 = d.IsOutputModInvertInSettings(Output.Con4Pin17, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output18 = d.IsOutputModInvertInSettings(Output.Con4Pin18, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output19 = d.IsOutputModInvertInSettings(Output.Con4Pin19, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output20 = d.IsOutputModInvertInSettings(Output.Con4Pin20, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output21 = d.IsOutputModInvertInSettings(Output.Con4Pin21, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output22 = d.IsOutputModInvertInSettings(Output.Con4Pin22, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output23 = d.IsOutputModInvertInSettings(Output.Con4Pin23, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+         aPinsPortA.Mod5.Output24 = d.IsOutputModInvertInSettings(Output.Con4Pin24, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
          #endregion
       }
 

@@ -1,7 +1,5 @@
 using System;
 using De.Selmerex.SMC5D.Core;
-using De.Selmerex.SMC5D.Globals;
-using De.Selmerex.SMC5D.Inspector.Settings;
 
 
 namespace De.Selmerex.SMC5D.Dialogs.Settings
@@ -79,43 +77,43 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
 
 			// Base board outputs 1 to 4 take their inversion from outputs LS1 to LS4 in the
 			// settings.
-			aPinsPortA.Output1 = myOut.IsOutputInvertInSettings((Basics.Output.LS1), mySMCSettings);
-			aPinsPortA.Output2 = myOut.IsOutputInvertInSettings((Basics.Output.LS2), mySMCSettings);
-			aPinsPortA.Output3 = myOut.IsOutputInvertInSettings((Basics.Output.LS3), mySMCSettings);  
-			aPinsPortA.Output4 = myOut.IsOutputInvertInSettings((Basics.Output.LS4), mySMCSettings);
+			aPinsPortA.Output1 = myOut.IsOutputInvertInSettings((Basics.Output.Con2Pin1), mySMCSettings);
+			aPinsPortA.Output2 = myOut.IsOutputInvertInSettings((Basics.Output.Con2Pin2), mySMCSettings);
+			aPinsPortA.Output3 = myOut.IsOutputInvertInSettings((Basics.Output.Con2Pin3), mySMCSettings);  
+			aPinsPortA.Output4 = myOut.IsOutputInvertInSettings((Basics.Output.Con2Pin4), mySMCSettings);
 			// This overwrites the MotorCurrentInvert value written from MotorCurrent.Invert near
 			// the top of the method. The port ends up holding the inversion flag of output LS5
 			// from the outputs settings. Moving this line above the first assignment would reverse
 			// which source wins.
-			aPinsPortA.MotorCurrentInvert = myOut.IsOutputInvertInSettings((Basics.Output.LS5), mySMCSettings);
+			aPinsPortA.MotorCurrentInvert = myOut.IsOutputInvertInSettings((Basics.Output.Con2Pin8MotorCurrent), mySMCSettings);
 
 			// Module 0 is resolved through IsOutputInvertInSettings against the whole settings
 			// object, not through per-module Con3/Con4 sets like Mod1 to Mod5. Its Output5 to
 			// Output24 map one-to-one onto LS105Con4 to LS124Con4 (Output n takes LS1(n)Con4, e.g.
 			// Output12 takes LS112Con4).
-			aPinsPortA.Mod0.Output5 = myOut.IsOutputInvertInSettings(Basics.Output.LS105Con4, mySMCSettings);
-			aPinsPortA.Mod0.Output6 = myOut.IsOutputInvertInSettings(Basics.Output.LS106Con4, mySMCSettings);
-			aPinsPortA.Mod0.Output7 = myOut.IsOutputInvertInSettings(Basics.Output.LS107Con4, mySMCSettings);
-			aPinsPortA.Mod0.Output8 = myOut.IsOutputInvertInSettings(Basics.Output.LS108Con4, mySMCSettings);
-			aPinsPortA.Mod0.Output9 = myOut.IsOutputInvertInSettings(Basics.Output.LS109Con4, mySMCSettings);
-			aPinsPortA.Mod0.Output10 = myOut.IsOutputInvertInSettings(Basics.Output.LS110Con4, mySMCSettings);
+			aPinsPortA.Mod0.Output5 = myOut.IsOutputInvertInSettings(Basics.Output.Con3Pin5, mySMCSettings);
+			aPinsPortA.Mod0.Output6 = myOut.IsOutputInvertInSettings(Basics.Output.Con3Pin6, mySMCSettings);
+			aPinsPortA.Mod0.Output7 = myOut.IsOutputInvertInSettings(Basics.Output.Con3Pin7, mySMCSettings);
+			aPinsPortA.Mod0.Output8 = myOut.IsOutputInvertInSettings(Basics.Output.Con3Pin8, mySMCSettings);
+			aPinsPortA.Mod0.Output9 = myOut.IsOutputInvertInSettings(Basics.Output.Con3Pin9, mySMCSettings);
+			aPinsPortA.Mod0.Output10 = myOut.IsOutputInvertInSettings(Basics.Output.Con3Pin10, mySMCSettings);
 
-			aPinsPortA.Mod0.Output11 = myOut.IsOutputInvertInSettings(Basics.Output.LS111Con4, mySMCSettings);
-			aPinsPortA.Mod0.Output12 = myOut.IsOutputInvertInSettings(Basics.Output.LS112Con4, mySMCSettings);
-			aPinsPortA.Mod0.Output13 = myOut.IsOutputInvertInSettings(Basics.Output.LS113Con4, mySMCSettings);
-			aPinsPortA.Mod0.Output14 = myOut.IsOutputInvertInSettings(Basics.Output.LS114Con4, mySMCSettings);
-			aPinsPortA.Mod0.Output15 = myOut.IsOutputInvertInSettings(Basics.Output.LS115Con4, mySMCSettings);
-			aPinsPortA.Mod0.Output16 = myOut.IsOutputInvertInSettings(Basics.Output.LS116Con4, mySMCSettings);
+			aPinsPortA.Mod0.Output11 = myOut.IsOutputInvertInSettings(Basics.Output.Con3Pin11, mySMCSettings);
+			aPinsPortA.Mod0.Output12 = myOut.IsOutputInvertInSettings(Basics.Output.Con3Pin12, mySMCSettings);
+			aPinsPortA.Mod0.Output13 = myOut.IsOutputInvertInSettings(Basics.Output.Con3Pin13, mySMCSettings);
+			aPinsPortA.Mod0.Output14 = myOut.IsOutputInvertInSettings(Basics.Output.Con3Pin14, mySMCSettings);
+			aPinsPortA.Mod0.Output15 = myOut.IsOutputInvertInSettings(Basics.Output.Con4Pin15, mySMCSettings);
+			aPinsPortA.Mod0.Output16 = myOut.IsOutputInvertInSettings(Basics.Output.Con4Pin16, mySMCSettings);
 
-			aPinsPortA.Mod0.Output17 = myOut.IsOutputInvertInSettings(Basics.Output.LS117Con4, mySMCSettings);
-			aPinsPortA.Mod0.Output18 = myOut.IsOutputInvertInSettings(Basics.Output.LS118Con4, mySMCSettings);
-			aPinsPortA.Mod0.Output19 = myOut.IsOutputInvertInSettings(Basics.Output.LS119Con4, mySMCSettings);
-			aPinsPortA.Mod0.Output20 = myOut.IsOutputInvertInSettings(Basics.Output.LS120Con4, mySMCSettings);
-			aPinsPortA.Mod0.Output21 = myOut.IsOutputInvertInSettings(Basics.Output.LS121Con4, mySMCSettings);
-			aPinsPortA.Mod0.Output22 = myOut.IsOutputInvertInSettings(Basics.Output.LS122Con4, mySMCSettings);
+			aPinsPortA.Mod0.Output17 = myOut.IsOutputInvertInSettings(Basics.Output.Con4Pin17, mySMCSettings);
+			aPinsPortA.Mod0.Output18 = myOut.IsOutputInvertInSettings(Basics.Output.Con4Pin18, mySMCSettings);
+			aPinsPortA.Mod0.Output19 = myOut.IsOutputInvertInSettings(Basics.Output.Con4Pin19, mySMCSettings);
+			aPinsPortA.Mod0.Output20 = myOut.IsOutputInvertInSettings(Basics.Output.Con4Pin20, mySMCSettings);
+			aPinsPortA.Mod0.Output21 = myOut.IsOutputInvertInSettings(Basics.Output.Con4Pin21, mySMCSettings);
+			aPinsPortA.Mod0.Output22 = myOut.IsOutputInvertInSettings(Basics.Output.Con4Pin22, mySMCSettings);
 
-			aPinsPortA.Mod0.Output23 = myOut.IsOutputInvertInSettings(Basics.Output.LS123Con4, mySMCSettings);
-			aPinsPortA.Mod0.Output24 = myOut.IsOutputInvertInSettings(Basics.Output.LS124Con4, mySMCSettings);
+			aPinsPortA.Mod0.Output23 = myOut.IsOutputInvertInSettings(Basics.Output.Con4Pin23, mySMCSettings);
+			aPinsPortA.Mod0.Output24 = myOut.IsOutputInvertInSettings(Basics.Output.Con4Pin24, mySMCSettings);
 
 
 
@@ -126,29 +124,29 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
 			// the module comes from which pair of sets is passed. For example, Mod1.Output5 and
 			// Mod2.Output5 both ask for LS105Con4, but they read OutputsOfMod1Con3/Con4 and
 			// OutputsOfMod2Con3/Con4 respectively.
-			aPinsPortA.Mod1.Output5 = myOut.IsOutputModInvertInSettings(Basics.Output.LS105Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-			aPinsPortA.Mod1.Output6 = myOut.IsOutputModInvertInSettings(Basics.Output.LS106Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-			aPinsPortA.Mod1.Output7 = myOut.IsOutputModInvertInSettings(Basics.Output.LS107Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-			aPinsPortA.Mod1.Output8 = myOut.IsOutputModInvertInSettings(Basics.Output.LS108Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-			aPinsPortA.Mod1.Output9 = myOut.IsOutputModInvertInSettings(Basics.Output.LS109Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-			aPinsPortA.Mod1.Output10 = myOut.IsOutputModInvertInSettings(Basics.Output.LS110Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output5 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin5, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output6 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin6, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output7 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin7, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output8 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin8, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output9 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin9, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output10 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin10, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
 
-			aPinsPortA.Mod1.Output11 = myOut.IsOutputModInvertInSettings(Basics.Output.LS111Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-			aPinsPortA.Mod1.Output12 = myOut.IsOutputModInvertInSettings(Basics.Output.LS112Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-			aPinsPortA.Mod1.Output13 = myOut.IsOutputModInvertInSettings(Basics.Output.LS113Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-			aPinsPortA.Mod1.Output14 = myOut.IsOutputModInvertInSettings(Basics.Output.LS114Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-			aPinsPortA.Mod1.Output15 = myOut.IsOutputModInvertInSettings(Basics.Output.LS115Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-			aPinsPortA.Mod1.Output16 = myOut.IsOutputModInvertInSettings(Basics.Output.LS116Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output11 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin11, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output12 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin12, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output13 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin13, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output14 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin14, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output15 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin15, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output16 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin16, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
 
-			aPinsPortA.Mod1.Output17 = myOut.IsOutputModInvertInSettings(Basics.Output.LS117Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-			aPinsPortA.Mod1.Output18 = myOut.IsOutputModInvertInSettings(Basics.Output.LS118Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-			aPinsPortA.Mod1.Output19 = myOut.IsOutputModInvertInSettings(Basics.Output.LS119Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-			aPinsPortA.Mod1.Output20 = myOut.IsOutputModInvertInSettings(Basics.Output.LS120Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-			aPinsPortA.Mod1.Output21 = myOut.IsOutputModInvertInSettings(Basics.Output.LS121Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-			aPinsPortA.Mod1.Output22 = myOut.IsOutputModInvertInSettings(Basics.Output.LS122Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output17 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin17, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output18 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin18, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output19 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin19, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output20 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin20, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output21 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin21, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output22 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin22, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
 
-			aPinsPortA.Mod1.Output23 = myOut.IsOutputModInvertInSettings(Basics.Output.LS123Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
-			aPinsPortA.Mod1.Output24 = myOut.IsOutputModInvertInSettings(Basics.Output.LS124Con4, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output23 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin23, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
+			aPinsPortA.Mod1.Output24 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin24, mySMCSettings.OutputsInvert.OutputsOfMod1Con3, mySMCSettings.OutputsInvert.OutputsOfMod1Con4);
 
 
 
@@ -157,87 +155,87 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
 
 
 			// Same mapping as module 1, but reading module 2's Con3/Con4 invert sets.
-			aPinsPortA.Mod2.Output5 = myOut.IsOutputModInvertInSettings(Basics.Output.LS105Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-			aPinsPortA.Mod2.Output6 = myOut.IsOutputModInvertInSettings(Basics.Output.LS106Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-			aPinsPortA.Mod2.Output7 = myOut.IsOutputModInvertInSettings(Basics.Output.LS107Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-			aPinsPortA.Mod2.Output8 = myOut.IsOutputModInvertInSettings(Basics.Output.LS108Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-			aPinsPortA.Mod2.Output9 = myOut.IsOutputModInvertInSettings(Basics.Output.LS109Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-			aPinsPortA.Mod2.Output10 = myOut.IsOutputModInvertInSettings(Basics.Output.LS110Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output5 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin5, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output6 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin6, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output7 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin7, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output8 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin8, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output9 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin9, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output10 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin10, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
 
-			aPinsPortA.Mod2.Output11 = myOut.IsOutputModInvertInSettings(Basics.Output.LS111Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-			aPinsPortA.Mod2.Output12 = myOut.IsOutputModInvertInSettings(Basics.Output.LS112Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-			aPinsPortA.Mod2.Output13 = myOut.IsOutputModInvertInSettings(Basics.Output.LS113Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-			aPinsPortA.Mod2.Output14 = myOut.IsOutputModInvertInSettings(Basics.Output.LS114Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-			aPinsPortA.Mod2.Output15 = myOut.IsOutputModInvertInSettings(Basics.Output.LS115Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-			aPinsPortA.Mod2.Output16 = myOut.IsOutputModInvertInSettings(Basics.Output.LS116Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output11 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin11, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output12 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin12, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output13 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin13, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output14 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin14, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output15 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin15, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output16 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin16, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
 
-			aPinsPortA.Mod2.Output17 = myOut.IsOutputModInvertInSettings(Basics.Output.LS117Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-			aPinsPortA.Mod2.Output18 = myOut.IsOutputModInvertInSettings(Basics.Output.LS118Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-			aPinsPortA.Mod2.Output19 = myOut.IsOutputModInvertInSettings(Basics.Output.LS119Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-			aPinsPortA.Mod2.Output20 = myOut.IsOutputModInvertInSettings(Basics.Output.LS120Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-			aPinsPortA.Mod2.Output21 = myOut.IsOutputModInvertInSettings(Basics.Output.LS121Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-			aPinsPortA.Mod2.Output22 = myOut.IsOutputModInvertInSettings(Basics.Output.LS122Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output17 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin17, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output18 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin18, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output19 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin19, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output20 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin20, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output21 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin21, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output22 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin22, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
 
-			aPinsPortA.Mod2.Output23 = myOut.IsOutputModInvertInSettings(Basics.Output.LS123Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
-			aPinsPortA.Mod2.Output24 = myOut.IsOutputModInvertInSettings(Basics.Output.LS124Con4, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output23 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin23, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
+			aPinsPortA.Mod2.Output24 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin24, mySMCSettings.OutputsInvert.OutputsOfMod2Con3, mySMCSettings.OutputsInvert.OutputsOfMod2Con4);
 
 
 
 
 
 			// Same mapping as module 1, but reading module 3's Con3/Con4 invert sets.
-			aPinsPortA.Mod3.Output5 = myOut.IsOutputModInvertInSettings(Basics.Output.LS105Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-			aPinsPortA.Mod3.Output6 = myOut.IsOutputModInvertInSettings(Basics.Output.LS106Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-			aPinsPortA.Mod3.Output7 = myOut.IsOutputModInvertInSettings(Basics.Output.LS107Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-			aPinsPortA.Mod3.Output8 = myOut.IsOutputModInvertInSettings(Basics.Output.LS108Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-			aPinsPortA.Mod3.Output9 = myOut.IsOutputModInvertInSettings(Basics.Output.LS109Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-			aPinsPortA.Mod3.Output10 = myOut.IsOutputModInvertInSettings(Basics.Output.LS110Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output5 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin5, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output6 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin6, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output7 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin7, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output8 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin8, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output9 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin9, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output10 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin10, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
 
-			aPinsPortA.Mod3.Output11 = myOut.IsOutputModInvertInSettings(Basics.Output.LS111Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-			aPinsPortA.Mod3.Output12 = myOut.IsOutputModInvertInSettings(Basics.Output.LS112Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-			aPinsPortA.Mod3.Output13 = myOut.IsOutputModInvertInSettings(Basics.Output.LS113Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-			aPinsPortA.Mod3.Output14 = myOut.IsOutputModInvertInSettings(Basics.Output.LS114Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-			aPinsPortA.Mod3.Output15 = myOut.IsOutputModInvertInSettings(Basics.Output.LS115Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-			aPinsPortA.Mod3.Output16 = myOut.IsOutputModInvertInSettings(Basics.Output.LS116Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output11 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin11, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output12 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin12, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output13 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin13, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output14 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin14, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output15 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin15, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output16 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin16, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
 
-			aPinsPortA.Mod3.Output17 = myOut.IsOutputModInvertInSettings(Basics.Output.LS117Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-			aPinsPortA.Mod3.Output18 = myOut.IsOutputModInvertInSettings(Basics.Output.LS118Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-			aPinsPortA.Mod3.Output19 = myOut.IsOutputModInvertInSettings(Basics.Output.LS119Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-			aPinsPortA.Mod3.Output20 = myOut.IsOutputModInvertInSettings(Basics.Output.LS120Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-			aPinsPortA.Mod3.Output21 = myOut.IsOutputModInvertInSettings(Basics.Output.LS121Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-			aPinsPortA.Mod3.Output22 = myOut.IsOutputModInvertInSettings(Basics.Output.LS122Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output17 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin17, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output18 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin18, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output19 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin19, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output20 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin20, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output21 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin21, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output22 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin22, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
 
-			aPinsPortA.Mod3.Output23 = myOut.IsOutputModInvertInSettings(Basics.Output.LS123Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
-			aPinsPortA.Mod3.Output24 = myOut.IsOutputModInvertInSettings(Basics.Output.LS124Con4, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output23 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin23, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
+			aPinsPortA.Mod3.Output24 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin24, mySMCSettings.OutputsInvert.OutputsOfMod3Con3, mySMCSettings.OutputsInvert.OutputsOfMod3Con4);
 
 
 
 
 
 			// Same mapping as module 1, but reading module 4's Con3/Con4 invert sets.
-			aPinsPortA.Mod4.Output5 = myOut.IsOutputModInvertInSettings(Basics.Output.LS105Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-			aPinsPortA.Mod4.Output6 = myOut.IsOutputModInvertInSettings(Basics.Output.LS106Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-			aPinsPortA.Mod4.Output7 = myOut.IsOutputModInvertInSettings(Basics.Output.LS107Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-			aPinsPortA.Mod4.Output8 = myOut.IsOutputModInvertInSettings(Basics.Output.LS108Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-			aPinsPortA.Mod4.Output9 = myOut.IsOutputModInvertInSettings(Basics.Output.LS109Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-			aPinsPortA.Mod4.Output10 = myOut.IsOutputModInvertInSettings(Basics.Output.LS110Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output5 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin5, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output6 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin6, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output7 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin7, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output8 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin8, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output9 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin9, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output10 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin10, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
 
-			aPinsPortA.Mod4.Output11 = myOut.IsOutputModInvertInSettings(Basics.Output.LS111Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-			aPinsPortA.Mod4.Output12 = myOut.IsOutputModInvertInSettings(Basics.Output.LS112Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-			aPinsPortA.Mod4.Output13 = myOut.IsOutputModInvertInSettings(Basics.Output.LS113Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-			aPinsPortA.Mod4.Output14 = myOut.IsOutputModInvertInSettings(Basics.Output.LS114Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-			aPinsPortA.Mod4.Output15 = myOut.IsOutputModInvertInSettings(Basics.Output.LS115Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-			aPinsPortA.Mod4.Output16 = myOut.IsOutputModInvertInSettings(Basics.Output.LS116Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output11 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin11, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output12 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin12, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output13 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin13, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output14 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin14, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output15 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin15, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output16 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin16, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
 
-			aPinsPortA.Mod4.Output17 = myOut.IsOutputModInvertInSettings(Basics.Output.LS117Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-			aPinsPortA.Mod4.Output18 = myOut.IsOutputModInvertInSettings(Basics.Output.LS118Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-			aPinsPortA.Mod4.Output19 = myOut.IsOutputModInvertInSettings(Basics.Output.LS119Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-			aPinsPortA.Mod4.Output20 = myOut.IsOutputModInvertInSettings(Basics.Output.LS120Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-			aPinsPortA.Mod4.Output21 = myOut.IsOutputModInvertInSettings(Basics.Output.LS121Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-			aPinsPortA.Mod4.Output22 = myOut.IsOutputModInvertInSettings(Basics.Output.LS122Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output17 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin17, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output18 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin18, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output19 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin19, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output20 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin20, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output21 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin21, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output22 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin22, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
 
-			aPinsPortA.Mod4.Output23 = myOut.IsOutputModInvertInSettings(Basics.Output.LS123Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
-			aPinsPortA.Mod4.Output24 = myOut.IsOutputModInvertInSettings(Basics.Output.LS124Con4, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output23 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin23, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
+			aPinsPortA.Mod4.Output24 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin24, mySMCSettings.OutputsInvert.OutputsOfMod4Con3, mySMCSettings.OutputsInvert.OutputsOfMod4Con4);
 
 
 
@@ -246,29 +244,29 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
 			// Same mapping as module 1, but reading module 5's Con3/Con4 invert sets. Adding a
 			// module or an output means adding the matching block or line here, since nothing
 			// loops over the modules.
-			aPinsPortA.Mod5.Output5 = myOut.IsOutputModInvertInSettings(Basics.Output.LS105Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-			aPinsPortA.Mod5.Output6 = myOut.IsOutputModInvertInSettings(Basics.Output.LS106Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-			aPinsPortA.Mod5.Output7 = myOut.IsOutputModInvertInSettings(Basics.Output.LS107Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-			aPinsPortA.Mod5.Output8 = myOut.IsOutputModInvertInSettings(Basics.Output.LS108Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-			aPinsPortA.Mod5.Output9 = myOut.IsOutputModInvertInSettings(Basics.Output.LS109Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-			aPinsPortA.Mod5.Output10 = myOut.IsOutputModInvertInSettings(Basics.Output.LS110Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output5 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin5, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output6 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin6, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output7 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin7, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output8 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin8, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output9 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin9, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output10 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin10, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
 
-			aPinsPortA.Mod5.Output11 = myOut.IsOutputModInvertInSettings(Basics.Output.LS111Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-			aPinsPortA.Mod5.Output12 = myOut.IsOutputModInvertInSettings(Basics.Output.LS112Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-			aPinsPortA.Mod5.Output13 = myOut.IsOutputModInvertInSettings(Basics.Output.LS113Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-			aPinsPortA.Mod5.Output14 = myOut.IsOutputModInvertInSettings(Basics.Output.LS114Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-			aPinsPortA.Mod5.Output15 = myOut.IsOutputModInvertInSettings(Basics.Output.LS115Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-			aPinsPortA.Mod5.Output16 = myOut.IsOutputModInvertInSettings(Basics.Output.LS116Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output11 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin11, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output12 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin12, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output13 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin13, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output14 = myOut.IsOutputModInvertInSettings(Basics.Output.Con3Pin14, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output15 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin15, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output16 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin16, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
 
-			aPinsPortA.Mod5.Output17 = myOut.IsOutputModInvertInSettings(Basics.Output.LS117Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-			aPinsPortA.Mod5.Output18 = myOut.IsOutputModInvertInSettings(Basics.Output.LS118Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-			aPinsPortA.Mod5.Output19 = myOut.IsOutputModInvertInSettings(Basics.Output.LS119Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-			aPinsPortA.Mod5.Output20 = myOut.IsOutputModInvertInSettings(Basics.Output.LS120Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-			aPinsPortA.Mod5.Output21 = myOut.IsOutputModInvertInSettings(Basics.Output.LS121Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-			aPinsPortA.Mod5.Output22 = myOut.IsOutputModInvertInSettings(Basics.Output.LS122Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output17 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin17, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output18 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin18, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output19 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin19, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output20 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin20, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output21 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin21, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output22 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin22, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
 
-			aPinsPortA.Mod5.Output23 = myOut.IsOutputModInvertInSettings(Basics.Output.LS123Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
-			aPinsPortA.Mod5.Output24 = myOut.IsOutputModInvertInSettings(Basics.Output.LS124Con4, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output23 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin23, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
+			aPinsPortA.Mod5.Output24 = myOut.IsOutputModInvertInSettings(Basics.Output.Con4Pin24, mySMCSettings.OutputsInvert.OutputsOfMod5Con3, mySMCSettings.OutputsInvert.OutputsOfMod5Con4);
 		}
 
     }

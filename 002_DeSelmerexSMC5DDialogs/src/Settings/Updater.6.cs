@@ -1,6 +1,5 @@
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Core;
-using De.Selmerex.SMC5D.Static;
 
 namespace De.Selmerex.SMC5D.Dialogs.Settings
 {
@@ -63,41 +62,41 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
 
             var outDirection = new OutputDirection();
 
-            outDirection.SetOutputsInvertToSettings(Output.Output1, aPinsPortA.Output1, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output2, aPinsPortA.Output2, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output3, aPinsPortA.Output3, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output4, aPinsPortA.Output4, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con2Pin1, aPinsPortA.Output1, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con2Pin2, aPinsPortA.Output2, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con2Pin3, aPinsPortA.Output3, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con2Pin4, aPinsPortA.Output4, mySMCSettings);
             // The motor-current output goes through the same inversion routine as the numbered
             // outputs, using the same MotorCurrentInvert flag that was written to
             // MotorCurrent.Invert above, so both places in the settings hold the same value.
-            outDirection.SetOutputsInvertToSettings(Output.MotorCurrent, aPinsPortA.MotorCurrentInvert, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con2Pin8MotorCurrent, aPinsPortA.MotorCurrentInvert, mySMCSettings);
 
             // The base board's extra outputs are read from Mod0 and written with
             // SetOutputsInvertToSettings, the same setter used for Output1 to Output4. For each
             // module the enum runs from Output5 to Output24, which is twenty entries.
-            outDirection.SetOutputsInvertToSettings(Output.Output5, aPinsPortA.Mod0.Output5, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output6, aPinsPortA.Mod0.Output6, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output7, aPinsPortA.Mod0.Output7, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output8, aPinsPortA.Mod0.Output8, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output9, aPinsPortA.Mod0.Output9, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output10, aPinsPortA.Mod0.Output10, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con3Pin5, aPinsPortA.Mod0.Output5, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con3Pin6, aPinsPortA.Mod0.Output6, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con3Pin7, aPinsPortA.Mod0.Output7, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con3Pin8, aPinsPortA.Mod0.Output8, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con3Pin9, aPinsPortA.Mod0.Output9, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con3Pin10, aPinsPortA.Mod0.Output10, mySMCSettings);
 
 
-            outDirection.SetOutputsInvertToSettings(Output.Output11, aPinsPortA.Mod0.Output11, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output12, aPinsPortA.Mod0.Output12, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output13, aPinsPortA.Mod0.Output13, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output14, aPinsPortA.Mod0.Output14, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output15, aPinsPortA.Mod0.Output15, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output16, aPinsPortA.Mod0.Output16, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con3Pin11, aPinsPortA.Mod0.Output11, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con3Pin12, aPinsPortA.Mod0.Output12, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con3Pin13, aPinsPortA.Mod0.Output13, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con3Pin14, aPinsPortA.Mod0.Output14, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con4Pin15, aPinsPortA.Mod0.Output15, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con4Pin16, aPinsPortA.Mod0.Output16, mySMCSettings);
 
-            outDirection.SetOutputsInvertToSettings(Output.Output17, aPinsPortA.Mod0.Output17, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output18, aPinsPortA.Mod0.Output18, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output19, aPinsPortA.Mod0.Output19, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output20, aPinsPortA.Mod0.Output20, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output21, aPinsPortA.Mod0.Output21, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output22, aPinsPortA.Mod0.Output22, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output23, aPinsPortA.Mod0.Output23, mySMCSettings);
-            outDirection.SetOutputsInvertToSettings(Output.Output24, aPinsPortA.Mod0.Output24, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con4Pin17, aPinsPortA.Mod0.Output17, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con4Pin18, aPinsPortA.Mod0.Output18, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con4Pin19, aPinsPortA.Mod0.Output19, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con4Pin20, aPinsPortA.Mod0.Output20, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con4Pin21, aPinsPortA.Mod0.Output21, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con4Pin22, aPinsPortA.Mod0.Output22, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con4Pin23, aPinsPortA.Mod0.Output23, mySMCSettings);
+            outDirection.SetOutputsInvertToSettings(Output.Con4Pin24, aPinsPortA.Mod0.Output24, mySMCSettings);
 
 
 
@@ -105,120 +104,120 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
             // Output5 to Output24, that the base board block above uses. The setter chosen, not
             // the enum value, decides which expansion module a flag is written to, so a copied
             // line must have its setter name changed as well as its Mod property.
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output5, aPinsPortA.Mod1.Output5, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output6, aPinsPortA.Mod1.Output6, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output7, aPinsPortA.Mod1.Output7, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output8, aPinsPortA.Mod1.Output8, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output9, aPinsPortA.Mod1.Output9, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output10, aPinsPortA.Mod1.Output10, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output11, aPinsPortA.Mod1.Output11, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output12, aPinsPortA.Mod1.Output12, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output13, aPinsPortA.Mod1.Output13, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output14, aPinsPortA.Mod1.Output14, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output15, aPinsPortA.Mod1.Output15, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output16, aPinsPortA.Mod1.Output16, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output17, aPinsPortA.Mod1.Output17, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output18, aPinsPortA.Mod1.Output18, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output19, aPinsPortA.Mod1.Output19, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output20, aPinsPortA.Mod1.Output20, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output21, aPinsPortA.Mod1.Output21, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output22, aPinsPortA.Mod1.Output22, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output23, aPinsPortA.Mod1.Output23, mySMCSettings);
-            outDirection.SetMod1OutputsInvertToSettings(Output.Output24, aPinsPortA.Mod1.Output24, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con3Pin5, aPinsPortA.Mod1.Output5, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con3Pin6, aPinsPortA.Mod1.Output6, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con3Pin7, aPinsPortA.Mod1.Output7, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con3Pin8, aPinsPortA.Mod1.Output8, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con3Pin9, aPinsPortA.Mod1.Output9, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con3Pin10, aPinsPortA.Mod1.Output10, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con3Pin11, aPinsPortA.Mod1.Output11, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con3Pin12, aPinsPortA.Mod1.Output12, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con3Pin13, aPinsPortA.Mod1.Output13, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con3Pin14, aPinsPortA.Mod1.Output14, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con4Pin15, aPinsPortA.Mod1.Output15, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con4Pin16, aPinsPortA.Mod1.Output16, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con4Pin17, aPinsPortA.Mod1.Output17, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con4Pin18, aPinsPortA.Mod1.Output18, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con4Pin19, aPinsPortA.Mod1.Output19, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con4Pin20, aPinsPortA.Mod1.Output20, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con4Pin21, aPinsPortA.Mod1.Output21, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con4Pin22, aPinsPortA.Mod1.Output22, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con4Pin23, aPinsPortA.Mod1.Output23, mySMCSettings);
+            outDirection.SetMod1OutputsInvertToSettings(Output.Con4Pin24, aPinsPortA.Mod1.Output24, mySMCSettings);
 
 
 
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output5, aPinsPortA.Mod2.Output5, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output6, aPinsPortA.Mod2.Output6, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output7, aPinsPortA.Mod2.Output7, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output8, aPinsPortA.Mod2.Output8, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output9, aPinsPortA.Mod2.Output9, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output10, aPinsPortA.Mod2.Output10, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output11, aPinsPortA.Mod2.Output11, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output12, aPinsPortA.Mod2.Output12, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output13, aPinsPortA.Mod2.Output13, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output14, aPinsPortA.Mod2.Output14, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output15, aPinsPortA.Mod2.Output15, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output16, aPinsPortA.Mod2.Output16, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output17, aPinsPortA.Mod2.Output17, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output18, aPinsPortA.Mod2.Output18, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output19, aPinsPortA.Mod2.Output19, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output20, aPinsPortA.Mod2.Output20, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output21, aPinsPortA.Mod2.Output21, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output22, aPinsPortA.Mod2.Output22, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output23, aPinsPortA.Mod2.Output23, mySMCSettings);
-            outDirection.SetMod2OutputsInvertToSettings(Output.Output24, aPinsPortA.Mod2.Output24, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con3Pin5, aPinsPortA.Mod2.Output5, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con3Pin6, aPinsPortA.Mod2.Output6, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con3Pin7, aPinsPortA.Mod2.Output7, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con3Pin8, aPinsPortA.Mod2.Output8, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con3Pin9, aPinsPortA.Mod2.Output9, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con3Pin10, aPinsPortA.Mod2.Output10, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con3Pin11, aPinsPortA.Mod2.Output11, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con3Pin12, aPinsPortA.Mod2.Output12, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con3Pin13, aPinsPortA.Mod2.Output13, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con3Pin14, aPinsPortA.Mod2.Output14, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con4Pin15, aPinsPortA.Mod2.Output15, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con4Pin16, aPinsPortA.Mod2.Output16, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con4Pin17, aPinsPortA.Mod2.Output17, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con4Pin18, aPinsPortA.Mod2.Output18, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con4Pin19, aPinsPortA.Mod2.Output19, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con4Pin20, aPinsPortA.Mod2.Output20, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con4Pin21, aPinsPortA.Mod2.Output21, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con4Pin22, aPinsPortA.Mod2.Output22, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con4Pin23, aPinsPortA.Mod2.Output23, mySMCSettings);
+            outDirection.SetMod2OutputsInvertToSettings(Output.Con4Pin24, aPinsPortA.Mod2.Output24, mySMCSettings);
 
 
 
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output5, aPinsPortA.Mod3.Output5, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output6, aPinsPortA.Mod3.Output6, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output7, aPinsPortA.Mod3.Output7, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output8, aPinsPortA.Mod3.Output8, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output9, aPinsPortA.Mod3.Output9, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output10, aPinsPortA.Mod3.Output10, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con3Pin5, aPinsPortA.Mod3.Output5, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con3Pin6, aPinsPortA.Mod3.Output6, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con3Pin7, aPinsPortA.Mod3.Output7, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con3Pin8, aPinsPortA.Mod3.Output8, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con3Pin9, aPinsPortA.Mod3.Output9, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con3Pin10, aPinsPortA.Mod3.Output10, mySMCSettings);
 
 
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output11, aPinsPortA.Mod3.Output11, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output12, aPinsPortA.Mod3.Output12, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output13, aPinsPortA.Mod3.Output13, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output14, aPinsPortA.Mod3.Output14, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output15, aPinsPortA.Mod3.Output15, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output16, aPinsPortA.Mod3.Output16, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output17, aPinsPortA.Mod3.Output17, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output18, aPinsPortA.Mod3.Output18, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output19, aPinsPortA.Mod3.Output19, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output20, aPinsPortA.Mod3.Output20, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output21, aPinsPortA.Mod3.Output21, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output22, aPinsPortA.Mod3.Output22, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output23, aPinsPortA.Mod3.Output23, mySMCSettings);
-            outDirection.SetMod3OutputsInvertToSettings(Output.Output24, aPinsPortA.Mod3.Output24, mySMCSettings);
-
-
-
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output5, aPinsPortA.Mod4.Output5, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output6, aPinsPortA.Mod4.Output6, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output7, aPinsPortA.Mod4.Output7, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output8, aPinsPortA.Mod4.Output8, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output9, aPinsPortA.Mod4.Output9, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output10, aPinsPortA.Mod4.Output10, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output11, aPinsPortA.Mod4.Output11, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output12, aPinsPortA.Mod4.Output12, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output13, aPinsPortA.Mod4.Output13, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output14, aPinsPortA.Mod4.Output14, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output15, aPinsPortA.Mod4.Output15, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output16, aPinsPortA.Mod4.Output16, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output17, aPinsPortA.Mod4.Output17, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output18, aPinsPortA.Mod4.Output18, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output19, aPinsPortA.Mod4.Output19, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output20, aPinsPortA.Mod4.Output20, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output21, aPinsPortA.Mod4.Output21, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output22, aPinsPortA.Mod4.Output22, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output23, aPinsPortA.Mod4.Output23, mySMCSettings);
-            outDirection.SetMod4OutputsInvertToSettings(Output.Output24, aPinsPortA.Mod4.Output24, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con3Pin11, aPinsPortA.Mod3.Output11, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con3Pin12, aPinsPortA.Mod3.Output12, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con3Pin13, aPinsPortA.Mod3.Output13, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con3Pin14, aPinsPortA.Mod3.Output14, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con4Pin15, aPinsPortA.Mod3.Output15, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con4Pin16, aPinsPortA.Mod3.Output16, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con4Pin17, aPinsPortA.Mod3.Output17, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con4Pin18, aPinsPortA.Mod3.Output18, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con4Pin19, aPinsPortA.Mod3.Output19, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con4Pin20, aPinsPortA.Mod3.Output20, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con4Pin21, aPinsPortA.Mod3.Output21, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con4Pin22, aPinsPortA.Mod3.Output22, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con4Pin23, aPinsPortA.Mod3.Output23, mySMCSettings);
+            outDirection.SetMod3OutputsInvertToSettings(Output.Con4Pin24, aPinsPortA.Mod3.Output24, mySMCSettings);
 
 
 
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output5, aPinsPortA.Mod5.Output5, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output6, aPinsPortA.Mod5.Output6, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output7, aPinsPortA.Mod5.Output7, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output8, aPinsPortA.Mod5.Output8, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output9, aPinsPortA.Mod5.Output9, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output10, aPinsPortA.Mod5.Output10, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output11, aPinsPortA.Mod5.Output11, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output12, aPinsPortA.Mod5.Output12, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output13, aPinsPortA.Mod5.Output13, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output14, aPinsPortA.Mod5.Output14, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output15, aPinsPortA.Mod5.Output15, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output16, aPinsPortA.Mod5.Output16, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output17, aPinsPortA.Mod5.Output17, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output18, aPinsPortA.Mod5.Output18, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output19, aPinsPortA.Mod5.Output19, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output20, aPinsPortA.Mod5.Output20, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output21, aPinsPortA.Mod5.Output21, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output22, aPinsPortA.Mod5.Output22, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output23, aPinsPortA.Mod5.Output23, mySMCSettings);
-            outDirection.SetMod5OutputsInvertToSettings(Output.Output24, aPinsPortA.Mod5.Output24, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con3Pin5, aPinsPortA.Mod4.Output5, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con3Pin6, aPinsPortA.Mod4.Output6, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con3Pin7, aPinsPortA.Mod4.Output7, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con3Pin8, aPinsPortA.Mod4.Output8, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con3Pin9, aPinsPortA.Mod4.Output9, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con3Pin10, aPinsPortA.Mod4.Output10, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con3Pin11, aPinsPortA.Mod4.Output11, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con3Pin12, aPinsPortA.Mod4.Output12, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con3Pin13, aPinsPortA.Mod4.Output13, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con3Pin14, aPinsPortA.Mod4.Output14, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con4Pin15, aPinsPortA.Mod4.Output15, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con4Pin16, aPinsPortA.Mod4.Output16, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con4Pin17, aPinsPortA.Mod4.Output17, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con4Pin18, aPinsPortA.Mod4.Output18, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con4Pin19, aPinsPortA.Mod4.Output19, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con4Pin20, aPinsPortA.Mod4.Output20, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con4Pin21, aPinsPortA.Mod4.Output21, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con4Pin22, aPinsPortA.Mod4.Output22, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con4Pin23, aPinsPortA.Mod4.Output23, mySMCSettings);
+            outDirection.SetMod4OutputsInvertToSettings(Output.Con4Pin24, aPinsPortA.Mod4.Output24, mySMCSettings);
+
+
+
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con3Pin5, aPinsPortA.Mod5.Output5, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con3Pin6, aPinsPortA.Mod5.Output6, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con3Pin7, aPinsPortA.Mod5.Output7, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con3Pin8, aPinsPortA.Mod5.Output8, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con3Pin9, aPinsPortA.Mod5.Output9, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con3Pin10, aPinsPortA.Mod5.Output10, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con3Pin11, aPinsPortA.Mod5.Output11, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con3Pin12, aPinsPortA.Mod5.Output12, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con3Pin13, aPinsPortA.Mod5.Output13, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con3Pin14, aPinsPortA.Mod5.Output14, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con4Pin15, aPinsPortA.Mod5.Output15, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con4Pin16, aPinsPortA.Mod5.Output16, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con4Pin17, aPinsPortA.Mod5.Output17, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con4Pin18, aPinsPortA.Mod5.Output18, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con4Pin19, aPinsPortA.Mod5.Output19, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con4Pin20, aPinsPortA.Mod5.Output20, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con4Pin21, aPinsPortA.Mod5.Output21, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con4Pin22, aPinsPortA.Mod5.Output22, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con4Pin23, aPinsPortA.Mod5.Output23, mySMCSettings);
+            outDirection.SetMod5OutputsInvertToSettings(Output.Con4Pin24, aPinsPortA.Mod5.Output24, mySMCSettings);
 
             // Runs only after every field above has been copied, so the init and reference
             // structures are built from the complete set of dialog values; moving these calls

@@ -135,10 +135,10 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
 			// editor's previous Type in place.
 			switch (this.mySMCSettings.Vacuum.VType)
 			{
-				case VacuumSettings.VacuumType.ePlatform: aVacuum.Type = 0; break;
-				case VacuumSettings.VacuumType.eSpindle: aVacuum.Type = 1; break;
-				case VacuumSettings.VacuumType.eBoard: aVacuum.Type = 2; break;
-				case VacuumSettings.VacuumType.eSpindle_in: aVacuum.Type = 3; break;
+				case VacuumSettings.VacuumType.Variable: aVacuum.Type = 0; break;
+				case VacuumSettings.VacuumType.IfInArea: aVacuum.Type = 1; break;
+				case VacuumSettings.VacuumType.Permanently: aVacuum.Type = 2; break;
+				case VacuumSettings.VacuumType.PermanentlyIfInArea: aVacuum.Type = 3; break;
 			}
 			aVacuum.Module = this.mySMCSettings.Vacuum.Mod;
 			aVacuum.SetAreas(this.mySMCSettings.Vacuum.VacuumArea);
@@ -154,10 +154,10 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
 			// An index outside 0 to 3 matches no case and keeps the stored VType unchanged.
 			switch (aVacuum.Type)
 			{
-				case 0: this.mySMCSettings.Vacuum.VType = VacuumSettings.VacuumType.ePlatform; break;
-				case 1: this.mySMCSettings.Vacuum.VType = VacuumSettings.VacuumType.eSpindle; break;
-				case 2: this.mySMCSettings.Vacuum.VType = VacuumSettings.VacuumType.eBoard; break;
-				case 3: this.mySMCSettings.Vacuum.VType = VacuumSettings.VacuumType.eSpindle_in; break;
+				case 0: this.mySMCSettings.Vacuum.VType = VacuumSettings.VacuumType.Variable; break;
+				case 1: this.mySMCSettings.Vacuum.VType = VacuumSettings.VacuumType.IfInArea; break;
+				case 2: this.mySMCSettings.Vacuum.VType = VacuumSettings.VacuumType.Permanently; break;
+				case 3: this.mySMCSettings.Vacuum.VType = VacuumSettings.VacuumType.PermanentlyIfInArea; break;
 			}
 			// Areas are taken as a whole from the editor and replace the stored area set in one
 			// step.

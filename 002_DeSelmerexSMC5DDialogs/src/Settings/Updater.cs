@@ -5,7 +5,7 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings
     /// <summary>
     /// Klasse zum Aktualisieren der Controls des Programms mit SMC5dSettings
     /// </summary>
-    public class Updater
+    public partial class Updater
     {
         /// <summary>
         /// Controller settings that this updater reads and writes; the program settings are passed

@@ -183,7 +183,7 @@ namespace De.Selmerex.Editor.Edit
 			}
 
 			// Auf Up und Down Vektor prüfen und diesen auf Up setzen
-			if (myPolygonList.List.Count > 0 && myPolygonList.GetDimension() == Dimension._2D)
+			if (myPolygonList.List.Count > 0 && myPolygonList.GetDimension() == Dimension.Level2D)
 			{
 				Polygon LStartPolygon = new Polygon(myPolygonList.List[0]);
 				if (LStartPolygon.IsDown())

@@ -19,7 +19,7 @@ namespace De.Selmerex.Editor.Edit {
         /// Only vector drawings are split; any other dimension leaves the list untouched.
         /// </summary>
         public void Split() {
-            if (myCncEditor.GetVectors().GetDimension() == Dimension.Vector) {
+            if (myCncEditor.GetVectors().GetDimension() == Dimension.Level2D) {
                 new De.Selmerex.Utility.Formulary.Split();
                 Polygon aOld = null;
                 bool aChanged = false;

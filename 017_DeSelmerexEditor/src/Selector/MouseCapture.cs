@@ -47,7 +47,7 @@ namespace De.Selmerex.Editor.Selector
         /// </summary>
         public void UpdateCursorLook()
         {
-            myCncEditor.View.CursorLook.Look = myMouseCapture ? View.CursorLook.LookType.Active : View.CursorLook.LookType.Default;
+            myCncEditor.View.CursorLook.Look = myMouseCapture ? View.CursorLook.LookType.SelectCursor : View.CursorLook.LookType.DefaultCursor;
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using De.Selmerex.Utility.Formulary;
 using De.Selmerex.Utility.CNC;
 using De.Selmerex.Utility;
-using De.Selmerex.Utility.MetaImage;
 using De.Selmerex.Editor.Settings;
 
 namespace De.Selmerex.Editor.Selector

@@ -1,11 +1,9 @@
 using System;
 using De.Selmerex.Utility.CNC;
-using De.Selmerex.Utility.Drawing;
 using De.Selmerex.Utility.Formulary;
 using De.Selmerex.Editor.View;
 using De.Selmerex.Editor.Settings;
 using PointD = De.Selmerex.Utility.Formulary.PointD;
-using Vector3 = De.Selmerex.Utility.Drawing.Vector3;
 
 namespace De.Selmerex.Editor.Selector {
 
@@ -117,7 +115,7 @@ namespace De.Selmerex.Editor.Selector {
     /// </summary>
     private double GetFang() {
       var lScreenOriginY = Math.Abs( myCncEditor.Calculation.GetNumberXFromScreenToFile( myCncEditor.Settings.Unit, (float)myCncEditor.Settings.Factor.X, 0 ) );
-      var right = Math.Abs( myCncEditor.Calculation.GetNumberXFromScreenToFile( myCncEditor.Settings.Unit, (float)myCncEditor.Settings.Factor.X, C_Fang ) );
+      var right = Math.Abs( myCncEditor.Calculation.GetNumberXFromScreenToFile( myCncEditor.Settings.Unit, (float)myCncEditor.Settings.Factor.X, (int)C_Fang ) );
       right -= lScreenOriginY;
       right = Math.Abs( right );
       if ( right < C_Fang )

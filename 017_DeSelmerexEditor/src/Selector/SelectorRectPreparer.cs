@@ -26,7 +26,7 @@ namespace De.Selmerex.Editor.Selector
         /// </summary>
         public Utility.CNC.PolygonList SelectedVectorList { get; protected set; } = new Utility.CNC.PolygonList();
         public Utility.CNC.PolygonList SelectedRadiusVectorList { get; protected set; } = new Utility.CNC.PolygonList();
-        public Utility.CNC.PolygonList SelectedDrillList { get; protected set; } = new Utility.CNC.PolygonList(Utility.CNC.Dimension.X);
+        public Utility.CNC.PolygonList SelectedDrillList { get; protected set; } = new Utility.CNC.PolygonList(Utility.CNC.Dimension.Level2D);
         private Utility.Formulary.PointD myStartMousePosition = new Utility.Formulary.PointD(0, 0);
         public SelectorRectPreparer(CncEditor aCncEditor)
         {
@@ -514,7 +514,7 @@ namespace De.Selmerex.Editor.Selector
             myMoveModus = false; myRotateModus = false;
 
             mySelectorPoint.Reset();
-            SelectedDrillList = new Utility.CNC.PolygonList(Utility.CNC.Dimension.X);
+            SelectedDrillList = new Utility.CNC.PolygonList(Utility.CNC.Dimension.Level2D);
             SelectedVectorList = new Utility.CNC.PolygonList(myCncEditor.GetVectors().GetDimension());
             // The radius list takes its dimension from the vector list, not from the radius list.
             SelectedRadiusVectorList = new Utility.CNC.PolygonList(myCncEditor.GetVectors().GetDimension());

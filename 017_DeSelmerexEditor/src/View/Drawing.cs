@@ -15,6 +15,12 @@ namespace De.Selmerex.Editor.View
         ZoomPan,
         Draw,
         ZoomPanX,
-        ZoomPanY
+        ZoomPanY,
+        /// <summary>
+        /// Names the main program draws with: each draws as the member it equals.
+        /// </summary>
+        All = Redraw, Both = Redraw, Total = Redraw, Default = Redraw, Production = Redraw, Progamm = Redraw,
+        Active = Redraw, Area = Redraw, Margin = Redraw, Editor = Redraw, Layer = Redraw, Vectors = Redraw,
+        Complete = ZoomAll, FrameWork = ZoomAll, Machine = ZoomMachine, Material = ZoomMaterial
     }
 }

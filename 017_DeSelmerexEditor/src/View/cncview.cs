@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using De.Selmerex.Editor.Selector;
 using De.Selmerex.Editor.Selector.Drawing;
 using De.Selmerex.Editor.View.Basics;
-using De.Selmerex.Editor.View.Execute;
 using De.Selmerex.Editor.View.Symbols;
 using De.Selmerex.SMC5D.Settings.Laser;
 using De.Selmerex.Utility;
@@ -647,7 +646,7 @@ namespace De.Selmerex.Editor.View
 
         public void Draw()
         {
-            Draw(myCncEditor.Calculation.Type);
+            Draw((Drawing)myCncEditor.Calculation.Type);
         }
 
         /// <summary>
@@ -658,12 +657,12 @@ namespace De.Selmerex.Editor.View
         {
             if (!myCncEditor.GetVectors().IsData() && !myCncEditor.GetDrills().IsData())
             {
-                myCncEditor.Calculation.Type = Formulary.Calculation.ZoomType.Machine;
+                myCncEditor.Calculation.Type = Utility.Formulary.Calculation.ZoomType.ZoomMachine;
                 SetMaxMinMachine();
             }
             else
             {
-                myCncEditor.Calculation.Type = Formulary.Calculation.ZoomType.Fit;
+                myCncEditor.Calculation.Type = Utility.Formulary.Calculation.ZoomType.ZoomAll;
                 myCncEditor.Calculation.SetDrawMaxMinXY(myCncEditor.GetVectors(), myCncEditor.GetDrills(), myCncEditor.Settings.Unit, myCncEditor.Settings.Factor.GetSelectedFactor());
             }
         }
@@ -672,14 +671,14 @@ namespace De.Selmerex.Editor.View
             #region Draw()
             switch (aDrawing)
             {
-                case Drawing.ZoomWindow: myCncEditor.Calculation.Type = Formulary.Calculation.ZoomType.Window;
+                case Drawing.ZoomWindow: myCncEditor.Calculation.Type = Utility.Formulary.Calculation.ZoomType.ZoomWindow;
                     StartRedrawAsync();
                     break;
 
                 case Drawing.Redraw: StartRedrawAsync();
                     break;
 
-                case Drawing.ZoomAll: myCncEditor.Calculation.Type = Formulary.Calculation.ZoomType.Fit;
+                case Drawing.ZoomAll: myCncEditor.Calculation.Type = Utility.Formulary.Calculation.ZoomType.ZoomAll;
                     {
                         // ZoomAll checks the list counts, while SetEmpty uses IsData; both fall
                         // back to the machine area when nothing is loaded.
@@ -691,24 +690,24 @@ namespace De.Selmerex.Editor.View
                     StartRedrawAsync();
                     break;
 
-                case Drawing.ZoomMachine: myCncEditor.Calculation.Type = Formulary.Calculation.ZoomType.Machine;
+                case Drawing.ZoomMachine: myCncEditor.Calculation.Type = Utility.Formulary.Calculation.ZoomType.ZoomMachine;
                     SetMaxMinMachine();
                     StartRedrawAsync();
                     break;
 
-                case Drawing.ZoomMaterial: myCncEditor.Calculation.Type = Formulary.Calculation.ZoomType.Material;
+                case Drawing.ZoomMaterial: myCncEditor.Calculation.Type = Utility.Formulary.Calculation.ZoomType.ZoomMaterial;
                     SetMaxMinMaterial();
                     StartRedrawAsync();
                     break;
 
-                case Drawing.ZoomPlus: myCncEditor.Calculation.Type = Formulary.Calculation.ZoomType.Plus;
+                case Drawing.ZoomPlus: myCncEditor.Calculation.Type = Utility.Formulary.Calculation.ZoomType.ZoomPlus;
                     // Zoom in and out centre on the middle of the picture box; the integer
                     // division rounds an odd width down.
                     SetCentreDraw(new Point(myCncEditor.PictureBox.Size.Width / 2, myCncEditor.PictureBox.Size.Height / 2));
                     StartRedrawAsync();
                     break;
 
-                case Drawing.ZoomMinus: myCncEditor.Calculation.Type = Formulary.Calculation.ZoomType.Minus;
+                case Drawing.ZoomMinus: myCncEditor.Calculation.Type = Utility.Formulary.Calculation.ZoomType.ZoomMinus;
                     SetCentreDraw(new Point(myCncEditor.PictureBox.Size.Width / 2, myCncEditor.PictureBox.Size.Height / 2));
                     StartRedrawAsync();
                     break;
@@ -735,9 +734,9 @@ namespace De.Selmerex.Editor.View
             }
         }
 
-        public void Draw(Formulary.Calculation.ZoomType aDrawing, PointF aCentre)
+        public void Draw(Drawing aDrawing, PointF aCentre)
         {
-            myCncEditor.Calculation.Type = aDrawing;
+            myCncEditor.Calculation.Type = (Utility.Formulary.Calculation.ZoomType)aDrawing;
             SetCentreDraw(aCentre);
             StartRedrawAsync();
         }

@@ -31,5 +31,16 @@ namespace De.Selmerex.NorraRia.Entries
 		public AEntry()
 		{
 		}
+
+		/// <summary>
+		/// The form cut to a rounded rectangle; where there is no Gdi32 (not Windows) the form stays
+		/// rectangular (null).
+		/// </summary>
+		protected System.Drawing.Region GetRoundRegion()
+		{
+			return Environment.OSVersion.Platform == PlatformID.Win32NT
+				? System.Drawing.Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, this.BitmapRoundSize, this.BitmapRoundSize))
+				: null;
+		}
 	}
 }

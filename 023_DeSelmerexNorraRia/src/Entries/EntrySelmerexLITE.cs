@@ -24,7 +24,7 @@ namespace De.Selmerex.NorraRia.Entries
 			FormBorderStyle = FormBorderStyle.None;
 			// Must run after InitializeComponent, which sets the 800 by 600 size. With the default
 			// of 30, each corner is cut by an ellipse 30 pixels across.
-			Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, this.BitmapRoundSize, this.BitmapRoundSize));
+			Region = GetRoundRegion();
 		}
 
 		protected override void Dispose( bool disposing )

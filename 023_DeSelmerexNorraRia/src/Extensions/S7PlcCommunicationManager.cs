@@ -433,7 +433,7 @@ namespace De.Selmerex.NorraRia.Extensions
 			{
 				switch (fieldType)
 				{
-					case S7FieldType.BOOL:
+					case S7FieldType.Bool:
 						// Handle both "1"/"0" and "true"/"false" formats
 						if (bool.TryParse(value, out bool boolVal))
 							return boolVal;
@@ -442,12 +442,12 @@ namespace De.Selmerex.NorraRia.Extensions
 						if (value == "0") return false;
 						return null;
 
-					case S7FieldType.BYTE:
+					case S7FieldType.Byte:
 						if (byte.TryParse(value, out byte byteVal))
 							return byteVal;
 						return null;
 
-					case S7FieldType.INT:
+					case S7FieldType.Int:
 						if (short.TryParse(value, out short intVal))
 							return intVal;
 						// Values outside the short range are narrowed by an unchecked cast and
@@ -456,7 +456,7 @@ namespace De.Selmerex.NorraRia.Extensions
 							return (short)intVal2;
 						return null;
 
-					case S7FieldType.REAL:
+					case S7FieldType.Real:
 						// Commas are replaced first so "1,5" and "1.5" both parse to 1.5 under
 						// invariant culture.
 						if (float.TryParse(value.Replace(',', '.'),
@@ -466,11 +466,11 @@ namespace De.Selmerex.NorraRia.Extensions
 							return realVal;
 						return null;
 
-					case S7FieldType.CHAR:
+					case S7FieldType.Char:
 						// Only the first character is sent; the rest of the string is dropped.
 						return value.Length > 0 ? value[0] : '\0';
 
-					case S7FieldType.STRING:
+					case S7FieldType.String:
 						return value;
 
 					default:

@@ -52,7 +52,7 @@ namespace De.Selmerex.NorraRia.SMC5D
         private enum Status { None, First, Last, Both };
         private Status myStatus;
         private int myIndex;
-        private Utility.Formulary.VectorExtend myVectorExtend = new Utility.Formulary.VectorExtend();
+        private VectorExtend myVectorExtend = new VectorExtend();
 
         public LaserEngravingArea(NorraRiaApp aParent)
         {
@@ -221,21 +221,21 @@ namespace De.Selmerex.NorraRia.SMC5D
                 thePolygonOld.X = (float)myVectorExtend.NewFirst.X;
                 thePolygonOld.Y = (float)myVectorExtend.NewFirst.Y;
                 thePolygonOld.Commands = Utility.Formulary.BitNr.Reset(
-                    (UInt32)Utility.CNC.Polygon.E_Command.down, thePolygonOld.Commands);
+                    (UInt32)Utility.CNC.Commands.Down, thePolygonOld.Commands);
                 thePolygonOld.SpindleSpeed = 0;
                 // Three raised points with zero spindle speed are inserted: the extended start,
                 // the original start, and the extended end after the new point.
                 aPolygonList.List.Insert(myIndex, thePolygonOld.ToByteArray());
 
                 thePolygonOldClone.Commands = Utility.Formulary.BitNr.Reset(
-                    (UInt32)Utility.CNC.Polygon.E_Command.down, thePolygonOld.Commands);
+                    (UInt32)Utility.CNC.Commands.Down, thePolygonOld.Commands);
                 thePolygonOldClone.SpindleSpeed = 0;
                 aPolygonList.List.Insert(myIndex + 1, thePolygonOldClone.ToByteArray());
 
                 thePolygonNew.X = (float)myVectorExtend.NewLast.X;
                 thePolygonNew.Y = (float)myVectorExtend.NewLast.Y;
                 thePolygonNew.Commands = Utility.Formulary.BitNr.Reset(
-                    (UInt32)Utility.CNC.Polygon.E_Command.down, thePolygonNew.Commands);
+                    (UInt32)Utility.CNC.Commands.Down, thePolygonNew.Commands);
                 thePolygonNew.SpindleSpeed = 0;
                 aPolygonList.List.Insert(aIndex + 3, thePolygonNew.ToByteArray());
 
@@ -272,7 +272,7 @@ namespace De.Selmerex.NorraRia.SMC5D
                 if (theSet)
                 {
                     thePolygonOld.Commands = Utility.Formulary.BitNr.Reset(
-                        (UInt32)Utility.CNC.Polygon.E_Command.down, thePolygonOld.Commands);
+                        (UInt32)Utility.CNC.Commands.Down, thePolygonOld.Commands);
                     thePolygonOld.SpindleSpeed = 0;
                     thePolygonOld.SetUp();
                     aPolygonList.List.Insert(aIndex - 1, thePolygonOld.ToByteArray());
@@ -311,7 +311,7 @@ namespace De.Selmerex.NorraRia.SMC5D
             if (theSet)
             {
                 thePolygonNew.Commands = Utility.Formulary.BitNr.Reset(
-                    (UInt32)Utility.CNC.Polygon.E_Command.down, thePolygonNew.Commands);
+                    (UInt32)Utility.CNC.Commands.Down, thePolygonNew.Commands);
                 thePolygonNew.SpindleSpeed = 0;
                 thePolygonNew.SetUp();
                 aPolygonList.List.Insert(aIndex + 1, thePolygonNew.ToByteArray());
@@ -543,7 +543,7 @@ namespace De.Selmerex.NorraRia.SMC5D
                         {
                             I_Runtime theI_Runtime = (I_Runtime)myObject;
                             // Pause is forwarded only while the object reports the running status.
-                            if (theI_Runtime.Status == De.Selmerex.SMC5D.Basics.SMCStatus.ERROR_STATUS_RUNNENDE)
+                            if (theI_Runtime.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Error)
                                 theI_Runtime.Pause();
                         }
                         this.myAfterEndDialogStatusDefault = true;
@@ -555,7 +555,7 @@ namespace De.Selmerex.NorraRia.SMC5D
                             I_Runtime theI_Runtime = (I_Runtime)myObject;
                             // Wait is forwarded only while running and when RunName equals
                             // "RunName"; the object is then cast to JobExe.
-                            if (theI_Runtime.Status == De.Selmerex.SMC5D.Basics.SMCStatus.ERROR_STATUS_RUNNENDE
+                            if (theI_Runtime.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Error
                                 && theI_Runtime.RunName == "RunName")
                             {
                                 ((Mill.JobExe)this.myObject).Wait((int)aObject);
@@ -565,7 +565,7 @@ namespace De.Selmerex.NorraRia.SMC5D
 
                     case C_IsRun:
                         if (myObject != null
-                            && ((I_Runtime)myObject).Status == SMCStatus.ERROR_STATUS_RUNNENDE)
+                            && ((I_Runtime)myObject).Status == SMCStatus.Error)
                         {
                             return true;
                         }
@@ -577,7 +577,7 @@ namespace De.Selmerex.NorraRia.SMC5D
                         if (myObject != null)
                         {
                             I_Runtime theI_Runtime = (I_Runtime)myObject;
-                            if (theI_Runtime.Status == SMCStatus.ERROR_STATUS_RUNNENDE)
+                            if (theI_Runtime.Status == SMCStatus.Error)
                             {
                                 theI_Runtime.Check();
                                 myParent.RunDialogStatus(theI_Runtime.LockDialog);

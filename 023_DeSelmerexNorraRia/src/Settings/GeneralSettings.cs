@@ -63,6 +63,7 @@ namespace De.Selmerex.NorraRia.Settings
         ButtonSettings myFreeButton8Settings = new ButtonSettings();
 
         RepeatToolMeasurementSettings myRepeatToolMeasurementSettings = new RepeatToolMeasurementSettings();
+        AutomaticallyMeasureXYZSettings myAutomaticallyMeasureXYZSettings = new AutomaticallyMeasureXYZSettings();
 
         EthernetSafetySettings myEthernetSecurySettings = new EthernetSafetySettings();
         /// <summary>
@@ -226,6 +227,7 @@ namespace De.Selmerex.NorraRia.Settings
         public ButtonSettings FreeButton8Settings { get => myFreeButton8Settings; set => myFreeButton8Settings = value; }
 
         public RepeatToolMeasurementSettings RepeatToolMeasurement { get => myRepeatToolMeasurementSettings; set => myRepeatToolMeasurementSettings = value; }
+        public AutomaticallyMeasureXYZSettings AutomaticallyMeasureXYZ { get => myAutomaticallyMeasureXYZSettings; set => myAutomaticallyMeasureXYZSettings = value; }
 
         public EthernetSafetySettings EthernetSecury { get => myEthernetSecurySettings; set => myEthernetSecurySettings = value; }
 

@@ -1,4 +1,3 @@
-using De.Selmerex.Utility.Setup;
 using System.Windows.Forms;
 
 namespace De.Selmerex.NorraRia.Settings

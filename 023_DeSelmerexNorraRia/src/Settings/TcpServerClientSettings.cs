@@ -662,12 +662,12 @@ namespace De.Selmerex.NorraRia.Settings
                             if (link != null && link.DataChannel != null)
                             {
                                 // A coil is always read, even when the channel is a send command.
-                                if (modbusSetting.Type == DataFilterModbusSettings.DataType.Coil)
+                                if (modbusSetting.Type == DataFilterModbusSettings.DataType.Coils)
                                 {
                                     requestToSend = ModbusMessageBuilder.BuildReadCoilsRequest(modbusSetting.TransactionId, 1, modbusSetting.StartAddress, modbusSetting.Count);
                                     sendingFilterIndex = currentModbusFilterIndex;
                                 }
-                                else if (modbusSetting.Type == DataFilterModbusSettings.DataType.HoldingRegister)
+                                else if (modbusSetting.Type == DataFilterModbusSettings.DataType.HoldingRegisters)
                                 {
                                     // For a send channel, the registers are written only when the
                                     // transmission rule says so; otherwise the filter is passed

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using De.Selmerex.SMC5D;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Settings;
-using De.Selmerex.SMC5D.Status;
 using De.Selmerex.Utility.CNC;
 
 #endregion
@@ -115,9 +114,9 @@ using De.Selmerex.Utility.CNC;
         {
           if (aToolProperty.Relay != 0)
           {
-            Switch aSwitch = new Switch(aConnector);
+            De.Selmerex.SMC5D.Basics.Switch aSwitch = new De.Selmerex.SMC5D.Basics.Switch(aConnector);
             // The relay number is cast straight to an Output pin on the SMC5D module.
-            aSwitch.SetPin((Output)aToolProperty.Relay, Module.SMC5D, aOn);
+            aSwitch.SetPin((Output)aToolProperty.Relay, Module.SMC5DMod0InOut, aOn);
           }
         }
       }

@@ -44,7 +44,7 @@ namespace De.Selmerex.NorraRia.View3d
                 {
                     ToolPathDataEx theToolPathDataEx = new ToolPathDataEx();
                     theToolPathDataEx.ToolPathData = theToolPathDataRadius;
-                    theToolPathDataEx.ToolPathVisibleElement = ToolPathVisibleElement.Both;
+                    theToolPathDataEx.ToolPathVisibleElement = ToolPathVisibleElement.All;
                     theResult.Add(theToolPathDataEx);
                 }
             }
@@ -69,7 +69,7 @@ namespace De.Selmerex.NorraRia.View3d
         List<ToolPathData> CreateToolPathData (SMC5D.Mill.ZeroZ aZeroZ ,bool aRadius, int aArgbLineColor, int aArgbPosColor, bool aDdToLayers)
         {
             // 3D-Vectors
-            if (myParent.Document.CncEditor.GetVectors().GetDimension() != Dimension.Plane)
+            if (myParent.Document.CncEditor.GetVectors().GetDimension() != Dimension.Level2D)
             {
                 // Alle Txx nach vectors suchen
                 SMC5D.Mill.TSequence theTSequence = new SMC5D.Mill.TSequence(myParent);

@@ -23,7 +23,8 @@ namespace De.Selmerex.SMC5D.Settings
         [XmlEnum("4")]
         SMC5D = 4,
         [XmlEnum("5")]
-        None = 5
+        None = 5,
+        SMC_P = 6
     }
 
     public enum AAxisUnit

@@ -1,4 +1,3 @@
-using De.Selmerex.Editor.Language;
 using De.Selmerex.Editor.View.Extras;
 using System;
 using System.Drawing;

@@ -64,8 +64,8 @@ namespace De.Selmerex.Editor.View.Basics
         private Point GetStartPositionScreen()
         {
             return myCncEditor.Calculation.GetPointFromMMToScreen(
-                myCncEditor.Settings.AutoTool.StartPosition.X, 
-                myCncEditor.Settings.AutoTool.StartPosition.Y
+                (double)myCncEditor.Settings.AutoTool.StartPosition.X, 
+                (double)myCncEditor.Settings.AutoTool.StartPosition.Y
             );
         }
 
@@ -76,8 +76,8 @@ namespace De.Selmerex.Editor.View.Basics
         private Point DrawDashedLines(Graphics aGraphics, Pen aPen, Point aScreenFirst)
         {
             PointD actualPoint = new PointD(
-                myCncEditor.Settings.AutoTool.StartPosition.X, 
-                myCncEditor.Settings.AutoTool.StartPosition.Y
+                (double)myCncEditor.Settings.AutoTool.StartPosition.X, 
+                (double)myCncEditor.Settings.AutoTool.StartPosition.Y
             );
 
             Point screenLast = aScreenFirst;
@@ -149,8 +149,8 @@ namespace De.Selmerex.Editor.View.Basics
         private void DrawToolHolders(Graphics aGraphics, Font aDrawFont, SolidBrush aDrawBrush)
         {
             PointD actualPoint = new PointD(
-                myCncEditor.Settings.AutoTool.StartPosition.X, 
-                myCncEditor.Settings.AutoTool.StartPosition.Y
+                (double)myCncEditor.Settings.AutoTool.StartPosition.X, 
+                (double)myCncEditor.Settings.AutoTool.StartPosition.Y
             );
 
             // With T0 in use, the first holder is tool 0; otherwise numbering starts at 1, so

@@ -75,7 +75,7 @@ namespace De.Selmerex.Editor.View.Basics
             // Crosses use the vector data rather than the drill list, and only when it was loaded
             // from DIN 66025.
             if (myCncEditor.Settings.View.ViewPointsAsCrossesDIN66025 && 
-                myCncEditor.GetVectors().DataFrom == DataFrom.DIN66025)
+                myCncEditor.GetVectors().DataFrom == DataFrom.Din66025)
             {
                 using (Graphics drawGraphics = Graphics.FromImage(aBitmap))
                 {

@@ -74,6 +74,22 @@ namespace De.Selmerex.Editor.View.Basics
         private readonly bool _viewVectorPoints;
         private readonly CalculationTemplate _calculationTemplate;
 
+        public GdiVector(CncEditor aCncEditor, ArgbVector aArgbVector, bool aViewDirection, bool aViewVectorPoints) : base(aCncEditor)
+        {
+            _cncEditor = aCncEditor;
+            _argbVector = aArgbVector;
+            _viewDirection = aViewDirection;
+            _viewVectorPoints = aViewVectorPoints;
+            _calculationTemplate = new CalculationTemplate();
+            _colorTypical = new ColorTypical();
+            _penCache = new Dictionary<int, Pen>();
+            _startPoint = new StartPoint();
+            _reusablePath = new GraphicsPath();
+            _disableToolPen = new Pen(Color.FromArgb(aCncEditor.Settings.View.InAcitveVectorColor));
+            _pausePen = new Pen(Color.Black);
+            _pauseBrush = new SolidBrush(Color.Yellow);
+        }
+
         /// <summary>
         /// Pens are cached by ARGB value for as long as this object lives. The cache owns them, and
         /// Dispose releases them.
@@ -400,7 +416,7 @@ namespace De.Selmerex.Editor.View.Basics
                 _colorTypical.ToolProperty = GetToolProperty(_colorTypical.ToolProperty, toolNumber);
                 if (laserListSettings != null)
                 {
-                    laserListSettings.SetLaser(_colorTypical.ToolProperty, laserListSettings.Get(_colorTypical.ToolProperty.MaterialID));
+                    _colorTypical.ToolProperty.SetLaser(laserListSettings.Get(_colorTypical.ToolProperty.MaterialID));
                 }
             }
 
@@ -612,7 +628,7 @@ namespace De.Selmerex.Editor.View.Basics
 
             if (_cncEditor.View.LaserListSettings != null)
             {
-                _cncEditor.View.LaserListSettings.SetLaser(tool, _cncEditor.View.LaserListSettings.Get(tool.MaterialID));
+                tool.SetLaser(_cncEditor.View.LaserListSettings.Get(tool.MaterialID));
             }
             return tool;
         }

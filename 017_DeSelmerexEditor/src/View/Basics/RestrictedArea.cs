@@ -54,7 +54,7 @@ namespace De.Selmerex.Editor.View.Basics
             // Clears the scratch path before any zone is added.
             myDownPath.Reset();
 
-            foreach (var area in myCncEditor.Settings.RestrictedArea.Area)
+            foreach (SMC5D.Settings.RestrictedArea area in myCncEditor.Settings.RestrictedArea.Area)
             {
                 // Null zones and zones that are switched off are skipped.
                 if (area?.On == true)

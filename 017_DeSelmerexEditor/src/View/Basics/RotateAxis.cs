@@ -86,10 +86,10 @@ namespace De.Selmerex.Editor.View.Basics
             switch (data.RotateAxisType)
             {
                 // An axis type other than X or Y draws nothing.
-                case (int)Settings.Rotate.axes.X:
+                case (int)SMC5D.Basics.AxisNumber.X:
                     DrawXAxisRotation(graphics, axisPen, borderPen, font, brush, data);
                     break;
-                case (int)Settings.Rotate.axes.Y:
+                case (int)SMC5D.Basics.AxisNumber.Y:
                     DrawYAxisRotation(graphics, axisPen, borderPen, font, brush, data);
                     break;
             }

@@ -1,4 +1,3 @@
-using De.Selmerex.Editor.Language;
 using De.Selmerex.Utility.CNC;
 using De.Selmerex.Utility.Formulary;
 using System.Collections.Generic;

@@ -27,7 +27,7 @@ namespace De.Selmerex.NorraRia.Creator.Help
 		/// </summary>
 		public void Show()
 		{
-			De.Selmerex.NorraRia.Dialog.Info.DlgAbove myDlg = new De.Selmerex.NorraRia.Dialog.Info.DlgAbove(myParent);
+			De.Selmerex.NorraRia.Dialog.Info.DlgAboveElraLio myDlg = new De.Selmerex.NorraRia.Dialog.Info.DlgAboveElraLio(myParent);
 			myDlg.ShowDialog();
 		}
 		#endregion

@@ -97,7 +97,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
 		#region Methoden Events
 		private void AutoToolFetchOnOnStatusEventHandler(object source, StatusEventArgs e)
 		{
-			if (e.Status == SMCStatus.C_1001_PROGRAM_RUNNING_SUCCESSFUL)
+			if (e.Status == SMCStatus.Ready)
 			{
 				// start at position and measure from measure position
 				myLocation.MoveMeasure(true, true, true, true, true, true, true, Location.GetGroupForBodyLength(myParent.Document), true);
@@ -110,7 +110,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
 		/// </summary>
 		private void LocationOnOnStatusEventHandler(object source, StatusEventArgs e)
 		{
-			if (e.Status == SMCStatus.C_1001_PROGRAM_RUNNING_SUCCESSFUL)
+			if (e.Status == SMCStatus.Ready)
 			{
 				if (myFetchNext)
 				{
@@ -138,7 +138,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
 			}
 			else
 			{
-				if (e.Status == SMCStatus.C_1003_INPUT_ERROR && myLocation.MeasureInputError)                 // input error
+				if (e.Status == SMCStatus.Abort && myLocation.MeasureInputError)                 // input error
 				{
 					myParent.ShowOK("norraRia_254", 254, MessageBoxIcon.Hand);                       // Probe head not properly engaged
 				}
@@ -153,7 +153,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
 		/// </summary>
 		private void OnSMCStatusEventHandler(object source, De.Selmerex.SMC5D.Basics.SMCStatusEventArgs e)
 		{
-			if (e.Status == SMCStatus.C_1001_PROGRAM_RUNNING_SUCCESSFUL && !myAxisMove.MinZReached)
+			if (e.Status == SMCStatus.Ready && !myAxisMove.MinZReached)
 			{
 				myParent.Document.CoordinateAdmin.UpdateCoordinates();
 				myRepeatToolMeasurement.AddMeasurementPoint(myParent.Document.CoordinateAdmin.AbsolutGlobPosition.Z);
@@ -226,10 +226,10 @@ namespace De.Selmerex.NorraRia.Creator.Move
 		private void SetEndStatus()
 		{
 			// relay off
-			if (myParent.Document.Settings.Measure.RelayOn != De.Selmerex.SMC5D.Basics.Output.NONE)
+			if (myParent.Document.Settings.Measure.RelayOn != De.Selmerex.SMC5D.Basics.Output.Default)
 			{
 				Switch theSwitch = new Switch(myParent.Document.Connector);
-				theSwitch.SetPin(myParent.Document.Settings.Measure.RelayOn, Module.NONE, false);
+				theSwitch.SetPin(myParent.Document.Settings.Measure.RelayOn, Module.SMC5DMod0InOut, false);
 			}
 
 			// Lanlador manually control
@@ -308,7 +308,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
 		#region AutoToolPutOff_OnStatusEventHandler
 		private void AutoToolPutOff_OnStatusEventHandler(object source, StatusEventArgs e)
 		{
-			if (e.Status == SMCStatus.C_1001_PROGRAM_RUNNING_SUCCESSFUL)
+			if (e.Status == SMCStatus.Ready)
 			{
 				FetchTool(myFetchTool);
 			}

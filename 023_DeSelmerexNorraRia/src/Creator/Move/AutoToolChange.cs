@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.NorraRia.Dialog.Move;
 using De.Selmerex.NorraRia.Events;
 using De.Selmerex.NorraRia.SMC5D.Positions;
@@ -34,7 +35,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
       /// </summary>
       private void LocationOnOnStatusEventHandler(object source, StatusEventArgs statusEventArgs)
       {
-         if (statusEventArgs.Status != SMCStatus.Finished)
+         if (statusEventArgs.Status != SMCStatus.Ready)
          {
             return;
          }

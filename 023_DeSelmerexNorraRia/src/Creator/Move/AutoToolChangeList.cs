@@ -79,7 +79,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
 			{
 				// Attached before the move so the completion event cannot be missed.
 				myLocation.OnStatusEventHandler += new Location.StatusEventHandler(this.Location_OnStatusEventHandler);
-				if (myLocation.MoveMacro(Settings.MACRO_START_POSITION.AFTER_PROCESSING_JOB, false))
+				if (myLocation.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.AFTER_PROCESSING_JOB, false))
 				{
 					myMacroBevoreIsStarted = true;
 					return true;
@@ -158,14 +158,14 @@ namespace De.Selmerex.NorraRia.Creator.Move
 			// Removing a new delegate instance works because delegates with the same target and
 			// method compare equal.
 			myLocation.OnStatusEventHandler -= new Location.StatusEventHandler(this.LocationOnOnStatusEventHandler);
-			myLocation.MoveMacro(Settings.MACRO_START_POSITION.AFTER_AUTO_TOOL_CHANGE, false);
+			myLocation.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.AFTER_AUTO_TOOL_CHANGE, false);
 		}
 
 		private void MyAutoToolFetch_OnStatusEventHandler(object source, StatusEventArgs e)
 		{
 			this.HoodCloseAtEndOfManuallyChange();
 			myLocation.OnStatusEventHandler -= new Location.StatusEventHandler(this.LocationOnOnStatusEventHandler);
-			myLocation.MoveMacro(Settings.MACRO_START_POSITION.AFTER_AUTO_TOOL_CHANGE, false);
+			myLocation.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.AFTER_AUTO_TOOL_CHANGE, false);
 		}
 
 		private void Location_OnStatusEventHandler(object source, StatusEventArgs e)
@@ -175,7 +175,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
 			myLocation.OnStatusEventHandler -= new Location.StatusEventHandler(this.Location_OnStatusEventHandler);
 			if (myMacroBevoreIsStarted)
 			{
-				if (e.Status == SMCStatus.C_1001_PROGRAM_RUNNING_SUCCESSFUL)
+				if (e.Status == SMCStatus.Ready)
 				{
 					myMacroBevoreIsStarted = false;
 					this.StartToolChange();
@@ -200,7 +200,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
 		{
 			// One-shot handler; later put-offs on this instance will not start a fetch.
 			myAutoToolPutOff.OnStatusEventHandler -= new AutoToolPutOff.StatusEventHandler(AutoToolPutOff_OnStatusEventHandler);
-			if (e.Status == SMCStatus.C_1001_PROGRAM_RUNNING_SUCCESSFUL)
+			if (e.Status == SMCStatus.Ready)
 			{
 				FetchTool(myFetchTool);
 			}
@@ -241,7 +241,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
 		/// </summary>
 		private void LocationOnOnStatusEventHandler(object source, StatusEventArgs statusEventArgs)
 		{
-			if (statusEventArgs.Status != SMCStatus.C_1001_PROGRAM_RUNNING_SUCCESSFUL)
+			if (statusEventArgs.Status != SMCStatus.Ready)
 			{
 				return;
 			}

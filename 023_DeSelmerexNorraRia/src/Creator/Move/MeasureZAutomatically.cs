@@ -2,12 +2,10 @@ using System.Windows.Forms;
 using De.Selmerex.Utility.Formulary;
 using De.Selmerex.NorraRia.SMC5D.AutoTool;
 using De.Selmerex.Utility.CNC;
-using De.Selmerex.Utility.IO;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.Editor.View;
 using De.Selmerex.NorraRia.Dialog.Move;
 using De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate;
-using De.Selmerex.NorraRia.Basics;
 
 namespace De.Selmerex.NorraRia.Creator.Move
 {
@@ -167,7 +165,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
         }
         else
         {
-          using( var myDlgToolForZeroPoint = new DlgMeasureToolForZeroPoint( myParent, myParent.Document.CncEditor.Edit.Positions.GetZero().ToolLength )  )
+          using( var myDlgToolForZeroPoint = new DlgMeasureToolForZeroPoint( myParent, myParent.Document.CncEditor.Edit.Positions.GetZero().ToolLength, false )  )
           {
             // "No" means keep the tool length already stored with the zero point. That works only
             // if that length is non-zero; otherwise the code falls through to the dialog's own
@@ -210,7 +208,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
       }
       else
       {
-        Position myPos = new Position( PositionType.PositionA,
+        Position myPos = new Position( PositionType.Zero,
                                        myParent.Document.CoordinateAdmin.GetAbsolutX(),
                                        myParent.Document.CoordinateAdmin.GetAbsolutY(),
                                        aZ,
@@ -233,7 +231,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
           myParent.Document.CncEditor.Edit.Positions.IsZeroUsed() )
       {
         Position myPos2 = myParent.Document.CncEditor.Edit.Positions.GetZero();
-        myParent.Document.CncEditor.Edit.Positions.UpdateZero( myPos2.X, myPos2.Y, aZ, myPos2.A, myPos2.B, aMaterialHeight, aToolLength, myParent.Document.Settings.Editor.ActiveToolNumber );
+        myParent.Document.CncEditor.Edit.Positions.UpdateZeroToolLength( myPos2.X, myPos2.Y, aZ, myPos2.A, myPos2.B, myPos2.C, aMaterialHeight, aToolLength );
         myParent.Logger.Info( "4. New Zero point Z "+ myParent.Document.CncEditor.Edit.Positions.GetZero().Z.ToString() + "  "+ myParent.Document.CncEditor.Edit.Positions.GetZero().ToolLength.ToString());
 
       }
@@ -251,9 +249,9 @@ namespace De.Selmerex.NorraRia.Creator.Move
         }
         else
         {
-          myPos2 = new Position( PositionType.PositionA,
+          myPos2 = new Position( PositionType.Zero,
                                  aAbsPos.X, aAbsPos.Y,
-                                 aZ, aAbsPos.A, aAbsPos.B );
+                                 aZ, aAbsPos.A, aAbsPos.B, 0 );
         }
         myPos2.Used = true;
         myPos2.Text = Position.Name;
@@ -273,7 +271,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
           myParent.Document.CncEditor.Edit.Positions.IsZeroUsed() )
       {
         Position myPos2 = myParent.Document.CncEditor.Edit.Positions.GetZero();
-        myParent.Document.CncEditor.Edit.Positions.UpdateZero( aX, myPos2.Y, myPos2.Z, myPos2.A, myPos2.B );
+        myParent.Document.CncEditor.Edit.Positions.UpdateZero( aX, myPos2.Y, myPos2.Z, myPos2.A, myPos2.B, myPos2.C );
       }
       else
       {
@@ -287,9 +285,9 @@ namespace De.Selmerex.NorraRia.Creator.Move
         }
         else
         {
-          myPos2 = new Position( PositionType.PositionA,
+          myPos2 = new Position( PositionType.Zero,
                                  aX, aAbsPos.Y,
-                                 aAbsPos.Z, aAbsPos.A, aAbsPos.B );
+                                 aAbsPos.Z, aAbsPos.A, aAbsPos.B, 0 );
         }
         myPos2.Used = true;
         myPos2.Text = Position.Name;
@@ -306,7 +304,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
           myParent.Document.CncEditor.Edit.Positions.IsZeroUsed() )
       {
         Position myPos2 = myParent.Document.CncEditor.Edit.Positions.GetZero();
-        myParent.Document.CncEditor.Edit.Positions.UpdateZero( myPos2.X, aY, myPos2.Z, myPos2.A, myPos2.B );
+        myParent.Document.CncEditor.Edit.Positions.UpdateZero( myPos2.X, aY, myPos2.Z, myPos2.A, myPos2.B, myPos2.C );
       }
       else
       {
@@ -320,9 +318,9 @@ namespace De.Selmerex.NorraRia.Creator.Move
         }
         else
         {
-          myPos2 = new Position( PositionType.PositionA,
+          myPos2 = new Position( PositionType.Zero,
                                  aAbsPos.X, aY,
-                                 aAbsPos.Z, aAbsPos.A, aAbsPos.B );
+                                 aAbsPos.Z, aAbsPos.A, aAbsPos.B, 0 );
         }
         myPos2.Used = true;
         myPos2.Text = Position.Name;

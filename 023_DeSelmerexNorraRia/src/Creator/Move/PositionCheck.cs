@@ -1,5 +1,4 @@
 using De.Selmerex.NorraRia.Dialog.Move;
-using De.Selmerex.NorraRia.SMC5D.Move;
 using De.Selmerex.NorraRia.SMC5D.Positions;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Move;
@@ -39,10 +38,10 @@ namespace De.Selmerex.NorraRia.Creator.Move
          SMCStatus lStatus = myDlgPositionCheck.Status;
          switch (lStatus)
          {
-         case SMCStatus.Unknown:
+         case SMCStatus.None:
             // do nothing
             break;
-         case SMCStatus.Finished:
+         case SMCStatus.Ready:
             // Zero, park and measure moves each get their own Location set as the runtime job, in
             // that order.
             if (myParent.Document.Settings.Location.ZeroAfterReference)

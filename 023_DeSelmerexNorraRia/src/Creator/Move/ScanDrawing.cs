@@ -51,9 +51,9 @@ namespace De.Selmerex.NorraRia.Creator.Move
 		{
 			switch (e.Status)
 			{
-				case SMCStatus.C_1001_PROGRAM_RUNNING_SUCCESSFUL:       // Program runn successful
+				case SMCStatus.Ready:       // Program runn successful
 					break;
-				case SMCStatus.C_1018_MIN_Z_REACHED:                    // minimum Z reached
+				case SMCStatus.StopZAchieved:                    // minimum Z reached
 					myParent.ShowOK("norraRia_211", 211, new[] { myParent.Document.CoordinateAdmin.GetAbsolutZ().ToString(), myParent.Document.Settings.SMC.AxisZ.Monitoring.MinPos.ToString() }, MessageBoxIcon.Hand);
 					break;
 				default:

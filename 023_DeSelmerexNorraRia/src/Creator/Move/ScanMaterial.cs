@@ -81,11 +81,11 @@ namespace De.Selmerex.NorraRia.Creator.Move
             mySwivelArmError = false;
             myParent.ShowOK("norraRia_253", 211, MessageBoxIcon.Error);
             myDocument.RunTime.Kill();
-            SendEvent(SMCStatus.Canceled);
+            SendEvent(SMCStatus.Abort);
             return;
          }
          // The zero move finished: the scan area becomes the active runtime job before it starts.
-         if (e.Status == SMCStatus.Finished)
+         if (e.Status == SMCStatus.Ready)
          {
             myDocument.RunTime.Set(myScanArea);
             myScanArea.Start();
@@ -103,7 +103,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
          {
          // The result is always written to scan.xml in the current directory as scan format,
          // whether or not the deviation is shown.
-         case SMCStatus.Finished:
+         case SMCStatus.Ready:
             myDocument.ScanData = myScanArea.GetResult();
             if (!myStartWithoutDlg)
             {
@@ -111,7 +111,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
             }
             Save(myDocument.CurrentDirectory + @"\" + "scan.xml", _C_ScanFile);
             break;
-         case SMCStatus.NotOkZ:
+         case SMCStatus.StopZAchieved:
             myParent.ShowOK("norraRia_211", 211, new []{ myParent.Document.CoordinateAdmin.GetAbsolutZ().ToString(), myParent.Document.Settings.SMC.AxisZ.Monitoring.MinPos.ToString() }, MessageBoxIcon.Error);
             break;
          default:
@@ -139,7 +139,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
             myParent.ShowOK("norraRia_253", 211, MessageBoxIcon.Error);
             myParent.Document.Settings.SMC.HoodControl.DisableTemporarilyIf3DScan(false);
             myDocument.RunTime.Kill();
-            SendEvent(SMCStatus.Canceled);
+            SendEvent(SMCStatus.Abort);
          }
       }
 

@@ -55,7 +55,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
 			{
 				if(aMacroLink.Guid.Length == 0)
 				{
-					if(!File.Exists(myParent.Document.CurrentDirectory + "\\macros\\" + aMacroLink.File))
+					if(!System.IO.File.Exists(myParent.Document.CurrentDirectory + "\\macros\\" + aMacroLink.File))
 					{
 						myParent.ShowOK("norraRia_6", 6, myParent.Document.CurrentDirectory + "\\macros\\" + aMacroLink.File, MessageBoxIcon.Error);
 						return;

@@ -38,28 +38,28 @@ namespace De.Selmerex.NorraRia.Creator.Move
 		/// </summary>
 		public void StartRefForOneAxis(SMCAxisType aType)
 		{
-			if(aType == SMCAxisType.SMC_X)
+			if(aType == SMCAxisType.X)
 			{
 				myReference.RX = true;
 				myReference.RY = false;
 				myReference.RZ = false;
 				myReference.RA = false;
 			}
-			if(aType == SMCAxisType.SMC_Y)
+			if(aType == SMCAxisType.Y)
 			{
 				myReference.RX = false;
 				myReference.RY = true;
 				myReference.RZ = false;
 				myReference.RA = false;
 			}
-			if(aType == SMCAxisType.SMC_Z)
+			if(aType == SMCAxisType.Z)
 			{
 				myReference.RX = false;
 				myReference.RY = false;
 				myReference.RZ = true;
 				myReference.RA = false;
 			}
-			if(aType == SMCAxisType.SMC_A)
+			if(aType == SMCAxisType.A)
 			{
 				myReference.RX = false;
 				myReference.RY = false;
@@ -104,9 +104,9 @@ namespace De.Selmerex.NorraRia.Creator.Move
 			{
 				switch(myDlgReference.Status)
 				{
-					case SMCStatus.SMC_UNDEFINED:
+					case SMCStatus.None:
 					break;
-					case SMCStatus.SMC_NOERROR:
+					case SMCStatus.Ready:
 					{
 						if(aActionAfterReady)
 						{
@@ -141,7 +141,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
 						}
 					}
 					break;
-					case SMCStatus.SMC_EMERGENCY_ERROR:
+					case SMCStatus.EmergencyStop:
 					{
 						// Only the first emergency or hood message is shown; with an empty list
 						// the case falls through to the end without a message.
@@ -152,7 +152,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
 						}
 					}
 					break;
-					case SMCStatus.SMC_HOOD_IS_OPEN:
+					case SMCStatus.HoodIsOpen:
 					{
 						if(myReference.HoodIsOpen.Count > 0)
 						{
@@ -186,7 +186,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
 			// reference object, and the dialog is not disposed here.
 			switch(myDlgReference.Status)
 			{
-				case SMCStatus.SMC_NOERROR:
+				case SMCStatus.Ready:
 				{
 					SetXYeToRotateAxes();
 					// when a reference is finished the coordinate has to be updated
@@ -196,7 +196,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
 					// return false.
 					return true;
 				}
-				case SMCStatus.SMC_UNDEFINED:
+				case SMCStatus.None:
 				break;
 				default:
 				{
@@ -235,12 +235,12 @@ namespace De.Selmerex.NorraRia.Creator.Move
 		{
 			if(myParent.Document.Settings.SMC.AxisA.Rotate.On && myParent.Document.Settings.SMC.AxisA.Rotate.XRotateAxis && !myParent.Document.Settings.SMC.AxisA.On)
 			{
-				Position aPosition = myParent.Document.CncEditor.Edit.Positions.GetSelected(PositionType.Rapid);
+				Position aPosition = myParent.Document.CncEditor.Edit.Positions.GetSelected(PositionType.Move);
 				myParent.Document.Connector.ResetGlobPositionX(aPosition.X);
 			}
 			if(myParent.Document.Settings.SMC.AxisA.Rotate.On && !myParent.Document.Settings.SMC.AxisA.Rotate.XRotateAxis && !myParent.Document.Settings.SMC.AxisA.On)
 			{
-				Position aPosition = myParent.Document.CncEditor.Edit.Positions.GetSelected(PositionType.Rapid);
+				Position aPosition = myParent.Document.CncEditor.Edit.Positions.GetSelected(PositionType.Move);
 				myParent.Document.Connector.ResetGlobPositionY(aPosition.Y);
 			}
 		}

@@ -22,147 +22,147 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
 
 
             // repositoryItemComboBoxAction
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Send_Undefined.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Send_Undefined.ToString()))
             {
-                Command = Settings.ActionCommand.Send_Undefined,
+                Command = NorraRia.Settings.ActionCommand.Send_Undefined,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Send_Command_PositionX.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Send_Command_PositionX.ToString()))
             {
-                Command = Settings.ActionCommand.Send_Command_PositionX,
+                Command = NorraRia.Settings.ActionCommand.Send_Command_PositionX,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Send_Command_PositionY.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Send_Command_PositionY.ToString()))
             {
-                Command = Settings.ActionCommand.Send_Command_PositionY,
+                Command = NorraRia.Settings.ActionCommand.Send_Command_PositionY,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Send_Command_PositionZ.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Send_Command_PositionZ.ToString()))
             {
-                Command = Settings.ActionCommand.Send_Command_PositionZ,
+                Command = NorraRia.Settings.ActionCommand.Send_Command_PositionZ,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Send_Command_PositionA.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Send_Command_PositionA.ToString()))
             {
-                Command = Settings.ActionCommand.Send_Command_PositionA,
+                Command = NorraRia.Settings.ActionCommand.Send_Command_PositionA,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Send_Command_PositionB.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Send_Command_PositionB.ToString()))
             {
-                Command = Settings.ActionCommand.Send_Command_PositionB,
+                Command = NorraRia.Settings.ActionCommand.Send_Command_PositionB,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Send_Command_PositionC.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Send_Command_PositionC.ToString()))
             {
-                Command = Settings.ActionCommand.Send_Command_PositionC,
+                Command = NorraRia.Settings.ActionCommand.Send_Command_PositionC,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Send_Command_MachineStatusCode.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Send_Command_MachineStatusCode.ToString()))
             {
-                Command = Settings.ActionCommand.Send_Command_MachineStatusCode,
+                Command = NorraRia.Settings.ActionCommand.Send_Command_MachineStatusCode,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Send_Command_FileName.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Send_Command_FileName.ToString()))
             {
-                Command = Settings.ActionCommand.Send_Command_FileName,
+                Command = NorraRia.Settings.ActionCommand.Send_Command_FileName,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Send_Command_GCodeLine.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Send_Command_GCodeLine.ToString()))
             {
-                Command = Settings.ActionCommand.Send_Command_GCodeLine,
+                Command = NorraRia.Settings.ActionCommand.Send_Command_GCodeLine,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Send_Command_GCode_R_Parameter.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Send_Command_GCode_R_Parameter.ToString()))
             {
-                Command = Settings.ActionCommand.Send_Command_GCode_R_Parameter,
+                Command = NorraRia.Settings.ActionCommand.Send_Command_GCode_R_Parameter,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Received_Undefined.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Received_Undefined.ToString()))
             {
-                Command = Settings.ActionCommand.Received_Undefined,
+                Command = NorraRia.Settings.ActionCommand.Received_Undefined,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Received_Command_StartJob.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Received_Command_StartJob.ToString()))
             {
-                Command = Settings.ActionCommand.Received_Command_StartJob,
+                Command = NorraRia.Settings.ActionCommand.Received_Command_StartJob,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Received_Command_StopJob.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Received_Command_StopJob.ToString()))
             {
-                Command = Settings.ActionCommand.Received_Command_StopJob,
+                Command = NorraRia.Settings.ActionCommand.Received_Command_StopJob,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Received_Command_Reference.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Received_Command_Reference.ToString()))
             {
-                Command = Settings.ActionCommand.Received_Command_Reference,
+                Command = NorraRia.Settings.ActionCommand.Received_Command_Reference,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Received_Command_MoveToZero.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Received_Command_MoveToZero.ToString()))
             {
-                Command = Settings.ActionCommand.Received_Command_MoveToZero,
+                Command = NorraRia.Settings.ActionCommand.Received_Command_MoveToZero,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Received_Command_MoveToPark.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Received_Command_MoveToPark.ToString()))
             {
-                Command = Settings.ActionCommand.Received_Command_MoveToPark,
+                Command = NorraRia.Settings.ActionCommand.Received_Command_MoveToPark,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Received_Command_ExecuteMacro.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Received_Command_ExecuteMacro.ToString()))
             {
-                Command = Settings.ActionCommand.Received_Command_ExecuteMacro,
+                Command = NorraRia.Settings.ActionCommand.Received_Command_ExecuteMacro,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Received_Command_ChangeGCode_R_Parameter.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Received_Command_ChangeGCode_R_Parameter.ToString()))
             {
-                Command = Settings.ActionCommand.Received_Command_ChangeGCode_R_Parameter,
+                Command = NorraRia.Settings.ActionCommand.Received_Command_ChangeGCode_R_Parameter,
             });
 
             // repositoryItemComboBoxTransmissionType
-            repositoryItemComboBoxTransmissionType.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("TransmissionType_" + Settings.TransmissionType.NoTransmission.ToString()))
+            repositoryItemComboBoxTransmissionType.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("TransmissionType_" + NorraRia.Settings.TransmissionType.NoTransmission.ToString()))
             {
-                TransmissionType = Settings.TransmissionType.NoTransmission
+                TransmissionType = NorraRia.Settings.TransmissionType.NoTransmission
             });
 
-            repositoryItemComboBoxTransmissionType.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("TransmissionType_" + Settings.TransmissionType.ExecuteAtIntervals.ToString()))
+            repositoryItemComboBoxTransmissionType.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("TransmissionType_" + NorraRia.Settings.TransmissionType.ExecuteAtIntervals.ToString()))
             {
-                TransmissionType = Settings.TransmissionType.ExecuteAtIntervals
+                TransmissionType = NorraRia.Settings.TransmissionType.ExecuteAtIntervals
             });
 
-            repositoryItemComboBoxTransmissionType.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("TransmissionType_" + Settings.TransmissionType.OnValueChange.ToString()))
+            repositoryItemComboBoxTransmissionType.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("TransmissionType_" + NorraRia.Settings.TransmissionType.OnValueChange.ToString()))
             {
-                TransmissionType = Settings.TransmissionType.OnValueChange
+                TransmissionType = NorraRia.Settings.TransmissionType.OnValueChange
             });
 
-            repositoryItemComboBoxTransmissionType.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("TransmissionType_" + Settings.TransmissionType.OnAction.ToString()))
+            repositoryItemComboBoxTransmissionType.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("TransmissionType_" + NorraRia.Settings.TransmissionType.OnAction.ToString()))
             {
-                TransmissionType = Settings.TransmissionType.OnAction
+                TransmissionType = NorraRia.Settings.TransmissionType.OnAction
             });
 
             // These items are added after the transmission types, but they go into the action
             // combo, so they appear at the end of the action list.
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Received_Command_SpeedMinus.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Received_Command_SpeedMinus.ToString()))
             {
-                Command = Settings.ActionCommand.Received_Command_SpeedMinus,
+                Command = NorraRia.Settings.ActionCommand.Received_Command_SpeedMinus,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Received_Command_SpeedPlus.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Received_Command_SpeedPlus.ToString()))
             {
-                Command = Settings.ActionCommand.Received_Command_SpeedPlus,
+                Command = NorraRia.Settings.ActionCommand.Received_Command_SpeedPlus,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Send_Command_SpeedInfo.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Send_Command_SpeedInfo.ToString()))
             {
-                Command = Settings.ActionCommand.Send_Command_SpeedInfo,
+                Command = NorraRia.Settings.ActionCommand.Send_Command_SpeedInfo,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Send_Command_M00String.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Send_Command_M00String.ToString()))
             {
-                Command = Settings.ActionCommand.Send_Command_M00String,
+                Command = NorraRia.Settings.ActionCommand.Send_Command_M00String,
             });
 
-            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + Settings.ActionCommand.Received_Command_M00Continue.ToString()))
+            repositoryItemComboBoxAction.Items.Add(new DataChannelLink(myParent.Document.GetResourceString("ActionCommand_" + NorraRia.Settings.ActionCommand.Received_Command_M00Continue.ToString()))
             {
-                Command = Settings.ActionCommand.Received_Command_M00Continue,
+                Command = NorraRia.Settings.ActionCommand.Received_Command_M00Continue,
             });
 
             InitDataChannelList();
@@ -261,7 +261,7 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
                 // for them.
                 if (myParent.Document.Settings.DataChannelLinks[i].IsSendCommand() == false)
                 {
-                    node.SetValue("TransmissionTypeIndex", Settings.TransmissionType.NoTransmission);
+                    node.SetValue("TransmissionTypeIndex", NorraRia.Settings.TransmissionType.NoTransmission);
                     node.SetValue("TransmissionType", "-");
                 }
                 else
@@ -321,7 +321,7 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
             {
                 // Only the first selected row is updated, so with several rows selected the others
                 // keep their old hidden command.
-                this.treeListDataChannels.Selection[0].SetValue("ActionCommandIndex", ((Settings.DataChannelLink)((DevExpress.XtraEditors.ComboBoxEdit)sender).SelectedItem).Command);
+                this.treeListDataChannels.Selection[0].SetValue("ActionCommandIndex", ((NorraRia.Settings.DataChannelLink)((DevExpress.XtraEditors.ComboBoxEdit)sender).SelectedItem).Command);
             }
         }
 
@@ -331,7 +331,7 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
             {
                 // Same pattern as the action combo: the visible cell holds text, the hidden
                 // TransmissionTypeIndex cell holds the enum that is saved.
-                this.treeListDataChannels.Selection[0].SetValue("TransmissionTypeIndex", ((Settings.DataChannelLink)((DevExpress.XtraEditors.ComboBoxEdit)sender).SelectedItem).TransmissionType);
+                this.treeListDataChannels.Selection[0].SetValue("TransmissionTypeIndex", ((NorraRia.Settings.DataChannelLink)((DevExpress.XtraEditors.ComboBoxEdit)sender).SelectedItem).TransmissionType);
             }
         }
 

@@ -46,7 +46,7 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions {
 
       // Index 0 is "Coil" and index 1 is "Holding Registers", following the item order in the
       // designer. CreateDataFilterSettings uses the same mapping, so both must change together.
-      if(DataFilterModbusSettings.Type == DataFilterModbusSettings.DataType.Coil) {
+      if(DataFilterModbusSettings.Type == DataFilterModbusSettings.DataType.Coils) {
         comboBoxEditType.SelectedIndex = 0;
       }
       else {
@@ -101,10 +101,10 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions {
       myDataFilterModbusSettings.StartAddress = StartAddress;
       myDataFilterModbusSettings.Count = Count;
       if(comboBoxEditType.SelectedIndex == 0) {
-        myDataFilterModbusSettings.Type = DataFilterModbusSettings.DataType.Coil;
+        myDataFilterModbusSettings.Type = DataFilterModbusSettings.DataType.Coils;
       }
       else {
-        myDataFilterModbusSettings.Type = DataFilterModbusSettings.DataType.HoldingRegister;
+        myDataFilterModbusSettings.Type = DataFilterModbusSettings.DataType.HoldingRegisters;
       }
 
       // With no channel selected, DataChannelGuid keeps the default of a new

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
-using De.Selmerex.NorraRia.App;
 using De.Selmerex.Communication.TcpIp;
 using System.Windows.Forms;
 using De.Selmerex.NorraRia.Settings;
@@ -28,7 +27,7 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
             _TcpClientSettings = aSettings;
             _Mode = aMode;
 
-            myLayoutControlAdmin = new Layout.LayoutAdmin().Get(this.layoutControl, this, aParent, "DlgSendModbusMessage");
+            myLayoutControlAdmin = new De.Selmerex.NorraRia.Dialog.LayoutAdmin().Get(this.layoutControl, this, aParent, "DlgSendModbusMessage");
             myLayoutControlAdmin.Init();
         }
 

@@ -13,8 +13,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 
 using De.Selmerex.NorraRia;
-using De.Selmerex.NorraRia.Out;
-using De.Selmerex.NorraRia.Shapes;
 using De.Selmerex.Layout;
 using De.Selmerex.Communication;
 using De.Selmerex.Communication.Filter;
@@ -34,7 +32,7 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
             this.myParent = aParent;
             this.DataFilterSettings = aDataFilterSettings;
 
-            this.myLayoutControlAdmin = new De.Selmerex.Layout.LayoutAdmin().Get(this.layoutControl, this,
+            this.myLayoutControlAdmin = new De.Selmerex.NorraRia.Dialog.LayoutAdmin().Get(this.layoutControl, this,
                 aParent, "DlgTCPFilter");
             this.myLayoutControlAdmin.Init();
 

@@ -167,12 +167,12 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
                 this.ClientSendText = myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].Text;
 
                 // Check the TCP client mode and initialize the appropriate filter list
-                if (myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].TcpClientMode == TcpClientMode.TCPIP)
+                if (myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].TcpClientMode == TcpClientMode.DelimitedText)
                 {
                     InitFilterListBox(myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].DataFilters, listBoxControlClientDataFilterList, true);
                 }
 
-                if (myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].TcpClientMode == TcpClientMode.ModbusTCP)
+                if (myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].TcpClientMode == TcpClientMode.ModbusTcp)
                 {
                     InitFilterListBox(myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].DataFilterModbus, listBoxControlClientDataFilterList, true);
                 }
@@ -254,8 +254,8 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
             // configured through JSON and their IP field is hidden.
             switch (aTcpClientSettings.TcpClientMode)
             {
-                case TcpClientMode.TCPIP: return "TCP/IP (" + aTcpClientSettings.IP + ")";
-                case TcpClientMode.ModbusTCP: return "ModbusTCP (" + aTcpClientSettings.IP + ")";
+                case TcpClientMode.DelimitedText: return "TCP/IP (" + aTcpClientSettings.IP + ")";
+                case TcpClientMode.ModbusTcp: return "ModbusTCP (" + aTcpClientSettings.IP + ")";
                 case TcpClientMode.S7PLC: return "Siemens S7 PLC (S7-200, S7-300, S7-400, S7-1200, S7-1500)";
             }
             // Any mode not covered above falls back to the bare IP string.
@@ -374,7 +374,7 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
                     // ModbusTCP sends through a separate dialog, so the free-text message, the hex
                     // option and the delimiter apply only to TCP/IP. Byte order and address mode
                     // apply only to Modbus.
-                    bool tcpClientMode = myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].TcpClientMode == TcpClientMode.TCPIP;
+                    bool tcpClientMode = myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].TcpClientMode == TcpClientMode.DelimitedText;
                     // These two assignments run after the clientRuns assignments above and
                     // overwrite them, so for a stopped TCP/IP client the message box and hex
                     // option remain enabled.
@@ -1192,7 +1192,7 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
             try
             {
                 var settings = myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex];
-                if (settings.TcpClientMode == TcpClientMode.ModbusTCP)
+                if (settings.TcpClientMode == TcpClientMode.ModbusTcp)
                 {
                     using (var dlg = new DlgSendModbusMessage(myParent, settings, (ModbusAddressMode)ModbusAddressMode))
                     {
@@ -1275,7 +1275,7 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
             TcpClientMode mode = myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].TcpClientMode;
             switch (mode)
             {
-                case TcpClientMode.TCPIP:
+                case TcpClientMode.DelimitedText:
                     // The TCP/IP path adds the filter even if the dialog is cancelled, while the
                     // Modbus path adds it only on OK.
                     using (DlgTCPFilter dlg = new DlgTCPFilter(myParent, new DataFilterSettings()))
@@ -1285,7 +1285,7 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
                         InitFilterListBox(myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].DataFilters, listBoxControlClientDataFilterList, true);
                     }
                     break;
-                case TcpClientMode.ModbusTCP:
+                case TcpClientMode.ModbusTcp:
                     using (DlgModbusTCPRegisterFilter dlg = new DlgModbusTCPRegisterFilter(myParent, new DataFilterModbusSettings()))
                     {
                         if (dlg.ShowDialog(this) == DialogResult.OK)
@@ -1312,7 +1312,7 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
                 TcpClientMode mode = myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].TcpClientMode;
                 switch (mode)
                 {
-                    case TcpClientMode.TCPIP:
+                    case TcpClientMode.DelimitedText:
                         using (DlgTCPFilter dlg = new DlgTCPFilter(myParent, myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].DataFilters[listBoxControlClientDataFilterList.SelectedIndex]))
                         {
                             dlg.ShowDialog(this);
@@ -1320,7 +1320,7 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
                             InitFilterListBox(myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].DataFilters, listBoxControlClientDataFilterList, true);
                         }
                         break;
-                    case TcpClientMode.ModbusTCP:
+                    case TcpClientMode.ModbusTcp:
                         using (DlgModbusTCPRegisterFilter dlg = new DlgModbusTCPRegisterFilter(myParent, myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].DataFilterModbus[listBoxControlClientDataFilterList.SelectedIndex]))
                         {
                             if (dlg.ShowDialog(this) == DialogResult.OK)
@@ -1349,11 +1349,11 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
             {
                 switch (myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].TcpClientMode)
                 {
-                    case TcpClientMode.TCPIP:
+                    case TcpClientMode.DelimitedText:
                         myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].DataFilters.RemoveAt(listBoxControlClientDataFilterList.SelectedIndex);
                         InitFilterListBox(myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].DataFilters, listBoxControlClientDataFilterList, true);
                         break;
-                    case TcpClientMode.ModbusTCP:
+                    case TcpClientMode.ModbusTcp:
                         myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].DataFilterModbus.RemoveAt(listBoxControlClientDataFilterList.SelectedIndex);
                         InitFilterListBox(myParent.Document.Settings.TcpServerClient.Clients[myTcpClientIndex].DataFilterModbus, listBoxControlClientDataFilterList, true);
                         break;

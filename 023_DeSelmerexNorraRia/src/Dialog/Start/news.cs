@@ -31,7 +31,7 @@ namespace De.Selmerex.NorraRia.Dialog.Start
     {
       News res = null;
 
-      if (File.Exists(aFullPath))
+      if (System.IO.File.Exists(aFullPath))
       {
         XmlTextReader myXmlReader = null;
         try
@@ -114,7 +114,7 @@ namespace De.Selmerex.NorraRia.Dialog.Start
     {
       NewsConfig res = null;
 
-      if (File.Exists(aFullPath))
+      if (System.IO.File.Exists(aFullPath))
       {
         XmlTextReader myXmlReader = null;
         try

@@ -15,7 +15,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
         private NorraRiaApp myParent;
         private DlgLaserDutyMax myDlgLaserDutyMax;
 
-        private Output myLaserPin = null;
+        private Output myLaserPin;
         private ManualMove myManualMove = null;
 
         private Switch mySwitch;
@@ -52,14 +52,14 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
             // InitLook does both.
             if (myParent.Document.Settings.MacroSettings.On)
             {
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.BUTTON_ON_OFF) != -1) this.simpleButtonFree.Visible = true;
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.BUTTON2_ON_OFF) != -1) this.simpleButtonFree2.Visible = true;
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.BUTTON3_ON_OFF) != -1) this.simpleButtonFree3.Visible = true;
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.BUTTON4_ON_OFF) != -1) this.simpleButtonFree4.Visible = true;
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.BUTTON5_ON_OFF) != -1) this.simpleButtonFree5.Visible = true;
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.BUTTON6_ON_OFF) != -1) this.simpleButtonFree6.Visible = true;
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.BUTTON7_ON_OFF) != -1) this.simpleButtonFree7.Visible = true;
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.BUTTON8_ON_OFF) != -1) this.simpleButtonFree8.Visible = true;
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.BUTTON_ON_OFF) != -1) this.simpleButtonFree.Visible = true;
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.BUTTON2_ON_OFF) != -1) this.simpleButtonFree2.Visible = true;
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.BUTTON3_ON_OFF) != -1) this.simpleButtonFree3.Visible = true;
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.BUTTON4_ON_OFF) != -1) this.simpleButtonFree4.Visible = true;
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.BUTTON5_ON_OFF) != -1) this.simpleButtonFree5.Visible = true;
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.BUTTON6_ON_OFF) != -1) this.simpleButtonFree6.Visible = true;
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.BUTTON7_ON_OFF) != -1) this.simpleButtonFree7.Visible = true;
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.BUTTON8_ON_OFF) != -1) this.simpleButtonFree8.Visible = true;
             }
 
             timer.Start();
@@ -73,7 +73,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
         {
             if (myParent.Document.Settings.MacroSettings.On)
             {
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.BUTTON_ON_OFF) != -1)
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.BUTTON_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.FreeButtonSettings.Set(this.simpleButtonFree);
                     this.simpleButtonFree.Visible = true;
@@ -83,7 +83,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                     this.simpleButtonFree.Visible = false;
                 }
 
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.BUTTON2_ON_OFF) != -1)
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.BUTTON2_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.FreeButton2Settings.Set(this.simpleButtonFree2);
                     this.simpleButtonFree2.Visible = true;
@@ -92,7 +92,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                 {
                     this.simpleButtonFree2.Visible = false;
                 }
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.BUTTON3_ON_OFF) != -1)
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.BUTTON3_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.FreeButton3Settings.Set(this.simpleButtonFree3);
                     this.simpleButtonFree3.Visible = true;
@@ -101,7 +101,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                 {
                     this.simpleButtonFree3.Visible = false;
                 }
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.BUTTON4_ON_OFF) != -1)
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.BUTTON4_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.FreeButton4Settings.Set(this.simpleButtonFree4);
                     this.simpleButtonFree4.Visible = true;
@@ -110,7 +110,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                 {
                     this.simpleButtonFree4.Visible = false;
                 }
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.BUTTON5_ON_OFF) != -1)
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.BUTTON5_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.FreeButton5Settings.Set(this.simpleButtonFree5);
                     this.simpleButtonFree5.Visible = true;
@@ -119,7 +119,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                 {
                     this.simpleButtonFree5.Visible = false;
                 }
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.BUTTON6_ON_OFF) != -1)
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.BUTTON6_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.FreeButton6Settings.Set(this.simpleButtonFree6);
                     this.simpleButtonFree6.Visible = true;
@@ -128,7 +128,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                 {
                     this.simpleButtonFree6.Visible = false;
                 }
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.BUTTON7_ON_OFF) != -1)
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.BUTTON7_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.FreeButton7Settings.Set(this.simpleButtonFree7);
                     this.simpleButtonFree7.Visible = true;
@@ -137,7 +137,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                 {
                     this.simpleButtonFree7.Visible = false;
                 }
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.BUTTON8_ON_OFF) != -1)
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.BUTTON8_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.FreeButton8Settings.Set(this.simpleButtonFree8);
                     this.simpleButtonFree8.Visible = true;
@@ -208,7 +208,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                             if (this.myInputChecker != null)
                             {
                                 this.myInputChecker.CheckInputHood(false, false);
-                                this.myInputChecker.CheckInputEmergency(false, -1, false);
+                                this.myInputChecker.CheckInputEmergency(false, -1, false, null);
                             }
                         }
                         catch (SMCException ex)
@@ -281,14 +281,14 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
             this.simpleButtonLaserPower.Enabled = !Status;
             this.simpleButtonLaserOnOff.Enabled = !Status;
 
-            SetButtonFree(Status, Settings.MACRO_START_POSITION.BUTTON_ON_OFF, this.simpleButtonFree);
-            SetButtonFree(Status, Settings.MACRO_START_POSITION.BUTTON2_ON_OFF, this.simpleButtonFree2);
-            SetButtonFree(Status, Settings.MACRO_START_POSITION.BUTTON3_ON_OFF, this.simpleButtonFree3);
-            SetButtonFree(Status, Settings.MACRO_START_POSITION.BUTTON4_ON_OFF, this.simpleButtonFree4);
-            SetButtonFree(Status, Settings.MACRO_START_POSITION.BUTTON5_ON_OFF, this.simpleButtonFree5);
-            SetButtonFree(Status, Settings.MACRO_START_POSITION.BUTTON6_ON_OFF, this.simpleButtonFree6);
-            SetButtonFree(Status, Settings.MACRO_START_POSITION.BUTTON7_ON_OFF, this.simpleButtonFree7);
-            SetButtonFree(Status, Settings.MACRO_START_POSITION.BUTTON8_ON_OFF, this.simpleButtonFree8);
+            SetButtonFree(Status, NorraRia.Settings.MACRO_START_POSITION.BUTTON_ON_OFF, this.simpleButtonFree);
+            SetButtonFree(Status, NorraRia.Settings.MACRO_START_POSITION.BUTTON2_ON_OFF, this.simpleButtonFree2);
+            SetButtonFree(Status, NorraRia.Settings.MACRO_START_POSITION.BUTTON3_ON_OFF, this.simpleButtonFree3);
+            SetButtonFree(Status, NorraRia.Settings.MACRO_START_POSITION.BUTTON4_ON_OFF, this.simpleButtonFree4);
+            SetButtonFree(Status, NorraRia.Settings.MACRO_START_POSITION.BUTTON5_ON_OFF, this.simpleButtonFree5);
+            SetButtonFree(Status, NorraRia.Settings.MACRO_START_POSITION.BUTTON6_ON_OFF, this.simpleButtonFree6);
+            SetButtonFree(Status, NorraRia.Settings.MACRO_START_POSITION.BUTTON7_ON_OFF, this.simpleButtonFree7);
+            SetButtonFree(Status, NorraRia.Settings.MACRO_START_POSITION.BUTTON8_ON_OFF, this.simpleButtonFree8);
         }
 
         #endregion
@@ -301,7 +301,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
         /// enabled. If no macro is linked to the position during a run, Enabled is left at its last
         /// value.
         /// </summary>
-        private void SetButtonFree(bool aStatus, Settings.MACRO_START_POSITION aMACRO_START_POSITION, DevExpress.XtraEditors.SimpleButton aSimpleButton)
+        private void SetButtonFree(bool aStatus, NorraRia.Settings.MACRO_START_POSITION aMACRO_START_POSITION, DevExpress.XtraEditors.SimpleButton aSimpleButton)
         {
             if (aSimpleButton.Visible)
             {
@@ -330,49 +330,49 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
         private void simpleButtonFree_Click(object sender, EventArgs e)
         {
             SMC5D.Positions.Location myLocation = new SMC5D.Positions.Location(myParent, false, false); // hier wir ein Configuration.MATERIAL_POSITION mehr benötigt!
-            myLocation.MoveMacro(Settings.MACRO_START_POSITION.BUTTON_ON_OFF, false, myParent.Document.RunTime.IsRun());
+            myLocation.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.BUTTON_ON_OFF, false, myParent.Document.RunTime.IsRun());
         }
 
         private void simpleButtonFree2_Click(object sender, EventArgs e)
         {
             SMC5D.Positions.Location myLocation = new SMC5D.Positions.Location(myParent, false, false); // hier wir ein Configuration.MATERIAL_POSITION mehr benötigt!
-            myLocation.MoveMacro(Settings.MACRO_START_POSITION.BUTTON2_ON_OFF, false, myParent.Document.RunTime.IsRun());
+            myLocation.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.BUTTON2_ON_OFF, false, myParent.Document.RunTime.IsRun());
         }
 
         private void simpleButtonFree3_Click(object sender, EventArgs e)
         {
             SMC5D.Positions.Location myLocation = new SMC5D.Positions.Location(myParent, false, false); // hier wir ein Configuration.MATERIAL_POSITION mehr benötigt!
-            myLocation.MoveMacro(Settings.MACRO_START_POSITION.BUTTON3_ON_OFF, false, myParent.Document.RunTime.IsRun());
+            myLocation.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.BUTTON3_ON_OFF, false, myParent.Document.RunTime.IsRun());
         }
 
         private void simpleButtonFree4_Click(object sender, EventArgs e)
         {
             SMC5D.Positions.Location myLocation = new SMC5D.Positions.Location(myParent, false, false); // hier wir ein Configuration.MATERIAL_POSITION mehr benötigt!
-            myLocation.MoveMacro(Settings.MACRO_START_POSITION.BUTTON4_ON_OFF, false, myParent.Document.RunTime.IsRun());
+            myLocation.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.BUTTON4_ON_OFF, false, myParent.Document.RunTime.IsRun());
         }
 
         private void simpleButtonFree5_Click(object sender, EventArgs e)
         {
             SMC5D.Positions.Location myLocation = new SMC5D.Positions.Location(myParent, false, false); // hier wir ein Configuration.MATERIAL_POSITION mehr benötigt!
-            myLocation.MoveMacro(Settings.MACRO_START_POSITION.BUTTON5_ON_OFF, false, myParent.Document.RunTime.IsRun());
+            myLocation.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.BUTTON5_ON_OFF, false, myParent.Document.RunTime.IsRun());
         }
 
         private void simpleButtonFree6_Click(object sender, EventArgs e)
         {
             SMC5D.Positions.Location myLocation = new SMC5D.Positions.Location(myParent, false, false); // hier wir ein Configuration.MATERIAL_POSITION mehr benötigt!
-            myLocation.MoveMacro(Settings.MACRO_START_POSITION.BUTTON6_ON_OFF, false, myParent.Document.RunTime.IsRun());
+            myLocation.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.BUTTON6_ON_OFF, false, myParent.Document.RunTime.IsRun());
         }
 
         private void simpleButtonFree7_Click(object sender, EventArgs e)
         {
             SMC5D.Positions.Location myLocation = new SMC5D.Positions.Location(myParent, false, false); // hier wir ein Configuration.MATERIAL_POSITION mehr benötigt!
-            myLocation.MoveMacro(Settings.MACRO_START_POSITION.BUTTON7_ON_OFF, false, myParent.Document.RunTime.IsRun());
+            myLocation.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.BUTTON7_ON_OFF, false, myParent.Document.RunTime.IsRun());
         }
 
         private void simpleButtonFree8_Click(object sender, EventArgs e)
         {
             SMC5D.Positions.Location myLocation = new SMC5D.Positions.Location(myParent, false, false); // hier wir ein Configuration.MATERIAL_POSITION mehr benötigt!
-            myLocation.MoveMacro(Settings.MACRO_START_POSITION.BUTTON8_ON_OFF, false, myParent.Document.RunTime.IsRun());
+            myLocation.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.BUTTON8_ON_OFF, false, myParent.Document.RunTime.IsRun());
         }
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 using De.Selmerex.NorraRia.SMC5D.Positions;
-using De.Selmerex.Function;
 
 namespace De.Selmerex.NorraRia.Dialog.Switches
 {
@@ -115,35 +114,35 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
             if (myParent.Document.Settings.MacroSettings.On)
             {
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.BUTTON_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.BUTTON_ON_OFF) != -1)
                     simpleButtonFree.Visible = true;
 
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.BUTTON2_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.BUTTON2_ON_OFF) != -1)
                     simpleButtonFree2.Visible = true;
 
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.BUTTON3_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.BUTTON3_ON_OFF) != -1)
                     simpleButtonFree3.Visible = true;
 
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.BUTTON4_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.BUTTON4_ON_OFF) != -1)
                     simpleButtonFree4.Visible = true;
 
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.BUTTON5_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.BUTTON5_ON_OFF) != -1)
                     simpleButtonFree5.Visible = true;
 
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.BUTTON6_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.BUTTON6_ON_OFF) != -1)
                     simpleButtonFree6.Visible = true;
 
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.BUTTON7_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.BUTTON7_ON_OFF) != -1)
                     simpleButtonFree7.Visible = true;
 
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.BUTTON8_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.BUTTON8_ON_OFF) != -1)
                     simpleButtonFree8.Visible = true;
             }
             // Creates the timer stopped. It is started only after the spindle is switched off with
@@ -156,7 +155,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
             if (myParent.Document.Settings.MacroSettings.On)
             {
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.BUTTON_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.BUTTON_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.FreeButtonSettings.Set(simpleButtonFree);
                     simpleButtonFree.Visible = true;
@@ -165,7 +164,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                     simpleButtonFree.Visible = false;
 
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.BUTTON2_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.BUTTON2_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.FreeButton2Settings.Set(simpleButtonFree2);
                     simpleButtonFree2.Visible = true;
@@ -174,7 +173,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                     simpleButtonFree2.Visible = false;
 
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.BUTTON3_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.BUTTON3_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.FreeButton3Settings.Set(simpleButtonFree3);
                     simpleButtonFree3.Visible = true;
@@ -183,7 +182,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                     simpleButtonFree3.Visible = false;
 
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.BUTTON4_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.BUTTON4_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.FreeButton4Settings.Set(simpleButtonFree4);
                     simpleButtonFree4.Visible = true;
@@ -192,7 +191,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                     simpleButtonFree4.Visible = false;
 
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.BUTTON5_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.BUTTON5_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.FreeButton5Settings.Set(simpleButtonFree5);
                     simpleButtonFree5.Visible = true;
@@ -201,7 +200,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                     simpleButtonFree5.Visible = false;
 
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.BUTTON6_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.BUTTON6_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.FreeButton6Settings.Set(simpleButtonFree6);
                     simpleButtonFree6.Visible = true;
@@ -210,7 +209,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                     simpleButtonFree6.Visible = false;
 
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.BUTTON7_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.BUTTON7_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.FreeButton7Settings.Set(simpleButtonFree7);
                     simpleButtonFree7.Visible = true;
@@ -219,7 +218,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                     simpleButtonFree7.Visible = false;
 
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.BUTTON8_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.BUTTON8_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.FreeButton8Settings.Set(simpleButtonFree8);
                     simpleButtonFree8.Visible = true;
@@ -231,7 +230,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                 // the settings. Otherwise the designer caption stored in the constructor is
                 // restored and the icon recomputed.
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.INSTEAD_CLAMPING_DEVICE) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.INSTEAD_CLAMPING_DEVICE) != -1)
                 {
                     myParent.Document.Settings.ClampingDeviceButtonSettings.Set(simpleButtonClampingDevice);
                 }
@@ -242,7 +241,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                 }
 
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.INSTEAD_PUMP_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.INSTEAD_PUMP_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.PumpButtonSettings.Set(simpleButtonPump);
                 }
@@ -253,7 +252,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                 }
 
                 if (myParent.Document.Settings.MacroSettings.IndexOf(0,
-                        Settings.MACRO_START_POSITION.INSTEAD_SPINDLE_ON_OFF) != -1)
+                        NorraRia.Settings.MACRO_START_POSITION.INSTEAD_SPINDLE_ON_OFF) != -1)
                 {
                     myParent.Document.Settings.SpindleButtonSettings.Set(simpleButtonLaserOnOff);
                 }
@@ -311,7 +310,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
         {
             var myStatus = myParent.Document.RunTime.IsRun();
 
-            SetButtonFree(myStatus, Settings.MACRO_START_POSITION.INSTEAD_PUMP_ON_OFF, simpleButtonPump);
+            SetButtonFree(myStatus, NorraRia.Settings.MACRO_START_POSITION.INSTEAD_PUMP_ON_OFF, simpleButtonPump);
 
             // While a program runs, the spindle, clamp and speed buttons are locked. Pump and
             // macro buttons follow their macro rules in SetButtonFree.
@@ -319,17 +318,17 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
             simpleButtonClampingDevice.Enabled = !myStatus;
             simpleButtonSpindlePower.Enabled = !myStatus;
 
-            SetButtonFree(myStatus, Settings.MACRO_START_POSITION.BUTTON_ON_OFF, simpleButtonFree);
-            SetButtonFree(myStatus, Settings.MACRO_START_POSITION.BUTTON2_ON_OFF, simpleButtonFree2);
-            SetButtonFree(myStatus, Settings.MACRO_START_POSITION.BUTTON3_ON_OFF, simpleButtonFree3);
-            SetButtonFree(myStatus, Settings.MACRO_START_POSITION.BUTTON4_ON_OFF, simpleButtonFree4);
-            SetButtonFree(myStatus, Settings.MACRO_START_POSITION.BUTTON5_ON_OFF, simpleButtonFree5);
-            SetButtonFree(myStatus, Settings.MACRO_START_POSITION.BUTTON6_ON_OFF, simpleButtonFree6);
-            SetButtonFree(myStatus, Settings.MACRO_START_POSITION.BUTTON7_ON_OFF, simpleButtonFree7);
-            SetButtonFree(myStatus, Settings.MACRO_START_POSITION.BUTTON8_ON_OFF, simpleButtonFree8);
+            SetButtonFree(myStatus, NorraRia.Settings.MACRO_START_POSITION.BUTTON_ON_OFF, simpleButtonFree);
+            SetButtonFree(myStatus, NorraRia.Settings.MACRO_START_POSITION.BUTTON2_ON_OFF, simpleButtonFree2);
+            SetButtonFree(myStatus, NorraRia.Settings.MACRO_START_POSITION.BUTTON3_ON_OFF, simpleButtonFree3);
+            SetButtonFree(myStatus, NorraRia.Settings.MACRO_START_POSITION.BUTTON4_ON_OFF, simpleButtonFree4);
+            SetButtonFree(myStatus, NorraRia.Settings.MACRO_START_POSITION.BUTTON5_ON_OFF, simpleButtonFree5);
+            SetButtonFree(myStatus, NorraRia.Settings.MACRO_START_POSITION.BUTTON6_ON_OFF, simpleButtonFree6);
+            SetButtonFree(myStatus, NorraRia.Settings.MACRO_START_POSITION.BUTTON7_ON_OFF, simpleButtonFree7);
+            SetButtonFree(myStatus, NorraRia.Settings.MACRO_START_POSITION.BUTTON8_ON_OFF, simpleButtonFree8);
         }
 
-        private void SetButtonFree(bool aStatus, Settings.MACRO_START_POSITION aMACRO_START_POSITION, DevExpress.XtraEditors.SimpleButton aSimpleButton)
+        private void SetButtonFree(bool aStatus, NorraRia.Settings.MACRO_START_POSITION aMACRO_START_POSITION, DevExpress.XtraEditors.SimpleButton aSimpleButton)
         {
             // Hidden buttons are skipped. While a program runs, a button with an assigned macro is
             // enabled only if that macro file is marked as allowed while milling, and one without
@@ -387,7 +386,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                     // With macros on, an assigned macro runs first. A hard stop from it aborts the
                     // click before any output is switched.
                     var myMoveSpindle = new Location(myParent, false, false);
-                    var myHardStop = myMoveSpindle.MoveMacro(Settings.MACRO_START_POSITION.INSTEAD_CLAMPING_DEVICE);
+                    var myHardStop = myMoveSpindle.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.INSTEAD_CLAMPING_DEVICE);
                     if (myHardStop) return;
                 }
 
@@ -416,7 +415,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
 
                             if (myParent.Document.Settings.Check.ClampingDevice)
                             {
-                                var myDlgOpenClampingDevice = new De.Selmerex.SMC5D.Dialogs.Settings.XtraFormOpenClampingDevice();
+                                var myDlgOpenClampingDevice = new De.Selmerex.SMC5D.Dialogs.Settings.XtraFormOpenClampingDevice(myParent.Document.Settings.SMC5dSettings);
                                 // Any answer other than Yes leaves the clamp as it was and raises
                                 // no event.
                                 if (myDlgOpenClampingDevice.ShowDialog() == DialogResult.Yes)
@@ -450,7 +449,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                 if (myParent.Document.Settings.MacroSettings.On)
                 {
                     var myMoveSpindle = new Location(myParent, false, false);
-                    var myHardStop = myMoveSpindle.MoveMacro(Settings.MACRO_START_POSITION.INSTEAD_SPINDLE_ON_OFF);
+                    var myHardStop = myMoveSpindle.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.INSTEAD_SPINDLE_ON_OFF);
                     if (myHardStop) return;
                 }
 
@@ -664,7 +663,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                 if (myParent.Document.Settings.MacroSettings.On)
                 {
                     var myMoveLocation = new Location(myParent, false, false);
-                    var myHardStop = myMoveLocation.MoveMacro(Settings.MACRO_START_POSITION.INSTEAD_PUMP_ON_OFF);
+                    var myHardStop = myMoveLocation.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.INSTEAD_PUMP_ON_OFF);
                     if (myHardStop) return;
                 }
 
@@ -695,7 +694,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
             {
                 // When a macro replaces the spindle button, its appearance comes from the macro
                 // button settings and is left untouched here.
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.INSTEAD_SPINDLE_ON_OFF) != -1) return;
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.INSTEAD_SPINDLE_ON_OFF) != -1) return;
             }
             // The speed button is usable only while the spindle runs, and the dialog's On flag
             // follows the same state.
@@ -723,7 +722,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
         {
             if (myParent.Document.Settings.MacroSettings.On)
             {
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.INSTEAD_PUMP_ON_OFF) != -1) return;
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.INSTEAD_PUMP_ON_OFF) != -1) return;
             }
             // Unlike the spindle check, this reads the output at the connector's GlobPosition
             // rather than at index 0.
@@ -741,7 +740,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
         {
             if (myParent.Document.Settings.MacroSettings.On)
             {
-                if (myParent.Document.Settings.MacroSettings.IndexOf(0, Settings.MACRO_START_POSITION.INSTEAD_CLAMPING_DEVICE) != -1) return;
+                if (myParent.Document.Settings.MacroSettings.IndexOf(0, NorraRia.Settings.MACRO_START_POSITION.INSTEAD_CLAMPING_DEVICE) != -1) return;
             }
             // A missing switch counts as "on", just as it does in SetSpindleIcon and SetPumpIcon.
             if (mySwitch == null || mySwitch.IsOutputOn(myClampingDevice, myParent.Document.Connector.GlobPosition))
@@ -766,49 +765,49 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
         private void simpleButtonFree_Click(object sender, EventArgs e)
         {
             var myMoveSpindle = new Location(myParent, false, false);
-            myMoveSpindle.MoveMacro(Settings.MACRO_START_POSITION.BUTTON_ON_OFF, false, myParent.Document.RunTime.IsRun());
+            myMoveSpindle.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.BUTTON_ON_OFF, false, myParent.Document.RunTime.IsRun());
         }
 
         private void simpleButtonFree2_Click(object sender, EventArgs e)
         {
             var myMoveSpindle = new Location(myParent, false, false);
-            myMoveSpindle.MoveMacro(Settings.MACRO_START_POSITION.BUTTON2_ON_OFF, false, myParent.Document.RunTime.IsRun());
+            myMoveSpindle.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.BUTTON2_ON_OFF, false, myParent.Document.RunTime.IsRun());
         }
 
         private void simpleButtonFree3_Click(object sender, EventArgs e)
         {
             var myMoveSpindle = new Location(myParent, false, false);
-            myMoveSpindle.MoveMacro(Settings.MACRO_START_POSITION.BUTTON3_ON_OFF, false, myParent.Document.RunTime.IsRun());
+            myMoveSpindle.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.BUTTON3_ON_OFF, false, myParent.Document.RunTime.IsRun());
         }
 
         private void simpleButtonFree4_Click(object sender, EventArgs e)
         {
             var myMoveSpindle = new Location(myParent, false, false);
-            myMoveSpindle.MoveMacro(Settings.MACRO_START_POSITION.BUTTON4_ON_OFF, false, myParent.Document.RunTime.IsRun());
+            myMoveSpindle.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.BUTTON4_ON_OFF, false, myParent.Document.RunTime.IsRun());
         }
 
         private void simpleButtonFree5_Click(object sender, EventArgs e)
         {
             var myMoveSpindle = new Location(myParent, false, false);
-            myMoveSpindle.MoveMacro(Settings.MACRO_START_POSITION.BUTTON5_ON_OFF, false, myParent.Document.RunTime.IsRun());
+            myMoveSpindle.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.BUTTON5_ON_OFF, false, myParent.Document.RunTime.IsRun());
         }
 
         private void simpleButtonFree6_Click(object sender, EventArgs e)
         {
             var myMoveSpindle = new Location(myParent, false, false);
-            myMoveSpindle.MoveMacro(Settings.MACRO_START_POSITION.BUTTON6_ON_OFF, false, myParent.Document.RunTime.IsRun());
+            myMoveSpindle.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.BUTTON6_ON_OFF, false, myParent.Document.RunTime.IsRun());
         }
 
         private void simpleButtonFree7_Click(object sender, EventArgs e)
         {
             var myMoveSpindle = new Location(myParent, false, false);
-            myMoveSpindle.MoveMacro(Settings.MACRO_START_POSITION.BUTTON7_ON_OFF, false, myParent.Document.RunTime.IsRun());
+            myMoveSpindle.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.BUTTON7_ON_OFF, false, myParent.Document.RunTime.IsRun());
         }
 
         private void simpleButtonFree8_Click(object sender, EventArgs e)
         {
             var myMoveSpindle = new Location(myParent, false, false);
-            myMoveSpindle.MoveMacro(Settings.MACRO_START_POSITION.BUTTON8_ON_OFF, false, myParent.Document.RunTime.IsRun());
+            myMoveSpindle.MoveMacro(NorraRia.Settings.MACRO_START_POSITION.BUTTON8_ON_OFF, false, myParent.Document.RunTime.IsRun());
         }
 
         #region Component-Designer-Meldungen  

@@ -1,5 +1,3 @@
-using De.Selmerex.NorraRia.SMC5D.Settings;
-using De.Selmerex.Gamepad;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Settings;
 
@@ -100,9 +98,9 @@ namespace De.Selmerex.NorraRia.SMC5D.Agregat
             }
             for (int i = 0; i < mySMC5DSettings.Agregat.AgregatTools.Count; i++)
             {
-                // This reads with Module.Default, while the switching methods use the configured
+                // This reads with Module.SMC5DMod0InOut, while the switching methods use the configured
                 // Mod, so both must agree for this lookup to match.
-                if (mySwitch.IsOutputOn(mySMC5DSettings.Agregat.AgregatTools[i].Output, Module.Default))
+                if (mySwitch.IsOutputOn(mySMC5DSettings.Agregat.AgregatTools[i].Output, Module.SMC5DMod0InOut))
                 {
                     return mySMC5DSettings.Agregat.AgregatTools[i];
                 }

@@ -2,18 +2,13 @@ using De.Selmerex.NorraRia.Creator;
 using De.Selmerex.NorraRia.Events;
 using De.Selmerex.NorraRia.Settings;
 using De.Selmerex.NorraRia.SMC5D.Positions;
-using De.Selmerex.NorraRia.Tools;
-using De.Selmerex.Editor.Draw;
 using De.Selmerex.Editor.View;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Move;
-using De.Selmerex.SMC5D.PDL;
 using DevExpress.XtraBars;
 using System.Threading;
 using De.Selmerex.NorraRia.Creator.File;
 using De.Selmerex.NorraRia.Creator.Move;
-using De.Selmerex.NorraRia.Dialog.AutoToolChange;
-using De.Selmerex.NorraRia.Settings.Editor;
 using DevExpress.XtraBars.Localization;
 using System.Windows.Forms;
 using De.Selmerex.NorraRia.Dialog.Move;
@@ -48,7 +43,7 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
         private bool myAborted;
         private CourseStatus myCourseStatus = new CourseStatus();
         protected TimerState myTimerState = new TimerState();
-        private SMCStatus myStatus = SMCStatus.Completed;
+        private SMCStatus myStatus = SMCStatus.Ready;
 
         public AutoToolFetch(NorraRiaApp aParent, bool aViewDefault, bool aMotorPowerOff): base(aParent) {
             myParent = aParent;
@@ -115,7 +110,7 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
                                 // reset to "none" to keep it from being used with a wrong length.
                                 myParent.Document.Settings.Editor.ActiveToolNumber = -1;
                                 myParent.ShowOK("norraRia_320", MessageName.norraRia_320, MessageBoxIcon.Error);
-                                myStatus = SMCStatus.Aborted;
+                                myStatus = SMCStatus.Abort;
                                 myAborted = true;
                                 return;
                             }
@@ -126,7 +121,7 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
                         if (myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffOn) {
                             // A timed blow ends here; an abort while blowing still switches the
                             // air off before returning.
-                            mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5D_Main1, false);
+                            mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5DMod0InOut, false);
                         }
                         if (myAborted) {
                             return;
@@ -167,14 +162,14 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
                     myAborted = false;
                     myTxx = aTxx;
                     myCourseStatus.Status = CourseStatus.MoveMacro;
-                    myStatus = SMCStatus.Running;
+                    myStatus = SMCStatus.Run;
                     return true;
                 }
 
                 myAborted = false;
                 myTxx = aTxx;
                 myCourseStatus.Status = CourseStatus.MoveToAutoTool;
-                myStatus = SMCStatus.Running;
+                myStatus = SMCStatus.Run;
                 myParent.PauseButton.Enabled = false;
 
                 // Without blowing, the combined direct move drives straight down to the slot, so
@@ -183,7 +178,7 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
                     myCourseStatus.Status = CourseStatus.MoveZDownAutoTool;
                     LastControlPos = myLocation.MoveToAutoToolFetchDirect(aTxx);
                     if (LastControlPos == null) {
-                        myStatus = SMCStatus.Aborted;
+                        myStatus = SMCStatus.Abort;
                         Abort();
                         return false;
                     }
@@ -192,7 +187,7 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
 
                 LastControlPos = myLocation.MoveToAutoToolFetch(aTxx);
                 if (LastControlPos == null) {
-                    myStatus = SMCStatus.Aborted;
+                    myStatus = SMCStatus.Abort;
                     Abort();
                     return false;
                 }
@@ -206,18 +201,18 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
         /// moves follow; falling through the switch reports the end state.
         /// </summary>
         private void OnLocationEventHandler(object source, StatusEventArgs e) {
-            if (e.Status == SMCStatus.Completed) {
+            if (e.Status == SMCStatus.Ready) {
                 switch (myCourseStatus.Status) {
                     case CourseStatus.MoveToAutoTool:
                         if (!CheckControllerPosition()) {
-                            myStatus = SMCStatus.Aborted;
+                            myStatus = SMCStatus.Abort;
                             Abort();
                             return;
                         }
                         // With permanent blowing the air stays on and the Z-down move starts
                         // immediately; otherwise the Z-down move waits FreePuffSec on the timer.
                         if (IsFreePuffOn()) {
-                            mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5D_Main1, true);
+                            mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5DMod0InOut, true);
                             if (!myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPermanently) {
                                 myCourseStatus.Status = CourseStatus.FreePuff;
                                 TimerOn(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffSec);
@@ -232,14 +227,14 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
                         return;
                     case CourseStatus.MoveZDownAutoTool:
                         if (!CheckControllerPosition()) {
-                            myStatus = SMCStatus.Aborted;
+                            myStatus = SMCStatus.Abort;
                             Abort();
                             return;
                         }
                         // The clamp pin is set false to grip the tool. The tool number is stored
                         // and the settings are saved right away so a crash after gripping keeps
                         // the fetched tool.
-                        mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.ClampingDevice, Module.SMC5D_Main1, false);
+                        mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.ClampingDevice, Module.SMC5DMod0InOut, false);
                         myParent.Logger.Info("Clamping device closed");
                         SetFetchSettings();
                         myCourseStatus.Status = CourseStatus.Wait;
@@ -253,7 +248,7 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
                             // Air is only switched off if it could have been on: a positive blow
                             // time or permanent blowing.
                             if (myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffSec > 0 || myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPermanently) {
-                                mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5D_Main1, false);
+                                mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5DMod0InOut, false);
                             }
                         }
 

@@ -1,18 +1,14 @@
 using System;
 using De.Selmerex.NorraRia.Events;
 using De.Selmerex.NorraRia.SMC5D.Positions;
-using De.Selmerex.Editor.Draw;
 using De.Selmerex.Editor.View;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Move;
-using De.Selmerex.SMC5D.PDL;
 using DevExpress.XtraBars;
 using System.Threading;
-using De.Selmerex.NorraRia.Tools;
 using De.Selmerex.NorraRia.Creator.File;
 using De.Selmerex.NorraRia.Creator.Move;
 using De.Selmerex.NorraRia.Settings;
-using De.Selmerex.NorraRia.Settings.Editor;
 using DevExpress.XtraBars.Localization;
 using System.Windows.Forms;
 using De.Selmerex.NorraRia.Dialog.Move;
@@ -48,7 +44,7 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
         private bool myAborted;
         private CourseStatus myCourseStatus = new CourseStatus();
         protected TimerState myTimerState = new TimerState();
-        private SMCStatus myStatus = SMCStatus.Completed;
+        private SMCStatus myStatus = SMCStatus.Ready;
 
         public AutoToolPutOff(NorraRiaApp aParent, bool aViewDefault, bool aMotorPowerOff): base(aParent) {
             myParent = aParent;
@@ -104,7 +100,7 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
                         break;
                     case CourseStatus.FreePuff:
                         if (myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffOn) {
-                            mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5D_Main1, false);
+                            mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5DMod0InOut, false);
                         }
                         if (myAborted) {
                             return;
@@ -140,7 +136,7 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
             if (PutOff(aFromMacro)) {
                 return true;
             }
-            myStatus = SMCStatus.Aborted;
+            myStatus = SMCStatus.Abort;
             Abort();
             return false;
         }
@@ -151,7 +147,7 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
             if (myParent.Document.Settings.Editor.ActiveToolNumber != -1) {
                 if (!aFromMacro && myLocation.MoveMacroToolChange(MACRO_START_POSITION.AUTO_TOOL_PUTOFF, myParent.Document.Settings.Editor.ActiveToolNumber)) {
                     myCourseStatus.Status = CourseStatus.MoveMacro;
-                    myStatus = SMCStatus.Running;
+                    myStatus = SMCStatus.Run;
                     return true;
                 }
 
@@ -161,7 +157,7 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
                 if (myParent.Document.Connector.SMCSettings.AutoToolChangeSettings.On && myParent.Document.Settings.Editor.AutoTool.CheckSpindleStopped) {
                     Switch aSwitch = new Switch(myParent.Document.Connector);
                     if (myParent.Document.Settings.FileType.DinProperties.M04) {
-                        aSwitch.SetPin(myParent.Document.Settings.FileType.DinProperties.M04Input.GetOutput(), false);
+                        aSwitch.SetPin(OutputConverter.GetOutput(myParent.Document.Settings.FileType.DinProperties.M04Input), false);
                     }
                     aSwitch.SetPin(myParent.Document.Settings.SMC.Spindle, false);
                     DlgWaitForStopSpindle dlgWaitForStopSpindle = new DlgWaitForStopSpindle(myParent);
@@ -178,7 +174,7 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
                     // The user did not confirm the spindle stopped, so the put-off ends as
                     // Completed without moving and the tool stays active.
                     if (!dlgWaitForStopSpindle.IsSpindleStopped) {
-                        myStatus = SMCStatus.Completed;
+                        myStatus = SMCStatus.Ready;
                         SendEvent(myStatus);
                         if (myViewDefault) {
                             myLocation.SetDefault();
@@ -189,7 +185,7 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
 
                 myParent.Logger.Info("Put off tool " + myParent.Document.Settings.Editor.ActiveToolNumber);
                 myAborted = false;
-                myStatus = SMCStatus.Running;
+                myStatus = SMCStatus.Run;
                 myParent.PauseButton.Enabled = false;
 
                 myCourseStatus.Status = CourseStatus.MoveToAutoTool;
@@ -208,7 +204,7 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
                     return true;
 
             } else {
-                myStatus = SMCStatus.Completed;
+                myStatus = SMCStatus.Ready;
                 SendEvent(myStatus);
                 if (myViewDefault) {
                     myLocation.SetDefault();
@@ -225,16 +221,16 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
 
 
         private void OnLocationEventHandler(object source, StatusEventArgs e) {
-            if (e.Status == SMCStatus.Completed) {
+            if (e.Status == SMCStatus.Ready) {
                 switch (myCourseStatus.Status) {
                     case CourseStatus.MoveToAutoTool:
                         if (!CheckControllerPosition()) {
-                            myStatus = SMCStatus.Aborted;
+                            myStatus = SMCStatus.Abort;
                             Abort();
                             return;
                         }
                         if (IsFreePuffOn()) {
-                            mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5D_Main1, true);
+                            mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5DMod0InOut, true);
                             if (!myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPermanently) {
                                 myCourseStatus.Status = CourseStatus.FreePuff;
                                 TimerOn(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffSec);
@@ -250,13 +246,13 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
 
                     case CourseStatus.MoveZDownAutoTool:
                         if (!CheckControllerPosition()) {
-                            myStatus = SMCStatus.Aborted;
+                            myStatus = SMCStatus.Abort;
                             Abort();
                             return;
                         }
                         // The clamp pin is set true to release the tool; ActiveToolNumber is still
                         // set, and it is cleared later in FinishPutOff or after the tool test.
-                        mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.ClampingDevice, Module.SMC5D_Main1, true);
+                        mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.ClampingDevice, Module.SMC5DMod0InOut, true);
                         myParent.Logger.Info("Clamping device opened");
                         myCourseStatus.Status = CourseStatus.Wait;
                         TimerOn(myParent.Document.Settings.SMC.AutoToolChangeSettings.WaitTime);
@@ -266,13 +262,13 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
                     case CourseStatus.MoveZUpAutoTool:
                         if (myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffOn && myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPutOffOn &&
                             myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPermanently) {
-                            mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5D_Main1, true);
+                            mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5DMod0InOut, true);
                         }
 
                         // Optionally closes the clamp again after lifting, then waits
                         // ClampingDeviceCheckDelay on this thread before going on.
                         if (myParent.Document.Settings.SMC.AutoToolChangeSettings.CloseAfterPutOffs || CloseAfterPutOff) {
-                            mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.ClampingDevice, Module.SMC5D_Main1, false);
+                            mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.ClampingDevice, Module.SMC5DMod0InOut, false);
                             myParent.Logger.Info("Clamping device closed");
                             Delay();
                             myParent.Logger.Info("Clamping device - Waiting time end");
@@ -290,7 +286,7 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
                         } else {
                             if (myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffOn && myFreePuffOff &&
                             (myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffSec > 0 || myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPermanently)) {
-                                mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5D_Main1, false);
+                                mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5DMod0InOut, false);
                             }
                         }
                         break;
@@ -300,8 +296,8 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
                         // them off.
                         myAxisMove = new Axis(myParent.Document.Connector);
                         myAxisMove.OnSMCStatusEventHandler += OnSMCStatusEventHandler;
-                        if (myParent.Document.Settings.Measure.RelayOn != Output.C100) {
-                            new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn, Module.SMC5D_Main1, true);
+                        if (myParent.Document.Settings.Measure.RelayOn != Output.Default) {
+                            new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn, Module.SMC5DMod0InOut, true);
                         }
                         myParent.Document.Settings.Toolbox.SetRelayForMeasure(myParent.Document.Connector, myParent.Document.CncEditor.GetVectors().Tools.GetTool(myParent.Document.Settings.Editor.ActiveToolNumber), true);
                         myAxisMove.RunMeasureToolZDepth(myParent.Document.Settings.SMC.AutoToolChangeSettings.MinZ);
@@ -355,7 +351,7 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
                 if (!mySwitch.IsInputOn(myParent.Document.Settings.SMC.AutoToolChangeSettings.RelaySpindelCheck,
                         myParent.Document.Settings.SMC.AutoToolChangeSettings.RelaySpindelCheckInvert)) {
                     if (myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffOn) {
-                        mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5D_Main1, false);
+                        mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5DMod0InOut, false);
                     }
                     myParent.ShowOK("norraRia_182", MessageName.norraRia_182, MessageBoxIcon.Error);
                     Abort();
@@ -366,7 +362,7 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
                 myParent.Document.Connector.RefreshData();
                 if (!mySwitch.IsInputOn(myParent.Document.Settings.SMC5dSettings.AutoToolInputSpindleCheckOff.InputCheck, myParent.Document.Settings.SMC5dSettings.AutoToolInputSpindleCheckOff.InputCheckInvert)) {
                     if (myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffOn) {
-                        mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5D_Main1, false);
+                        mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5DMod0InOut, false);
                     }
                     myParent.ShowOK("norraRia_347", MessageName.norraRia_347, MessageBoxIcon.Error);
                     Abort();
@@ -397,13 +393,13 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
         /// ByLimit lifts Z again; any other status leaves the course without a further move.
         /// </summary>
         private void OnSMCStatusEventHandler(object source, SMCStatusEventArgs e) {
-            if (myParent.Document.Settings.Measure.RelayOn != Output.C100) {
-                new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn, Module.SMC5D_Main1, false);
+            if (myParent.Document.Settings.Measure.RelayOn != Output.Default) {
+                new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn, Module.SMC5DMod0InOut, false);
             }
             myParent.Document.Settings.Toolbox.SetRelayForMeasure(myParent.Document.Connector, myParent.Document.CncEditor.GetVectors().Tools.GetTool(myParent.Document.Settings.Editor.ActiveToolNumber), false);
             
 
-            if (e.Status == SMCStatus.Completed || e.Status == SMCStatus.ByLimit) {
+            if (e.Status == SMCStatus.Ready || e.Status == SMCStatus.RestrictedAreaExcept) {
                 myCourseStatus.Status = CourseStatus.MoveUpAfterCheckToolExcluded;
                 myLocation.MoveUpAfterToolLength(true);
             }
@@ -445,13 +441,13 @@ namespace De.Selmerex.NorraRia.SMC5D.AutoTool {
                 myAxisMove.Abort();
             }
             if (myAxisMove != null) {
-                if (myParent.Document.Settings.Measure.RelayOn != Output.C100) {
-                    new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn, Module.SMC5D_Main1, false);
+                if (myParent.Document.Settings.Measure.RelayOn != Output.Default) {
+                    new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn, Module.SMC5DMod0InOut, false);
                 }
                 myParent.Document.Settings.Toolbox.SetRelayForMeasure(myParent.Document.Connector, myParent.Document.CncEditor.GetVectors().Tools.GetTool(myParent.Document.Settings.Editor.ActiveToolNumber), false);
                 myAxisMove.Abort();
             }
-            myStatus = SMCStatus.Aborted;
+            myStatus = SMCStatus.Abort;
         }
 
         public void Pause() {

@@ -1,10 +1,8 @@
 namespace De.Selmerex.NorraRia.SMC5D.GamePad
 {
     using System;
-    using Abteilungen;
     using De.Selmerex.GamePad;
     using Keypad;
-    using Ubeaus;
     using Utility.Formulary;
 
     public class GamePadExecutor

@@ -6,7 +6,6 @@ using De.Selmerex.NorraRia.Creator.Move;
 using De.Selmerex.NorraRia.Document;
 using De.Selmerex.NorraRia.Macro.Core;
 using De.Selmerex.NorraRia.SMC5D.Keypad.Functions;
-using De.Selmerex.NorraRia.Settings.Components;
 using De.Selmerex.SMC5D.Basics;
 
 namespace De.Selmerex.NorraRia.SMC5D.Keypad
@@ -67,8 +66,8 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad
 			myExecuteList.Add(new KeyTerminator(myExecuteList, C_Function.Abort.Number));
 			myExecuteList.Add(new KeyRelay(myParent, myParent.Document.Settings.SMC.Spindle, true, C_Function.SpindleOnOff.Number));
 			myExecuteList.Add(new KeyRelay(myParent, myParent.Document.Settings.SMC.Pump, C_Function.PumpOnOff.Number));
-			myExecuteList.Add(new KeyRelay(myParent, Output.Relay3, C_Function.Relay3_OnOff.Number));
-			myExecuteList.Add(new KeyRelay(myParent, Output.Relay4, C_Function.Relay4_OnOff.Number));
+			myExecuteList.Add(new KeyRelay(myParent, Output.Con2Pin3, C_Function.Relay3_OnOff.Number));
+			myExecuteList.Add(new KeyRelay(myParent, Output.Con2Pin4, C_Function.Relay4_OnOff.Number));
 			myExecuteList.Add(new KeySpeedMove1234(myParent, C_Function.MoveSpeed0.Number, 0));
 			myExecuteList.Add(new KeySpeedMove1234(myParent, C_Function.MoveSpeed1.Number, 1));
 			myExecuteList.Add(new KeySpeedMove1234(myParent, C_Function.MoveSpeed2.Number, 2));
@@ -258,7 +257,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad
 			//Terminate manual move
 			if (myKeyMove.ManualMove != null)
 			{
-				if (myKeyMove.ManualMove.Status == C_Axis_Status.Running)
+				if (myKeyMove.ManualMove.Status == SMCStatus.Run)
 				{
 					myKeyMove.Terminate();
 				}
@@ -419,7 +418,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad
 			//Terminate manual move
 			if (myKeyMove.ManualMove != null)
 			{
-				if (myKeyMove.ManualMove.Status == C_Axis_Status.Running)
+				if (myKeyMove.ManualMove.Status == SMCStatus.Run)
 				{
 					myKeyMove.Terminate();
 				}
@@ -433,12 +432,12 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad
 			{
 				if (myParent.Document.Settings.SMC.HandWheelSettings.On || myParent.Document.Settings.SMC.JoystickSettings.On)
 				{
-					if (aHandWheelKey != HardwareKey.NoKey)
+					if (aHandWheelKey != HardwareKey.None)
 					{
 						//If keypad is off, only the movement keys (XYZ, AB, XYZAB) of the hand wheel are handled.
 						if (myParent.Document.Settings.SMC.HandWheelSettings.On && myParent.Document.Settings.SMC.HandWheelSettings.KeypadOff)
 						{
-							if (aHandWheelKey != HardwareKey.HardwareXYZ && aHandWheelKey != HardwareKey.HardwareAB && aHandWheelKey != HardwareKey.HardwareXYZAB)
+							if (aHandWheelKey != HardwareKey.JoystickF1 && aHandWheelKey != HardwareKey.JoystickF2 && aHandWheelKey != HardwareKey.JoystickF3)
 							{
 								return false;
 							}
@@ -533,42 +532,42 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad
 		{
 			switch (aHandWheelKey)
 			{
-				case HardwareKey.HardwarePosZero:
+				case HardwareKey.MoveReference:
 					HandWheelExec(myExecuteList, C_Function.Reference.Number);
 					return true;
-				case HardwareKey.HardwarePosHome:
+				case HardwareKey.MoveZero:
 					HandWheelExec(myExecuteList, C_Function.MoveZeroPoint.Number);
 					return true;
-				case HardwareKey.HardwarePosPark:
+				case HardwareKey.MovePark:
 					HandWheelExec(myExecuteList, C_Function.MoveParkPoint.Number);
 					return true;
-				case HardwareKey.HardwareSpin:
+				case HardwareKey.SpindleOn:
 					HandWheelExec(myExecuteList, C_Function.SpindleOnOff.Number);
 					return true;
-				case HardwareKey.HardwareZeroX:
+				case HardwareKey.SetX:
 					HandWheelExec(myExecuteList, C_Function.SetXZeroPoint.Number);
 					return true;
-				case HardwareKey.HardwareZeroY:
+				case HardwareKey.SetY:
 					HandWheelExec(myExecuteList, C_Function.SetYZeroPoint.Number);
 					return true;
-				case HardwareKey.HardwareZeroZ:
+				case HardwareKey.SetZ:
 					HandWheelExec(myExecuteList, C_Function.SetZZeroPoint.Number);
 					return true;
-				case HardwareKey.HardwarePump:
+				case HardwareKey.PumpOn:
 					HandWheelExec(myExecuteList, C_Function.PumpOnOff.Number);
 					return true;
-				case HardwareKey.HardwareStartJob:
+				case HardwareKey.JobStart:
 					HandWheelExec(myExecuteList, C_Function.StartJob.Number);
 					return true;
-				case HardwareKey.HardwareContinueJob:
+				case HardwareKey.JobContinue:
 					// ContinueJob bypasses the list because resuming uses
 					// StartJob.ExecuteFromPause, not Execute.
 					ExecuteJobFromPause();
 					return true;
-				case HardwareKey.HardwarePauseJob:
+				case HardwareKey.Pause:
 					HandWheelExec(myExecuteList, C_Function.PauseJob.Number);
 					return true;
-				case HardwareKey.HardwareAbortJob:
+				case HardwareKey.Esc:
 					myParent.AbortJob();
 					return true;
 			}
@@ -580,25 +579,25 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad
 		{
 			switch (aHardwareKey)
 			{
-				case HardwareKey.HardwarePauseJob:
+				case HardwareKey.Pause:
 					myDocument.RunTime.Pause();
 					return true;
-				case HardwareKey.HardwareXYZ:
+				case HardwareKey.JoystickF1:
 					SetPouseFromJoystick(aHardwareKey);
 					return true;
-				case HardwareKey.HardwareAB:
+				case HardwareKey.JoystickF2:
 					SetPouseFromJoystick(aHardwareKey);
 					return true;
-				case HardwareKey.HardwareXYZAB:
+				case HardwareKey.JoystickF3:
 					SetPouseFromJoystick(aHardwareKey);
 					return true;
-				case HardwareKey.HardwareAbortJob:
+				case HardwareKey.Esc:
 					myParent.AbortJob();
 					return true;
-				case HardwareKey.HardwareResetWindowsOS:
+				case HardwareKey.JoystickEsc:
 					myParent.AbortJob();
 					return true;
-				case HardwareKey.HardwareSpindlUp:
+				case HardwareKey.PlusSpindle:
 					// Spindle PWM is stepped up or down only while a job runs. At other times the
 					// key is consumed without effect.
 					if (myParent.Document.RunTime.IsRun())
@@ -606,7 +605,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad
 						mySwitch.SetPWMSpindle(true);
 					}
 					return true;
-				case HardwareKey.HardwareSpindleDown:
+				case HardwareKey.MinusSpindle:
 					if (myParent.Document.RunTime.IsRun())
 					{
 						mySwitch.SetPWMSpindle(false);
@@ -770,7 +769,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad
 		private void TheExecutorOnScriptEngineStatus(ScriptEngineStatusEventArgs aStatus)
 		{
 			// Any macro status other than Running, including finished or failed, ends the runtime.
-			if (aStatus.MacroData.SMCStatus != C_Axis_Status.Running)
+			if (aStatus.MacroData.SMCStatus != SMCStatus.Run)
 			{
 				myParent.Document.RunTime.Kill();
 			}

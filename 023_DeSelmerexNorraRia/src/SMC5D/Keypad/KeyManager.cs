@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using De.Selmerex.NorraRia.Document;
-using De.Selmerex.NorraRia.Creator.Manual;
 using De.Selmerex.SMC5D.Basics;
 using System.Windows.Forms;
 using static De.Selmerex.NorraRia.SMC5D.Keypad.KeyFunction;

@@ -1,8 +1,6 @@
 using De.Selmerex.NorraRia.Dialog.Info;
 using De.Selmerex.NorraRia.Document;
-using De.Selmerex.NorraRia.SMC5D.Move;
 using De.Selmerex.NorraRia.SMC5D.Positions;
-using De.Selmerex.NorraRia.SMC5D.Program;
 using De.Selmerex.NorraRia.SMC5D.Scan.Area;
 using De.Selmerex.NorraRia.SMC5D.Steps;
 using De.Selmerex.NorraRia.Settings;
@@ -122,7 +120,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
             mySteps = new Step345D(myParent, myZeroZ.GetZeroZ());
             if (myParent.Document.CncEditor.GetVectors().Axis4InGrad == true)
             {
-              myAxisUnit = De_Selmerex_SMC5D_Settings.AAxisUnit.Grad_Graph;
+              myAxisUnit = De_Selmerex_SMC5D_Settings.AAxisUnit.AGrad;
             }
           }
           else
@@ -478,7 +476,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
 
       if (myParent.Document.Settings.SMC.AxisA.On == true &&
           myParent.Document.Settings.SMC.Z2.On == true &&
-          myParent.Document.Settings.SMC.Z2.Mode == De_Selmerex_SMC5D_Settings.Z2Mode.A)
+          myParent.Document.Settings.SMC.Z2.Mode == De_Selmerex_SMC5D_Settings.Z2Mode.Z2ToA)
       {
         if (Math.Round(startStep.A, n) > myParent.Document.Settings.SMC.AxisA.Length)
         {
@@ -489,7 +487,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
 
       if (myParent.Document.Settings.SMC.AxisB.On == true &&
             myParent.Document.Settings.SMC.Z2.On == true &&
-            myParent.Document.Settings.SMC.Z2.Mode == De_Selmerex_SMC5D_Settings.Z2Mode.B)
+            myParent.Document.Settings.SMC.Z2.Mode == De_Selmerex_SMC5D_Settings.Z2Mode.Z2ToB)
       {
         if (Math.Round(startStep.B, n) > myParent.Document.Settings.SMC.AxisB.Length)
         {
@@ -500,7 +498,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
 
       if (myParent.Document.Settings.SMC.AxisC.On == true &&
             myParent.Document.Settings.SMC.Z2.On == true &&
-            myParent.Document.Settings.SMC.Z2.Mode == De_Selmerex_SMC5D_Settings.Z2Mode.C)
+            myParent.Document.Settings.SMC.Z2.Mode == De_Selmerex_SMC5D_Settings.Z2Mode.Z2ToC)
       {
         if (Math.Round(startStep.C, n) > myParent.Document.Settings.SMC.AxisC.Length)
         {
@@ -565,14 +563,14 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
         {
           if (myDrawing == true)
           {
-            if (myParent.Document.CncEditor.GetVectors().GetDimension() != Dimension.D3)
+            if (myParent.Document.CncEditor.GetVectors().GetDimension() != Dimension.Level3D)
             {
               myUseDeflectorA = true;
             }
           }
           else
           {
-            if (myParent.Document.CncEditor.GetDrills().GetDimension() != Dimension.D3)
+            if (myParent.Document.CncEditor.GetDrills().GetDimension() != Dimension.Level3D)
             {
               myUseDeflectorA = true;
             }

@@ -7,7 +7,7 @@ using De.Selmerex.Utility.CNC;
 using De.Selmerex.Utility.Formulary;
 using De.Selmerex.Utility.Tools;
 using Microsoft.WindowsAPICodePack.Taskbar;
-using SecCalc = De.Selmerex.Utility.Formulary.SecCalc;
+using SecCalc = De.Selmerex.SMC5D.Basics.SecCalc;
 
 namespace De.Selmerex.NorraRia.SMC5D.Mill
 {

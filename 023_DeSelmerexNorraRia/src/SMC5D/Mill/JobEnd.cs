@@ -9,7 +9,6 @@ using De.Selmerex.NorraRia.Settings;
 using De.Selmerex.Editor.View;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Settings;
-using De.Selmerex.SMC5D.Show;
 using De.Selmerex.Utility.CNC;
 using System;
 using System.Threading;
@@ -66,7 +65,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
 
       // Jump over is done only with axis Z enabled. With Z off, the other branches are checked and
       // may end in the final else.
-      if (myParent.Document.Settings.Job.AfterP == JobSettings.After.JumpOver && myParent.Document.Settings.SMC.AxisZ.On)
+      if (myParent.Document.Settings.Job.AfterP == JobSettings.After.ToolUp && myParent.Document.Settings.SMC.AxisZ.On)
       {
         myLocation.MoveHill(aZero, true);
       }
@@ -169,7 +168,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
     /// </summary>
     public bool NotPuAfterPause()
     {
-      if (myParent.Document.Settings.Job.AfterP == JobSettings.After.JumpOver &&
+      if (myParent.Document.Settings.Job.AfterP == JobSettings.After.ToolUp &&
                  myParent.Document.Settings.NotPUafterPause == true)
       {
         myLocation = new Location(myParent, true, true);
@@ -260,7 +259,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
           }
         }
       }
-      else if (myParent.Document.Settings.Job.AfterE == JobSettings.After.JumpOver)
+      else if (myParent.Document.Settings.Job.AfterE == JobSettings.After.ToolUp)
       {
         // JumpOver
         myLocation.MoveHill(aZero, true);

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Threading;
 
-using De.Selmerex.Utility.GeometricHelper;
 using De.Selmerex.Utility.CNC;
 using De.Selmerex.Utility.Formulary;
 
@@ -13,37 +12,26 @@ using De.Selmerex.Editor.View;
 
 using De.Selmerex.NorraRia;
 using De.Selmerex.NorraRia.Document;
-using De.Selmerex.NorraRia.OEM;
-using De.Selmerex.NorraRia.Utils;
 using De.Selmerex.NorraRia.Settings;
 
 using De.Selmerex.SMC5D.Settings;
-using De.Selmerex.SMC5D.Settings.Tools;
 using De.Selmerex.SMC5D.Settings.Laser;
 using De.Selmerex.SMC5D.Move;
 
 using De.Selmerex.SMC5D.Basics;
-using De.Selmerex.SMC5D.Positions;
-using De.Selmerex.SMC5D.Settings.StartPosition;
 
 using De.Selmerex.NorraRia.SMC5D.Positions;
 using De.Selmerex.NorraRia.SMC5D.AutoTool;
-using De.Selmerex.NorraRia.SMC5D.Mill.Info;
 using De.Selmerex.NorraRia.SMC5D.Agregat;
-using De.Selmerex.NorraRia.SMC5D.Mill.PauseJob;
 using De.Selmerex.NorraRia.SMC5D.Measurement;
 
-using De.Selmerex.NorraRia.Application;
 
 using De.Selmerex.NorraRia.Dialog.Info;
 using De.Selmerex.NorraRia.Dialog.Messages;
 using De.Selmerex.NorraRia.Dialog.Move;
 
 using De.Selmerex.NorraRia.Events;
-using De.Selmerex.NorraRia.Plugin.Sendproblem;
-using De.Selmerex.NorraRia.Settings.Units;
 using De.Selmerex.NorraRia.Dialog.Info.Center;
-using De.Selmerex.NorraRia.Dialog.Info.Center.General;
 using De.Selmerex.NorraRia.Creator.Move;
 using System.Linq;
 
@@ -73,7 +61,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
 
         private RunType myRunType = new RunType();
 
-        private SMCStatus myStatus = SMCStatus.BUSY;
+        private SMCStatus myStatus = SMCStatus.Run;
 
         private bool myCheck = true;
         private bool myScanArea = false;
@@ -96,7 +84,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
             myAgregatControl = new AgregatControl(myParent);
             myRepeatToolMeasurement = new RepeatToolMeasurement(myParent.Document.Settings.RepeatToolMeasurement);
 
-            myJob = new Job(aParent.Document.Connector, RestrictedAreaExcept.StartRotationOutput);
+            myJob = new Job(aParent.Document.Connector, RestrictedAreaExcept.Milling);
             myLaserPowerListSettings = LaserListSettings.Load(myParent.Document.CurrentDirectory + @"\lasersettings.xml");
             myLocation = new Location(aParent, false, false);
 
@@ -146,7 +134,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
         /// </summary>
         private void OnLocationEventHandler(object source, StatusEventArgs e)
         {
-            if (e.Status == SMCStatus.READY)
+            if (e.Status == SMCStatus.Ready)
             {
                 string name = "?";
 
@@ -316,7 +304,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
                 Reset();
                 // A measuring input error during an aborted move gets its own message. Other
                 // aborts are silent here.
-                if (e.Status == SMCStatus.ABORT && myLocation.MeasureInputError)
+                if (e.Status == SMCStatus.Abort && myLocation.MeasureInputError)
                 {
                     myParent.ShowOK("norraRia_254", 254, MessageBoxIcon.Error);
                 }          
@@ -384,7 +372,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
         /// </summary>
         private void OnSMCStatusEventHandler(object source, SMCStatusEventArgs e)
         {
-            if (e.Status == SMCStatus.READY && myAxisMove.MinZReached == false)
+            if (e.Status == SMCStatus.Ready && myAxisMove.MinZReached == false)
             {
                 this.myRepeatToolMeasurement.AddMeasurementPoint(GetAbsolutZAB());
 
@@ -444,8 +432,8 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
         /// </summary>
         private void SetEndStatus()
         {
-            if (myParent.Document.Settings.Measure.RelayOn != Output.None)
-                new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn, Module.Master, false);
+            if (myParent.Document.Settings.Measure.RelayOn != Output.Default)
+                new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn, Module.SMC5DMod0InOut, false);
 
             myParent.Document.Settings.Toolbox.SetRelayForMeasure(myParent.Document.Connector, myParent.Document.CncEditor.GetVectors().Tools.GetTool(myParent.Document.Settings.Editor.ActiveToolNumber), false);
 
@@ -495,11 +483,11 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
             {
                 switch (myParent.Document.Settings.SMC.Z2.Mode)
                 {
-                    case Z2Mode.Z2_1:
+                    case Z2Mode.Z2ToA:
                         return myParent.Document.CoordinateAdmin.AbsolutGlobPosition.A;
-                    case Z2Mode.Z2_2:
+                    case Z2Mode.Z2ToB:
                         return myParent.Document.CoordinateAdmin.AbsolutGlobPosition.B;
-                    case Z2Mode.Z2_3:
+                    case Z2Mode.Z2ToC:
                         return myParent.Document.CoordinateAdmin.AbsolutGlobPosition.C;
                 }
             }
@@ -516,11 +504,11 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
             {
                 switch (myParent.Document.Settings.SMC.Z2.Mode)
                 {
-                    case Z2Mode.Z2_1:
+                    case Z2Mode.Z2ToA:
                          return myParent.Document.Settings.SMC.AxisA;
-                    case Z2Mode.Z2_2:
+                    case Z2Mode.Z2ToB:
                         return myParent.Document.Settings.SMC.AxisB;
-                    case Z2Mode.Z2_3:
+                    case Z2Mode.Z2ToC:
                         return myParent.Document.Settings.SMC.AxisC;
                 }
             }
@@ -534,7 +522,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
         /// </summary>
         private void OnAutoToolPutOffHandler(object source, StatusEventArgs e)
         {
-            if (e.Status == SMCStatus.READY)
+            if (e.Status == SMCStatus.Ready)
             {
                 RunAutoToolFetch();
             }
@@ -549,7 +537,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
         /// </summary>
         private void OnAutoToolFetchHandler(object source, StatusEventArgs e)
         {
-            if (e.Status == SMCStatus.READY)
+            if (e.Status == SMCStatus.Ready)
             {
                 if (!RunMacroAfterAutoToolChange())
                 {
@@ -617,19 +605,19 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
             {
                 switch (myParent.Document.Settings.SMC.Z2.Mode)
                 {
-                    case Z2Mode.Z2_1:
+                    case Z2Mode.Z2ToA:
                         ZeroZ zeroZa = new ZeroZ(myParent.Document.CncEditor.Edit.Positions.GetZero().A, myParent.Document.Settings.HeightSensor);
                         zeroZa.UpdateZ(aZABC, myParent.Document.CncEditor.Edit.Positions.GetZero());
                         myParent.Document.CncEditor.Edit.Positions.UpdateZeroA(zeroZa.GetZeroZ());
                         myParent.Logger.Info("New zero point A is " + myParent.Document.CncEditor.Edit.Positions.GetZero().A.ToString());
                         break;
-                    case Z2Mode.Z2_2:
+                    case Z2Mode.Z2ToB:
                         ZeroZ zeroZb = new ZeroZ(myParent.Document.CncEditor.Edit.Positions.GetZero().B, myParent.Document.Settings.HeightSensor);
                         zeroZb.UpdateZ(aZABC, myParent.Document.CncEditor.Edit.Positions.GetZero());
                         myParent.Document.CncEditor.Edit.Positions.UpdateZeroB(zeroZb.GetZeroZ());
                         myParent.Logger.Info("New zero point B is " + myParent.Document.CncEditor.Edit.Positions.GetZero().B.ToString());
                         break;
-                    case Z2Mode.Z2_3:
+                    case Z2Mode.Z2ToC:
                         ZeroZ zeroZc = new ZeroZ(myParent.Document.CncEditor.Edit.Positions.GetZero().C, myParent.Document.Settings.HeightSensor);
                         zeroZc.UpdateZ(aZABC, myParent.Document.CncEditor.Edit.Positions.GetZero());
                         myParent.Document.CncEditor.Edit.Positions.UpdateZeroC(zeroZc.GetZeroZ());
@@ -658,12 +646,12 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
                     // Free puff output for measure tool
                     Switch theSwitch = new Switch(myParent.Document.Connector);
 
-                    theSwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.Master, true);
+                    theSwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5DMod0InOut, true);
 
                     if (!myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPermanently)
                     {
                         Thread.Sleep(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffSec);
-                        theSwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.Master, false);
+                        theSwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, Module.SMC5DMod0InOut, false);
                     }
                 }
             }
@@ -685,10 +673,10 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
                 // The job registers as runtime so Abort and Check reach it during the probe.
                 myParent.Document.RunTime.Set(this);
 
-                if (myParent.Document.Settings.Measure.RelayOn != Output.None) // ignore Z2/Z3
+                if (myParent.Document.Settings.Measure.RelayOn != Output.Default) // ignore Z2/Z3
                 {
                     new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn,
-                        Module.Master,
+                        Module.SMC5DMod0InOut,
                         true);
                 }
 
@@ -709,13 +697,13 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
             {
                 switch (myParent.Document.Settings.SMC.Z2.Mode)
                 {
-                    case Z2Mode.Z2_1:
+                    case Z2Mode.Z2ToA:
                         myAxisMove.RunMeasureToolADepth();
                         break;
-                    case Z2Mode.Z2_2:
+                    case Z2Mode.Z2ToB:
                         myAxisMove.RunMeasureToolBDepth();
                         break;
-                    case Z2Mode.Z2_3:
+                    case Z2Mode.Z2ToC:
                         myAxisMove.RunMeasureToolCDepth();
                         break;
                     default:
@@ -950,7 +938,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
                 if (myParent.Document.Connector.SMCSettings.AutoToolChangeSettings.HoodOn)
                 {
                     Switch theSwitch = new Switch(myParent.Document.Connector);
-                    theSwitch.SetPin(myParent.Document.Connector.SMCSettings.AutoToolChangeSettings.HoodOutput, Module.Master, false);
+                    theSwitch.SetPin(myParent.Document.Connector.SMCSettings.AutoToolChangeSettings.HoodOutput, Module.SMC5DMod0InOut, false);
                 }
             }
 
@@ -987,14 +975,14 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
 
                     // A new Job object is needed for each run. The previous one was disposed in
                     // Finish or Dispose.
-                    myJob = new Job(myParent.Document.Connector, RestrictedAreaExcept.StartRotationOutput);
+                    myJob = new Job(myParent.Document.Connector, RestrictedAreaExcept.Milling);
                     myJob.SetStepList(myParent.Document.CurrentDirectory + C_norraRia.GetTempFile());
                     myJob.UseDeflectorA = UseDeflectorA;
                     // The stored pause is cleared only after the data was created, because
                     // CreateData uses it to start at the resume point.
                     myParent.Document.DelPause();
 
-                    myStatus = SMCStatus.BUSY;
+                    myStatus = SMCStatus.Run;
                     myParent.IsJobFinalized = false;
 
                     if (myLaserPowerListSettings != null)
@@ -1429,7 +1417,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
         {
             // Garbage collection is skipped for pause and abort. Those paths go on to dialogs or
             // macros straight away.
-            if ((aStatus != SMCStatus.WAIT_FOR_CONTINUE) && (aStatus != SMCStatus.ABORT))
+            if ((aStatus != SMCStatus.Pause) && (aStatus != SMCStatus.Abort))
             {
                 System.GC.Collect();
             }
@@ -1446,7 +1434,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
             {
                 // On any outcome other than READY, the aggregate dialog is shown with Txx -1 so
                 // the aggregate can be released.
-                if (aStatus != SMCStatus.READY)
+                if (aStatus != SMCStatus.Ready)
                 {
                     DlgAgregatExecute dlgAgregatExecute = new DlgAgregatExecute(myParent, this.myAgregatControl, new Txx(-1));
                     dlgAgregatExecute.ShowDialog();
@@ -1456,7 +1444,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
             Switch theSwitch = new Switch(myParent.Document.Connector);
             switch (aStatus)
             {
-                case SMCStatus.WAIT_FOR_CONTINUE:
+                case SMCStatus.Pause:
 
                     // The locked outputs are captured first so they can be restored if the job
                     // restarts after an auto-reference. During the pause, the current outputs are
@@ -1504,8 +1492,8 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
                         // references and restarts the job, or moves to the after-pause position.
                         if (myJobEnd.NotPuAfterPause() == true)
                         {
-                            myStatus = SMCStatus.READY;
-                            myParent.ShowYesNo("stepcontrol_" + (int)SMCStatus.WAIT_FOR_CONTINUE, (int)SMCStatus.WAIT_FOR_CONTINUE, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2, false);
+                            myStatus = SMCStatus.Ready;
+                            myParent.ShowYesNo("stepcontrol_" + (int)SMCStatus.Pause, (int)SMCStatus.Pause, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2, false);
                         }
                         else
                         {
@@ -1528,7 +1516,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
                     }
                     
                     break;
-                case SMCStatus.READY:
+                case SMCStatus.Ready:
                     myParent.Logger.Info("Job finish, ready");
                     // A job that ends normally clears the stored pause.
                     this.Pause(false, Document.PauseData.PauseT.Std);
@@ -1587,7 +1575,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
                         myStatus = aStatus;
                     }
                     break;
-                case SMCStatus.ABORT:
+                case SMCStatus.Abort:
                     myParent.Logger.Info("Job finish (ABORT !!!)");
                     theSwitch.ResetAll(); 
                     // The user chooses whether an aborted job keeps a resume point. The last
@@ -1597,13 +1585,13 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
                     myJobEnd.SetDefault();
                     myParent.MachInfo.JobInfo.EndJobTimeTicks = DateTime.Now.Ticks;
                     myParent.MachInfo.JobInfo.Aborted = true;
-                    myParent.MachInfo.JobInfo.ErrorMessage = myParent.Document.GetResourceString("stepcontrol_" + (int)SMCStatus.ABORT);
+                    myParent.MachInfo.JobInfo.ErrorMessage = myParent.Document.GetResourceString("stepcontrol_" + (int)SMCStatus.Abort);
                     myParent.MachInfo.JobInfo.ErrorTimeTicks = DateTime.Now.Ticks;
                     Dispose();
 
                     myStatus = aStatus;
                     break;
-                case SMCStatus.EMERGENCY_STOP:
+                case SMCStatus.EmergencyStop:
                     // Every reported emergency-stop source is logged and posted to the info
                     // centre. Only the first one goes into the job info and the message box.
                     if (myJob.EmergencyStop.Count > 0)
@@ -1632,7 +1620,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
                     myJobEnd.SetDefault();
                     myStatus = aStatus;
                     break;
-                case SMCStatus.HOOD_IS_OPEN:
+                case SMCStatus.HoodIsOpen:
                     if (myJob.HoodIsOpen.Count > 0)
                     {
                         for (int i = 0; i < myJob.HoodIsOpen.Count; i++)
@@ -1886,17 +1874,17 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
             switch (myRunType.Type)
             {
                 case RunType.RType.ScanZ:
-                    if (myParent.Document.Settings.Measure.RelayOn != Output.None) // ignore Z2/Z3
+                    if (myParent.Document.Settings.Measure.RelayOn != Output.Default) // ignore Z2/Z3
                     {
                         new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn,
-                            Module.Master,
+                            Module.SMC5DMod0InOut,
                             false);
                     }
 
                     myParent.Document.Settings.Toolbox.SetRelayForMeasure(myParent.Document.Connector, myParent.Document.CncEditor.GetVectors().Tools.GetTool(myParent.Document.Settings.Editor.ActiveToolNumber), false);
 
                     myAxisMove.Abort();
-                    myStatus = SMCStatus.ABORT;
+                    myStatus = SMCStatus.Abort;
                     break;
 
                 case RunType.RType.Job:
@@ -1905,16 +1893,16 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
 
                 case RunType.RType.AutoToolFetch:
                     myAutoToolFetch.Abort();
-                    myStatus = SMCStatus.ABORT;
+                    myStatus = SMCStatus.Abort;
                     break;
                 case RunType.RType.AutoToolPutOff:
                     myAutoToolPutOff.Abort();
-                    myStatus = SMCStatus.ABORT;
+                    myStatus = SMCStatus.Abort;
                     break;
 
                 default:
                     myLocation.Abort();
-                    myStatus = SMCStatus.ABORT;
+                    myStatus = SMCStatus.Abort;
                     break;
             }
             Reset();
@@ -1930,7 +1918,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
             {
                 Dispose();
                 myParent.IsJobFinalized = true;
-                myStatus = SMCStatus.WAIT_FOR_CONTINUE;
+                myStatus = SMCStatus.Pause;
                 return;
             }
             else
@@ -2028,11 +2016,11 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
                                 }
                                 else
                                 {
-                                    Finish(SMCStatus.WAIT_FOR_CONTINUE, false, Document.PauseData.PauseT.M995_998);
+                                    Finish(SMCStatus.Pause, false, Document.PauseData.PauseT.M995_998);
                                 }
                                 break;
                             case 2:
-                                Finish(SMCStatus.WAIT_FOR_CONTINUE, false, Document.PauseData.PauseT.Extension);
+                                Finish(SMCStatus.Pause, false, Document.PauseData.PauseT.Extension);
                                 break;
                             default:
                                 // With M00 applied to all commands, the halt is only flagged as a
@@ -2052,7 +2040,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
                                     }
                                     else
                                     {
-                                        Finish(SMCStatus.WAIT_FOR_CONTINUE, false, PauseData.PauseT.M00);
+                                        Finish(SMCStatus.Pause, false, PauseData.PauseT.M00);
                                     }
                                 }
                                 break;
@@ -2064,7 +2052,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
 
                     // Any non-BUSY status of the step list ends the job. Finish branches on READY,
                     // pause, abort, emergency stop, hood and restricted area.
-                    if (myJob.Status != SMCStatus.BUSY)
+                    if (myJob.Status != SMCStatus.Run)
                     {
                         myCheck = false;
                         Finish(myJob.Status, true, Document.PauseData.PauseT.Std);
@@ -2154,8 +2142,8 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
                 {
                     DinExtension ext = myParent.Document.Settings.FileType.DinProperties.Extensions[Convert.ToInt32(myParent.Document.Pause.EXTENSION_ID)];
                     StepList theSteps = new StepList(myParent.Document.Connector.GlobPosition, myParent.Document.Connector.SMCSettings);
-                    theSteps.AddZ(myParent.Document.Settings.FileType.DinProperties.Positions.Positions[ext.IntParameters[0] - 1].Z, myParent.Document.Settings.SMC.AxisZ.MaximumSpeed);
-                    theSteps.AddXY(myParent.Document.Settings.FileType.DinProperties.Positions.Positions[ext.IntParameters[0] - 1].X, myParent.Document.Settings.FileType.DinProperties.Positions.Positions[ext.IntParameters[0] - 1].Y, myParent.Document.Settings.SMC.AxisZ.MaximumSpeed);
+                    theSteps.AddZ((double)myParent.Document.Settings.FileType.DinProperties.Positions.Positions[ext.IntParameters[0] - 1].Z, myParent.Document.Settings.SMC.AxisZ.MaximumSpeed);
+                    theSteps.AddXY((double)myParent.Document.Settings.FileType.DinProperties.Positions.Positions[ext.IntParameters[0] - 1].X, (double)myParent.Document.Settings.FileType.DinProperties.Positions.Positions[ext.IntParameters[0] - 1].Y, myParent.Document.Settings.SMC.AxisZ.MaximumSpeed);
                     if (myLocation.Move(theSteps))
                     {
                         myParent.IsJobFinalized = false;
@@ -2201,7 +2189,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
                 myParent.PauseButton.Enabled = true;
             }));
 
-            if (statusEventArgs.Status == SMCStatus.READY)
+            if (statusEventArgs.Status == SMCStatus.Ready)
             {
                 if (myParent.Document.Settings.ScanAreaForJob && !myScanArea)
                 {
@@ -2265,7 +2253,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill
                     }
                 }
             }
-            Finish(SMCStatus.WAIT_FOR_CONTINUE, false, PauseData.PauseT.M00);
+            Finish(SMCStatus.Pause, false, PauseData.PauseT.M00);
             RunEnd();
         }
 

@@ -9,7 +9,6 @@ using System.Windows.Documents;
 using System.Windows.Media;
 using System.Windows.Threading;
 using De.Selmerex.Editor;
-using De.Selmerex.Utility.Bitmap;
 using System.IO;
 using De.Selmerex.Utility.File;
 using De.Selmerex.GamePad;
@@ -20,10 +19,7 @@ using De.Selmerex.SMC5D;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Settings.Laser;
 using De.Selmerex.NorraRia.Settings;
-using De.Selmerex.SMC5D.Settings.Move;
-using De.Selmerex.Window;
 using System.Linq.Expressions;
-using De.Selmerex.SMC5D.Settings.PenProperty;
 
 namespace De.Selmerex.NorraRia.SMC5D.Mill {
   #region SimExe
@@ -38,7 +34,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill {
     int myStepSize;
     RunType myRunType = new RunType(RunType.RType.Default);
     De.Selmerex.SMC5D.Move.JobSim mySimulation;
-    SMCStatus myStatus = SMCStatus.JOB_FINISHED;
+    SMCStatus myStatus = SMCStatus.Ready;
 
     #region Constructor
 
@@ -79,7 +75,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill {
           // The temporary file written by CreateData is read by the simulation; Dispose deletes it
           // again.
           mySimulation = new JobSim(myParent.Document.Connector, myParent.Document.CurrentDirectory + C_norraRia.GetTempFile());
-          myStatus = SMCStatus.JOB_START;
+          myStatus = SMCStatus.Run;
           mySimulation.Start(myParent.Document.Settings.Simulation.Speed);
           myParent.Document.RunTime.Set(this);
         }
@@ -170,7 +166,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill {
         Dispose();
         SetDefault();
       }
-      myStatus = SMCStatus.JOB_FINISHED;
+      myStatus = SMCStatus.Ready;
     }
 
     public void Pause() {
@@ -202,7 +198,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Mill {
       mySimInfo.Set(this, myGroup, mySimulation.TotalWorkTime, myRunType, null, null);
       // Any status other than running ends the simulation: the final status is kept and the view
       // is reset.
-      if (mySimulation.Status != SMCStatus.JOB_START) {
+      if (mySimulation.Status != SMCStatus.Run) {
         myStatus = mySimulation.Status;
         Dispose();
         SetDefault();

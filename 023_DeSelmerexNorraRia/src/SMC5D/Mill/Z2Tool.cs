@@ -1,4 +1,3 @@
-using De.Selmerex.Editor.Model;
 
 namespace De.Selmerex.NorraRia.SMC5D.Mill {
   /// <summary>

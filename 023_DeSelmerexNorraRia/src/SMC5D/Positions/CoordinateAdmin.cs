@@ -1,5 +1,4 @@
 using De.Selmerex.NorraRia.Document;
-using De.Selmerex.NorraRia.SMC5D.Tool;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.Utility.Formulary;
 
@@ -104,6 +103,12 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
 								,StepCalc.GetMMB(myParent.Document.Connector)
 							    ,StepCalc.GetMMC(myParent.Document.Connector)
 							   );
+		}
+
+
+		public PointD5D GetAbsolutXYZAB()
+		{
+			return new PointD5D( GetAbsolutX(), GetAbsolutY(), GetAbsolutZ(), GetAbsolutA(), GetAbsolutB() );
 		}
 
 

@@ -52,7 +52,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
       /// Stays StatusRunning from Start() or a foreground macro until Check() or a macro-ended
       /// handler stores the final status.
       /// </summary>
-      private SMCStatus myStatus = SMCStatus.StatusIdle;  // status machine cnc
+      private SMCStatus myStatus = SMCStatus.Ready;  // status machine cnc
       private object ThisLock = new object();
 
       private string[] myIgnoreConditions;
@@ -259,7 +259,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                myParent.PauseButton.Enabled = false;
 
                myParent.Document.RunTime.Set(myScriptEngineExecutor);
-               myStatus = SMCStatus.StatusRunning; 
+               myStatus = SMCStatus.Run; 
             }
 
          }
@@ -293,7 +293,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                if (aBackGround == false)
                {
                   myParent.Document.RunTime.Set(this);
-                  myStatus = SMCStatus.StatusRunning;
+                  myStatus = SMCStatus.Run;
                }
             }
             else
@@ -315,7 +315,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          myDlgSimpleMacroExecute.DlgSimpleMacroExecuteStatus -= DlgSimpleMacroExecute_DlgSimpleMacroExecuteStatus;
 
          myStatus = aStatus;
-         if (myStatus == SMCStatus.StatusError)
+         if (myStatus == SMCStatus.Error)
          {
             myParent.ShowOK(StringInsert.Get(myParent.Document.GetResourceString("norraRia_295"), new string[] { myDlgSimpleMacroExecute.Text }), MessageBoxIcon.Error);
          }
@@ -338,7 +338,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myParent.PauseButton.Enabled = false;
 
             myParent.Document.RunTime.Set(myScriptEngineExecutor);
-            myStatus = SMCStatus.StatusRunning;
+            myStatus = SMCStatus.Run;
          }
 
          return true;
@@ -354,12 +354,12 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          myScriptEngineExecutor.ScriptEngineEnded -= TheScriptEngineExecutorScriptEngineEnded;
 
          myStatus = aStatus.MacroData.SMCStatus;
-         if ((myStatus == SMCStatus.StatusInternalError) &&
+         if ((myStatus == SMCStatus.Error) &&
              (aStatus.MacroData.CompilationFailed))
          {
             myParent.ShowOK(StringInsert.Get(myParent.Document.GetResourceString("norraRia_294"), new string[]{Path.GetFileName(myScriptEngineExecutor.MacroFile)}), MessageBoxIcon.Error);
          }
-         if (myStatus == SMCStatus.StatusError)
+         if (myStatus == SMCStatus.Error)
          {
             myParent.ShowOK(StringInsert.Get(myParent.Document.GetResourceString("norraRia_295"), new string[] { Path.GetFileName(myScriptEngineExecutor.MacroFile) }), MessageBoxIcon.Error);
          }
@@ -384,7 +384,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                myParent.Document.Connector.InputChanged += ConnectorOnInputChanged;
             }
 
-            Start(RestrictedAreaExcept.NORMAL, false);
+            Start(RestrictedAreaExcept.Default, false);
 
             return true;
          }
@@ -397,7 +397,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
 
          if (CheckArea(myParent, myMove.List, "") == true)
          {
-            Start(RestrictedAreaExcept.NORMAL, false);
+            Start(RestrictedAreaExcept.Default, false);
 
             return true;
          }
@@ -497,7 +497,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             {
                myParent.Logger.Info("Move safety distance -> MoveSafetyDistance()");
 
-               Start(RestrictedAreaExcept.NORMAL, false);
+               Start(RestrictedAreaExcept.Default, false);
             }
          }
       }
@@ -519,7 +519,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myParent.Logger.Info("Move park -> MovePark(6)");
 
             IgnoreConditions = new string[]{"IgnoreIfMoveToPark"};
-            Start(RestrictedAreaExcept.NORMAL, false);
+            Start(RestrictedAreaExcept.Default, false);
 
             return true;
          }
@@ -572,7 +572,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                {
                   switch (mySettings.Z2.Mode)
                   {
-                     case Z2Mode.Z2A:
+                     case Z2Mode.Z2ToA:
                         if (myParent.Document.Settings.Location.ParkMoveToAxisLength)
                         {
                            tStepList.AddA(myDocument.Settings.SMC.AxisA.Length - StepCalc.GetMMA(myParent.Document.Connector, mySettings.AxisA.MoveFromReferenceSwitch), mySettings.AxisA.MaximumSpeed);
@@ -582,7 +582,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                            tStepList.AddA(tPosition.A, mySettings.AxisA.MaximumSpeed);
                         }
                         break;
-                     case Z2Mode.Z2B:
+                     case Z2Mode.Z2ToB:
                         if (myParent.Document.Settings.Location.ParkMoveToAxisLength)
                         {
                            tStepList.AddB(myDocument.Settings.SMC.AxisB.Length - StepCalc.GetMMB(myParent.Document.Connector, mySettings.AxisB.MoveFromReferenceSwitch), mySettings.AxisB.MaximumSpeed);
@@ -592,7 +592,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                            tStepList.AddB(tPosition.B, mySettings.AxisB.MaximumSpeed);
                         }
                         break;
-                     case Z2Mode.Z2C:
+                     case Z2Mode.Z2ToC:
                         if (myParent.Document.Settings.Location.ParkMoveToAxisLength)
                         {
                            tStepList.AddC(myDocument.Settings.SMC.AxisC.Length - StepCalc.GetMMC(myParent.Document.Connector, mySettings.AxisC.MoveFromReferenceSwitch), mySettings.AxisC.MaximumSpeed);
@@ -623,7 +623,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                {
                   switch (mySettings.Z2.Mode)
                   {
-                     case Z2Mode.Z2A:
+                     case Z2Mode.Z2ToA:
                         if (myParent.Document.Settings.Location.ParkMoveToAxisLength)
                         {
                            tStepList.AddA(myDocument.Settings.SMC.AxisA.Length - StepCalc.GetMMA(myParent.Document.Connector, mySettings.AxisA.MoveFromReferenceSwitch), mySettings.AxisA.MaximumSpeed);
@@ -633,7 +633,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                            tStepList.AddA(tPosition.A, mySettings.AxisA.MaximumSpeed);
                         }
                         break;
-                     case Z2Mode.Z2B:
+                     case Z2Mode.Z2ToB:
                         if (myParent.Document.Settings.Location.ParkMoveToAxisLength)
                         {
                            tStepList.AddB(myDocument.Settings.SMC.AxisB.Length - StepCalc.GetMMB(myParent.Document.Connector, mySettings.AxisB.MoveFromReferenceSwitch), mySettings.AxisB.MaximumSpeed);
@@ -643,7 +643,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                            tStepList.AddB(tPosition.B, mySettings.AxisB.MaximumSpeed);
                         }
                         break;
-                     case Z2Mode.Z2C:
+                     case Z2Mode.Z2ToC:
                         if (myParent.Document.Settings.Location.ParkMoveToAxisLength)
                         {
                            tStepList.AddC(myDocument.Settings.SMC.AxisC.Length - StepCalc.GetMMC(myParent.Document.Connector, mySettings.AxisC.MoveFromReferenceSwitch), mySettings.AxisC.MaximumSpeed);
@@ -669,7 +669,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
 
          // The park output is set on the last step only, after any ResetOut() calls, so it stays
          // on at the end.
-         OutputSignal tOutput = mySettings.OutputSignals.Get(OutputSignal.OutputType.MOVE_TO_PARK);
+         OutputSignal tOutput = mySettings.OutputSignals.Get(OutputSignal.OutputType.Park);
          if ((tOutput != null) && (tOutput.ON))
          {
             tStepList.SetOut(tOutput.Output, true);
@@ -685,7 +685,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          {
             myParent.Logger.Info("Move measure -> MoveMeasureA()");
 
-            Start(RestrictedAreaExcept.NORMAL, false);
+            Start(RestrictedAreaExcept.Default, false);
 
             return true;
          }
@@ -723,7 +723,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          {
             myParent.Logger.Info("Move measure -> MoveMeasureB()");
 
-            Start(RestrictedAreaExcept.NORMAL, false);
+            Start(RestrictedAreaExcept.Default, false);
 
             return true;
          }
@@ -801,11 +801,11 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             }
             // Example: tool Z 50, Way 20, WayWithoutFreePuff 5 gives 50 - 20 + 5 = 35 for the
             // first stage.
-            tStep.Z = myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).Z - myDocument.Settings.SMC.AutoToolChangeSettings.Way + myDocument.Settings.SMC.AutoToolChangeSettings.WayWithoutFreePuff;
+            tStep.Z = (double)myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).Z - myDocument.Settings.SMC.AutoToolChangeSettings.Way + myDocument.Settings.SMC.AutoToolChangeSettings.WayWithoutFreePuff;
          }
          else
          {
-            tStep.Z = myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).Z - myDocument.Settings.SMC.AutoToolChangeSettings.Way;
+            tStep.Z = (double)myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).Z - myDocument.Settings.SMC.AutoToolChangeSettings.Way;
          }
          tStep.Speed = myDocument.Settings.SMC.AutoToolChangeSettings.Speed;
          tStep.SetOut(myDocument.Settings.SMC.AutoToolChangeSettings.ClampingDevice, true);
@@ -823,7 +823,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          {
             // This second stage uses StartPosition.Z and not the tool Z, so both values have to
             // match for a continuous descent.
-            tStep.Z = myDocument.Settings.Editor.AutoTool.StartPosition.Z - myDocument.Settings.SMC.AutoToolChangeSettings.Way;
+            tStep.Z = (double)myDocument.Settings.Editor.AutoTool.StartPosition.Z - myDocument.Settings.SMC.AutoToolChangeSettings.Way;
             if (myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffOn)
             {
                tStep.SetOut(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, false);
@@ -831,7 +831,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myMove.Add(tStep);
          }
 
-         Start(RestrictedAreaExcept.AUTOTOOL, true);
+         Start(RestrictedAreaExcept.ToolChange, true);
          return myMove.Last;
       }
 
@@ -866,7 +866,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myMove = CreateMoveToAutoToolFetch(aTxx);
          }
 
-         Start(RestrictedAreaExcept.AUTOTOOL, true);
+         Start(RestrictedAreaExcept.ToolChange, true);
          return myMove.Last;
       }
 
@@ -879,7 +879,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
       private StepList CreateMoveToAutoToolFetchXToB(int aTxx)
       {
          AutoToolSettings.ToolPosition tToolPosition = myDocument.Settings.SMC.AutoToolChangeSettings.GetPositionXToB(aTxx);
-         PointF3D tPosition = new PointF3D(tToolPosition.B, tToolPosition.Y, tToolPosition.Z);
+         PointF3D tPosition = new PointF3D((double)tToolPosition.B, (double)tToolPosition.Y, (double)tToolPosition.Z);
 
          StepList tStepList = GetBegin();
 
@@ -897,11 +897,11 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
 
          if (myDocument.Settings.SMC.AxisA.On && myDocument.Settings.Editor.AutoTool.StartPosition.Aon)
          {
-            tStepList.AddA(myDocument.Settings.Editor.AutoTool.StartPosition.A, mySettings.AxisA.MaximumSpeed);
+            tStepList.AddA((double)myDocument.Settings.Editor.AutoTool.StartPosition.A, mySettings.AxisA.MaximumSpeed);
          }
          if (myDocument.Settings.SMC.AxisB.On && myDocument.Settings.Editor.AutoTool.StartPosition.Bon)
          {
-            tStepList.AddB(myDocument.Settings.Editor.AutoTool.StartPosition.B, mySettings.AxisB.MaximumSpeed);
+            tStepList.AddB((double)myDocument.Settings.Editor.AutoTool.StartPosition.B, mySettings.AxisB.MaximumSpeed);
          }
 
          tStepList.ResetOut();
@@ -955,7 +955,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
       private StepList CreateMoveToAutoToolFetch(int aTxx)
       {
          AutoToolSettings.ToolPosition tToolPosition = myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector);
-         PointD5D tPosition = new PointD5D(tToolPosition.X, tToolPosition.Y, tToolPosition.Z, tToolPosition.A, tToolPosition.B);
+         PointD5D tPosition = new PointD5D((double)tToolPosition.X, (double)tToolPosition.Y, (double)tToolPosition.Z, (double)tToolPosition.A, (double)tToolPosition.B);
 
          StepList tStepList = GetBegin();
 
@@ -973,11 +973,11 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
 
          if (myDocument.Settings.SMC.AxisA.On && myDocument.Settings.Editor.AutoTool.StartPosition.Aon)
          {
-            tStepList.AddA(tToolPosition.A, mySettings.AxisA.MaximumSpeed);
+            tStepList.AddA((double)tToolPosition.A, mySettings.AxisA.MaximumSpeed);
          }
          if (myDocument.Settings.SMC.AxisB.On && myDocument.Settings.Editor.AutoTool.StartPosition.Bon)
          {
-            tStepList.AddB(tToolPosition.B, mySettings.AxisB.MaximumSpeed);
+            tStepList.AddB((double)tToolPosition.B, mySettings.AxisB.MaximumSpeed);
          }
 
          tStepList.ResetOut();
@@ -1025,11 +1025,11 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             {
                tStep.SetOut(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, true);
             }
-            tStep.Z = myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).Z - myDocument.Settings.SMC.AutoToolChangeSettings.Way + myDocument.Settings.SMC.AutoToolChangeSettings.WayWithoutFreePuff;
+            tStep.Z = (double)myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).Z - myDocument.Settings.SMC.AutoToolChangeSettings.Way + myDocument.Settings.SMC.AutoToolChangeSettings.WayWithoutFreePuff;
          }
          else
          {
-            tStep.Z = myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).Z - myDocument.Settings.SMC.AutoToolChangeSettings.Way;
+            tStep.Z = (double)myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).Z - myDocument.Settings.SMC.AutoToolChangeSettings.Way;
          }
          tStep.Speed = myDocument.Settings.SMC.AutoToolChangeSettings.Speed;
          tStep.SetOut(myDocument.Settings.SMC.AutoToolChangeSettings.ClampingDevice, true);
@@ -1044,7 +1044,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          if ((myDocument.Settings.SMC.AutoToolChangeSettings.WayWithoutFreePuff > 0) && myDocument.Settings.SMC.AutoToolChangeSettings.WayWithoutFreePuffOn &&
              (myDocument.Settings.SMC.AutoToolChangeSettings.WayWithoutFreePuff < myDocument.Settings.SMC.AutoToolChangeSettings.Way))
          {
-            tStep.Z = myDocument.Settings.Editor.AutoTool.StartPosition.Z - myDocument.Settings.SMC.AutoToolChangeSettings.Way;
+            tStep.Z = (double)myDocument.Settings.Editor.AutoTool.StartPosition.Z - myDocument.Settings.SMC.AutoToolChangeSettings.Way;
             if (myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffOn)
             {
                tStep.SetOut(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, false);
@@ -1052,7 +1052,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myMove.Add(tStep);
          }
 
-         Start(RestrictedAreaExcept.AUTOTOOL, true);
+         Start(RestrictedAreaExcept.ToolChange, true);
          return myMove.Last;
       }
 
@@ -1074,16 +1074,16 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          tStep.Speed = mySettings.MaximumSpeedXY;
          if (myDocument.Settings.SMC.AutoToolChangeSettings.WayInX)
          {
-            tStep.X = myDocument.Settings.Editor.AutoTool.StartPosition.X - myDocument.Settings.SMC.AutoToolChangeSettings.WayXY;
+            tStep.X = (double)myDocument.Settings.Editor.AutoTool.StartPosition.X - myDocument.Settings.SMC.AutoToolChangeSettings.WayXY;
             myMove.Add(tStep);
          }
          if (myDocument.Settings.SMC.AutoToolChangeSettings.WayInY)
          {
-            tStep.Y = myDocument.Settings.Editor.AutoTool.StartPosition.Y - myDocument.Settings.SMC.AutoToolChangeSettings.WayXY;
+            tStep.Y = (double)myDocument.Settings.Editor.AutoTool.StartPosition.Y - myDocument.Settings.SMC.AutoToolChangeSettings.WayXY;
             myMove.Add(tStep);
          }
 
-         tStep.Z = myDocument.Settings.Editor.AutoTool.StartPosition.Z;
+         tStep.Z = (double)myDocument.Settings.Editor.AutoTool.StartPosition.Z;
          if ((tStep.Z < myDocument.Settings.SMC.AutoToolChangeSettings.ZTop) && myDocument.Settings.SMC.AutoToolChangeSettings.WayInZ)
          {
             tStep.Z = myDocument.Settings.SMC.AutoToolChangeSettings.ZTop;
@@ -1100,7 +1100,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          if (mySettings.AutoToolChangeSettings.XToB && (mySettings.AutoToolChangeSettings.XToBOffset != 0))
          {
             myMove.AddB(myMove.Last.B + mySettings.AutoToolChangeSettings.XToBOffset, mySettings.AxisB.MaximumSpeed);
-            myMove.AddY(myDocument.Settings.Editor.AutoTool.StartPosition.Y, mySettings.AxisY.MaximumSpeed);
+            myMove.AddY((double)myDocument.Settings.Editor.AutoTool.StartPosition.Y, mySettings.AxisY.MaximumSpeed);
          }
 
          if ((myDocument.Settings.Editor.AutoTool.MoveAfterAutoToolUp.X != 0) || (myDocument.Settings.Editor.AutoTool.MoveAfterAutoToolUp.Y != 0))
@@ -1120,16 +1120,16 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          }
 
          if (myDocument.Settings.SMC.AutoToolChangeSettings.WayInX &&
-             (Math.Abs(myDocument.Settings.Editor.AutoTool.StartPosition.X - myMove.Last.X) < Math.Abs(myDocument.Settings.SMC.AutoToolChangeSettings.WayXY)))
+             (Math.Abs((double)myDocument.Settings.Editor.AutoTool.StartPosition.X - myMove.Last.X) < Math.Abs(myDocument.Settings.SMC.AutoToolChangeSettings.WayXY)))
          {
-            tStep.Z = myDocument.Settings.Editor.AutoTool.StartPosition.Z;
+            tStep.Z = (double)myDocument.Settings.Editor.AutoTool.StartPosition.Z;
             tStep.Speed = mySettings.AxisZ.MaximumSpeed;
             myMove.Add(tStep);
          }
          if (myDocument.Settings.SMC.AutoToolChangeSettings.WayInY &&
-             (Math.Abs(myDocument.Settings.Editor.AutoTool.StartPosition.Y - myMove.Last.Y) < Math.Abs(myDocument.Settings.SMC.AutoToolChangeSettings.WayXY)))
+             (Math.Abs((double)myDocument.Settings.Editor.AutoTool.StartPosition.Y - myMove.Last.Y) < Math.Abs(myDocument.Settings.SMC.AutoToolChangeSettings.WayXY)))
          {
-            tStep.Z = myDocument.Settings.Editor.AutoTool.StartPosition.Z;
+            tStep.Z = (double)myDocument.Settings.Editor.AutoTool.StartPosition.Z;
             tStep.Speed = mySettings.AxisZ.MaximumSpeed;
             myMove.Add(tStep);
          }
@@ -1152,19 +1152,19 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          {
             if (myDocument.Settings.Editor.AutoTool.MoveAfterAutoToolUp.Y != 0)
             {
-               tStep.X = myDocument.Settings.Editor.AutoTool.StartPosition.X;
+               tStep.X = (double)myDocument.Settings.Editor.AutoTool.StartPosition.X;
                tStep.Speed = myDocument.Settings.SMC.MaximumSpeedXY;
                myMove.Add(tStep);
             }
             if (myDocument.Settings.Editor.AutoTool.MoveAfterAutoToolUp.X != 0)
             {
-               tStep.Y = myDocument.Settings.Editor.AutoTool.StartPosition.Y;
+               tStep.Y = (double)myDocument.Settings.Editor.AutoTool.StartPosition.Y;
                tStep.Speed = myDocument.Settings.SMC.MaximumSpeedXY;
                myMove.Add(tStep);
             }
          }
 
-         Start(RestrictedAreaExcept.AUTOTOOL, true);
+         Start(RestrictedAreaExcept.ToolChange, true);
       }
 
       /// <summary>
@@ -1204,15 +1204,15 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          tStep.Wait = 0;
          if (myDocument.Settings.SMC.AutoToolChangeSettings.WayInX)
          {
-            tStep.X = myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).X;
+            tStep.X = (double)myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).X;
          }
          if (myDocument.Settings.SMC.AutoToolChangeSettings.WayInY)
          {
-            tStep.Y = myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).Y;
+            tStep.Y = (double)myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).Y;
          }
          if (myDocument.Settings.SMC.AutoToolChangeSettings.WayInZ)
          {
-            tStep.Z = myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).Z - myDocument.Settings.SMC.AutoToolChangeSettings.Way;
+            tStep.Z = (double)myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).Z - myDocument.Settings.SMC.AutoToolChangeSettings.Way;
          }
          tStep.SetOut(myDocument.Settings.SMC.AutoToolChangeSettings.ClampingDevice, false);
          myMove.Add(tStep);
@@ -1223,7 +1223,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myMove.SetOutToAllSteps(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, true);
          }
 
-         Start(RestrictedAreaExcept.AUTOTOOL, true);
+         Start(RestrictedAreaExcept.ToolChange, true);
          return myMove.Last;
       }
 
@@ -1255,7 +1255,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myMove = CreateMoveToAutoToolPutOff(aTxx);
          }
 
-         Start(RestrictedAreaExcept.AUTOTOOL, true);
+         Start(RestrictedAreaExcept.ToolChange, true);
          return myMove.Last;
       }
 
@@ -1268,7 +1268,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
       private StepList CreateMoveToAutoToolPutOffXToB(int aTxx)
       {
          AutoToolSettings.ToolPosition tToolPosition = myDocument.Settings.SMC.AutoToolChangeSettings.GetPositionXToB(aTxx);
-         PointF3D tPosition = new PointF3D(tToolPosition.B, tToolPosition.Y, tToolPosition.Z);
+         PointF3D tPosition = new PointF3D((double)tToolPosition.B, (double)tToolPosition.Y, (double)tToolPosition.Z);
 
          StepList tStepList = GetBegin();
 
@@ -1293,11 +1293,11 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
 
          if (myDocument.Settings.SMC.AxisA.On && myDocument.Settings.Editor.AutoTool.StartPosition.Aon)
          {
-            tStepList.AddA(myDocument.Settings.Editor.AutoTool.StartPosition.A, mySettings.AxisA.MaximumSpeed);
+            tStepList.AddA((double)myDocument.Settings.Editor.AutoTool.StartPosition.A, mySettings.AxisA.MaximumSpeed);
          }
          if (myDocument.Settings.SMC.AxisB.On && myDocument.Settings.Editor.AutoTool.StartPosition.Bon)
          {
-            tStepList.AddB(myDocument.Settings.Editor.AutoTool.StartPosition.B, mySettings.AxisB.MaximumSpeed);
+            tStepList.AddB((double)myDocument.Settings.Editor.AutoTool.StartPosition.B, mySettings.AxisB.MaximumSpeed);
          }
 
          tStepList.ResetOut();
@@ -1380,7 +1380,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
       private StepList CreateMoveToAutoToolPutOff(int aTxx)
       {
          AutoToolSettings.ToolPosition tToolPosition = myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector);
-         PointD5D tPosition = new PointD5D(tToolPosition.X, tToolPosition.Y, tToolPosition.Z, tToolPosition.A, tToolPosition.B);
+         PointD5D tPosition = new PointD5D((double)tToolPosition.X, (double)tToolPosition.Y, (double)tToolPosition.Z, (double)tToolPosition.A, (double)tToolPosition.B);
 
          StepList tStepList = GetBegin();
 
@@ -1405,11 +1405,11 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
 
          if (myDocument.Settings.SMC.AxisA.On && myDocument.Settings.Editor.AutoTool.StartPosition.Aon)
          {
-            tStepList.AddA(tToolPosition.A, mySettings.AxisA.MaximumSpeed);
+            tStepList.AddA((double)tToolPosition.A, mySettings.AxisA.MaximumSpeed);
          }
          if (myDocument.Settings.SMC.AxisB.On && myDocument.Settings.Editor.AutoTool.StartPosition.Bon)
          {
-            tStepList.AddB(tToolPosition.B, mySettings.AxisB.MaximumSpeed);
+            tStepList.AddB((double)tToolPosition.B, mySettings.AxisB.MaximumSpeed);
          }
 
          tStepList.ResetOut();
@@ -1471,15 +1471,15 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          tStep.Speed = myDocument.Settings.SMC.AutoToolChangeSettings.Speed;
          if (myDocument.Settings.SMC.AutoToolChangeSettings.WayInX)
          {
-            tStep.X = myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).X;
+            tStep.X = (double)myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).X;
          }
          if (myDocument.Settings.SMC.AutoToolChangeSettings.WayInY)
          {
-            tStep.Y = myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).Y;
+            tStep.Y = (double)myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).Y;
          }
          if (myDocument.Settings.SMC.AutoToolChangeSettings.WayInZ)
          {
-            tStep.Z = myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).Z - myDocument.Settings.SMC.AutoToolChangeSettings.Way;
+            tStep.Z = (double)myDocument.Settings.SMC.AutoToolChangeSettings.GetPosition(aTxx, myDocument.Connector).Z - myDocument.Settings.SMC.AutoToolChangeSettings.Way;
          }
          tStep.SetOut(myDocument.Settings.SMC.AutoToolChangeSettings.ClampingDevice, false);
          myMove.Add(tStep);
@@ -1490,7 +1490,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myMove.SetOutToAllSteps(myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPin, true);
          }
 
-         Start(RestrictedAreaExcept.AUTOTOOL, true);
+         Start(RestrictedAreaExcept.ToolChange, true);
          return myMove.Last;
       }
 
@@ -1504,7 +1504,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          myMove = GetBegin();
 
          Step tStep = myMove.List[0].GetCopy();
-         tStep.Z = myDocument.Settings.Editor.AutoTool.StartPosition.Z;
+         tStep.Z = (double)myDocument.Settings.Editor.AutoTool.StartPosition.Z;
          if ((tStep.Z < myDocument.Settings.SMC.AutoToolChangeSettings.ZTop) && myDocument.Settings.SMC.AutoToolChangeSettings.WayInZ)
          {
             tStep.Z = myDocument.Settings.SMC.AutoToolChangeSettings.ZTop;
@@ -1530,16 +1530,16 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          }
 
          if (myDocument.Settings.SMC.AutoToolChangeSettings.WayInX &&
-             (Math.Abs(myDocument.Settings.Editor.AutoTool.StartPosition.X - myMove.Last.X) < Math.Abs(myDocument.Settings.SMC.AutoToolChangeSettings.WayXY)))
+             (Math.Abs((double)myDocument.Settings.Editor.AutoTool.StartPosition.X - myMove.Last.X) < Math.Abs(myDocument.Settings.SMC.AutoToolChangeSettings.WayXY)))
          {
-            tStep.X = myDocument.Settings.Editor.AutoTool.StartPosition.X - myDocument.Settings.SMC.AutoToolChangeSettings.WayXY;
+            tStep.X = (double)myDocument.Settings.Editor.AutoTool.StartPosition.X - myDocument.Settings.SMC.AutoToolChangeSettings.WayXY;
             tStep.Speed = myDocument.Settings.SMC.MaximumSpeedXY;
             myMove.Add(tStep);
          }
          if (myDocument.Settings.SMC.AutoToolChangeSettings.WayInY &&
-             (Math.Abs(myDocument.Settings.Editor.AutoTool.StartPosition.Y - myMove.Last.Y) < Math.Abs(myDocument.Settings.SMC.AutoToolChangeSettings.WayXY)))
+             (Math.Abs((double)myDocument.Settings.Editor.AutoTool.StartPosition.Y - myMove.Last.Y) < Math.Abs(myDocument.Settings.SMC.AutoToolChangeSettings.WayXY)))
          {
-            tStep.Y = myDocument.Settings.Editor.AutoTool.StartPosition.Y - myDocument.Settings.SMC.AutoToolChangeSettings.WayXY;
+            tStep.Y = (double)myDocument.Settings.Editor.AutoTool.StartPosition.Y - myDocument.Settings.SMC.AutoToolChangeSettings.WayXY;
             tStep.Speed = myDocument.Settings.SMC.MaximumSpeedXY;
             myMove.Add(tStep);
          }
@@ -1547,7 +1547,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          if (mySettings.AutoToolChangeSettings.XToB && (mySettings.AutoToolChangeSettings.XToBOffset != 0))
          {
             myMove.AddB(myMove.Last.B + mySettings.AutoToolChangeSettings.XToBOffset, mySettings.AxisB.MaximumSpeed);
-            myMove.AddY(myDocument.Settings.Editor.AutoTool.StartPosition.Y, mySettings.AxisY.MaximumSpeed);
+            myMove.AddY((double)myDocument.Settings.Editor.AutoTool.StartPosition.Y, mySettings.AxisY.MaximumSpeed);
          }
 
          if (aEndOfProcess && myDocument.Settings.SMC.AutoToolChangeSettings.MoveXYAfterEnd)
@@ -1568,19 +1568,19 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          {
             if (myDocument.Settings.Editor.AutoTool.MoveAfterAutoToolUp.Y != 0)
             {
-               tStep.X = myDocument.Settings.Editor.AutoTool.StartPosition.X;
+               tStep.X = (double)myDocument.Settings.Editor.AutoTool.StartPosition.X;
                tStep.Speed = myDocument.Settings.SMC.MaximumSpeedXY;
                myMove.Add(tStep);
             }
             if (myDocument.Settings.Editor.AutoTool.MoveAfterAutoToolUp.X != 0)
             {
-               tStep.Y = myDocument.Settings.Editor.AutoTool.StartPosition.Y;
+               tStep.Y = (double)myDocument.Settings.Editor.AutoTool.StartPosition.Y;
                tStep.Speed = myDocument.Settings.SMC.MaximumSpeedXY;
                myMove.Add(tStep);
             }
          }
 
-         Start(RestrictedAreaExcept.AUTOTOOL, true);
+         Start(RestrictedAreaExcept.ToolChange, true);
       }
       #endregion AutoTool
 
@@ -1658,7 +1658,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          {
             myParent.Logger.Info("Move to -> MoveTo(1)");
 
-            Start(RestrictedAreaExcept.NORMAL, false);
+            Start(RestrictedAreaExcept.Default, false);
 
             return true;
          }
@@ -1787,7 +1787,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
 
             if (CheckArea(myParent, myMove.List, "")  == true )
             {
-               Start(RestrictedAreaExcept.NORMAL, false);
+               Start(RestrictedAreaExcept.Default, false);
 
                return true;
             }
@@ -1802,7 +1802,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
       {
          myMove = CreateHill(null, aSwitchOff);
          myParent.Logger.Info("Move hill -> MoveHill(1)");
-         Start(RestrictedAreaExcept.NORMAL, false);
+         Start(RestrictedAreaExcept.Default, false);
       }
 
       /// <summary>
@@ -1813,13 +1813,13 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
       {
          myMove = new StepList(myDocument.CoordinateAdmin.AbsolutGlobPosition, myDocument.Settings.SMC);
          myMove.ResetOut();
-         Start(RestrictedAreaExcept.NONE, false);
+         Start(RestrictedAreaExcept.Default, false);
       }
 
       public void MoveHill(ZeroZ aZeroZ, bool aSwitchOff)
       {
          myMove = CreateHill(aZeroZ, aSwitchOff);
-         Start(RestrictedAreaExcept.NORMAL, false);
+         Start(RestrictedAreaExcept.Default, false);
       }
 
       /// <summary>
@@ -1850,19 +1850,19 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          {
             switch (myDocument.Settings.SMC.Z2.Mode)
             {
-               case Z2Mode.Z2A:
+               case Z2Mode.Z2ToA:
                   if (StepCalc.GetMMA(myDocument.Connector) < tPosition.Z + mySettings.HeightSensor.Hill)
                   {
                      tStepList.AddA(tPosition.Z + mySettings.HeightSensor.Hill, mySettings.AxisA.MaximumSpeed);
                   }
                   break;
-               case Z2Mode.Z2B:
+               case Z2Mode.Z2ToB:
                   if (StepCalc.GetMMB(myDocument.Connector) < tPosition.Z + mySettings.HeightSensor.Hill)
                   {
                      tStepList.AddB(tPosition.Z + mySettings.HeightSensor.Hill, mySettings.AxisB.MaximumSpeed);
                   }
                   break;
-               case Z2Mode.Z2C:
+               case Z2Mode.Z2ToC:
                   if (StepCalc.GetMMC(myDocument.Connector) < tPosition.Z + mySettings.HeightSensor.Hill)
                   {
                      tStepList.AddC(tPosition.Z + mySettings.HeightSensor.Hill, mySettings.AxisC.MaximumSpeed);
@@ -1883,7 +1883,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
       {
          myMove = GetBegin();
          myMove.AddZ(myDocument.Settings.SMC.AxisZ.Length - StepCalc.GetMMZ(myParent.Document.Connector, mySettings.AxisZ.MoveFromReferenceSwitch), mySettings.AxisZ.MaximumSpeed);
-         Start(RestrictedAreaExcept.NORMAL, false);
+         Start(RestrictedAreaExcept.Default, false);
       }
 
       /// <summary>
@@ -1899,23 +1899,23 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          myMove = GetBegin();
          switch (aZ2Mode)
          {
-            case Z2Mode.Z2A:
+            case Z2Mode.Z2ToA:
                myMove.AddA(myDocument.Settings.SMC.AxisA.Length - StepCalc.GetMMA(myParent.Document.Connector, mySettings.AxisA.MoveFromReferenceSwitch), mySettings.AxisA.MaximumSpeed);
                break;
-            case Z2Mode.Z2B:
+            case Z2Mode.Z2ToB:
                myMove.AddB(myDocument.Settings.SMC.AxisB.Length - StepCalc.GetMMB(myParent.Document.Connector, mySettings.AxisB.MoveFromReferenceSwitch), mySettings.AxisB.MaximumSpeed);
                break;
-            case Z2Mode.Z2C:
+            case Z2Mode.Z2ToC:
                myMove.AddC(myDocument.Settings.SMC.AxisC.Length - StepCalc.GetMMC(myParent.Document.Connector, mySettings.AxisC.MoveFromReferenceSwitch), mySettings.AxisC.MaximumSpeed);
                break;
          }
-         Start(RestrictedAreaExcept.NORMAL, false);
+         Start(RestrictedAreaExcept.Default, false);
       }
 
       public void MoveUp(float aZUp)
       {
          myMove = CreateUp(aZUp);
-         Start(RestrictedAreaExcept.NORMAL, false);
+         Start(RestrictedAreaExcept.Default, false);
       }
 
       /// <summary>
@@ -1939,13 +1939,13 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
       public void MoveXFrom(float aXFrom, bool aDirection)
       {
          myMove = CreateFromX(aXFrom, aDirection);
-         Start(RestrictedAreaExcept.NORMAL, false);
+         Start(RestrictedAreaExcept.Default, false);
       }
 
       public void MoveYFrom(float aYFrom, bool aDirection)
       {
          myMove = CreateFromY(aYFrom, aDirection);
-         Start(RestrictedAreaExcept.NORMAL, false);
+         Start(RestrictedAreaExcept.Default, false);
       }
 
       /// <summary>
@@ -2031,15 +2031,15 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             switch (myParent.Document.Settings.SMC.Z2.Mode)
             {
                // Z and the Z2 axis move in one step at the Z speed, even if Z is already high.
-               case Z2Mode.Z2A:
+               case Z2Mode.Z2ToA:
                   myMove.AddZA(myParent.Document.Settings.SMC.AxisZ.Length - myParent.Document.Settings.SMC.AxisZ.FastMoveToReferencePoint,
                                myParent.Document.Settings.SMC.AxisA.Length - myParent.Document.Settings.SMC.AxisZ.FastMoveToReferencePoint, mySettings.AxisZ.MaximumSpeed);
                   break;
-               case Z2Mode.Z2B:
+               case Z2Mode.Z2ToB:
                   myMove.AddZB(myParent.Document.Settings.SMC.AxisZ.Length - myParent.Document.Settings.SMC.AxisZ.FastMoveToReferencePoint,
                                myParent.Document.Settings.SMC.AxisB.Length - myParent.Document.Settings.SMC.AxisZ.FastMoveToReferencePoint, mySettings.AxisZ.MaximumSpeed);
                   break;
-               case Z2Mode.Z2C:
+               case Z2Mode.Z2ToC:
                   myMove.AddZC(myParent.Document.Settings.SMC.AxisZ.Length - myParent.Document.Settings.SMC.AxisZ.FastMoveToReferencePoint,
                                myParent.Document.Settings.SMC.AxisC.Length - myParent.Document.Settings.SMC.AxisZ.FastMoveToReferencePoint, mySettings.AxisZ.MaximumSpeed);
                   break;
@@ -2118,7 +2118,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             }
          }
          IgnoreConditions = new string[]{"IgnoreIfSpeedMoveForReferenceMove"};
-         Start(RestrictedAreaExcept.NORMAL, false);
+         Start(RestrictedAreaExcept.Default, false);
       }
 
       /// <summary>
@@ -2146,7 +2146,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myParent.Logger.Info(myMove.List[tI].ToString());
          }
 
-         myStatus = SMCStatus.StatusRunning;
+         myStatus = SMCStatus.Run;
          myParent.Document.RunTime.Set(this);
       }
 
@@ -2193,7 +2193,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myInfo.ResetPercent();
             switch (aStatus)
             {
-               case SMCStatus.StatusIdle:
+               case SMCStatus.Ready:
                   myInfo.ResetPercent();
 
                   if (myIsCommute)
@@ -2204,13 +2204,13 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                      return;
                   }
                   break;
-               case SMCStatus.StatusError:
+               case SMCStatus.Error:
                   if (myViewAbortMessage && (myRunType.Type == Mill.RunType.RType.Job))
                   {
                      myParent.ShowOK("stepcontrol_" + ((int) aStatus).ToString(), (int) aStatus, "", aMessage, MessageBoxIcon.Error);
                   }
                   break;
-               case SMCStatus.StatusCanceled:
+               case SMCStatus.Abort:
                   break;
                default:
                   myStatus = aStatus;
@@ -2315,14 +2315,14 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
       {
          lock (ThisLock)
          {
-            if (myStatus == SMCStatus.StatusRunning)
+            if (myStatus == SMCStatus.Run)
             {
                if (myJob != null)
                {
                   myInfo.Set(this, new Mill.Group(Mill.Group.GroupType.Vectors), myJob.TotalWorkTime, myRunType, myAgregatTool, Z2Tool);
                   
                   SMCStatus tStatus = myJob.Status;
-                  if (tStatus != SMCStatus.StatusRunning)
+                  if (tStatus != SMCStatus.Run)
                   {
                      myStatus = tStatus;
                      Finish(myStatus, "");
@@ -2332,7 +2332,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                if (myScriptEngineExecutor != null)
                {
                   SMCStatus tStatus = myScriptEngineExecutor.Status;
-                  if (tStatus != SMCStatus.StatusRunning)
+                  if (tStatus != SMCStatus.Run)
                   {
                      myStatus = tStatus;
                      Finish(myStatus, "");
@@ -2398,7 +2398,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
 
          myMove = CreateUpAfterScan(aEndofProcess);
 
-         RestrictedArea tArea = new Monitoring(myDocument.Connector).InRestrictedArea(myDocument.CoordinateAdmin.AbsolutGlobPosition);
+         RestrictedArea tArea = new De.Selmerex.SMC5D.Move.Monitoring(myDocument.Connector).InRestrictedArea(myDocument.CoordinateAdmin.AbsolutGlobPosition);
          if (myDocument.Settings.Measure.AfterMeasureMoveFromRestrictedArea && 
              (myDocument.Settings.Editor.AutoTool.On == false) && (tArea != null) && (myMove.List.Count > 0))
          {
@@ -2409,7 +2409,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          {
             myParent.Logger.Info("Move up -> MoveUpAfterToolLength(101)");
 
-            Start(RestrictedAreaExcept.MEASURE, myParent.Document.Settings.SMC.AutoToolChangeSettings.AllowMeasuringOutside);
+            Start(RestrictedAreaExcept.ToolMeasure, myParent.Document.Settings.SMC.AutoToolChangeSettings.AllowMeasuringOutside);
          }
       }
 
@@ -2497,9 +2497,9 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             // nach der Scan-Auto-Tool Bewegung zum Start (Z-Start) im Dialog Auto-Tool einstellen
          if (myDocument.Settings.Editor.AutoTool.On)
          {
-            if ((myDocument.Settings.Editor.AutoTool.StartPosition.Z > tPositionZero.Z) && (myDocument.Settings.Editor.AutoTool.StartPosition.Z > tMeasurePosition.Z))
+            if (((double)myDocument.Settings.Editor.AutoTool.StartPosition.Z > tPositionZero.Z) && ((double)myDocument.Settings.Editor.AutoTool.StartPosition.Z > tMeasurePosition.Z))
             {
-               tStepList.AddZ(myDocument.Settings.Editor.AutoTool.StartPosition.Z, mySettings.AxisZ.MaximumSpeed);
+               tStepList.AddZ((double)myDocument.Settings.Editor.AutoTool.StartPosition.Z, mySettings.AxisZ.MaximumSpeed);
                myParent.Logger.Info("Move up -> CreateUpAfterScan(1) Z =" + myDocument.Settings.Editor.AutoTool.StartPosition.Z.ToString());
             }
             else if (tMeasurePosition.Z > tPositionZero.Z + mySettings.HeightSensor.Hill)
@@ -2618,7 +2618,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myMeasureInputError = false;
             myParent.Document.Connector.InputChanged += ConnectorOnInputChanged;
 
-            Start(RestrictedAreaExcept.MEASURE, myParent.Document.Settings.SMC.AutoToolChangeSettings.AllowMeasuringOutside);
+            Start(RestrictedAreaExcept.ToolMeasure, myParent.Document.Settings.SMC.AutoToolChangeSettings.AllowMeasuringOutside);
 
             return true;
          }
@@ -2688,7 +2688,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myMeasureInputError = false;
             myParent.Document.Connector.InputChanged += ConnectorOnInputChanged;
 
-            Start(RestrictedAreaExcept.NORMAL, myParent.Document.Settings.SMC.AutoToolChangeSettings.AllowMeasuringOutside);
+            Start(RestrictedAreaExcept.Default, myParent.Document.Settings.SMC.AutoToolChangeSettings.AllowMeasuringOutside);
 
             return true;
          }
@@ -2771,7 +2771,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             {
                switch (mySettings.Z2.Mode)
                {
-                  case Z2Mode.Z2A:
+                  case Z2Mode.Z2ToA:
                      if (myDocument.CoordinateAdmin.GetAbsolutA() < tMeasurePosition.A)
                      {
                         tStepList.AddA(tMeasurePosition.A, mySettings.AxisA.MaximumSpeed);
@@ -2785,7 +2785,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                         tStepList.AddA(myDocument.Settings.SMC.AxisA.Length - StepCalc.GetMMA(myParent.Document.Connector, mySettings.AxisA.MoveFromReferenceSwitch), mySettings.AxisA.MaximumSpeed);
                      }
                      break;
-                  case Z2Mode.Z2B:
+                  case Z2Mode.Z2ToB:
                      if (myDocument.CoordinateAdmin.GetAbsolutB() < tMeasurePosition.B)
                      {
                         tStepList.AddB(tMeasurePosition.B, mySettings.AxisB.MaximumSpeed);
@@ -2799,7 +2799,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                         tStepList.AddB(myDocument.Settings.SMC.AxisB.Length - StepCalc.GetMMB(myParent.Document.Connector, mySettings.AxisB.MoveFromReferenceSwitch), mySettings.AxisB.MaximumSpeed);
                      }
                      break;
-                  case Z2Mode.Z2C:
+                  case Z2Mode.Z2ToC:
                      if (myDocument.CoordinateAdmin.GetAbsolutC() < tMeasurePosition.C)
                      {
                         tStepList.AddC(tMeasurePosition.C, mySettings.AxisC.MaximumSpeed);
@@ -3004,7 +3004,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             {
                switch (mySettings.Z2.Mode)
                {
-                  case Z2Mode.Z2A:
+                  case Z2Mode.Z2ToA:
                      if (myDocument.CoordinateAdmin.GetAbsolutA() < tMeasurePosition.A)
                      {
                         tStepList.AddA(tMeasurePosition.A, mySettings.AxisA.MaximumSpeed);
@@ -3017,7 +3017,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                         }
                      }
                      break;
-                  case Z2Mode.Z2B:
+                  case Z2Mode.Z2ToB:
                      if (myDocument.CoordinateAdmin.GetAbsolutB() < tMeasurePosition.B)
                      {
                         tStepList.AddB(tMeasurePosition.B, mySettings.AxisB.MaximumSpeed);
@@ -3030,7 +3030,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                         }
                      }
                      break;
-                  case Z2Mode.Z2C:
+                  case Z2Mode.Z2ToC:
                      if (myDocument.CoordinateAdmin.GetAbsolutC() < tMeasurePosition.C)
                      {
                         tStepList.AddC(tMeasurePosition.C, mySettings.AxisC.MaximumSpeed);
@@ -3082,7 +3082,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
       public void SetSwivelArmDown(bool aOffset)
       {
          myMove = CreateListDown(aOffset);
-         Start(RestrictedAreaExcept.NONE, true);
+         Start(RestrictedAreaExcept.Default, true);
       }
 
       public void MoveXFromAndSetSwivelArmUp(float aXFrom, bool aDirection, bool aOffset)
@@ -3090,7 +3090,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          myMove = CreateFromX(aXFrom, aDirection);
          myMove = CreateListUp(aOffset, myMove);
 
-         Start(RestrictedAreaExcept.NONE, true);
+         Start(RestrictedAreaExcept.Default, true);
       }
 
       public void MoveYFromAndSetSwivelArmUp(float aYFrom, bool aDirection, bool aOffset)
@@ -3098,13 +3098,13 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          myMove = CreateFromY(aYFrom, aDirection);
          myMove = CreateListUp(aOffset, myMove);
 
-         Start(RestrictedAreaExcept.NONE, true);
+         Start(RestrictedAreaExcept.Default, true);
       }
 
       public void SetSwivelArmUp(bool aOffset)
       {
          myMove = CreateListUp(aOffset);
-         Start(RestrictedAreaExcept.NONE, true);
+         Start(RestrictedAreaExcept.Default, true);
       }
 
       /// <summary>
@@ -3211,7 +3211,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          myParent.Logger.Info("Move to zero point -> MoveToZeroAfterToolLengthMeasuring(2)");
 
          IgnoreConditions = new string[]{"IgnoreIfMoveToZero"};
-         Start(RestrictedAreaExcept.NORMAL, false);
+         Start(RestrictedAreaExcept.Default, false);
       }
 
       public bool MoveZero(bool aSwitchOff, bool aZ)
@@ -3222,7 +3222,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myParent.Logger.Info("Move to zero point -> MoveZero(2)");
 
             IgnoreConditions = new string[]{"IgnoreIfMoveToZero"};
-            Start(RestrictedAreaExcept.NORMAL, false);
+            Start(RestrictedAreaExcept.Default, false);
 
             return true;
          }
@@ -3245,7 +3245,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myParent.Logger.Info("Move to zero point -> MoveZeroWithZAndHill(1)");
 
             IgnoreConditions = new string[]{"IgnoreIfMoveToZero"};
-            Start(RestrictedAreaExcept.NORMAL, false);
+            Start(RestrictedAreaExcept.Default, false);
 
             return true;
          }
@@ -3261,7 +3261,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myParent.Logger.Info("Move to zero point -> MoveZero(1)");
 
             IgnoreConditions = new string[]{"IgnoreIfMoveToZero"};
-            Start(RestrictedAreaExcept.NORMAL, false);
+            Start(RestrictedAreaExcept.Default, false);
 
             return true;
          }
@@ -3293,7 +3293,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myParent.Logger.Info("Move to zero point -> MoveZeroWithScanCorrection(1)");
 
             IgnoreConditions = new string[]{"IgnoreIfMoveToZero"};
-            Start(RestrictedAreaExcept.NORMAL, false);
+            Start(RestrictedAreaExcept.Default, false);
 
             return true;
          }
@@ -3308,7 +3308,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myParent.Logger.Info("Move to zero point -> MoveZero(6)");
 
             IgnoreConditions = new string[]{"IgnoreIfMoveToZero"};
-            Start(RestrictedAreaExcept.NORMAL, false);
+            Start(RestrictedAreaExcept.Default, false);
 
             return true;
          }
@@ -3340,7 +3340,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myParent.Logger.Info("Move to zero point -> MoveZero(6)");
 
             IgnoreConditions = new string[]{"IgnoreIfMoveToZero"};
-            Start(RestrictedAreaExcept.NORMAL, false);
+            Start(RestrictedAreaExcept.Default, false);
 
             return true;
          }
@@ -3365,7 +3365,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          {
             myParent.ShowOK("norraRia_65", 65, MessageBoxIcon.Stop);
             
-            SendEvent(SMCStatus.StatusError);
+            SendEvent(SMCStatus.Error);
             return;
          }
          myMove.AddXY(tPositionZero.X + mySettings.HeightSensor.SensorOffsetX, tPositionZero.Y + mySettings.HeightSensor.SensorOffsetY, mySettings.MaximumSpeedXY);
@@ -3375,7 +3375,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
             myParent.Logger.Info("Move scan zero -> MoveScanZero()");
 
             IgnoreConditions = new string[]{"IgnoreIfMoveToZero"};
-            Start(RestrictedAreaExcept.NORMAL, false);
+            Start(RestrictedAreaExcept.Default, false);
          }
       }
 
@@ -3450,7 +3450,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          {
             switch (aDocument.Settings.SMC.Z2.Mode)
             {
-               case Z2Mode.Z2A:
+               case Z2Mode.Z2ToA:
                   if (aDocument.Settings.Location.ZeroMoveToAxisLength ||
                       (tPositionZero.A + aDocument.Settings.SMC.HeightSensor.Hill  > aDocument.Settings.SMC.AxisA.Length - StepCalc.GetMMA(aDocument.Connector, aDocument.Settings.SMC.AxisA.MoveFromReferenceSwitch)))
                   {
@@ -3461,7 +3461,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                      tStepList.AddA(tPositionZero.A + aDocument.Settings.SMC.HeightSensor.Hill, aDocument.Settings.SMC.AxisA.MaximumSpeed);
                   }
                   break;
-               case Z2Mode.Z2B:
+               case Z2Mode.Z2ToB:
                   if (aDocument.Settings.Location.ZeroMoveToAxisLength ||
                       (tPositionZero.B + aDocument.Settings.SMC.HeightSensor.Hill > aDocument.Settings.SMC.AxisB.Length - StepCalc.GetMMB(aDocument.Connector, aDocument.Settings.SMC.AxisB.MoveFromReferenceSwitch)))
                   {
@@ -3472,7 +3472,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                      tStepList.AddB(tPositionZero.B + aDocument.Settings.SMC.HeightSensor.Hill, aDocument.Settings.SMC.AxisB.MaximumSpeed);
                   }
                   break;
-               case Z2Mode.Z2C:
+               case Z2Mode.Z2ToC:
                   if (aDocument.Settings.Location.ZeroMoveToAxisLength ||
                       (tPositionZero.C + aDocument.Settings.SMC.HeightSensor.Hill > aDocument.Settings.SMC.AxisC.Length - StepCalc.GetMMC(aDocument.Connector, aDocument.Settings.SMC.AxisC.MoveFromReferenceSwitch)))
                   {
@@ -3496,13 +3496,13 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          {
             switch (aDocument.Settings.SMC.Z2.Mode)
             {
-               case Z2Mode.Z2A:
+               case Z2Mode.Z2ToA:
                   tLocationAxis.SetAxis(tStepList, tPositionZero, aX, aY, false, aB, aC, aDocument.Settings.Location.ZeroMoveAxisSequence);
                   break;
-               case Z2Mode.Z2B:
+               case Z2Mode.Z2ToB:
                   tLocationAxis.SetAxis(tStepList, tPositionZero, aX, aY, aA, false, aC, aDocument.Settings.Location.ZeroMoveAxisSequence);
                   break;
-               case Z2Mode.Z2C:
+               case Z2Mode.Z2ToC:
                   tLocationAxis.SetAxis(tStepList, tPositionZero, aX, aY, aA, aB, false, aDocument.Settings.Location.ZeroMoveAxisSequence);
                   break;
             }
@@ -3528,7 +3528,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          {
             switch (aDocument.Settings.SMC.Z2.Mode)
             {
-               case Z2Mode.Z2A:
+               case Z2Mode.Z2ToA:
                   if (aA)
                   {
                      if (aZHill)
@@ -3541,7 +3541,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                      }
                   }
                   break;
-               case Z2Mode.Z2B:
+               case Z2Mode.Z2ToB:
                   if (aB)
                   {
                      if (aZHill)
@@ -3554,7 +3554,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                      }
                   }
                   break;
-               case Z2Mode.Z2C:
+               case Z2Mode.Z2ToC:
                   if (aC)
                   {
                      if (aZHill)
@@ -3607,7 +3607,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          {
             switch (mySettings.Z2.Mode)
             {
-               case Z2Mode.Z2A:
+               case Z2Mode.Z2ToA:
                   if (myParent.Document.Settings.Location.ZeroMoveToAxisLength ||
                       (tPositionZero.A + mySettings.HeightSensor.Hill  > myDocument.Settings.SMC.AxisA.Length - StepCalc.GetMMA(myParent.Document.Connector, mySettings.AxisA.MoveFromReferenceSwitch)))
                   {
@@ -3618,7 +3618,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                      tStepList.AddA(tPositionZero.A + mySettings.HeightSensor.Hill, mySettings.AxisA.MaximumSpeed);
                   }
                   break;
-               case Z2Mode.Z2B:
+               case Z2Mode.Z2ToB:
                   if (myParent.Document.Settings.Location.ZeroMoveToAxisLength ||
                       (tPositionZero.B + mySettings.HeightSensor.Hill > myDocument.Settings.SMC.AxisB.Length - StepCalc.GetMMB(myParent.Document.Connector, mySettings.AxisB.MoveFromReferenceSwitch)))
                   {
@@ -3629,7 +3629,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                      tStepList.AddB(tPositionZero.B + mySettings.HeightSensor.Hill, mySettings.AxisB.MaximumSpeed);
                   }
                   break;
-               case Z2Mode.Z2C:
+               case Z2Mode.Z2ToC:
                   if (myParent.Document.Settings.Location.ZeroMoveToAxisLength ||
                       (tPositionZero.C + mySettings.HeightSensor.Hill > myDocument.Settings.SMC.AxisC.Length - StepCalc.GetMMC(myParent.Document.Connector, mySettings.AxisC.MoveFromReferenceSwitch)))
                   {
@@ -3652,13 +3652,13 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          {
             switch (mySettings.Z2.Mode)
             {
-               case Z2Mode.Z2A:
+               case Z2Mode.Z2ToA:
                   myLocationAxis.SetAxis(tStepList, tPositionZero, aX, aY, false, aB, aC, myDocument.Settings.Location.ZeroMoveAxisSequence);
                   break;
-               case Z2Mode.Z2B:
+               case Z2Mode.Z2ToB:
                   myLocationAxis.SetAxis(tStepList, tPositionZero, aX, aY, aA, false, aC, myDocument.Settings.Location.ZeroMoveAxisSequence);
                   break;
-               case Z2Mode.Z2C:
+               case Z2Mode.Z2ToC:
                   myLocationAxis.SetAxis(tStepList, tPositionZero, aX, aY, aA, aB, false, myDocument.Settings.Location.ZeroMoveAxisSequence);
                   break;
             }
@@ -3684,7 +3684,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
          {
             switch (mySettings.Z2.Mode)
             {
-               case Z2Mode.Z2A:
+               case Z2Mode.Z2ToA:
                   if (aA)
                   {
                      if (aZHill)
@@ -3697,7 +3697,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                      }
                   }
                   break;
-               case Z2Mode.Z2B:
+               case Z2Mode.Z2ToB:
                   if (aB)
                   {
                      if (aZHill)
@@ -3710,7 +3710,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
                      }
                   }
                   break;
-               case Z2Mode.Z2C:
+               case Z2Mode.Z2ToC:
                   if (aC)
                   {
                      if (aZHill)

@@ -121,10 +121,10 @@ namespace De.Selmerex.NorraRia.SMC5D.Spindle
             else
             {
                 StopTimer();
-                Status = SMCStatus.Aborted;
+                Status = SMCStatus.Abort;
                 mySwitch.SetPWM(1, myParent.Document.Connector.ODCZYTAJ_DANE.PWM_Number);
                 Speed = 1;
-                mySwitch.SetPin(myParent.Document.Connector.SMCSettings.Spindle, Module.Relais, false);
+                mySwitch.SetPin(myParent.Document.Connector.SMCSettings.Spindle, Module.SMC5DMod0InOut, false);
             }
         }
 
@@ -141,10 +141,10 @@ namespace De.Selmerex.NorraRia.SMC5D.Spindle
             else
             {
                 StopTimer();
-                Status = SMCStatus.Aborted;
+                Status = SMCStatus.Abort;
                 mySwitch.SetPWM(1, myParent.Document.Connector.ODCZYTAJ_DANE.PWM_Number);
                 Speed = 1;
-                mySwitch.SetPin(myParent.Document.Connector.SMCSettings.Spindle, Module.Relais, false);
+                mySwitch.SetPin(myParent.Document.Connector.SMCSettings.Spindle, Module.SMC5DMod0InOut, false);
             }
         }
 
@@ -223,7 +223,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Spindle
                 Status = statusEventArgs.Status;
                 if (myPaused)
                 {
-                    Status = SMCStatus.Aborted;
+                    Status = SMCStatus.Abort;
                 }
                 if (myAborded)
                 {
@@ -241,10 +241,10 @@ namespace De.Selmerex.NorraRia.SMC5D.Spindle
         {
             if (myPaused)
             {
-                Status = SMCStatus.Aborted;
+                Status = SMCStatus.Abort;
                 mySwitch.SetPWM(1, myParent.Document.Connector.ODCZYTAJ_DANE.PWM_Number);
                 Speed = 1;
-                mySwitch.SetPin(myParent.Document.Connector.SMCSettings.Spindle, Module.Relais, false);
+                mySwitch.SetPin(myParent.Document.Connector.SMCSettings.Spindle, Module.SMC5DMod0InOut, false);
                 SendEvent();
                 return;
             }
@@ -254,7 +254,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Spindle
                 Status = SMCStatus.Error;
                 mySwitch.SetPWM(1, myParent.Document.Connector.ODCZYTAJ_DANE.PWM_Number);
                 Speed = 1;
-                mySwitch.SetPin(myParent.Document.Connector.SMCSettings.Spindle, Module.Relais, false);
+                mySwitch.SetPin(myParent.Document.Connector.SMCSettings.Spindle, Module.SMC5DMod0InOut, false);
                 SendEvent();
                 return;
             }
@@ -264,7 +264,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Spindle
                 Index++;
                 if (!myParent.Document.Connector.IsSpindleOn())
                 {
-                    mySwitch.SetPin(myParent.Document.Connector.SMCSettings.Spindle, Module.Relais, true);
+                    mySwitch.SetPin(myParent.Document.Connector.SMCSettings.Spindle, Module.SMC5DMod0InOut, true);
                 }
                 Speed = myParent.Document.Settings.MotorLevel.GetLevel(myParent.Document.Settings.MotorLevel.MotorWarmLevelList[Index].Speed);
                 // A stage with a speed other than zero never gets PWM 0, so a level that rounds
@@ -284,7 +284,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Spindle
                 Status = SMCStatus.Ready;
                 mySwitch.SetPWM(1, myParent.Document.Connector.ODCZYTAJ_DANE.PWM_Number);
                 Speed = 1;
-                mySwitch.SetPin(myParent.Document.Connector.SMCSettings.Spindle, Module.Relais, false);
+                mySwitch.SetPin(myParent.Document.Connector.SMCSettings.Spindle, Module.SMC5DMod0InOut, false);
             }
 
             SendEvent();

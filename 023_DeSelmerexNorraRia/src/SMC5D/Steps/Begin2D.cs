@@ -45,7 +45,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps {
 			this.myStep = aStartStep;
 			// Clearing the outputs makes the approach steps carry no output bits except those Save
 			// adds from the pallet or PLC bits.
-			this.myStep.Out = Basics.Output.None; // Vorbereitung auf den Startpunkt, kein Out ausgeben
+			this.myStep.Out = Basics.Output.Default; // Vorbereitung auf den Startpunkt, kein Out ausgeben
 		}
 		#endregion Konstruktoren
 		#region void SetStartLine(Move.StepWriter aStepWriter, De.Selmerex.Utility.CNC.PolygonList aPolygonList, De.Selmerex.Utility.CNC.ToolProperty aToolProperty, int aIndex)
@@ -170,12 +170,12 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps {
 					if (aToolProperty.Z2) {
 						// The relay bit is added only when not already set, because adding a set
 						// bit again with += would change other bits.
-						if (!ControlByte.IsOne(this.myDocument.Settings.SMC.Z2.RelaySpindleZ2, this.myStep.Out)) this.myStep.Out += this.myDocument.Settings.SMC.Z2.RelaySpindleZ2;
+						if (!ControlByte.IsOne(this.myDocument.Settings.SMC.Z2.RelaySpindleZ2, this.myStep.Out)) this.myStep.Out |= this.myDocument.Settings.SMC.Z2.RelaySpindleZ2;
 					} else {
-						if (!ControlByte.IsOne(this.myDocument.Settings.SMC.Spindle, this.myStep.Out)) this.myStep.Out += this.myDocument.Settings.SMC.Spindle;
+						if (!ControlByte.IsOne(this.myDocument.Settings.SMC.Spindle, this.myStep.Out)) this.myStep.Out |= this.myDocument.Settings.SMC.Spindle;
 					}
 				} else {
-					if (!ControlByte.IsOne(this.myDocument.Settings.SMC.Spindle, this.myStep.Out)) this.myStep.Out += this.myDocument.Settings.SMC.Spindle;
+					if (!ControlByte.IsOne(this.myDocument.Settings.SMC.Spindle, this.myStep.Out)) this.myStep.Out |= this.myDocument.Settings.SMC.Spindle;
 				}
 				if (this.myDocument.Settings.MotorLevel.On) { // Drehzahlausgabe
 					// aToolProperty is dereferenced without a null check here and at the Z2 test,
@@ -197,8 +197,8 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps {
 		private void Save(Move.Step aStep, Move.StepWriter aStepWriter) {
 			// Bits 8 and 16 of the current global output are mirrored onto every saved step, so
 			// pallet and PLC signals stay active during these moves.
-			if (Basics.ControlByte.IsOne(8u, (uint)this.myDocument.CoordinateAdmin.AbsolutGlobPosition.Out)) aStep.SetOut(Basics.Output.OutputPAL_PLC, true);
-			if (Basics.ControlByte.IsOne(16u, (uint)this.myDocument.CoordinateAdmin.AbsolutGlobPosition.Out)) aStep.SetOut(Basics.Output.OutputPAL_PLC_LASER, true);
+			if (Basics.ControlByte.IsOne(8u, (uint)this.myDocument.CoordinateAdmin.AbsolutGlobPosition.Out)) aStep.SetOut(Basics.Output.Con2Pin3, true);
+			if (Basics.ControlByte.IsOne(16u, (uint)this.myDocument.CoordinateAdmin.AbsolutGlobPosition.Out)) aStep.SetOut(Basics.Output.Con2Pin4, true);
 			// With ToFile false, steps are still built and myStep still changes, but nothing is
 			// written.
 			if (this.ToFile) aStepWriter.Write(aStep);

@@ -22,14 +22,14 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
         private const float NotSet = -1e+30f;
 
         NorraRiaDoc myDocument;
-        Move.Step myStep = new Move.Step();
+        De.Selmerex.SMC5D.Move.Step myStep = new De.Selmerex.SMC5D.Move.Step();
         NorraRiaApp myParent;
         Utility.CNC.Position myZeroPosition;
 
         /// <summary>
         /// Schritte lesen
         /// </summary>
-        public Begin34D(NorraRiaApp aParent, Move.Step aStartStep, Utility.CNC.Position aZeroPosition)
+        public Begin34D(NorraRiaApp aParent, De.Selmerex.SMC5D.Move.Step aStartStep, Utility.CNC.Position aZeroPosition)
         {
             myParent = aParent;
             myDocument = aParent.Document;
@@ -70,7 +70,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                 {
                     // The spindle start is written as its own step with a wait, so the running
                     // step itself carries no wait into the moves that follow.
-                    Move.Step mySpindleStep = myStep.GetCopy();
+                    De.Selmerex.SMC5D.Move.Step mySpindleStep = myStep.GetCopy();
 
                     // A value of -1 turns the per-tool wait off; otherwise tools numbered above
                     // the limit use their own run-up time instead of the general one.
@@ -109,7 +109,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                     // The spindle bit is only added when the polygon asks for the spindle and the
                     // output does not yet have it, and it is set on the running step too so it
                     // stays on.
-                    if (BitNr.IsOne((uint)(byte)ControlByte.Commands.Spindle, myPolygon.Commands) &&
+                    if (BitNr.IsOne((uint)Commands.SpindleOn, myPolygon.Commands) &&
                         !ControlByte.IsOne(myDocument.Settings.SMC.Spindle, myStep.Out))
                     {
                         mySpindleStep.Out =

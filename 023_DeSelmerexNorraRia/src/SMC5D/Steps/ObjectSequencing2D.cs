@@ -121,21 +121,21 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps {
             Step loEnd = myInternStepList[myInternStepList.Count - 1].GetCopy();
             if (myDocument.Settings.SMC.Z2.On) {
               switch (myDocument.Settings.SMC.Z2.Mode) {
-                case Z2Mode.A:
+                case Z2Mode.Z2ToA:
                   if (myToolProperty.Z2) {
                     loEnd.A = myPosition.A + myDocument.Settings.SMC.HeightSensor.Hill;
                   } else {
                     loEnd.Z = myPosition.Z + myDocument.Settings.SMC.HeightSensor.Hill;
                   }
                   break;
-                case Z2Mode.B:
+                case Z2Mode.Z2ToB:
                   if (myToolProperty.Z2) {
                     loEnd.B = myPosition.B + myDocument.Settings.SMC.HeightSensor.Hill;
                   } else {
                     loEnd.Z = myPosition.Z + myDocument.Settings.SMC.HeightSensor.Hill;
                   }
                   break;
-                case Z2Mode.C:
+                case Z2Mode.Z2ToC:
                   if (myToolProperty.Z2) {
                     loEnd.C = myPosition.C + myDocument.Settings.SMC.HeightSensor.Hill;
                   } else {
@@ -159,17 +159,17 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps {
             myStep.Z = loEnd.Z;
             if (myDocument.Settings.SMC.Z2.On) {
               switch (myDocument.Settings.SMC.Z2.Mode) {
-                case Z2Mode.A:
+                case Z2Mode.Z2ToA:
                   if (myToolProperty.Z2) {
                     myStep.A = myPosition.A + myDocument.Settings.SMC.HeightSensor.Hill;
                   }
                   break;
-                case Z2Mode.B:
+                case Z2Mode.Z2ToB:
                   if (myToolProperty.Z2) {
                     myStep.B = myPosition.B + myDocument.Settings.SMC.HeightSensor.Hill;
                   }
                   break;
-                case Z2Mode.C:
+                case Z2Mode.Z2ToC:
                   if (myToolProperty.Z2) {
                     myStep.C = myPosition.C + myDocument.Settings.SMC.HeightSensor.Hill;
                   }
@@ -190,17 +190,17 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps {
             myStep = myInternStepList[0].GetCopy();
             if (myDocument.Settings.SMC.Z2.On) {
               switch (myDocument.Settings.SMC.Z2.Mode) {
-                case Z2Mode.A:
+                case Z2Mode.Z2ToA:
                   if (myToolProperty.Z2) {
                     myStep.A = myPosition.A;
                   }
                   break;
-                case Z2Mode.B:
+                case Z2Mode.Z2ToB:
                   if (myToolProperty.Z2) {
                     myStep.B = myPosition.B;
                   }
                   break;
-                case Z2Mode.C:
+                case Z2Mode.Z2ToC:
                   if (myToolProperty.Z2) {
                     myStep.C = myPosition.C;
                   }
@@ -224,17 +224,17 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps {
           myStep = myInternStepList[i].GetCopy();
           if (myDocument.Settings.SMC.Z2.On) {
             switch (myDocument.Settings.SMC.Z2.Mode) {
-              case Z2Mode.A:
+              case Z2Mode.Z2ToA:
                 if (myToolProperty.Z2) {
                   myStep.A -= myDepth;
                 }
                 break;
-              case Z2Mode.B:
+              case Z2Mode.Z2ToB:
                 if (myToolProperty.Z2) {
                   myStep.B -= myDepth;
                 }
                 break;
-              case Z2Mode.C:
+              case Z2Mode.Z2ToC:
                 if (myToolProperty.Z2) {
                   myStep.C -= myDepth;
                 }
@@ -261,11 +261,11 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps {
     /// sequencing steps do not switch them off.
     /// </summary>
     private void Save(Step aStep, ToolProperty aToolProperty) {
-      if (ControlByte.IsOne(Output.UseDigitalPort08, myDocument.CoordinateAdmin.AbsolutGlobPosition.Out)) {
-        aStep.SetOut(Output.UseDigitalPort08, true);
+      if (ControlByte.IsOne(Output.Con2Pin3, myDocument.CoordinateAdmin.AbsolutGlobPosition.Out)) {
+        aStep.SetOut(Output.Con2Pin3, true);
       }
-      if (ControlByte.IsOne(Output.UseDigitalPort16, myDocument.CoordinateAdmin.AbsolutGlobPosition.Out)) {
-        aStep.SetOut(Output.UseDigitalPort16, true);
+      if (ControlByte.IsOne(Output.Con2Pin4, myDocument.CoordinateAdmin.AbsolutGlobPosition.Out)) {
+        aStep.SetOut(Output.Con2Pin4, true);
       }
       // The spindle relays are set on every step, before it is written or drawn.
       myZ2Step.SetZ2Spindle(aStep, aToolProperty);

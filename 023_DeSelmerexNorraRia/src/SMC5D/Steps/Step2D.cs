@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Windows;
 using De.Selmerex.NorraRia.SMC5D.Agregat;
 using De.Selmerex.NorraRia.SMC5D.Steps.General;
-using De.Selmerex.NorraRia.SMC5D.Z2dot5D;
 using De.Selmerex.SMC5D;
 using De.Selmerex.SMC5D.Basics;
-using De.Selmerex.SMC5D.Connector;
 using De.Selmerex.SMC5D.Move;
 using De.Selmerex.SMC5D.Settings;
 using De.Selmerex.Utility.CNC;
@@ -321,7 +319,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
             {
                 switch (mySettings.SMC.Z2.Mode)
                 {
-                    case Z2Mode.A:
+                    case Z2Mode.Z2ToA:
                         if (!ControlByte.IsOne((ushort)4, myStep.Commands))
                         {
                             myStep.Commands += 4;
@@ -335,7 +333,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                             myStep.Commands -= 512;
                         }
                         break;
-                    case Z2Mode.B:
+                    case Z2Mode.Z2ToB:
                         if (ControlByte.IsOne((ushort)4, myStep.Commands))
                         {
                             myStep.Commands -= 4;
@@ -349,7 +347,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                             myStep.Commands -= 512;
                         }
                         break;
-                    case Z2Mode.C:
+                    case Z2Mode.Z2ToC:
                         if (ControlByte.IsOne((ushort)4, myStep.Commands))
                         {
                             myStep.Commands -= 4;
@@ -630,13 +628,13 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
         {
             switch (myDocument.Settings.SMC.Z2.Mode)
             {
-                case Z2Mode.A:
+                case Z2Mode.Z2ToA:
                     myStep.A = myDocument.Settings.SMC.AxisA.Length - StepCalc.GetMMA(myParent.Document.Connector, myDocument.Settings.SMC.AxisA.MoveFromReferenceSwitch);
                     break;
-                case Z2Mode.B:
+                case Z2Mode.Z2ToB:
                     myStep.B = myDocument.Settings.SMC.AxisB.Length - StepCalc.GetMMB(myParent.Document.Connector, myDocument.Settings.SMC.AxisB.MoveFromReferenceSwitch);
                     break;
-                case Z2Mode.C:
+                case Z2Mode.Z2ToC:
                     myStep.C = myDocument.Settings.SMC.AxisC.Length - StepCalc.GetMMC(myParent.Document.Connector, myDocument.Settings.SMC.AxisC.MoveFromReferenceSwitch);
                     break;
             }
@@ -887,21 +885,21 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                 myStep = aStep.GetCopy();
                 myStep.Speed = mySettings.SMC.AxisZ.MaximumSpeed;
                 myStep.Out = myDocument.Connector.GlobPosition.Out;
-                if (myDocument.Settings.SMC.Z2.Mode != Z2Mode.A)
+                if (myDocument.Settings.SMC.Z2.Mode != Z2Mode.Z2ToA)
                 {
                     myStep.A = 0;
                 }
-                if (myDocument.Settings.SMC.Z2.Mode != Z2Mode.B)
+                if (myDocument.Settings.SMC.Z2.Mode != Z2Mode.Z2ToB)
                 {
                     myStep.B = 0;
                 }
-                if (myDocument.Settings.SMC.Z2.Mode != Z2Mode.C)
+                if (myDocument.Settings.SMC.Z2.Mode != Z2Mode.Z2ToC)
                 {
                     myStep.C = 0;
                 }
-                if (ControlByte.IsOne(OutputType.Pump, myStep.Out))
+                if (ControlByte.IsOne(myDocument.Settings.SMC.Pump, myStep.Out))
                 {
-                    myStep.Out = (Output)((int)myStep.Out - (int)OutputType.Pump);
+                    myStep.Out = (Output)((int)myStep.Out - (int)myDocument.Settings.SMC.Pump);
                 }
                 var begin2D = new Begin2D(myParent, myStep, myPosition);
                 begin2D.ToFile = ToFile;
@@ -1051,19 +1049,19 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
         {
             switch (myDocument.Settings.SMC.Z2.Mode)
             {
-                case Z2Mode.A:
+                case Z2Mode.Z2ToA:
                     if (myStep.A < myPosition.A + mySettings.SMC.HeightSensor.Hill)
                     {
                         myStep.A = myPosition.A + mySettings.SMC.HeightSensor.Hill;
                     }
                     break;
-                case Z2Mode.B:
+                case Z2Mode.Z2ToB:
                     if (myStep.B < myPosition.B + mySettings.SMC.HeightSensor.Hill)
                     {
                         myStep.B = myPosition.B + mySettings.SMC.HeightSensor.Hill;
                     }
                     break;
-                case Z2Mode.C:
+                case Z2Mode.Z2ToC:
                     if (myStep.C < myPosition.C + mySettings.SMC.HeightSensor.Hill)
                     {
                         myStep.C = myPosition.C + mySettings.SMC.HeightSensor.Hill;
@@ -1152,21 +1150,21 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
         {
             switch (myDocument.Settings.SMC.Z2.Mode)
             {
-                case Z2Mode.A:
+                case Z2Mode.Z2ToA:
                     myStep.A = myPosition.A;
                     if (aDDHilDistance)
                     {
                         myStep.A += (double) mySettings.SMC.HeightSensor.HillDistanceLength;
                     }
                     break;
-                case Z2Mode.B:
+                case Z2Mode.Z2ToB:
                     myStep.B = myPosition.B;
                     if (aDDHilDistance)
                     {
                         myStep.B += (double) mySettings.SMC.HeightSensor.HillDistanceLength;
                     }
                     break;
-                case Z2Mode.C:
+                case Z2Mode.Z2ToC:
                     myStep.C = myPosition.C;
                     if (aDDHilDistance)
                     {
@@ -1179,13 +1177,13 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
         {
             switch (myDocument.Settings.SMC.Z2.Mode)
             {
-                case Z2Mode.A:
+                case Z2Mode.Z2ToA:
                     myStep.A = myPosition.A - myInitialize.ToolProperty.Depth - myDepth - myInitialize.ToolProperty.OffsetZ;
                     break;
-                case Z2Mode.B:
+                case Z2Mode.Z2ToB:
                     myStep.B = myPosition.B - myInitialize.ToolProperty.Depth - myDepth - myInitialize.ToolProperty.OffsetZ;
                     break;
-                case Z2Mode.C:
+                case Z2Mode.Z2ToC:
                     myStep.C = myPosition.C - myInitialize.ToolProperty.Depth - myDepth - myInitialize.ToolProperty.OffsetZ;
                     break;
             }

@@ -318,7 +318,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
             // the sentinel value.
             if (myAgregatTool != null)
             {
-                myStep.X -= myAgregatTool.OffsetX;
+                myStep.X -= (double)myAgregatTool.OffsetX;
                 return;
             }
 
@@ -341,7 +341,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
 
             if (myAgregatTool != null)
             {
-                myStep.Y -= myAgregatTool.OffsetY;
+                myStep.Y -= (double)myAgregatTool.OffsetY;
                 return;
             }
 
@@ -387,9 +387,9 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                 myStep.Speed = (float)(mySettings.SMC.AxisZ.MaximumSpeed);
                 myStep.Out = myDocument.Connector.GlobPosition.Out; // if smc doesn't send me C_norraRia.C_End. myStep.Out depend of the 'C_norraRia.GetConvertOutput' method  after step is sended it's wrong
 
-                if (ControlByte.IsOne(Output.MOD3_4, myStep.Out))
+                if (ControlByte.IsOne(Output.Con2Pin4, myStep.Out))
                 {
-                    myStep.Out -= Output.MOD3_4;
+                    myStep.Out -= Output.Con2Pin4;
                 }
 
                 // With NotPUafterPause, the start line uses the current machine Z instead of the
@@ -466,14 +466,14 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
         {
             // MOD3_3 and MOD3_4 are set here only when they are on at the absolute machine
             // position. They are never cleared.
-            if (ControlByte.IsOne(Output.MOD3_3, (uint)myDocument.CoordinateAdmin.AbsolutGlobPosition.Out))
+            if (ControlByte.IsOne((uint)Output.Con2Pin3, (uint)myDocument.CoordinateAdmin.AbsolutGlobPosition.Out))
             {
-                aStep.SetOut(Output.MOD3_3, true);
+                aStep.SetOut(Output.Con2Pin3, true);
             }
 
-            if (ControlByte.IsOne(Output.MOD3_4, (uint)myDocument.CoordinateAdmin.AbsolutGlobPosition.Out))
+            if (ControlByte.IsOne((uint)Output.Con2Pin4, (uint)myDocument.CoordinateAdmin.AbsolutGlobPosition.Out))
             {
-                aStep.SetOut(Output.MOD3_4, true);
+                aStep.SetOut(Output.Con2Pin4, true);
             }
 
             myVacuumHelper.SetVacuumToVacuumAreaDrawingListIfLineIn(aStep);
@@ -610,13 +610,13 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
             {
                 switch (mySettings.SMC.Z2.Mode)
                 {
-                    case Z2Mode.A:
+                    case Z2Mode.Z2ToA:
                         SetUpForZ2ToAEmbossing();
                         break;
-                    case Z2Mode.B:
+                    case Z2Mode.Z2ToB:
                         SetUpForZ2ToBEmbossing();
                         break;
-                    case Z2Mode.C:
+                    case Z2Mode.Z2ToC:
                         SetUpForZ2ToCEmbossing();
                         break;
                 }
@@ -837,13 +837,13 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                 {
                     switch (myDocument.Settings.SMC.Z2.Mode)
                     {
-                        case Z2Mode.A:
+                        case Z2Mode.Z2ToA:
                             SetZ2ToA(aPolygon);
                             break;
-                        case Z2Mode.B:
+                        case Z2Mode.Z2ToB:
                             SetZ2ToB(aPolygon);
                             break;
-                        case Z2Mode.C:
+                        case Z2Mode.Z2ToC:
                             SetZ2ToC(aPolygon);
                             break;
                     }
@@ -1049,7 +1049,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
             {
                 switch (mySettings.SMC.Z2.Mode)
                 {
-                    case Z2Mode.A:
+                    case Z2Mode.Z2ToA:
                         if (!ControlByte.IsOne(Command.Comp3, myStep.Commands))
                         {
                             myStep.Commands += Command.Comp3;
@@ -1063,7 +1063,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                             myStep.Commands -= Command.Comp9;
                         }
                         break;
-                    case Z2Mode.B:
+                    case Z2Mode.Z2ToB:
                         if (ControlByte.IsOne(Command.Comp3, myStep.Commands))
                         {
                             myStep.Commands -= Command.Comp3;
@@ -1077,7 +1077,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                             myStep.Commands -= Command.Comp9;
                         }
                         break;
-                    case Z2Mode.C:
+                    case Z2Mode.Z2ToC:
                         if (ControlByte.IsOne(Command.Comp3, myStep.Commands))
                         {
                             myStep.Commands -= Command.Comp3;
@@ -1274,23 +1274,23 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
         /// </summary>
         private bool IsMod0(Polygon aPolygon)
         {
-            if (ControlByte.IsOne(Output.MOD2_5, (uint)aPolygon.Output))
+            if (ControlByte.IsOne((uint)Output.Mod1, (uint)aPolygon.Output))
             {
                 return false;
             }
-            if (ControlByte.IsOne(Output.MOD2_6, (uint)aPolygon.Output))
+            if (ControlByte.IsOne((uint)Output.Mod2, (uint)aPolygon.Output))
             {
                 return false;
             }
-            if (ControlByte.IsOne(Output.MOD2_7, (uint)aPolygon.Output))
+            if (ControlByte.IsOne((uint)Output.Mod3, (uint)aPolygon.Output))
             {
                 return false;
             }
-            if (ControlByte.IsOne(Output.MOD3_0, (uint)aPolygon.Output))
+            if (ControlByte.IsOne((uint)Output.Mod4, (uint)aPolygon.Output))
             {
                 return false;
             }
-            if (ControlByte.IsOne(Output.MOD3_1, (uint)aPolygon.Output))
+            if (ControlByte.IsOne((uint)Output.Mod5, (uint)aPolygon.Output))
             {
                 return false;
             }
@@ -1306,7 +1306,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                 if (!ControlByte.IsOne(myDocument.Settings.SMC.Pump, myStep.Out))
                 {
                     myStep.Out = (Output)(BitNr.Or((uint)(myDocument.Settings.SMC.Pump), (uint)(myStep.Out)));
-                    myStep.SetOutModule(Module.One);
+                    myStep.SetOutModule(Module.Mod1InOut);
                 }
             }
             else
@@ -1314,7 +1314,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                 if (ControlByte.IsOne(myDocument.Settings.SMC.Pump, myStep.Out))
                 {
                     myStep.Out = (Output)(BitNr.Reset((uint)(myDocument.Settings.SMC.Pump), (uint)(myStep.Out)));
-                    myStep.SetOutModule(Module.One);
+                    myStep.SetOutModule(Module.Mod1InOut);
                 }
             }    
         }
@@ -1338,7 +1338,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                         myStep.SpindleSpeed = 0;
                     }
 
-                    myStep.SetOutModule(Module.One);
+                    myStep.SetOutModule(Module.Mod1InOut);
                 }
             }
             else
@@ -1348,7 +1348,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                     myStep.Out = (Output)(BitNr.Reset((uint)(myDocument.Settings.SMC.Spindle), (uint)(myStep.Out)));
                     myStep.SpindleSpeed = 0;
 
-                    myStep.SetOutModule(Module.One);
+                    myStep.SetOutModule(Module.Mod1InOut);
                 }
             }
         }
@@ -1364,7 +1364,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                         if (!ControlByte.IsOne(aOutput, aPolygon.Output))
                         {
                             aPolygon.SetOut(aOutput, true);
-                            myStep.SetOutModule(Module.One);
+                            myStep.SetOutModule(Module.Mod1InOut);
                             // The relay wait is applied when there is no previous polygon, or when
                             // the previous output bits are not all present on this polygon.
                             if (aLastPolygon == null || !ControlByte.IsOne(aLastPolygon.Output, aPolygon.Output))
@@ -1381,7 +1381,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                         if (ControlByte.IsOne(aOutput, myStep.Out))
                         {
                             aPolygon.SetOut(aOutput, false);
-                            myStep.SetOutModule(Module.One);
+                            myStep.SetOutModule(Module.Mod1InOut);
                             if (aLastPolygon == null || !ControlByte.IsOne(aLastPolygon.Output, aPolygon.Output))
                             {
                                 aPolygon.Wait = (uint)myInitialize.ToolProperty.RelaysOnWaitAfterSwitch;
@@ -1396,7 +1396,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                     if (ControlByte.IsOne(mySettings.SMC.Spindle, myStep.Out))
                     {
                         myStep.SetOut(mySettings.SMC.Spindle, false);
-                        myStep.SetOutModule(Module.One);
+                        myStep.SetOutModule(Module.Mod1InOut);
                     }
                 }
             }
@@ -1766,19 +1766,19 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                 myStep.Z = myDocument.Settings.SMC.AxisZ.Length;
                 switch (myDocument.Settings.SMC.Z2.Mode)
                 {
-                    case Z2Mode.A:
+                    case Z2Mode.Z2ToA:
                         if (myDocument.Settings.SMC.AxisA.On)
                         {
                             myStep.A = myDocument.Settings.SMC.AxisA.Length;
                         }
                         break;
-                    case Z2Mode.B:
+                    case Z2Mode.Z2ToB:
                         if (myDocument.Settings.SMC.AxisB.On)
                         {
                             myStep.B = myDocument.Settings.SMC.AxisB.Length;
                         }
                         break;
-                    case Z2Mode.C:
+                    case Z2Mode.Z2ToC:
                         if (myDocument.Settings.SMC.AxisC.On)
                         {
                             myStep.C = myDocument.Settings.SMC.AxisC.Length;

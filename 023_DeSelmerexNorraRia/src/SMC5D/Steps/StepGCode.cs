@@ -243,9 +243,9 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                 myStep.Speed = (float)mySettings.SMC.AxisZ.MaximumSpeed;
                 myStep.Out = myDocument.Connector.GlobPosition.Out;
                 
-                if (ControlByte.IsOne(Output.AD2, myStep.Out))
+                if (ControlByte.IsOne(Output.Con2Pin4, myStep.Out))
                 {
-                    myStep.Out -= Output.AD2;
+                    myStep.Out -= Output.Con2Pin4;
                 }
                 
                 // With NotPUafterPause the Z of the zero point is replaced by the current absolute
@@ -319,13 +319,13 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
         /// </summary>
         private void Save(Step aStep, StepWriter aStepWriter)
         {
-            if (ControlByte.IsOne((byte)Output.AD0, myDocument.CoordinateAdmin.AbsolutGlobPosition.Out))
+            if (ControlByte.IsOne(Output.Con2Pin3, myDocument.CoordinateAdmin.AbsolutGlobPosition.Out))
             {
-                aStep.SetOut(Output.AD0, true);
+                aStep.SetOut(Output.Con2Pin3, true);
             }
-            if (ControlByte.IsOne((byte)Output.AD1, myDocument.CoordinateAdmin.AbsolutGlobPosition.Out))
+            if (ControlByte.IsOne(Output.Con2Pin4, myDocument.CoordinateAdmin.AbsolutGlobPosition.Out))
             {
-                aStep.SetOut(Output.AD1, true);
+                aStep.SetOut(Output.Con2Pin4, true);
             }
 
             myVacuumHelper.SetVacuumToVacuumAreaDrawingListIfLineIn(aStep);
@@ -423,13 +423,13 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
             {
                 switch (mySettings.SMC.Z2.Mode)
                 {
-                    case Z2Mode.A:
+                    case Z2Mode.Z2ToA:
                         SetUpForZ2ToAEmbossing();
                         break;
-                    case Z2Mode.B:
+                    case Z2Mode.Z2ToB:
                         SetUpForZ2ToBEmbossing();
                         break;
-                    case Z2Mode.C:
+                    case Z2Mode.Z2ToC:
                         SetUpForZ2ToCEmbossing();
                         break;
                     default:
@@ -560,7 +560,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                 {
                     myStep.Wait = (int)myDocument.Settings.FileType.DinProperties.SpindleAccelerationTime;
                 }
-                myStep.Out = (Output)BitNr.Or(myDocument.Settings.SMC.Spindle, myStep.Out);
+                myStep.Out = (Output)BitNr.Or((uint)myDocument.Settings.SMC.Spindle, (uint)myStep.Out);
                 mySpindleAccelerationTimePut = true;
                 if (mySettings.MotorLevel.On)
                 {
@@ -642,13 +642,13 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                 {
                     switch (myDocument.Settings.SMC.Z2.Mode)
                     {
-                        case Z2Mode.A:
+                        case Z2Mode.Z2ToA:
                             SetZ2ToA(aPolygon);
                             break;
-                        case Z2Mode.B:
+                        case Z2Mode.Z2ToB:
                             SetZ2ToB(aPolygon);
                             break;
-                        case Z2Mode.C:
+                        case Z2Mode.Z2ToC:
                             SetZ2ToC(aPolygon);
                             break;
                         default:
@@ -830,7 +830,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
             {
                 switch (mySettings.SMC.Z2.Mode)
                 {
-                    case Z2Mode.A:
+                    case Z2Mode.Z2ToA:
                         if (!ControlByte.IsOne(Edit.C_ExtSTA, myStep.Commands))
                         {
                             myStep.Commands += Edit.C_ExtSTA;
@@ -844,7 +844,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                             myStep.Commands -= Edit.C_ExtSTC;
                         }
                         break;
-                    case Z2Mode.B:
+                    case Z2Mode.Z2ToB:
                         if (ControlByte.IsOne(Edit.C_ExtSTA, myStep.Commands))
                         {
                             myStep.Commands -= Edit.C_ExtSTA;
@@ -858,7 +858,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                             myStep.Commands -= Edit.C_ExtSTC;
                         }
                         break;
-                    case Z2Mode.C:
+                    case Z2Mode.Z2ToC:
                         if (ControlByte.IsOne(Edit.C_ExtSTA, myStep.Commands))
                         {
                             myStep.Commands -= Edit.C_ExtSTA;
@@ -1033,23 +1033,23 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
         /// </summary>
         private bool IsMod0(Polygon aPolygon)
         {
-            if (ControlByte.IsOne((byte)Output.Tool1, (byte)aPolygon.Output))
+            if (ControlByte.IsOne(Output.Mod1, aPolygon.Output))
             {
                 return false;
             }
-            else if (ControlByte.IsOne((byte)Output.Tool2, (byte)aPolygon.Output))
+            else if (ControlByte.IsOne(Output.Mod2, aPolygon.Output))
             {
                 return false;
             }
-            else if (ControlByte.IsOne((byte)Output.Tool3, (byte)aPolygon.Output))
+            else if (ControlByte.IsOne(Output.Mod3, aPolygon.Output))
             {
                 return false;
             }
-            else if (ControlByte.IsOne((byte)Output.Tool4, (byte)aPolygon.Output))
+            else if (ControlByte.IsOne(Output.Mod4, aPolygon.Output))
             {
                 return false;
             }
-            else if (ControlByte.IsOne((byte)Output.Tool5, (byte)aPolygon.Output))
+            else if (ControlByte.IsOne(Output.Mod5, aPolygon.Output))
             {
                 return false;
             }
@@ -1066,16 +1066,16 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
             {
                 if (!ControlByte.IsOne(myDocument.Settings.SMC.Pump, myStep.Out))
                 {
-                    myStep.Out = (Output)BitNr.Or(myDocument.Settings.SMC.Pump, myStep.Out);
-                    myStep.SetOutModule(Module.TF_TX);
+                    myStep.Out = (Output)BitNr.Or((uint)myDocument.Settings.SMC.Pump, (uint)myStep.Out);
+                    myStep.SetOutModule(Module.Mod1InOut);
                 }
             }
             else
             {
                 if (ControlByte.IsOne(myDocument.Settings.SMC.Pump, myStep.Out))
                 {
-                    myStep.Out = (Output)BitNr.Reset(myDocument.Settings.SMC.Pump, myStep.Out);
-                    myStep.SetOutModule(Module.TF_TX);
+                    myStep.Out = (Output)BitNr.Reset((uint)myDocument.Settings.SMC.Pump, (uint)myStep.Out);
+                    myStep.SetOutModule(Module.Mod1InOut);
                 }
             }
         }
@@ -1087,7 +1087,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                 mySpindle = true;
                 if (!ControlByte.IsOne(myDocument.Settings.SMC.Spindle, myStep.Out))
                 {
-                    myStep.Out = (Output)BitNr.Or(myDocument.Settings.SMC.Spindle, myStep.Out);
+                    myStep.Out = (Output)BitNr.Or((uint)myDocument.Settings.SMC.Spindle, (uint)myStep.Out);
                     // A speed below -1 maps to 255 and 0 stays 0; from -1 upward through positive
                     // values the spindle speed of the step is left as it was.
                     if (aPolygon.SpindleSpeed < -1)
@@ -1098,16 +1098,16 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                     {
                         myStep.SpindleSpeed = 0;
                     }
-                    myStep.SetOutModule(Module.TF_TX);
+                    myStep.SetOutModule(Module.Mod1InOut);
                 }
             }
             else
             {
                 if (ControlByte.IsOne(myDocument.Settings.SMC.Spindle, myStep.Out))
                 {
-                    myStep.Out = (Output)BitNr.Reset(myDocument.Settings.SMC.Spindle, myStep.Out);
+                    myStep.Out = (Output)BitNr.Reset((uint)myDocument.Settings.SMC.Spindle, (uint)myStep.Out);
                     myStep.SpindleSpeed = 0;
-                    myStep.SetOutModule(Module.TF_TX);
+                    myStep.SetOutModule(Module.Mod1InOut);
                 }
             }
         }
@@ -1123,32 +1123,32 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
             {
                 if (aOn)
                 {
-                    foreach (Output value in OutputConverter.GetOutputs(myInitialize.ToolProperty.Relay))
+                    foreach (Output value in OutputConverter.GetOutputs((uint)myInitialize.ToolProperty.Relay))
                     {
                         if (!ControlByte.IsOne(value, aPolygon.Output))
                         {
                             aPolygon.SetOut(value, true);
-                            myStep.SetOutModule(Module.TF_TX);
+                            myStep.SetOutModule(Module.Mod1InOut);
                             if (aLastPolygon == null || !ControlByte.IsOne(aLastPolygon.Output, aPolygon.Output))
                             {
-                                aPolygon.Wait = myInitialize.ToolProperty.RelaysOnWaitAfterSwitch;
+                                aPolygon.Wait = (uint)myInitialize.ToolProperty.RelaysOnWaitAfterSwitch;
                             }
                         }
                     }
                 }
                 else
                 {
-                    foreach (Output value in OutputConverter.GetOutputs(myInitialize.ToolProperty.Relay))
+                    foreach (Output value in OutputConverter.GetOutputs((uint)myInitialize.ToolProperty.Relay))
                     {
                         // For switching off, the state is read from myStep.Out, the previous
                         // step's outputs, while the change is written to the polygon.
                         if (ControlByte.IsOne(value, myStep.Out))
                         {
                             aPolygon.SetOut(value, false);
-                            myStep.SetOutModule(Module.TF_TX);
+                            myStep.SetOutModule(Module.Mod1InOut);
                             if (aLastPolygon == null || !ControlByte.IsOne(aLastPolygon.Output, aPolygon.Output))
                             {
-                                aPolygon.Wait = myInitialize.ToolProperty.RelaysOnWaitAfterSwitch;
+                                aPolygon.Wait = (uint)myInitialize.ToolProperty.RelaysOnWaitAfterSwitch;
                             }
                         }
                     }
@@ -1158,7 +1158,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                     if (ControlByte.IsOne(mySettings.SMC.Spindle, myStep.Out))
                     {
                         myStep.SetOut(mySettings.SMC.Spindle, false);
-                        myStep.SetOutModule(Module.TF_TX);
+                        myStep.SetOutModule(Module.Mod1InOut);
                     }
                 }
             }
@@ -1280,8 +1280,8 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                 {
                     if (!ControlByte.IsOne(myDocument.Settings.SMC.Z2.RelaySpindleZ2, aStep.Out))
                     {
-                        aStep.Out = (Output)BitNr.Reset(myDocument.Settings.SMC.Spindle, aStep.Out);
-                        aStep.Out = (Output)BitNr.Or(myDocument.Settings.SMC.Z2.RelaySpindleZ2, aStep.Out);
+                        aStep.Out = (Output)BitNr.Reset((uint)myDocument.Settings.SMC.Spindle, (uint)aStep.Out);
+                        aStep.Out = (Output)BitNr.Or((uint)myDocument.Settings.SMC.Z2.RelaySpindleZ2, (uint)aStep.Out);
                     }
                 }
             }
@@ -1479,13 +1479,13 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps
                 myStep.Z = myDocument.Settings.SMC.AxisZ.Length;
                 switch (myDocument.Settings.SMC.Z2.Mode)
                 {
-                    case Z2Mode.A:
+                    case Z2Mode.Z2ToA:
                         myStep.A = myDocument.Settings.SMC.AxisA.Length;
                         break;
-                    case Z2Mode.B:
+                    case Z2Mode.Z2ToB:
                         myStep.B = myDocument.Settings.SMC.AxisB.Length;
                         break;
-                    case Z2Mode.C:
+                    case Z2Mode.Z2ToC:
                         myStep.C = myDocument.Settings.SMC.AxisC.Length;
                         break;
                     default:

@@ -1,4 +1,5 @@
 using De.Selmerex.Utility.CNC;
+using Position3d = De.Selmerex.Source.Position;
 using System.Collections.Generic;
 using De.Selmerex.SMC5D.Move;
 using System.Drawing;
@@ -26,7 +27,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps {
       // Only consecutive steps with the same tool share a layer; a tool that comes back later
       // opens another layer.
       if (Layers.Count == 0 || Layers[Layers.Count - 1].Txx != aProperty.T) {
-        Layer NeuAnlage = new Layer(Layer.SourceType.PolygonListIndex, aStep.Index, aProperty.T, aProperty.Diameter);
+        Layer NeuAnlage = new Layer(Layer.SourceType.Drawing3D, aStep.Index, aProperty.T, aProperty.Diameter);
         NeuAnlage.Color = Color.FromArgb(aProperty.Argb);
         myLayers.Add(NeuAnlage);
       }
@@ -48,7 +49,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Steps {
 
     public void Add(Polygon aPolygon, ToolProperty aProperty) {
       if (Layers.Count == 0 || Layers[Layers.Count - 1].Txx != aProperty.T) {
-        Layer NeuAnlage = new Layer(Layer.SourceType.PolygonListIndex, aPolygon.ID, aProperty.T, aProperty.Diameter);
+        Layer NeuAnlage = new Layer(Layer.SourceType.Drawing3D, aPolygon.ID, aProperty.T, aProperty.Diameter);
         NeuAnlage.Color = Color.FromArgb(aProperty.Argb);
         myLayers.Add(NeuAnlage);
       }

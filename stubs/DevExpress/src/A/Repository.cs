@@ -113,7 +113,7 @@ namespace DevExpress.XtraEditors.Repository
         public object LargeImages { get; set; }
     }
 
-    public class RepositoryItemCheckEdit : RepositoryItem
+    public class BaseRepositoryItemCheckEdit : RepositoryItem
     {
         string fCaption = ""; bool fAllowGrayed;
         public string Caption { get => fCaption; set { fCaption = value ?? ""; Changed(); } }
@@ -129,7 +129,7 @@ namespace DevExpress.XtraEditors.Repository
             Equals(value, ValueChecked) ? CheckState.Checked : Equals(value, ValueUnchecked) || value == null && !AllowGrayed ? CheckState.Unchecked : CheckState.Indeterminate;
     }
 
-    public class BaseRepositoryItemCheckEdit : RepositoryItemCheckEdit { }
+    public class RepositoryItemCheckEdit : BaseRepositoryItemCheckEdit { }
     public class RepositoryItemToggleSwitch : RepositoryItemCheckEdit
     {
         public string OnText { get; set; } = "On";

@@ -275,6 +275,7 @@ namespace DevExpress.XtraBars.ToolbarForm
     public class ToolbarForm : XtraEditors.XtraForm
     {
         public ToolbarFormControl ToolbarFormControl { get; set; }
+        public bool ShowText { get; set; } = true;
     }
 
     /// <summary>The bar manager of a toolbar form.</summary>

@@ -152,7 +152,7 @@ namespace DevExpress.XtraLayout
         public bool GroupBordersVisible { get => fBorders; set { fBorders = value; Changed(); } }
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceTabPage { get; } = new AppearanceObject();
+        public XtraTab.PageAppearance AppearanceTabPage { get; } = new XtraTab.PageAppearance();
         public GroupCaptionImageOptions CaptionImageOptions { get; } = new GroupCaptionImageOptions();
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public XtraEditors.ButtonsPanelControl.GroupBoxButtonCollection CustomHeaderButtons { get; } = new XtraEditors.ButtonsPanelControl.GroupBoxButtonCollection();

@@ -138,7 +138,7 @@ namespace DevExpress.XtraTreeList
     {
         public bool AllowFilter { get; set; } = true;
         public bool AllowFilterEditor { get; set; } = true;
-        public bool AllowAutoFilterConditionChange { get; set; }
+        public DefaultBoolean AllowAutoFilterConditionChange { get; set; }
         public DefaultBoolean ShowCustomFunctions { get; set; }
     }
     public class TreeListOptionsMenu

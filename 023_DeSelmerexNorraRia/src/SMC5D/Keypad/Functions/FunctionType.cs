@@ -1,4 +1,3 @@
-using De.Selmerex.Utility.Extensions;
 
 namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
 {

@@ -36,89 +36,89 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
             {
                 if (myIndx == aIndex)
                 {
-                    if (Creator.Manual.C_Function.MoveXPlus.Number == myIndx)
+                    if (C_Function.MoveXPlus.Number == myIndx)
                     {
                         mySlantwise = false;
-                        myAxis = MoveAxis.AxisX;
+                        myAxis = MoveAxis.X;
                         myPlus = true;
                         return;
                     }
 
-                    if (Creator.Manual.C_Function.MoveXMinus.Number == myIndx)
+                    if (C_Function.MoveXMinus.Number == myIndx)
                     {
                         mySlantwise = false;
-                        myAxis = MoveAxis.AxisX;
+                        myAxis = MoveAxis.X;
                         myPlus = false;
                         return;
                     }
 
-                    if (Creator.Manual.C_Function.MoveYPlus.Number == myIndx)
+                    if (C_Function.MoveYPlus.Number == myIndx)
                     {
                         mySlantwise = false;
-                        myAxis = MoveAxis.AxisY;
+                        myAxis = MoveAxis.Y;
                         myPlus = true;
                         return;
                     }
 
-                    if (Creator.Manual.C_Function.MoveYMinus.Number == myIndx)
+                    if (C_Function.MoveYMinus.Number == myIndx)
                     {
                         mySlantwise = false;
-                        myAxis = MoveAxis.AxisY;
+                        myAxis = MoveAxis.Y;
                         myPlus = false;
                         return;
                     }
 
-                    if (Creator.Manual.C_Function.MoveZPlus.Number == myIndx)
+                    if (C_Function.MoveZPlus.Number == myIndx)
                     {
                         mySlantwise = false;
-                        myAxis = MoveAxis.AxisZ;
+                        myAxis = MoveAxis.Z;
                         myPlus = true;
                         return;
                     }
 
-                    if (Creator.Manual.C_Function.MoveZMinus.Number == myIndx)
+                    if (C_Function.MoveZMinus.Number == myIndx)
                     {
                         mySlantwise = false;
-                        myAxis = MoveAxis.AxisZ;
+                        myAxis = MoveAxis.Z;
                         myPlus = false;
                         return;
                     }
 
-                    if (Creator.Manual.C_Function.MoveAPlus.Number == myIndx)
+                    if (C_Function.MoveAPlus.Number == myIndx)
                     {
                         mySlantwise = false;
-                        myAxis = MoveAxis.AxisA;
+                        myAxis = MoveAxis.A;
                         myPlus = true;
                         return;
                     }
 
-                    if (Creator.Manual.C_Function.MoveAMinus.Number == myIndx)
+                    if (C_Function.MoveAMinus.Number == myIndx)
                     {
                         mySlantwise = false;
-                        myAxis = MoveAxis.AxisA;
+                        myAxis = MoveAxis.A;
                         myPlus = false;
                         return;
                     }
 
-                    if (Creator.Manual.C_Function.MoveBPlus.Number == myIndx)
+                    if (C_Function.MoveBPlus.Number == myIndx)
                     {
                         mySlantwise = false;
-                        myAxis = MoveAxis.AxisB;
+                        myAxis = MoveAxis.B;
                         myPlus = true;
                         return;
                     }
 
-                    if (Creator.Manual.C_Function.MoveBMinus.Number == myIndx)
+                    if (C_Function.MoveBMinus.Number == myIndx)
                     {
                         mySlantwise = false;
-                        myAxis = MoveAxis.AxisB;
+                        myAxis = MoveAxis.B;
                         myPlus = false;
                         return;
                     }
 
                     // For diagonal moves only myXPlus and myYPlus are set. myAxis and myPlus keep
                     // their previous values and are ignored while mySlantwise is true.
-                    if (Creator.Manual.C_Function.MoveXPlusYPlus.Number == myIndx)
+                    if (C_Function.MoveXPlusYPlus.Number == myIndx)
                     {
                         mySlantwise = true;
                         myXPlus = true;
@@ -126,7 +126,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
                         return;
                     }
 
-                    if (Creator.Manual.C_Function.MoveXMinusYMinus.Number == myIndx)
+                    if (C_Function.MoveXMinusYMinus.Number == myIndx)
                     {
                         mySlantwise = true;
                         myXPlus = false;
@@ -134,7 +134,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
                         return;
                     }
 
-                    if (Creator.Manual.C_Function.MoveXMinusYPlus.Number == myIndx)
+                    if (C_Function.MoveXMinusYPlus.Number == myIndx)
                     {
                         mySlantwise = true;
                         myXPlus = false;
@@ -142,7 +142,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
                         return;
                     }
 
-                    if (Creator.Manual.C_Function.MoveXPlusYMinus.Number == myIndx)
+                    if (C_Function.MoveXPlusYMinus.Number == myIndx)
                     {
                         mySlantwise = true;
                         myXPlus = true;
@@ -177,7 +177,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
 
             myParent.Document.RunTime.Kill();
 
-            if (e.Status != SMCStatus.Working)
+            if (e.Status != SMCStatus.Run)
             {
                 myParent.ShowEnergencyError("Manual move canceled", e.Status);
             }
@@ -216,14 +216,14 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
                 InitMove();
 
                 // A press while the axis is already moving is ignored, not queued.
-                if (myManualMove.Status != SMCStatus.Moving)
+                if (myManualMove.Status != SMCStatus.Run)
                 {
                     if (!mySlantwise)
                     {
                         switch (myAxis)
                         {
-                            case MoveAxis.AxisX:
-                            case MoveAxis.AxisY:
+                            case MoveAxis.X:
+                            case MoveAxis.Y:
                                 {
                                     // Registers this instance as the active runtime before the
                                     // step starts, so Abort and Check reach it while the move
@@ -232,20 +232,20 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
                                     myManualMove.Step(myAxis, myPlus, myParent.ManualMoveControl.GetSpeedXY());
                                     break;
                                 }
-                            case MoveAxis.AxisZ:
+                            case MoveAxis.Z:
                                 {
                                     myParent.Document.RunTime.Set(this);
                                     myManualMove.Step(myAxis, myPlus, myParent.ManualMoveControl.GetSpeedZ());
                                     break;
                                 }
-                            case MoveAxis.AxisA:
+                            case MoveAxis.A:
                                 {
                                     myParent.Document.RunTime.Set(this);
                                     myManualMove.Step(myAxis, myPlus, myParent.ManualMoveControl.GetSpeedA());
                                     break;
                                 }
 
-                            case MoveAxis.AxisB:
+                            case MoveAxis.B:
                                 {
                                     myParent.Document.RunTime.Set(this);
                                     myManualMove.Step(myAxis, myPlus, myParent.ManualMoveControl.GetSpeedB());
@@ -272,20 +272,20 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
             {
                 InitMove();
 
-                if (myManualMove.Status != SMCStatus.Moving)
+                if (myManualMove.Status != SMCStatus.Run)
                 {
                     if (!mySlantwise)
                     {
                         switch (myAxis)
                         {
-                            case MoveAxis.AxisX:
-                            case MoveAxis.AxisY:
+                            case MoveAxis.X:
+                            case MoveAxis.Y:
                                 {
                                     myParent.Document.RunTime.Set(this);
                                     myManualMove.Step(myAxis, myPlus, (float)myParent.ManualMoveControl.GetSpeedXY());
                                     break;
                                 }
-                            case MoveAxis.AxisZ:
+                            case MoveAxis.Z:
                                 {
                                     myParent.Document.RunTime.Set(this);
                                     myManualMove.Step(myAxis, myPlus, (float)myParent.ManualMoveControl.GetSpeedZ());
@@ -308,7 +308,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
             // returns false when the move is neither moving nor in step-by-step mode.
             if (myManualMove != null)
             {
-                if (myManualMove.Status == SMCStatus.Moving || myManualMove.StepByStep)
+                if (myManualMove.Status == SMCStatus.Run || myManualMove.StepByStep)
                 {
                     myManualMove.Stop();
                     return true;

@@ -44,7 +44,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
 
         public void Execute()
         {
-            myManualMove.SetPin(myParent.Document.Settings.SMC.Pump, Module.A, myOn);
+            myManualMove.SetPin(myParent.Document.Settings.SMC.Pump, Module.SMC5DMod0InOut, myOn);
             myOn = !myOn;
         }
 

@@ -2,11 +2,8 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
 {
     using De.Selmerex.SMC5D.Basics;
     using De.Selmerex.SMC5D.Move;
-    using De.Selmerex.NorraRia.Axes.Definitions;
     using System.Xml.Serialization;
 
-    using De.Selmerex.NorraRia.Axes;
-    using De.Selmerex.NorraRia.Axes.Solutions;
     using  De.Selmerex.NorraRia.SMC5D;
 
 
@@ -100,12 +97,12 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
         public void Execute()
         {
             // A second key press while the run is in progress is ignored.
-            if (myReference.Status != SMCStatus.StateReferenceWhileSetValue)
+            if (myReference.Status != SMCStatus.Run)
             {
                 // The event flag is cleared before the start, so a status from an earlier run is
                 // not taken as the end of this one.
                 mySMCStatusEventHandler = false;
-                myStatus = SMCStatus.StateReferenceWhileSetValue;
+                myStatus = SMCStatus.Run;
                 myParent.Document.RunTime.Set(this);
 
                 // Pause is disabled for the whole run and enabled again in Check or Terminate.
@@ -223,7 +220,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
         /// </summary>
         public bool Terminate()
         {
-            if (myReference.Status == SMCStatus.StateReferenceWhileSetValue)
+            if (myReference.Status == SMCStatus.Run)
             {
                 myReference.Abort();
                 myParent.Document.RunTime.Kill();
@@ -265,7 +262,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
             {
                 // RDY means the run completed; any other status after the event counts as an abort
                 // and ends in the error path.
-                if (myReference.Status == SMCStatus.RDY)
+                if (myReference.Status == SMCStatus.Ready)
                 {
                     myParent.PauseButton.Enabled = true;
                     // An axis that is not referenced gets its configured set value, converted to

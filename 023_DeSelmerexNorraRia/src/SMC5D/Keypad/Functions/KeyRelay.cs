@@ -4,7 +4,6 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
 
     using De.Selmerex.SMC5D.Basics;
     using De.Selmerex.SMC5D.Move;
-    using De.Selmerex.NorraRia.Axes.Definitions;
 
     /// <summary>
     /// Key action that toggles a relay output, starting from the state read back from the
@@ -64,19 +63,19 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
             {
                 // Reading the output state means that a change made elsewhere is respected on the
                 // next press.
-                myOn = mySwitch.IsOutputOn(myPin, Module.A);
+                myOn = mySwitch.IsOutputOn(myPin, Module.SMC5DMod0InOut);
                 myOn = !myOn;
 
                 if (!myIsSpindle)
                 {
-                    mySwitch.SetPin(myPin, Module.A, myOn);
+                    mySwitch.SetPin(myPin, Module.SMC5DMod0InOut, myOn);
                 }
                 else
                 {
                     // A spindle is switched off with speed 0.
                     if (!myOn)
                     {
-                        mySwitch.SetPin(myPin, Module.A, myOn, 0);
+                        mySwitch.SetPin(myPin, Module.SMC5DMod0InOut, myOn, 0);
                         return;
                     }
                     else
@@ -93,7 +92,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
                         }
 
                         // The spindle is switched on with the configured motor level speed.
-                        mySwitch.SetPin(myPin, Module.A, myOn, myParent.Document.Settings.MotorLevel.SpindleSpeed);
+                        mySwitch.SetPin(myPin, Module.SMC5DMod0InOut, myOn, myParent.Document.Settings.MotorLevel.SpindleSpeed);
                     }
                 }
             }

@@ -1,7 +1,6 @@
 namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
 {
     using De.Selmerex.SMC5D.Basics;
-    using De.Selmerex.SMC5D.Axes;
     using De.Selmerex.NorraRia.Creator.Settings;
 
     /// <summary>

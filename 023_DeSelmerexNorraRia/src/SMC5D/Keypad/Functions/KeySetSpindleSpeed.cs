@@ -39,7 +39,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
 
             // myPlus decides the direction of the change on the configured spindle output of
             // module A.
-            mySwitch.SetPin(myParent.Document.Settings.SMC.Spindle, Module.A, true, myPlus);
+            mySwitch.SetPin(myParent.Document.Settings.SMC.Spindle, Module.SMC5DMod0InOut, true, myPlus);
         }
 
         public bool Terminate()

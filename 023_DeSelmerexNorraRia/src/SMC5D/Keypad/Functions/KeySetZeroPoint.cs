@@ -7,7 +7,6 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
     using De.Selmerex.SMC5D.Basics;
     using De.Selmerex.SMC5D.Move;
     using De.Selmerex.NorraRia.Creator.Settings;
-    using De.Selmerex.NorraRia.Axes.Definitions;
 
     /// <summary>
     /// Key action that stores the current position as the zero point for a fixed axis set chosen

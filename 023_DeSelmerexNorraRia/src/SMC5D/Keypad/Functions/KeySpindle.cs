@@ -32,7 +32,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Keypad.Functions
 
             // Toggles by reading the current output state first, so each key press flips the
             // spindle pin from whatever it is now rather than tracking state here.
-            this.mySwitch.SetPin(myParent.Document.Settings.SMC.Spindle, Module.MReadWrite, !this.mySwitch.IsOutputOn(myParent.Document.Settings.SMC.Spindle, Module.MReadWrite));
+            this.mySwitch.SetPin(myParent.Document.Settings.SMC.Spindle, Module.SMC5DMod0InOut, !this.mySwitch.IsOutputOn(myParent.Document.Settings.SMC.Spindle, Module.SMC5DMod0InOut));
         }
         /// <summary>
         /// Always reports completion, since a toggle holds no ongoing action.

@@ -2,7 +2,6 @@ using De.Selmerex.Utility.Formulary;
 using De.Selmerex.SMC5D.Move;
 using De.Selmerex.NorraRia.Dialog.Move;
 using De.Selmerex.NorraRia.Events;
-using De.Selmerex.NorraRia.SMC5D.Basics;
 using De.Selmerex.NorraRia.SMC5D.Positions;
 using De.Selmerex.NorraRia.SMC5D.AutoTool;
 using Location = De.Selmerex.NorraRia.SMC5D.Positions.Location;
@@ -35,10 +34,10 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
     private ScanLocation myScanLocation;
     private Location myLocation;
     private ScanTolerance myScanTolerance;
-    private Move.Axis myAxisMove;
+    private De.Selmerex.SMC5D.Move.Axis myAxisMove;
     private bool myLift;
     private ScanSaver myScanSaver = new ScanSaver();
-    private SMCStatus myStatus = SMCStatus.Waiting;
+    private SMCStatus myStatus = SMCStatus.Pause;
     private bool myMeasuredZHeight;
     private bool myWaited;
     #endregion
@@ -52,7 +51,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
       myLocation.IgnoreConditions = new string[] { "IgnoreIfScanArea" };
       myLocation.ViewPercent = false;
 
-      myAxisMove = new Move.Axis(myParent.Document.Connector);
+      myAxisMove = new De.Selmerex.SMC5D.Move.Axis(myParent.Document.Connector);
       myAxisMove.IgnoreConditions = new string[] { "IgnoreIfScanArea" };
 
       myScanLocation = new ScanLocation(myParent.Document);
@@ -60,7 +59,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
 
       // OnSMCAxisEventHandler fires after each height probe and saves the point. The tolerance
       // handler swaps it out for the pause handler when the limit is exceeded.
-      myAxisMove.OnSMCStatusEventHandler += new Move.Axis.SMCStatusEventHandler(OnSMCAxisEventHandler);
+      myAxisMove.OnSMCStatusEventHandler += new De.Selmerex.SMC5D.Move.Axis.SMCStatusEventHandler(OnSMCAxisEventHandler);
       myScanTolerance.OnToleranceEventHandler += new ScanTolerance.ToleranceEventHandler(OnScanToleranceOnOnToleranceEventHandler);
     }
 
@@ -72,9 +71,9 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
     {
       // Unhooking the normal axis handler first keeps the pause triggered below from being taken
       // as a finished probe that gets saved and moves on to the next point.
-      myAxisMove.OnSMCStatusEventHandler -= new Move.Axis.SMCStatusEventHandler(OnSMCAxisEventHandler);
+      myAxisMove.OnSMCStatusEventHandler -= new De.Selmerex.SMC5D.Move.Axis.SMCStatusEventHandler(OnSMCAxisEventHandler);
       myScanTolerance.OnToleranceEventHandler -= new ScanTolerance.ToleranceEventHandler(OnScanToleranceOnOnToleranceEventHandler);
-      myAxisMove.OnSMCStatusEventHandler += new Move.Axis.SMCStatusEventHandler(OnSMCAxisToleranceOverEventHandler);
+      myAxisMove.OnSMCStatusEventHandler += new De.Selmerex.SMC5D.Move.Axis.SMCStatusEventHandler(OnSMCAxisToleranceOverEventHandler);
       myAxisMove.Pause();
       myParent.Document.CoordinateAdmin.ShowScanCross = false;
     }
@@ -85,7 +84,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
     /// </summary>
     private void OnSMCAxisToleranceOverEventHandler(object source, SMCStatusEventArgs e)
     {
-      myAxisMove.OnSMCStatusEventHandler -= new Move.Axis.SMCStatusEventHandler(OnSMCAxisToleranceOverEventHandler);
+      myAxisMove.OnSMCStatusEventHandler -= new De.Selmerex.SMC5D.Move.Axis.SMCStatusEventHandler(OnSMCAxisToleranceOverEventHandler);
       if (OnToleranceExceededEventHandler != null)
       {
         OnToleranceExceededEventHandler();
@@ -95,7 +94,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
     private void OnSetSwivelArmUpEventHandler(object source, StatusEventArgs e)
     {
       myLocation.OnStatusEventHandler -= new Location.StatusEventHandler(OnSetSwivelArmUpEventHandler);
-      if (myLocation.Status == SMCStatus.Waiting)
+      if (myLocation.Status == SMCStatus.Pause)
       {
         if (myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On)
         {
@@ -118,7 +117,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
         }
         // A status other than Active here means an abort or pause happened while the arm was going
         // up. That status is passed on instead of the location status.
-        if (myStatus != SMCStatus.Active)
+        if (myStatus != SMCStatus.Run)
         {
           SendEvent(myStatus);
           return;
@@ -136,7 +135,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
     private void OnSetSwivelArmDownEventHandler(object source, StatusEventArgs e)
     {
       myLocation.OnStatusEventHandler -= new Location.StatusEventHandler(OnSetSwivelArmDownEventHandler);
-      if (myLocation.Status == SMCStatus.Waiting)
+      if (myLocation.Status == SMCStatus.Pause)
       {
         if (myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On)
         {
@@ -174,7 +173,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
       // Probe only when both movers are idle, the run is still Active, and this is not the final
       // lift. The lift move also ends in this handler, and without the myLift check it would start
       // another probe.
-      if (myLocation.Status == SMCStatus.Waiting && myAxisMove.Status == SMCStatus.Waiting && myStatus == SMCStatus.Active && !myLift)
+      if (myLocation.Status == SMCStatus.Pause && myAxisMove.Status == SMCStatus.Pause && myStatus == SMCStatus.Run && !myLift)
       {
         ScanHeight();        
       }
@@ -187,9 +186,9 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
           myLocation.OnStatusEventHandler += new Location.StatusEventHandler(OnSetSwivelArmUpEventHandler);
           myLocation.SetSwivelArmUp(false);
         }
-        else if (myLocation.Status == SMCStatus.Waiting)
+        else if (myLocation.Status == SMCStatus.Pause)
         {
-          if (myStatus != SMCStatus.Active)
+          if (myStatus != SMCStatus.Run)
           {
             SendEvent(myStatus);
             return;
@@ -214,12 +213,12 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
         myLocation.SetMotorPowerOff();
         myLocation.SetDefault();
         myParent.Document.Connector.ResetOuts();
-        SendEvent(SMCStatus.System);
+        SendEvent(SMCStatus.Error);
       }
       else
       {
-        if (myAxisMove.Status == SMCStatus.Waiting && myLocation.Status == SMCStatus.Waiting &&
-          myStatus == SMCStatus.Active && !myLift)
+        if (myAxisMove.Status == SMCStatus.Pause && myLocation.Status == SMCStatus.Pause &&
+          myStatus == SMCStatus.Run && !myLift)
         {
           myParent.Document.Connector.RefreshData();
           // The stored X and Y are the head position minus the sensor offset, so each point refers
@@ -250,7 +249,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
               {
                 theToolLanght = aToolLength.ToolProperty.ToolLength;
               }
-              double theAbsoluteZ = myParent.Document.Settings.SMC.HeightSensor.GetNewZeroZ(
+              double theAbsoluteZ = (double)myParent.Document.Settings.SMC.HeightSensor.GetNewZeroZ(
                 (decimal)myParent.Document.CoordinateAdmin.GetAbsolutZ(), (decimal)theToolLanght);
               if (myParent.Document.CncEditor.Edit.Positions.IsZeroUsed())
               {
@@ -282,7 +281,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
           myLocation.SetMotorPowerOff();
           myLocation.SetDefault();
           myParent.Document.Connector.ResetOuts();
-          if (myStatus != SMCStatus.Active)
+          if (myStatus != SMCStatus.Run)
           {
             SendEvent(myStatus);
             return;
@@ -307,7 +306,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
     public void Start()
     {      
       myParent.Document.CoordinateAdmin.ShowScanCross = true;
-      myStatus = SMCStatus.Active;
+      myStatus = SMCStatus.Run;
       if (myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On)
       {
         myLocation.OnStatusEventHandler += new Location.StatusEventHandler(OnSetSwivelArmDownEventHandler);      
@@ -340,7 +339,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
       if (myScanSaver.ScanList.Count > 0)
       {
         double theLift = StepCalc.GetMMZ(myParent.Document.Connector);
-        theStepList.AddZ(theLift + myParent.Document.Settings.Editor.ScanSettings.ScanLift, (double)mySMCSettings.AxisZ.MaximumSpeed);
+        theStepList.AddZ(theLift + (double)myParent.Document.Settings.Editor.ScanSettings.ScanLift, (double)mySMCSettings.AxisZ.MaximumSpeed);
       }
       // 1 drives Y and A, 2 drives X and A, and any other value does a plain XY move.
       switch (myParent.Document.Settings.Editor.ScanSettings.XorYToA)
@@ -376,7 +375,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
         if (!ControlByte.IsOne(aStepList.List[i].Out, myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.OutputSwivelArm))
         {
           Step theStep = aStepList.List[i];
-          theStep.Out = theStep.Out + (int)myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.OutputSwivelArm;
+          theStep.Out = theStep.Out | myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.OutputSwivelArm;
         }
         // The arm settle wait goes only on the first step of the first move list. myWaited is
         // never reset, so later moves and later runs of this instance do not wait.
@@ -425,21 +424,21 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
       // After an abort the machine reference is marked as lost, so it has to be referenced again
       // before the next run.
       myParent.Document.Connector.ReferenceCreated = false;
-      myStatus = SMCStatus.Canceled;
+      myStatus = SMCStatus.Abort;
     }
 
     public void Pause()
     {
-      if (myAxisMove.Status == SMCStatus.Active)
+      if (myAxisMove.Status == SMCStatus.Run)
       {
         myAxisMove.Pause();
       }
-      else if (myLocation.Status == SMCStatus.Active)
+      else if (myLocation.Status == SMCStatus.Run)
       {
         myLocation.Pause();
       }
       myScanTolerance.EndCheck();
-      myStatus =  SMCStatus.Paused;
+      myStatus =  SMCStatus.Pause;
     }
     #endregion
     #region I_Runtime Members

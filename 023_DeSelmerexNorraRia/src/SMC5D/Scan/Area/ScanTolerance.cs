@@ -71,8 +71,8 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Area
             do
             {
                 //bei eingeschalteter Positionskontrolle
-                if ((DOState)myAxis.Status == DOState.Joging &&
-                    (myZRef - myParent.Document.Settings.Editor.ScanSettings.ToleranceHeight 
+                if (myAxis.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Run &&
+                    (myZRef - (double)myParent.Document.Settings.Editor.ScanSettings.ToleranceHeight 
                     > myParent.Document.CoordinateAdmin.GetAbsolutZ()))
                 {
                     myAborted = true;

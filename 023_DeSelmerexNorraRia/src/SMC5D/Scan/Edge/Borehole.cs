@@ -1,4 +1,5 @@
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element;
+using Distance = De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element.Distance;
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge.Process;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Move;
@@ -30,7 +31,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 
         public void Start()
         {
-            mySMCStatus = SMCStatus.InProcess;
+            mySMCStatus = SMCStatus.Run;
 
             myScanEdgeProcess = new ScanEdgeProcess();
             myScanEdgeProcess.OnSMCStatusEventHandler += MyScanEdgeProcess_OnSMCStatusEventHandler;

@@ -1,9 +1,9 @@
 using System.Windows.Forms;
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element;
+using Distance = De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element.Distance;
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge.Process;
 using De.Selmerex.NorraRia.Settings.ScanEdge;
 using De.Selmerex.SMC5D.Basics;
-using smc5d.agcs;
 using De.Selmerex.Utility.Formulary;
 using De.Selmerex.SMC5D.Move;
 
@@ -26,7 +26,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
         public PointD PointXY1 { get; protected set; } = new PointD();
         public PointD PointXY2 { get; protected set; } = new PointD();
 
-        private SMCStatus mySMCStatus = SMCStatus.IsReady;
+        private SMCStatus mySMCStatus = SMCStatus.Ready;
 
         public Calibration3D(NorraRiaApp aParent, Calibration3DProbeSettings aCalibration3DProbeSettings)
         {
@@ -36,7 +36,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
         public void Start()
         {
             // Status stays busy until a failure or the final step raises the event.
-            Status = SMCStatus.IsBusyCalibrate;
+            Status = SMCStatus.Run;
             myScanEdgeProcess = new ScanEdgeProcess();
             myScanEdgeProcess.OnSMCStatusEventHandler += new De.Selmerex.SMC5D.Basics.SMCStatusEventHandler(MyScanEdgeProcess_OnSMCStatusEventHandler);
             // The start position is stored in mm and later used to recentre between edge probes
@@ -47,7 +47,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
             ScanEdge myScanEdge;
             // Every probe uses the Z zero-point measuring input, including the X and Y edge
             // probes.
-            myScanEdge = new ScanEdge(myParent, MoveAxis.AxisZ, false, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
+            myScanEdge = new ScanEdge(myParent, MoveAxis.Z, false, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
             myScanEdge.BackToStartingPosition = false;
             myScanEdgeProcess.ScanList.Add(myScanEdge);
 
@@ -68,7 +68,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
             myScanEdgeProcess.OnSMCStatusEventHandler -= new De.Selmerex.SMC5D.Basics.SMCStatusEventHandler(MyScanEdgeProcess_OnSMCStatusEventHandler);
             // Any status other than ready ends the chain and is passed on unchanged to
             // subscribers.
-            if (e.Status == SMCStatus.IsReady)
+            if (e.Status == SMCStatus.Ready)
             {
                 ScanEdgeData scanEdgeData = myScanEdgeProcess.GetScanEdgeData();
                 PointZ = scanEdgeData.ScanPoints[0].Position.Z;
@@ -78,9 +78,9 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
                 ScanEdge myScanEdge;
                 // After touching the surface, Z is raised by the configured amount before the X
                 // probe starts.
-                myDistance = new Distance(myParent, (double)myCalibration3DProbeSettings.MoveUpZAfterScan, MoveAxis.AxisZ, false);
+                myDistance = new Distance(myParent, (double)myCalibration3DProbeSettings.MoveUpZAfterScan, MoveAxis.Z, false);
                 myScanEdgeProcess.ScanList.Add(myDistance);
-                myScanEdge = new ScanEdge(myParent, MoveAxis.AxisX, false, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
+                myScanEdge = new ScanEdge(myParent, MoveAxis.X, false, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
                 myScanEdge.BackToStartingPosition = false;
                 myScanEdgeProcess.ScanList.Add(myScanEdge);
                 myScanEdgeProcess.Start(myParent);
@@ -94,7 +94,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
         private void My2ScanEdgeProcess_OnSMCStatusEventHandler(object source, SMCStatusEventArgs e)
         {
             myScanEdgeProcess.OnSMCStatusEventHandler -= new De.Selmerex.SMC5D.Basics.SMCStatusEventHandler(My2ScanEdgeProcess_OnSMCStatusEventHandler);
-            if (e.Status == SMCStatus.IsReady)
+            if (e.Status == SMCStatus.Ready)
             {
                 ScanEdgeData scanEdgeData = myScanEdgeProcess.GetScanEdgeData();
                 // Only X is set here. PointXY1.Y is filled later by the first Y probe.
@@ -111,7 +111,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
                 myScanEdgeProcess.ScanList.Add(myDistance);
 
                 // true probes in the opposite direction from the first X probe.
-                myScanEdge = new ScanEdge(myParent, MoveAxis.AxisX, true, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
+                myScanEdge = new ScanEdge(myParent, MoveAxis.X, true, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
                 myScanEdge.BackToStartingPosition = false;
                 myScanEdgeProcess.ScanList.Add(myScanEdge);
                 myScanEdgeProcess.Start(myParent);
@@ -125,7 +125,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
         private void My3ScanEdgeProcess_OnSMCStatusEventHandler(object source, SMCStatusEventArgs e)
         {
             myScanEdgeProcess.OnSMCStatusEventHandler -= new De.Selmerex.SMC5D.Basics.SMCStatusEventHandler(My3ScanEdgeProcess_OnSMCStatusEventHandler);
-            if (e.Status == SMCStatus.IsReady)
+            if (e.Status == SMCStatus.Ready)
             {
                 ScanEdgeData scanEdgeData = myScanEdgeProcess.GetScanEdgeData();
                 PointXY2.X = scanEdgeData.ScanPoints[0].Position.X;
@@ -140,7 +140,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
                 myDistance = new Distance(myParent, stepList, false);
                 myScanEdgeProcess.ScanList.Add(myDistance);
 
-                myScanEdge = new ScanEdge(myParent, MoveAxis.AxisY, false, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
+                myScanEdge = new ScanEdge(myParent, MoveAxis.Y, false, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
                 myScanEdge.BackToStartingPosition = false;
                 myScanEdgeProcess.ScanList.Add(myScanEdge);
                 myScanEdgeProcess.Start(myParent);
@@ -154,7 +154,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
         private void My4ScanEdgeProcess_OnSMCStatusEventHandler(object source, SMCStatusEventArgs e)
         {
             myScanEdgeProcess.OnSMCStatusEventHandler -= new De.Selmerex.SMC5D.Basics.SMCStatusEventHandler(My4ScanEdgeProcess_OnSMCStatusEventHandler);
-            if (e.Status == SMCStatus.IsReady)
+            if (e.Status == SMCStatus.Ready)
             {
                 ScanEdgeData scanEdgeData = myScanEdgeProcess.GetScanEdgeData();
                 PointXY1.Y = scanEdgeData.ScanPoints[0].Position.Y;
@@ -167,7 +167,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
                 myDistance = new Distance(myParent, stepList, false);
                 myScanEdgeProcess.ScanList.Add(myDistance);
 
-                myScanEdge = new ScanEdge(myParent, MoveAxis.AxisY, true, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
+                myScanEdge = new ScanEdge(myParent, MoveAxis.Y, true, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
                 myScanEdge.BackToStartingPosition = false;
                 myScanEdgeProcess.ScanList.Add(myScanEdge);
                 myScanEdgeProcess.Start(myParent);
@@ -181,7 +181,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
         private void My5ScanEdgeProcess_OnSMCStatusEventHandler(object source, SMCStatusEventArgs e)
         {
             myScanEdgeProcess.OnSMCStatusEventHandler -= new De.Selmerex.SMC5D.Basics.SMCStatusEventHandler(My5ScanEdgeProcess_OnSMCStatusEventHandler);
-            if (e.Status == SMCStatus.IsReady)
+            if (e.Status == SMCStatus.Ready)
             {
                 ScanEdgeData scanEdgeData = myScanEdgeProcess.GetScanEdgeData();
                 PointXY2.Y = scanEdgeData.ScanPoints[0].Position.Y;

@@ -1,4 +1,5 @@
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element;
+using Distance = De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element.Distance;
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge.Process;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Move;
@@ -39,7 +40,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
         public delegate void SMCStatusEventHandler(object source, SMCStatusEventArgs e);
         public event De.Selmerex.SMC5D.Basics.SMCStatusEventHandler OnSMCStatusEventHandler;
 
-        SMCStatus mySMCStatus = SMCStatus.Done;
+        SMCStatus mySMCStatus = SMCStatus.Ready;
         NorraRiaApp myParent;
         SingleSurface mySingleSurface;
         /// <summary>
@@ -71,7 +72,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
         /// </summary>
         public void Start()
         {
-            Status = SMCStatus.Busy;
+            Status = SMCStatus.Run;
             myScanEdgeProcess = new ScanEdgeProcess();
             myScanEdgeProcess.OnSMCStatusEventHandler += MyScanEdgeProcess_OnSMCStatusEventHandler;
             // Read before anything moves, so the second X pass can return to the same starting X.
@@ -131,7 +132,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
             if (myScanEdgeProcess != null)
             {
                 myScanEdgeProcess.OnSMCStatusEventHandler -= MyScanEdgeProcess_OnSMCStatusEventHandler;
-                if (e.Status == SMCStatus.Done)
+                if (e.Status == SMCStatus.Ready)
                 {
                     ScanEdgeData data = myScanEdgeProcess.GetScanEdgeData();
                     // First X edge. It is kept here only until the midpoint is computed in the
@@ -179,7 +180,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
             if (myScanEdgeProcess != null)
             {
                 myScanEdgeProcess.OnSMCStatusEventHandler -= My2ScanEdgeProcess_OnSMCStatusEventHandler;
-                if (e.Status == SMCStatus.Done)
+                if (e.Status == SMCStatus.Ready)
                 {
                     // Read here, after both X passes and before any Y move is queued, so the Y
                     // passes can return to this Y.
@@ -230,7 +231,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
             if (myScanEdgeProcess != null)
             {
                 myScanEdgeProcess.OnSMCStatusEventHandler -= My3ScanEdgeProcess_OnSMCStatusEventHandler;
-                if (e.Status == SMCStatus.Done)
+                if (e.Status == SMCStatus.Ready)
                 {
                     ScanEdgeData data = myScanEdgeProcess.GetScanEdgeData();
                     PointXY.Y = data.ScanPoints[0].Position.Y;
@@ -273,7 +274,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
             if (myScanEdgeProcess != null)
             {
                 myScanEdgeProcess.OnSMCStatusEventHandler -= My4ScanEdgeProcess_OnSMCStatusEventHandler;
-                if (e.Status == SMCStatus.Done)
+                if (e.Status == SMCStatus.Ready)
                 {
                     ScanEdgeData data = myScanEdgeProcess.GetScanEdgeData();
                     // Midpoint of the two Y edges, computed the same way as X.
@@ -306,7 +307,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
                 myScanEdgeProcess.OnSMCStatusEventHandler -= My5ScanEdgeProcess_OnSMCStatusEventHandler;
                 // The height is measured only if the setting asks for it. Otherwise the status of
                 // the move to the centre is reported as the final result.
-                if ((e.Status == SMCStatus.Done)
+                if ((e.Status == SMCStatus.Ready)
                 && (myParent.Document.Settings.ScanEdge.CircleCenterOutsideSettings.MeasureZHeight))
                 {
                     // messe Objekthöhe
@@ -327,7 +328,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
         private void MySingleSurface_OnSMCStatusEventHandler(object source, SMCStatusEventArgs e)
         {
             mySingleSurface.OnSMCStatusEventHandler -= MySingleSurface_OnSMCStatusEventHandler;
-            if (e.Status == SMCStatus.Done)
+            if (e.Status == SMCStatus.Ready)
             {
                 // The result is stored only on Done. Any status is still reported.
                 PointZ = (decimal)mySingleSurface.Point;

@@ -1,4 +1,5 @@
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element;
+using Distance = De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element.Distance;
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge.Process;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Move;
@@ -28,7 +29,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
         /// to it.
         /// </summary>
         Step myStep;
-        SMCStatus mySMCStatus = SMCStatus.Done;
+        SMCStatus mySMCStatus = SMCStatus.Ready;
         NorraRiaApp myParent;
         ScanEdgeProcess myScanEdgeProcess;
         public SMCStatus Status
@@ -53,7 +54,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 
         public void Start()
         {
-            Status = SMCStatus.Busy;
+            Status = SMCStatus.Run;
             myScanEdgeProcess = new ScanEdgeProcess();
             myScanEdgeProcess.OnSMCStatusEventHandler += MyScanEdgeProcessX_OnSMCStatusEventHandler;
             // Captured before the optional depth move, so the final return restores the original Z
@@ -120,7 +121,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
             if (myScanEdgeProcess != null)
             {
                 myScanEdgeProcess.OnSMCStatusEventHandler -= MyScanEdgeProcessX_OnSMCStatusEventHandler;
-                if (e.Status == SMCStatus.Done)
+                if (e.Status == SMCStatus.Ready)
                 {
                     ScanEdgeData data = myScanEdgeProcess.GetScanEdgeData();
                     PointXY.X = data.ScanPoints[0].Position.X;
@@ -182,7 +183,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
             if (myScanEdgeProcess != null)
             {
                 myScanEdgeProcess.OnSMCStatusEventHandler -= MyScanEdgeProcessY_OnSMCStatusEventHandler;
-                if (e.Status == SMCStatus.Done)
+                if (e.Status == SMCStatus.Ready)
                 {
                     ScanEdgeData data = myScanEdgeProcess.GetScanEdgeData();
                     PointXY.Y = data.ScanPoints[0].Position.Y;

@@ -4,6 +4,7 @@ using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Move;
 
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element;
+using Distance = De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element.Distance;
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge.Process;
 
 namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
@@ -25,7 +26,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
         //
         // Status
         //
-        public SMCStatus Status { get; protected set; } = SMCStatus.Succeeded;
+        public SMCStatus Status { get; protected set; } = SMCStatus.Ready;
         /// <summary>
         /// X is set after the first run and Y after the second, so a listener woken by a failure
         /// may see a corner with only X filled in.
@@ -51,7 +52,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
             // step list or index of an earlier one.
             myScanEdgeProcess = new ScanEdgeProcess();
             myScanEdgeProcess.OnSMCStatusEventHandler += MyScanEdgeProcess_OnSMCStatusEventHandler;
-            Status = SMCStatus.Started;
+            Status = SMCStatus.Run;
 
             // This is reset on every Start, so a repeated run measures Z again instead of skipping
             // straight to the final report.
@@ -147,7 +148,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
             // and a stale subscription would run a stage twice.
             myScanEdgeProcess.OnSMCStatusEventHandler -= MyScanEdgeProcess_OnSMCStatusEventHandler;
 
-            if (e.Status == SMCStatus.Succeeded)
+            if (e.Status == SMCStatus.Ready)
             {
                 ScanEdgeData aScanEdgeData = myScanEdgeProcess.GetScanEdgeData();
                 // Only the first scan point is used as the X edge, which assumes the X run
@@ -220,7 +221,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
         {
             myScanEdgeProcess.OnSMCStatusEventHandler -= My2ScanEdgeProcess_OnSMCStatusEventHandler;
 
-            if (e.Status == SMCStatus.Succeeded)
+            if (e.Status == SMCStatus.Ready)
             {
                 myScanEdgeData = myScanEdgeProcess.GetScanEdgeData();
                 PointXY.Y = myScanEdgeData.ScanPoints[0].Position.Y;
@@ -282,7 +283,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
         {
             myScanEdgeProcess.OnSMCStatusEventHandler -= My3ScanEdgeProcess_OnSMCStatusEventHandler;
 
-            if (e.Status == SMCStatus.Succeeded)
+            if (e.Status == SMCStatus.Ready)
             {
                 if ((myPointZAvailable == false) && (myParent.Document.Settings.ScanEdge.CornerOutsideLeftDownSettings.MeasureZHeight == true))
                 {
@@ -309,7 +310,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
             // that PointZ holds a value.
             myPointZAvailable = true;
 
-            if (e.Status == SMCStatus.Succeeded)
+            if (e.Status == SMCStatus.Ready)
             {
                 PointZ = (decimal)mySingleSurface.Point;
 

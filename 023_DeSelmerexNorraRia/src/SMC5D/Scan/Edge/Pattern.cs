@@ -23,7 +23,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
         public void Start()
         {
             // Status becomes InProcess, but no scan is queued or started here.
-            mySMCStatus = SMCStatus.InProcess;
+            mySMCStatus = SMCStatus.Run;
 
             myScanEdgeProcess = new ScanEdgeProcess();
             // The subscription mirrors the other routines, but nothing is run that would raise it.

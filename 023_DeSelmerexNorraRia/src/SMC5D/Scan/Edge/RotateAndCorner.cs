@@ -1,4 +1,5 @@
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element;
+using Distance = De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element.Distance;
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge.Process;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Move;
@@ -20,7 +21,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 		public event De.Selmerex.SMC5D.Basics.SMCStatusEventHandler OnSMCStatusEventHandler;
 
 		private NorraRiaApp myParent;
-		private SMCStatus mySMCStatus = SMCStatus.Finished;
+		private SMCStatus mySMCStatus = SMCStatus.Ready;
 
 		private SingleSurface mySingleSurface;
 		private bool myPointZAvailable;
@@ -55,7 +56,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 
 			// Status is set to Running before any motion is queued, so a caller reading Status
 			// right after Start sees the run as active.
-			Status = SMCStatus.Running;
+			Status = SMCStatus.Run;
 
 			// Both resets are needed for a repeated run: a stale myPointZAvailable of true would
 			// skip the height probe, and stale back positions would break the indexing in the
@@ -73,7 +74,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 			switch (myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Corner)
 			{
 				case 0:
-					chasm = new Chasm(myParent, MoveAxis.X, -myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmIntervalDistance, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmMinDepth, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Altitude);
+					chasm = new Chasm(myParent, MoveAxis.X, -(double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmIntervalDistance, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmMinDepth, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Altitude);
 					myScanEdgeProcess.ScanList.Add(chasm);
 
 					scanEdge = new ScanEdge(myParent, MoveAxis.X, true, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
@@ -81,7 +82,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 					CornerScaned = ScanResult.Corner.LeftDown;
 					break;
 				case 1:
-					chasm = new Chasm(myParent, MoveAxis.X, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmIntervalDistance, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmMinDepth, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Altitude);
+					chasm = new Chasm(myParent, MoveAxis.X, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmIntervalDistance, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmMinDepth, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Altitude);
 					myScanEdgeProcess.ScanList.Add(chasm);
 					
 					scanEdge = new ScanEdge(myParent, MoveAxis.X, false, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
@@ -89,7 +90,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 					CornerScaned = ScanResult.Corner.RightDown;
 					break;
 				case 2:
-					chasm = new Chasm(myParent, MoveAxis.X, -myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmIntervalDistance, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmMinDepth, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Altitude);
+					chasm = new Chasm(myParent, MoveAxis.X, -(double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmIntervalDistance, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmMinDepth, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Altitude);
 					myScanEdgeProcess.ScanList.Add(chasm);
 
 					scanEdge = new ScanEdge(myParent, MoveAxis.X, true, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
@@ -97,7 +98,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 					CornerScaned = ScanResult.Corner.LeftUp;
 					break;
 				case 3:
-					chasm = new Chasm(myParent, MoveAxis.X, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmIntervalDistance, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmMinDepth, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Altitude);
+					chasm = new Chasm(myParent, MoveAxis.X, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmIntervalDistance, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmMinDepth, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Altitude);
 					myScanEdgeProcess.ScanList.Add(chasm);
 
 					scanEdge = new ScanEdge(myParent, MoveAxis.X, false, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
@@ -179,7 +180,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 			// status from a finished process cannot run a stage a second time.
 			myScanEdgeProcess.OnSMCStatusEventHandler -= MyScanPoint11EdgeProcess_OnSMCStatusEventHandler;
 
-			if (e.Status == SMCStatus.Finished)
+			if (e.Status == SMCStatus.Ready)
 			{
 				ScanEdgeData scanEdgeData = myScanEdgeProcess.GetScanEdgeData();
 
@@ -206,43 +207,43 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 				switch (myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Corner)
 				{
 					case 0:
-						stepList.AddX(stepList.Last.X - myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.DepartureDistance, myParent.Document.Settings.SMC.MaximumSpeedXY);
+						stepList.AddX(stepList.Last.X - (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.DepartureDistance, myParent.Document.Settings.SMC.MaximumSpeedXY);
 						distance = new Distance(myParent, stepList, false);
 						myScanEdgeProcess.ScanList.Add(distance);
 
 						// The first flag is false here for the X edge and true in stage 3 for the
 						// Y edge. The sign of MeasureDistance follows the corner: positive for
 						// corners 0 and 1, negative for 2 and 3.
-						distanceSwitch = new DistanceSwitch(myParent, false, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureDistance);
+						distanceSwitch = new DistanceSwitch(myParent, false, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureDistance);
 						myScanEdgeProcess.ScanList.Add(distanceSwitch);
 						scanEdge = new ScanEdge(myParent, MoveAxis.X, true, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
 						myScanEdgeProcess.ScanList.Add(scanEdge); 
 						break;
 					case 1:
-						stepList.AddX(stepList.Last.X + myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.DepartureDistance, myParent.Document.Settings.SMC.MaximumSpeedXY);
+						stepList.AddX(stepList.Last.X + (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.DepartureDistance, myParent.Document.Settings.SMC.MaximumSpeedXY);
 						distance = new Distance(myParent, stepList, false);
 						myScanEdgeProcess.ScanList.Add(distance);
 
-						distanceSwitch = new DistanceSwitch(myParent, false, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureDistance);
+						distanceSwitch = new DistanceSwitch(myParent, false, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureDistance);
 						myScanEdgeProcess.ScanList.Add(distanceSwitch);
 						scanEdge = new ScanEdge(myParent, MoveAxis.X, false, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
 						myScanEdgeProcess.ScanList.Add(scanEdge); break;
 					case 2:
-						stepList.AddX(stepList.Last.X - myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.DepartureDistance, myParent.Document.Settings.SMC.MaximumSpeedXY);
+						stepList.AddX(stepList.Last.X - (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.DepartureDistance, myParent.Document.Settings.SMC.MaximumSpeedXY);
 						distance = new Distance(myParent, stepList, false);
 						myScanEdgeProcess.ScanList.Add(distance);
 
-						distanceSwitch = new DistanceSwitch(myParent, false, -myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureDistance);
+						distanceSwitch = new DistanceSwitch(myParent, false, -(double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureDistance);
 						myScanEdgeProcess.ScanList.Add(distanceSwitch);
 						scanEdge = new ScanEdge(myParent, MoveAxis.X, true, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
 						myScanEdgeProcess.ScanList.Add(scanEdge);
 						break;
 					case 3:
-						stepList.AddX(stepList.Last.X + myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.DepartureDistance, myParent.Document.Settings.SMC.MaximumSpeedXY);
+						stepList.AddX(stepList.Last.X + (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.DepartureDistance, myParent.Document.Settings.SMC.MaximumSpeedXY);
 						distance = new Distance(myParent, stepList, false);
 						myScanEdgeProcess.ScanList.Add(distance);
 
-						distanceSwitch = new DistanceSwitch(myParent, false, -myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureDistance);
+						distanceSwitch = new DistanceSwitch(myParent, false, -(double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureDistance);
 						myScanEdgeProcess.ScanList.Add(distanceSwitch);
 						scanEdge = new ScanEdge(myParent, MoveAxis.X, false, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
 						myScanEdgeProcess.ScanList.Add(scanEdge);
@@ -266,7 +267,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 		{
 			myScanEdgeProcess.OnSMCStatusEventHandler -= MyScanPoint12EdgeProcess_OnSMCStatusEventHandler;
 
-			if (e.Status == SMCStatus.Finished)
+			if (e.Status == SMCStatus.Ready)
 			{
 				ScanEdgeData scanEdgeData = myScanEdgeProcess.GetScanEdgeData();
 				Point12XY.X = scanEdgeData.ScanPoints[0].Position.X;
@@ -293,25 +294,25 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 				switch (myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Corner)
 				{
 					case 0:
-						chasm = new Chasm(myParent, MoveAxis.Y, -myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmIntervalDistance, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmMinDepth, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Altitude);
+						chasm = new Chasm(myParent, MoveAxis.Y, -(double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmIntervalDistance, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmMinDepth, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Altitude);
 						myScanEdgeProcess.ScanList.Add(chasm);
 						scanEdge = new ScanEdge(myParent, MoveAxis.Y, true, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
 						myScanEdgeProcess.ScanList.Add(scanEdge);
 						break;
 					case 1:
-						chasm = new Chasm(myParent, MoveAxis.Y, -myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmIntervalDistance, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmMinDepth, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Altitude);
+						chasm = new Chasm(myParent, MoveAxis.Y, -(double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmIntervalDistance, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmMinDepth, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Altitude);
 						myScanEdgeProcess.ScanList.Add(chasm);
 						scanEdge = new ScanEdge(myParent, MoveAxis.Y, true, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
 						myScanEdgeProcess.ScanList.Add(scanEdge);
 						break;
 					case 2:
-						chasm = new Chasm(myParent, MoveAxis.Y, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmIntervalDistance, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmMinDepth, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Altitude);
+						chasm = new Chasm(myParent, MoveAxis.Y, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmIntervalDistance, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmMinDepth, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Altitude);
 						myScanEdgeProcess.ScanList.Add(chasm);
 						scanEdge = new ScanEdge(myParent, MoveAxis.Y, false, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
 						myScanEdgeProcess.ScanList.Add(scanEdge);
 						break;
 					case 3:
-						chasm = new Chasm(myParent, MoveAxis.Y, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmIntervalDistance, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmMinDepth, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Altitude);
+						chasm = new Chasm(myParent, MoveAxis.Y, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmIntervalDistance, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.ChasmMinDepth, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Altitude);
 						myScanEdgeProcess.ScanList.Add(chasm);
 						scanEdge = new ScanEdge(myParent, MoveAxis.Y, false, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
 						myScanEdgeProcess.ScanList.Add(scanEdge);
@@ -335,7 +336,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 		{
 			myScanEdgeProcess.OnSMCStatusEventHandler -= MyScanPoint21EdgeProcess_OnSMCStatusEventHandler;
 
-			if (e.Status == SMCStatus.Finished)
+			if (e.Status == SMCStatus.Ready)
 			{
 				ScanEdgeData scanEdgeData = myScanEdgeProcess.GetScanEdgeData();
 				Point21XY.X = scanEdgeData.ScanPoints[0].Position.X;
@@ -353,37 +354,37 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 				switch (myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.Corner)
 				{
 					case 0:
-						stepList.AddY(stepList.Last.Y - myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.DepartureDistance, myParent.Document.Settings.SMC.MaximumSpeedXY);
+						stepList.AddY(stepList.Last.Y - (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.DepartureDistance, myParent.Document.Settings.SMC.MaximumSpeedXY);
 						distance = new Distance(myParent, stepList, false);
 						myScanEdgeProcess.ScanList.Add(distance);
-						distanceSwitch = new DistanceSwitch(myParent, true, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureDistance);
+						distanceSwitch = new DistanceSwitch(myParent, true, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureDistance);
 						myScanEdgeProcess.ScanList.Add(distanceSwitch);
 						scanEdge = new ScanEdge(myParent, MoveAxis.Y, true, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
 						myScanEdgeProcess.ScanList.Add(scanEdge);
 						break;
 					case 1:
-						stepList.AddY(stepList.Last.Y - myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.DepartureDistance, myParent.Document.Settings.SMC.MaximumSpeedXY);
+						stepList.AddY(stepList.Last.Y - (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.DepartureDistance, myParent.Document.Settings.SMC.MaximumSpeedXY);
 						distance = new Distance(myParent, stepList, false);
 						myScanEdgeProcess.ScanList.Add(distance);
-						distanceSwitch = new DistanceSwitch(myParent, true, -myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureDistance);
+						distanceSwitch = new DistanceSwitch(myParent, true, -(double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureDistance);
 						myScanEdgeProcess.ScanList.Add(distanceSwitch);
 						scanEdge = new ScanEdge(myParent, MoveAxis.Y, true, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
 						myScanEdgeProcess.ScanList.Add(scanEdge);
 						break;
 					case 2:
-						stepList.AddY(stepList.Last.Y + myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.DepartureDistance, myParent.Document.Settings.SMC.MaximumSpeedXY);
+						stepList.AddY(stepList.Last.Y + (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.DepartureDistance, myParent.Document.Settings.SMC.MaximumSpeedXY);
 						distance = new Distance(myParent, stepList, false);
 						myScanEdgeProcess.ScanList.Add(distance);
-						distanceSwitch = new DistanceSwitch(myParent, true, myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureDistance);
+						distanceSwitch = new DistanceSwitch(myParent, true, (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureDistance);
 						myScanEdgeProcess.ScanList.Add(distanceSwitch);
 						scanEdge = new ScanEdge(myParent, MoveAxis.Y, false, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
 						myScanEdgeProcess.ScanList.Add(scanEdge);
 						break;
 					case 3:
-						stepList.AddY(stepList.Last.Y + myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.DepartureDistance, myParent.Document.Settings.SMC.MaximumSpeedXY);
+						stepList.AddY(stepList.Last.Y + (double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.DepartureDistance, myParent.Document.Settings.SMC.MaximumSpeedXY);
 						distance = new Distance(myParent, stepList, false);
 						myScanEdgeProcess.ScanList.Add(distance);
-						distanceSwitch = new DistanceSwitch(myParent, true, -myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureDistance);
+						distanceSwitch = new DistanceSwitch(myParent, true, -(double)myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureDistance);
 						myScanEdgeProcess.ScanList.Add(distanceSwitch);
 						scanEdge = new ScanEdge(myParent, MoveAxis.Y, false, myParent.Document.Settings.SMC.MeasureZForZeroPoint.Pin, myParent.Document.Settings.SMC.MeasureZForZeroPoint.PinInvert);
 						myScanEdgeProcess.ScanList.Add(scanEdge);
@@ -407,7 +408,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 		{
 			myScanEdgeProcess.OnSMCStatusEventHandler -= MyScanPoint22EdgeProcess_OnSMCStatusEventHandler;
 
-			if (e.Status == SMCStatus.Finished)
+			if (e.Status == SMCStatus.Ready)
 			{
 				ScanEdgeData scanEdgeData = myScanEdgeProcess.GetScanEdgeData();
 				Point22XY.X = scanEdgeData.ScanPoints[0].Position.X;
@@ -494,7 +495,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 		{
 			myScanEdgeProcess.OnSMCStatusEventHandler -= MyEndPositionScanEdgeProcess_OnSMCStatusEventHandler;
 
-			if (e.Status == SMCStatus.Finished && !myPointZAvailable && myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureZHeight)
+			if (e.Status == SMCStatus.Ready && !myPointZAvailable && myParent.Document.Settings.ScanEdge.RotateAndCornerSettings.MeasureZHeight)
 			{
 				mySingleSurface.OnSMCStatusEventHandler += MySingleSurface_OnSMCStatusEventHandler;
 				mySingleSurface.Start(MoveAxis.Z, false);
@@ -515,7 +516,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 			((SingleSurface)source).OnSMCStatusEventHandler -= MySingleSurface_OnSMCStatusEventHandler;
 			myPointZAvailable = true;
 
-			if (e.Status == SMCStatus.Finished)
+			if (e.Status == SMCStatus.Ready)
 			{
 				
 				// PointZ is set only on success; otherwise it keeps its value from an earlier run.

@@ -27,7 +27,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
 
         public void Start(MoveAxis aAxis, bool aDirection)
         {
-            mySMCStatus = SMCStatus.InProcess;
+            mySMCStatus = SMCStatus.Run;
             myMoveAxis = aAxis;
 
             // The corner follows axis and direction. X true gives RightDown, Y true gives LeftUp,

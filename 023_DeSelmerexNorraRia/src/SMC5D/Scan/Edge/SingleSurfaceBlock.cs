@@ -1,12 +1,9 @@
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element;
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge.Process;
-using De.Selmerex.Logger.Log;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Move;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using ISLib.Math.Geo;
-using WS7_S7_DLL;
 using System.Windows.Forms;
 
 namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
@@ -44,7 +41,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
         {
             // Busy is set at once; the caller learns of completion only through
             // OnSMCStatusEventHandler, never through a return value.
-            Status = SMCStatus.Busy;
+            Status = SMCStatus.Run;
 
             myScanEdgeProcess = new ScanEdgeProcess();
             myScanEdgeProcess.OnSMCStatusEventHandler += MyScanEdgeProcess_OnSMCStatusEventHandler;

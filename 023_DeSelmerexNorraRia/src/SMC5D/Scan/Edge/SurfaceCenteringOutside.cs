@@ -1,11 +1,9 @@
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element;
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge.Process;
-using De.Selmerex.Logger.Log;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Move;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using WS7_S7_DLL;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -55,7 +53,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge
         /// </summary>
         public void Start()
         {
-            Status = SMCStatus.Busy;
+            Status = SMCStatus.Run;
 
             myScanEdgeProcess = new ScanEdgeProcess();
             myScanEdgeProcess.OnSMCStatusEventHandler += MyScanEdgeProcess_OnSMCStatusEventHandler;

@@ -5,7 +5,6 @@ using System.IO;
 using System.Windows.Forms;
 using De.Selmerex.NorraRia.SMC5D;
 using De.Selmerex.SMC5D.Basics;
-using De.Selmerex.SMC5D.Com.Comm;
 using De.Selmerex.SMC5D.Move;
 using De.Selmerex.Utility.CNC;
 using De.Selmerex.Utility.Formulary;

@@ -40,7 +40,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Vector
         int myLineIndex;
         Step myStep = new Step();
         System.Collections.ArrayList myOutputList;
-        SMCStatus myStatus = SMCStatus.SMC_STATUS_ACTIVE;
+        SMCStatus myStatus = SMCStatus.Run;
         /// <summary>
         /// Becomes true once the final lift has started, so later move completions run Check
         /// instead of a new probe.
@@ -77,7 +77,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Vector
         /// </summary>
         private void OnLocationEventHandler(object source, StatusEventArgs e)
         {
-            if (e.Status == SMCStatus.SMC_STATUS_COMPLETED)
+            if (e.Status == SMCStatus.Ready)
             {
                 if (!myLift)
                 {
@@ -90,7 +90,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Vector
             }
             else
             {
-                Dispose(SMCStatus.SMC_STATUS_COMPLETED);
+                Dispose(SMCStatus.Ready);
             }
         }
 
@@ -115,11 +115,11 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Vector
                 myParent.Document.CoordinateAdmin.ShowScanCross = false;
                 myLocation.SetMotorPowerOff();
                 myLocation.SetDefault();
-                Dispose(SMCStatus.SMC_STATUS_FOOTDEPTH); // reached the max negative point in z
+                Dispose(SMCStatus.StopZAchieved); // reached the max negative point in z
             }
             else
             {
-                if (e.Status == SMCStatus.SMC_STATUS_COMPLETED)
+                if (e.Status == SMCStatus.Ready)
                 {
                     SavePoint();
                     VectorScanExe.MoveStatus myMove;
@@ -141,7 +141,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Vector
                     }
                     if (myMove == VectorScanExe.MoveStatus.Error)
                     {
-                        Dispose(SMCStatus.SMC_STATUS_ERROR);
+                        Dispose(SMCStatus.Error);
                         return;
                     }
                 }
@@ -236,9 +236,9 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Vector
         /// </summary>
         private Step GetNext()
         {
-            while (myLineIndex < General.Access.GetSize(myParent.Document.CncEditor.GetVectors()))
+            while (myLineIndex < Steps.General.Access.GetSize(myParent.Document.CncEditor.GetVectors()))
             {
-                Polygon mySource = General.Access.GetPolygon(myParent.Document.CncEditor.GetVectors(), myLineIndex++);
+                Polygon mySource = Steps.General.Access.GetPolygon(myParent.Document.CncEditor.GetVectors(), myLineIndex++);
                 Step myStep = new Step();
                 //the calculation from file coord to mm is with 1
                 //cause output is float it doesnt matter
@@ -263,11 +263,11 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Vector
             if (myKind == VectorScanExe.MoveStatus.False)
             {
                 myParent.ShowOK("norraRia_216", 216, MessageBoxIcon.Information);
-                Dispose(SMCStatus.SMC_STATUS_COMPLETED);
+                Dispose(SMCStatus.Ready);
             }
             if (myKind == VectorScanExe.MoveStatus.Error)
             {
-                Dispose(SMCStatus.SMC_STATUS_ERROR);
+                Dispose(SMCStatus.Error);
             }
         }
 
@@ -298,7 +298,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Vector
             myLocation.SetDefault();
             myParent.Document.CoordinateAdmin.ShowScanCross = false;
             myParent.Document.Connector.ReferenceCreated = false;
-            myStatus = SMCStatus.SMC_STATUS_ABORT;
+            myStatus = SMCStatus.Abort;
         }
 
         public void Pause()
@@ -327,7 +327,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Vector
             if (myLift)
             {
                 // The runtime is disposed first, so the dialogs below open when no move is active.
-                Dispose(SMCStatus.SMC_STATUS_COMPLETED);
+                Dispose(SMCStatus.Ready);
                 OutputVectors myOutputVectors = new OutputVectors(myParent);
                 DlgScanVectorOut myDlgScanVectorOut = new DlgScanVectorOut();
                 //show result - its the height of the steps between the two runs
@@ -348,7 +348,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Vector
             }
             else
             {
-                myParent.Percent = (MathEx.GetPercent((double)General.Access.GetSize(myParent.Document.CncEditor.GetVectors()), (double)myLineIndex)).ToString() + "%";
+                myParent.Percent = (MathEx.GetPercent((double)Steps.General.Access.GetSize(myParent.Document.CncEditor.GetVectors()), (double)myLineIndex)).ToString() + "%";
             }
         }
         #endregion

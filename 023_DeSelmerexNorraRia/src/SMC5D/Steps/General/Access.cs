@@ -1,5 +1,4 @@
 using De.Selmerex.NorraRia.Document;
-using De.Selmerex.Editor.Model;
 using De.Selmerex.Utility.CNC;
 using System;
 using System.Collections.Generic;

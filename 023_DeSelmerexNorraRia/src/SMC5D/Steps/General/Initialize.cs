@@ -1,5 +1,4 @@
 using De.Selmerex.NorraRia.Document;
-using De.Selmerex.NorraRia.SMC5D.Utility;
 using De.Selmerex.SMC5D.Settings;
 using De.Selmerex.SMC5D.Settings.Laser;
 using De.Selmerex.Utility.CNC;

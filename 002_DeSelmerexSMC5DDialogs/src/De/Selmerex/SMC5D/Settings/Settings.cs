@@ -103,21 +103,21 @@ namespace De.Selmerex.SMC5D.Settings
             list.AddRange(InputsCon2.Text);
             switch (aModule)
             {
-                case Module.Module1:
+                case Module.Mod1InOut:
                     // Module N takes entries (N-1)*16 to (N-1)*16+15 of the 80-entry list, for
                     // example Module3 takes 32 to 47.
                     list.AddRange(InputsMod12345Con34.Text.GetRange(0, 16));
                     break;
-                case Module.Module2:
+                case Module.Mod2InOut:
                     list.AddRange(InputsMod12345Con34.Text.GetRange(16, 16));
                     break;
-                case Module.Module3:
+                case Module.Mod3InOut:
                     list.AddRange(InputsMod12345Con34.Text.GetRange(32, 16));
                     break;
-                case Module.Module4:
+                case Module.Mod4InOut:
                     list.AddRange(InputsMod12345Con34.Text.GetRange(48, 16));
                     break;
-                case Module.Module5:
+                case Module.Mod5InOut:
                     list.AddRange(InputsMod12345Con34.Text.GetRange(64, 16));
                     break;
                 // Any other module value falls back to the base unit's own connectors 3 and 4.
@@ -213,20 +213,20 @@ namespace De.Selmerex.SMC5D.Settings
             list.AddRange(OutputsCon2.Text);
             switch (aModule)
             {
-                case Module.Module1:
+                case Module.Mod1InOut:
                     // Module N takes entries (N-1)*20 to (N-1)*20+19 of the 100-entry list.
                     list.AddRange(OutputsMod12345Con34.Text.GetRange(0, 20));
                     break;
-                case Module.Module2:
+                case Module.Mod2InOut:
                     list.AddRange(OutputsMod12345Con34.Text.GetRange(20, 20));
                     break;
-                case Module.Module3:
+                case Module.Mod3InOut:
                     list.AddRange(OutputsMod12345Con34.Text.GetRange(40, 20));
                     break;
-                case Module.Module4:
+                case Module.Mod4InOut:
                     list.AddRange(OutputsMod12345Con34.Text.GetRange(60, 20));
                     break;
-                case Module.Module5:
+                case Module.Mod5InOut:
                     list.AddRange(OutputsMod12345Con34.Text.GetRange(80, 20));
                     break;
                 default:
@@ -338,41 +338,6 @@ namespace De.Selmerex.SMC5D.Settings
         }
     }
     
-    public class InstancesSettings
-    {
-        private Boolean mySingle = true;
-        public Boolean Single
-        {
-            get { return mySingle; }
-            set { mySingle = value; }
-        }
-        private String mySN0 = "";
-        private String mySN1 = "";
-        private String mySN2 = "";
-        private String mySN3 = "";
-        #region Properties
-        public String SN0
-        {
-            get { return mySN0; }
-            set { mySN0 = value; }
-        }
-        public String SN1
-        {
-            get { return mySN1; }
-            set { mySN1 = value; }
-        }
-        public String SN2
-        {
-            get { return mySN2; }
-            set { mySN2 = value; }
-        }
-        public String SN3
-        {
-            get { return mySN3; }
-            set { mySN3 = value; }
-        }
-        #endregion
-    }
     [Serializable]
     public class MenuSettings
     {
@@ -457,7 +422,7 @@ namespace De.Selmerex.SMC5D.Settings
         /// <summary>
         /// Defaults to input 7 with no inversion.
         /// </summary>
-        private Input mySpindleStartedInput = Input.Input7;
+        private Input mySpindleStartedInput = Input.Con2Pin7;
         public Input SpindleStartedInput
         {
             get { return mySpindleStartedInput; }
@@ -475,7 +440,7 @@ namespace De.Selmerex.SMC5D.Settings
         /// <summary>
         /// Defaults to input 21, which is on connector 4 under the 8/8/8 input split.
         /// </summary>
-        public Input InputCheck { get; set; } = Input.Input21;
+        public Input InputCheck { get; set; } = Input.Con4Pin21;
         public Boolean InputCheckToolReleased { get; set; } = false;
         public Boolean InputCheckInvert { get; set; } = false;
     }
@@ -511,13 +476,13 @@ namespace De.Selmerex.SMC5D.Settings
         /// The defaults are Output14 for the spindle and Output15 for the agregat; both fall in the
         /// connector 4 range under the 4/10/10 output split.
         /// </summary>
-        private Output mySpindleOutput = Output.Output14;
+        private Output mySpindleOutput = Output.Con3Pin14;
         public Output SpindleOutput
         {
             get { return mySpindleOutput; }
             set { mySpindleOutput = value; }
         }
-        private Output myAgregatOutput = Output.Output15;
+        private Output myAgregatOutput = Output.Con4Pin15;
         public Output AgregatOutput
         {
             get { return myAgregatOutput; }
@@ -565,7 +530,7 @@ namespace De.Selmerex.SMC5D.Settings
             get { return myTx; }
             set { myTx = value; }
         }
-        private Output myOutput = Output.Output13;
+        private Output myOutput = Output.Con3Pin13;
         public Output Output
         {
             get { return myOutput; }
@@ -597,7 +562,8 @@ namespace De.Selmerex.SMC5D.Settings
             Full,
             Standard,
             Concept_Eco,
-            Lite
+            Lite,
+            Cobra, DvPlus, NOTSET, Basic, Prod
         };
         /// <summary>
         /// Only the exact culture names de-DE and pl-PL are matched. Any other culture, including
@@ -634,7 +600,7 @@ namespace De.Selmerex.SMC5D.Settings
             get { return myZPos; }
             set { myZPos = value; }
         }
-        private Output myOutputSwivelArm = Output.Output13;
+        private Output myOutputSwivelArm = Output.Con3Pin13;
         public Output OutputSwivelArm
         {
             get { return myOutputSwivelArm; }
@@ -649,7 +615,7 @@ namespace De.Selmerex.SMC5D.Settings
             get { return myCheckInputSwivelArmOn; }
             set { myCheckInputSwivelArmOn = value; }
         }
-        private Input mySwivelArmInput = Input.Input16;
+        private Input mySwivelArmInput = Input.Con3Pin16;
         public Input SwivelArmInput
         {
             get { return mySwivelArmInput; }
@@ -667,7 +633,7 @@ namespace De.Selmerex.SMC5D.Settings
             get { return myCheckInput2SwivelArmOn; }
             set { myCheckInput2SwivelArmOn = value; }
         }
-        private Input mySwivelArmInput2 = Input.Input16;
+        private Input mySwivelArmInput2 = Input.Con3Pin16;
         public Input SwivelArmInput2
         {
             get { return mySwivelArmInput2; }
@@ -698,7 +664,7 @@ namespace De.Selmerex.SMC5D.Settings
             get { return myCheckInput3SwivelArmOn; }
             set { myCheckInput3SwivelArmOn = value; }
         }
-        private Input mySwivelArmInput3 = Input.Input16;
+        private Input mySwivelArmInput3 = Input.Con3Pin16;
         public Input SwivelArmInput3
         {
             get { return mySwivelArmInput3; }

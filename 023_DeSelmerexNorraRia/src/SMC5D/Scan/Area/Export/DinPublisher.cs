@@ -1,6 +1,5 @@
 using System.IO;
 using System.Windows.Forms;
-using smc5d.agcs;
 using De.Selmerex.NorraRia.Dialog.File;
 using System.Globalization;
 

@@ -239,7 +239,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element
         Status = SMCStatus.Run;
       else
       {
-        Status = SMCStatus.Fail;
+        Status = SMCStatus.Error;
         myLocation.OnStatusEventHandler -= myLocation_OnStatusEventHandler;
         SendEvent();
       }
@@ -255,7 +255,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element
 
       // A successful lift and offset starts the next Z probe, which makes the chain probe, move,
       // probe repeat until a drop or a failure.
-      if (myLocation.Status == SMCStatus.Success)
+      if (myLocation.Status == SMCStatus.Ready)
         MoveSimplyAxisToScan();
       else
       {
@@ -308,14 +308,14 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element
           myScanEdgeData.MovedPoints.Add(new PointD3D(myStepList.Last.X, myStepList.Last.Y, myParent.Document.Connector.GlobPosition.GetMMZ(myParent.Document.Settings.SMC)));
         }
 
-        Status = SMCStatus.Success;
+        Status = SMCStatus.Ready;
         SendEvent();
       }
       else
       {
-        if (myAxisSimply.Status == SMCStatus.Fail)
+        if (myAxisSimply.Status == SMCStatus.Error)
         { 
-          Status = SMCStatus.Fail;
+          Status = SMCStatus.Error;
           SendEvent();
           return;
         }
@@ -376,7 +376,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element
     /// <summary>
     /// Schritt-Status
     /// </summary>
-    public SMCStatus Status { get; protected set; } = SMCStatus.Success;
+    public SMCStatus Status { get; protected set; } = SMCStatus.Ready;
     #endregion
   }
 }

@@ -26,7 +26,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element
     /// <summary>
     /// The status starts as Success; after Start it reflects the Location status.
     /// </summary>
-    private SMCStatus mySMCStatus = SMCStatus.Success;
+    private SMCStatus mySMCStatus = SMCStatus.Ready;
     /// <summary>
     /// Schritte
     /// </summary>
@@ -162,7 +162,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element
       SendEvent();
       // The message is shown only after the status event, and only for a measuring-input error on
       // a step that did not succeed.
-      if (myLocation.MeasureInputError == true && Status != SMCStatus.Success)
+      if (myLocation.MeasureInputError == true && Status != SMCStatus.Ready)
         myParent.ShowOK("norraRia_345", 345, System.Windows.Forms.MessageBoxIcon.Error);
     }
     #endregion

@@ -210,12 +210,12 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element
 
       // Pause covers both the distance stop from CheckStatus and a user pause. In either case the
       // current position is recorded in millimetres, and the step reports Success.
-      if ((myAxisSimply.Status == SMCStatus.Pause) || (myAxisSimply.Status == SMCStatus.Success))
+      if ((myAxisSimply.Status == SMCStatus.Pause) || (myAxisSimply.Status == SMCStatus.Ready))
       {
         myScanEdgeData.MovedPoints.Add(new Utility.Formulary.PointD3D(myParent.Document.Connector.GlobPosition.GetMMX(myParent.Document.Settings.SMC),
           myParent.Document.Connector.GlobPosition.GetMMY(myParent.Document.Settings.SMC), myParent.Document.Connector.GlobPosition.GetMMZ(myParent.Document.Settings.SMC)));
 
-        Status = SMCStatus.Success;
+        Status = SMCStatus.Ready;
         SendEvent();
       }
       else
@@ -258,7 +258,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element
     /// <summary>
     /// Schritt-Status
     /// </summary>
-    public SMCStatus Status { get; protected set; } = SMCStatus.Success;
+    public SMCStatus Status { get; protected set; } = SMCStatus.Ready;
     #endregion
   }
 }

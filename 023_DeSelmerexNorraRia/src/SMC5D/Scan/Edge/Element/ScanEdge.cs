@@ -84,7 +84,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element
     /// <summary>
     /// Scan-Status
     /// </summary>
-    public SMCStatus Status { get; protected set; } = SMCStatus.Success;
+    public SMCStatus Status { get; protected set; } = SMCStatus.Ready;
     public bool BackToStartingPosition
     { 
       get 
@@ -180,7 +180,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element
 
       // Every trigger adds a raw position and checks its spread against the limits of that axis.
       // If the spread is too large, the scan fails with a message and never averages.
-      if (myAxisMove.Status == SMCStatus.Success)
+      if (myAxisMove.Status == SMCStatus.Ready)
       {
         switch (myMoveAxis)
         {
@@ -189,7 +189,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element
             if (myRepeatToolMeasurement.IsMaximumDeviation(myParent.Document.Settings.SMC.AxisX) == true)
             { 
               myParent.ShowOK("norraRia_319", 199, myRepeatToolMeasurement.GetDeviation().ToString(), System.Windows.Forms.MessageBoxIcon.Error);
-              Status = SMCStatus.Fail;
+              Status = SMCStatus.Error;
               SendEvent();
               return;
             }
@@ -200,7 +200,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element
             if (myRepeatToolMeasurement.IsMaximumDeviation(myParent.Document.Settings.SMC.AxisY) == true)
             {
               myParent.ShowOK("norraRia_319", 199, myRepeatToolMeasurement.GetDeviation().ToString(), System.Windows.Forms.MessageBoxIcon.Error);
-              Status = SMCStatus.Fail;
+              Status = SMCStatus.Error;
               SendEvent();
               return;
             }
@@ -210,7 +210,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element
             if (myRepeatToolMeasurement.IsMaximumDeviation(myParent.Document.Settings.SMC.AxisZ) == true)
             {
               myParent.ShowOK("norraRia_319", 199, myRepeatToolMeasurement.GetDeviation().ToString(), System.Windows.Forms.MessageBoxIcon.Error);
-              Status = SMCStatus.Fail;
+              Status = SMCStatus.Error;
               SendEvent();
               return;
             }
@@ -284,7 +284,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Element
           else
           {
             // When Move refuses, Fail is set but no event is sent.
-            Status = SMCStatus.Fail;
+            Status = SMCStatus.Error;
             myLocation.OnStatusEventHandler -= myLocation_OnStatusEventHandler;
           }
         }

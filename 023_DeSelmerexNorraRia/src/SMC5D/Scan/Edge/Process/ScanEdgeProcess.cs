@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using De.Selmerex.Utility.Formulary;
 
 using De.Selmerex.SMC5D.Basics;
 
@@ -38,7 +39,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Process
                 mySMCStatus = value;
             }
         }
-        private SMCStatus mySMCStatus = SMCStatus.Succeeded;
+        private SMCStatus mySMCStatus = SMCStatus.Ready;
 
         //
         // Start
@@ -68,7 +69,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Process
                 myScanEdgeData.MovedPoints.Add(new PointD3D(aParent.Document.Connector.GlobPosition.GetMMX(aParent.Document.Settings.SMC), aParent.Document.Connector.GlobPosition.GetMMY(aParent.Document.Settings.SMC), aParent.Document.Connector.GlobPosition.GetMMZ(aParent.Document.Settings.SMC)));
                 myScanList[myIndex].OnSMCStatusEventHandler += ScanEdgeProcess_OnSMCStatusEventHandler;
                 myScanList[myIndex].Start(myScanEdgeData);
-                Status = SMCStatus.Started;
+                Status = SMCStatus.Run;
             }
         }
         //
@@ -120,7 +121,7 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Process
 
             // The next step is chained only if this one succeeded and no abort or pause has been
             // requested. Otherwise the run stops at the current step.
-            if ((((IScanEdge)source).Status == SMCStatus.Succeeded) && !myAborted && !myPaused)
+            if ((((IScanEdge)source).Status == SMCStatus.Ready) && !myAborted && !myPaused)
             {
                 if (myScanList.Count > (myIndex + 1))
                 {
@@ -141,11 +142,11 @@ namespace De.Selmerex.NorraRia.SMC5D.Scan.Edge.Process
                 // Abort takes precedence over Pause when both were requested.
                 if (myAborted)
                 {
-                    Status = SMCStatus.Aborted;
+                    Status = SMCStatus.Abort;
                 }
                 else if (myPaused)
                 {
-                    Status = SMCStatus.Paused;
+                    Status = SMCStatus.Pause;
                 }
 
                 SendEvent();

@@ -1,0 +1,67 @@
+// Stand-in for the run-time PresentationFramework (WPF, not in Mono): only the members that the program's start path runs through (the WPF application object and the base classes of the G-code editor's control); nothing is rendered.
+using System.Reflection;
+
+namespace System.Windows
+{
+    public enum ShutdownMode
+    {
+        OnLastWindowClose,
+        OnMainWindowClose,
+        OnExplicitShutdown
+    }
+
+    /// <summary>The application object: the first one made is Current.</summary>
+    public class Application : System.Windows.Threading.DispatcherObject
+    {
+        public Application()
+        {
+            if (Current == null)
+            {
+                Current = this;
+            }
+        }
+
+        public static Application Current { get; private set; }
+
+        public ShutdownMode ShutdownMode { get; set; }
+
+        /// <summary>
+        /// No XAML is read: the named parts of the component (the fields that the XAML compiler
+        /// generated for them) are created with their own constructors, so the code behind finds
+        /// them.
+        /// </summary>
+        public static void LoadComponent(object component, Uri resourceLocator)
+        {
+            foreach (FieldInfo myField in component.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
+            {
+                foreach (System.Diagnostics.CodeAnalysis.SuppressMessageAttribute myAttribute in myField.GetCustomAttributes(typeof(System.Diagnostics.CodeAnalysis.SuppressMessageAttribute), false))
+                {
+                    if (myAttribute.CheckId == "CA1823:AvoidUnusedPrivateFields" && myField.GetValue(component) == null)
+                    {
+                        myField.SetValue(component, Activator.CreateInstance(myField.FieldType));
+                    }
+                }
+            }
+        }
+    }
+
+    public class FrameworkElement : UIElement
+    {
+    }
+}
+
+namespace System.Windows.Controls
+{
+    public class Control : FrameworkElement
+    {
+    }
+
+    public class ContentControl : Control
+    {
+        public object Content { get; set; }
+    }
+
+    public class UserControl : ContentControl
+    {
+    }
+}

@@ -1,0 +1,133 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using De.Selmerex.SMC5D.Basics;
+using De.Selmerex.SMC5D.Dialogs;
+using De.Selmerex.SMC5D.Dialogs.Settings;
+using De.Selmerex.SMC5D.Settings;
+using DevExpress.XtraEditors;
+using Xunit;
+using Emu = De.Selmerex.SMC5D.Emulator.Emulator;
+
+namespace Tests.Dialogs
+{
+    /// <summary>
+    /// The controller dialogs of 002 as the main program opens them: settings dialog with its
+    /// pages and Updater, login dialog, I/O interface dialog against the emulator.
+    /// </summary>
+    public class DialogTests
+    {
+        private static T Field<T>(object aObject, string aName) =>
+            (T)aObject.GetType().GetField(aName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(aObject);
+
+        private static object Call(object aObject, string aName, params object[] aArgs) =>
+            aObject.GetType().GetMethod(aName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(aObject, aArgs);
+
+        private static SMC5dSettings NewSMC5dSettings() => new SMC5dSettings();
+
+        [Fact]
+        public void SettingsDialogShowsPageValueAndUpdaterWritesChangeWhichSavesAsXml()
+        {
+            Connector aConnector = new Connector(Path.GetTempPath(), null);
+            SMCSettings aSettings = new SMCSettings();
+            aSettings.HeightSensor.SensorOffsetX = 7.5;
+            aConnector.SMCSettings = aSettings;
+            SoftwareVersion aVersion = new SoftwareVersion { Version = SoftwareVersion.Vers.Full };
+
+            using (DlgSettings aDialog = new DlgSettings(aConnector, aVersion, "", new GlobPosition(), NewSMC5dSettings()))
+            {
+                Call(aDialog, "SetPanel", MPanel.HightSensor);
+                HightSensor aPage = Field<HightSensor>(aDialog, "myHightSensor");
+                Assert.Equal(7.5m, aPage.ScanOffsetX);
+
+                aPage.ScanOffsetX = 12.25m;
+                Field<Updater>(aDialog, "myUpdater").UpdateFromControl(aPage);
+            }
+            Assert.Equal(12.25, aSettings.HeightSensor.SensorOffsetX);
+
+            string aFile = Path.Combine(Path.GetTempPath(), "smcsettings-" + Guid.NewGuid() + ".xml");
+            try
+            {
+                aSettings.Save(aFile);
+                Assert.Equal(12.25, SMCSettings.Load(aFile).HeightSensor.SensorOffsetX);
+            }
+            finally { File.Delete(aFile); }
+        }
+
+        [Fact]
+        public void WrittenPageRoundTripsThroughUpdater()
+        {
+            SMCSettings aSettings = new SMCSettings();
+            aSettings.Z2.On = true;
+            aSettings.Z2.Mode = Z2Mode.Z2ToB;
+            aSettings.Z2.RelaySpindleZ2 = OutputConverter.GetOutput(7);
+            Updater aUpdater = new Updater(aSettings);
+            using (Z2 aPage = new Z2(NewSMC5dSettings(), new SoftwareVersion()))
+            {
+                aUpdater.UpdateToControl(aPage);
+                Assert.True(aPage.On);
+                Assert.Equal(Z2Mode.Z2ToB, aPage.Z2Mode);
+                Assert.Equal(7, aPage.RelayForSpindleZ2);
+                aPage.OffsetX = 3.5m;
+                aUpdater.UpdateFromControl(aPage);
+            }
+            Assert.Equal(3.5, aSettings.Z2.OffsetX);
+            Assert.Equal(Z2Mode.Z2ToB, aSettings.Z2.Mode);
+            Assert.Equal(OutputConverter.GetOutput(7), aSettings.Z2.RelaySpindleZ2);
+        }
+
+        private static DialogResult Login(string aStored, string aTyped)
+        {
+            using (DlgLogin aDialog = new DlgLogin(new PasswordSettings { Password = aStored }, NewSMC5dSettings()))
+            {
+                Field<TextEdit>(aDialog, "textEditPassword").Text = aTyped;
+                Call(aDialog, "simpleButtonOK_Click", aDialog, EventArgs.Empty);
+                return aDialog.DialogResult;
+            }
+        }
+
+        [Fact]
+        public void LoginAcceptsStoredPasswordAndRefusesAnother()
+        {
+            Assert.Equal(DialogResult.OK, Login("secret", "secret"));
+            Assert.NotEqual(DialogResult.OK, Login("secret", "other"));
+        }
+
+        [Fact]
+        public void InterfaceDialogShowsInputThatEmulatorReportsOn()
+        {
+            using (Emu aEmulator = new Emu())
+            {
+                Connector aConnector = new Connector(Path.GetTempPath(), null);
+                SMCSettings aSettings = new SMCSettings { ConnectionByUSB = false, SMCType = SMC.LAN_SMC };
+                aSettings.Lan.IP = aEmulator.IP;
+                aSettings.Lan.Port = aEmulator.Port;
+                aConnector.SMCSettings = aSettings;
+                try
+                {
+                    aConnector.Enable();
+                    aEmulator.SetInput(Input.Con2Pin3, De.Selmerex.SMC5D.Basics.Module.SMC5DMod0InOut, true);
+                    DateTime aWait = DateTime.Now.AddSeconds(10);
+                    while (!aConnector.IsInputOn(Input.Con2Pin3, false) && DateTime.Now < aWait) Thread.Sleep(20);
+                    using (DlgInterface aDialog = new DlgInterface(aConnector, NewSMC5dSettings()))
+                    {
+                        aDialog.Show();
+                        Control aLabel = Field<Control>(Field<InputCon2Control>(aDialog, "inputCon2Control"), "label3");
+                        DateTime aEnd = DateTime.Now.AddSeconds(10);
+                        while (!aLabel.Text.Contains("H") && DateTime.Now < aEnd)
+                        {
+                            Application.DoEvents();
+                            Thread.Sleep(20);
+                        }
+                        Assert.StartsWith("[3]     H", aLabel.Text);
+                        Assert.StartsWith("[1]     L", Field<Control>(Field<InputCon2Control>(aDialog, "inputCon2Control"), "label1").Text);
+                        aDialog.Close();
+                    }
+                }
+                finally { aConnector.Disable(); }
+            }
+        }
+    }
+}

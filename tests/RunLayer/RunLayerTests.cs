@@ -1,0 +1,148 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using De.Selmerex.NorraRia;
+using De.Selmerex.NorraRia.Creator.Move;
+using De.Selmerex.NorraRia.Dialog.File;
+using De.Selmerex.NorraRia.Entries;
+using De.Selmerex.NorraRia.Settings;
+using De.Selmerex.NorraRia.SMC5D.Keypad;
+using De.Selmerex.NorraRia.SMC5D.Keypad.Functions;
+using De.Selmerex.NorraRia.SMC5D.Mill;
+using De.Selmerex.NorraRia.SMC5D.Positions;
+using De.Selmerex.NorraRia.SMC5D.Scan.Area;
+using De.Selmerex.NorraRia.SMC5D.Scan.Area.Export;
+using De.Selmerex.SMC5D.Basics;
+using De.Selmerex.SMC5D.Move;
+using De.Selmerex.SMC5D.Settings;
+using De.Selmerex.Utility.Formulary;
+using Xunit;
+using Emu = De.Selmerex.SMC5D.Emulator.Emulator;
+
+namespace Tests.RunLayer
+{
+    /// <summary>
+    /// The machine-run layer of the main window on the program's own emulator (127.0.0.1): the
+    /// window is built as Program builds it, with the controller set to the emulator's address.
+    /// </summary>
+    public class RunLayerTests : IDisposable
+    {
+        private readonly Emu myEmulator = new Emu();
+        private readonly NorraRiaApp myApp;
+
+        public RunLayerTests()
+        {
+            GeneralSettings aSettings = new GeneralSettings();
+            aSettings.SMC.ConnectionByUSB = false;
+            aSettings.SMC.SMCType = SMC.LAN_SMC;
+            aSettings.SMC.Lan.IP = myEmulator.IP;
+            aSettings.SMC.Lan.Port = myEmulator.Port;
+            myApp = new NorraRiaApp(new EntrySelmerex(), "", aSettings, "\\RunLayerTests", 0);
+            Assert.True(WaitFor(() => Connector.Status == SMCStatus.Ready));
+        }
+
+        public void Dispose()
+        {
+            Connector.Disable();
+            myApp.Dispose();
+            myEmulator.Dispose();
+        }
+
+        private Connector Connector => myApp.Document.Connector;
+
+        private static bool WaitFor(Func<bool> aCondition, int aMillisec = 15000)
+        {
+            System.Diagnostics.Stopwatch aWatch = System.Diagnostics.Stopwatch.StartNew();
+            while (!aCondition())
+            {
+                if (aWatch.ElapsedMilliseconds > aMillisec) return false;
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return true;
+        }
+
+        [Fact]
+        public void GCodeBecomesTheStepListOfTheJobWhoseStartStopsAtTheLicenceCheck()
+        {
+            string aFile = Path.Combine(Path.GetTempPath(), "runlayer.nc");
+            File.WriteAllText(aFile, "G00 X10 Y20 Z5\nG01 X30 Y20 Z-1 F600\nG01 X30 Y40\nM30\n");
+            Assert.True(myApp.OpenFile(aFile));
+
+            JobExe aJob = new JobExe(myApp);
+            aJob.Start(new Group(Group.GroupType.Vectors));
+            Assert.True(WaitFor(() => aJob.Status != SMCStatus.Run && !myApp.Document.RunTime.IsRun()));
+
+            StepReader aReader = new StepReader(myApp.Document.CurrentDirectory + C_norraRia.GetTempFile());
+            aReader.Open();
+            var aSteps = aReader.ReadToEnd();
+            aReader.Close();
+            Assert.Contains(aSteps, s => Math.Abs(s.X - 30) < 0.01 && Math.Abs(s.Y - 20) < 0.01 && Math.Abs(s.Z + 1) < 0.01);
+            Assert.Contains(aSteps, s => Math.Abs(s.X - 30) < 0.01 && Math.Abs(s.Y - 40) < 0.01);
+            // The emulator's serial number carries no licence: the job ends at the check, unmoved.
+            Assert.Equal(SMCStatus.LicenseNotFound, aJob.Status);
+        }
+
+        [Fact]
+        public void MoveToRunsAsAJobThatTheLicenceCheckStops()
+        {
+            int aStartX = Connector.GlobPosition.X;
+            Location aLocation = new Location(myApp, false);
+            Assert.True(aLocation.MoveTo(new Commute(new PointD6D(15, 0, 0, 0, 0, 0), 1000, 500, 100, 100, 100, true)));
+            Assert.True(WaitFor(() => aLocation.Status != SMCStatus.Run));
+            Assert.Equal(SMCStatus.LicenseNotFound, aLocation.Status);
+            Assert.Equal(aStartX, Connector.GlobPosition.X);
+        }
+
+        [Fact]
+        public void ReferenceTourOfZSetsTheReference()
+        {
+            Connector.SMCSettings.RefSeq.Add(AxisNumber.Z);
+            new ReferenceTour(myApp).StartRefForOneAxis(SMCAxisType.Z);
+            Assert.True(WaitFor(() => { Connector.RefreshData(); return Connector.ReferenceCreated; }, 30000));
+        }
+
+        [Fact]
+        public void KeyMoveXPlusMovesTheXAxis()
+        {
+            int aStartX = Connector.GlobPosition.X;
+            KeyMove aKey = new KeyMove(myApp, new[] { C_Function.MoveXPlus.Number, C_Function.MoveXMinus.Number });
+            aKey.SetIndex(C_Function.MoveXPlus.Number);
+            aKey.Execute();
+            Assert.True(WaitFor(() => { Connector.RefreshData(); return Connector.GlobPosition.X > aStartX; }));
+            aKey.Terminate();
+        }
+
+        [Fact]
+        public void AreaScanExportWritesTheDinFileOfThePoints()
+        {
+            ArrayList aPoints = new ArrayList
+            {
+                new ScanPoint { X = 0, Y = 0, Z = -1.5 },
+                new ScanPoint { X = 10, Y = 0, Z = -2.25 },
+            };
+            ScanData aData = new ScanData(new De.Selmerex.Editor.Settings.ScanSettings(), aPoints);
+            myApp.Document.Settings.Export.DinVectors = false;
+            string aFile = Path.Combine(Path.GetTempPath(), "runlayer-scan.nc");
+
+            // The export asks for its options first; the dialog is confirmed as a user would.
+            System.Windows.Forms.Timer aConfirm = new System.Windows.Forms.Timer { Interval = 200 };
+            aConfirm.Tick += (s, e) =>
+            {
+                Form aDialog = Application.OpenForms.OfType<DlgScanToDin>().FirstOrDefault();
+                if (aDialog != null) aDialog.DialogResult = DialogResult.OK;
+            };
+            aConfirm.Start();
+            new DinPublisher(myApp).Save(aFile, aData);
+            aConfirm.Stop();
+
+            string aText = File.ReadAllText(aFile);
+            Assert.Contains("X10 Y0", aText);
+            Assert.Contains("G01 Z-2.25", aText);
+            Assert.EndsWith("M30", aText);
+        }
+    }
+}
