@@ -9,7 +9,7 @@ using System.Windows.Forms;
 namespace De.Selmerex.SMC5D.Dialogs
 {
     /// <summary>
-    /// Panel with four named outputs and one extra pin. Every switch call addresses Module.Mod1InOut
+    /// Panel with four named outputs and one extra pin. Every switch call addresses Module.SMC5DMod0InOut
     /// only.
     /// </summary>
     public class OutputCon2Control : DevExpress.XtraEditors.XtraUserControl
@@ -109,26 +109,26 @@ namespace De.Selmerex.SMC5D.Dialogs
         /// </summary>
         private void Init()
         {
-            if (this.mySwitch.IsOutputOn(Output.Con2Pin1, Module.Mod1InOut))
+            if (this.mySwitch.IsOutputOn(Output.Con2Pin1, Module.SMC5DMod0InOut))
                 this.simpleButton1.Text = "H";
             else
                 this.simpleButton1.Text = "L";
-            if (this.mySwitch.IsOutputOn(Output.Con2Pin2, Module.Mod1InOut))
+            if (this.mySwitch.IsOutputOn(Output.Con2Pin2, Module.SMC5DMod0InOut))
                 this.simpleButton2.Text = "H";
             else
                 this.simpleButton2.Text = "L";
-            // The third button drives Output.Con2Pin3 and the fourth Output.Con2Pin4, not
-            // Output3/Output4; the "Pin 8" button drives Output.Con2Pin8MotorCurrent. Keep this mapping in step
+            // The third button drives Output.Con2Pin3, the fourth Output.Con2Pin4 and the "Pin 8"
+            // button Output.Con2Pin8MotorCurrent. Keep this mapping in step
             // with the click handlers below.
-            if (this.mySwitch.IsOutputOn(Output.Con2Pin3, Module.Mod1InOut))
+            if (this.mySwitch.IsOutputOn(Output.Con2Pin3, Module.SMC5DMod0InOut))
                 this.simpleButton3.Text = "H";
             else
                 this.simpleButton3.Text = "L";
-            if (this.mySwitch.IsOutputOn(Output.Con2Pin4, Module.Mod1InOut))
+            if (this.mySwitch.IsOutputOn(Output.Con2Pin4, Module.SMC5DMod0InOut))
                 this.simpleButton4.Text = "H";
             else
                 this.simpleButton4.Text = "L";
-            if (this.mySwitch.IsOutputOn(Output.Con2Pin8MotorCurrent, Module.Mod1InOut))
+            if (this.mySwitch.IsOutputOn(Output.Con2Pin8MotorCurrent, Module.SMC5DMod0InOut))
                 this.simpleButton5.Text = "H";
             else
                 this.simpleButton5.Text = "L";
@@ -138,10 +138,10 @@ namespace De.Selmerex.SMC5D.Dialogs
         {
             // Toggles by reading the current state and writing its inverse, so the button flips
             // whatever the controller reports rather than a state cached in this control.
-            this.mySwitch.SetPin(aOutput, Module.Mod1InOut, !this.mySwitch.IsOutputOn(aOutput, Module.Mod1InOut));
+            this.mySwitch.SetPin(aOutput, Module.SMC5DMod0InOut, !this.mySwitch.IsOutputOn(aOutput, Module.SMC5DMod0InOut));
             // The state is read back after the write so the button shows what the controller
             // reports, not what was requested.
-            if (this.mySwitch.IsOutputOn(aOutput, Module.Mod1InOut))
+            if (this.mySwitch.IsOutputOn(aOutput, Module.SMC5DMod0InOut))
                 aSimpleButton.Text = "H";
             else
                 aSimpleButton.Text = "L";
@@ -152,17 +152,17 @@ namespace De.Selmerex.SMC5D.Dialogs
         private void simpleButton2_Click(object sender, EventArgs e) => this.SetOutput(Output.Con2Pin2, this.simpleButton2);
 
         /// <summary>
-        /// Button 3 maps to Output8; see Init for the full mapping.
+        /// Button 3 maps to Con2Pin3; see Init for the full mapping.
         /// </summary>
         private void simpleButton3_Click(object sender, EventArgs e) => this.SetOutput(Output.Con2Pin3, this.simpleButton3);
 
         /// <summary>
-        /// Button 4 maps to Output16.
+        /// Button 4 maps to Con2Pin4.
         /// </summary>
         private void simpleButton4_Click(object sender, EventArgs e) => this.SetOutput(Output.Con2Pin4, this.simpleButton4);
 
         /// <summary>
-        /// The "Pin 8" button maps to Output4.
+        /// The "Pin 8" button maps to Con2Pin8MotorCurrent.
         /// </summary>
         private void simpleButton5_Click(object sender, EventArgs e) => this.SetOutput(Output.Con2Pin8MotorCurrent, this.simpleButton5);
 

@@ -387,20 +387,20 @@ namespace De.Selmerex.NorraRia
 
 		public void Abort()
 		{
-			// Only runs that are in the PowerUp state get stopped, and the camera job is stopped
+			// Only runs that are in the Run state get stopped, and the camera job is stopped
 			// after the manual move. Pause affects only the camera job.
-			if (manualMoveControl.ManualMove.Status == SMCStatus.PowerUp)
+			if (manualMoveControl.ManualMove.Status == SMCStatus.Run)
 			{
 				manualMoveControl.ManualMove.Stop();
 			}
-			if (myVJob != null && myVJob.Status == SMCStatus.PowerUp)
+			if (myVJob != null && myVJob.Status == SMCStatus.Run)
 				myVJob.Abort();
 		}
 
 
 		public void Pause()
 		{
-			if (myVJob != null && myVJob.Status == SMCStatus.PowerUp)
+			if (myVJob != null && myVJob.Status == SMCStatus.Run)
 				myVJob.Pause();
 		}
 
@@ -410,9 +410,9 @@ namespace De.Selmerex.NorraRia
 		{
 			get
 			{
-				// While a camera job is powered up, it takes priority in Status, RunName and
+				// While a camera job runs, it takes priority in Status, RunName and
 				// LockDialog. Otherwise the manual move is reported.
-				if (myVJob != null && myVJob.Status == SMCStatus.PowerUp)
+				if (myVJob != null && myVJob.Status == SMCStatus.Run)
 					return myVJob.Status;
 				return manualMoveControl.ManualMove.Status;
 			}
@@ -422,7 +422,7 @@ namespace De.Selmerex.NorraRia
 		{
 			get
 			{
-				if (myVJob != null && myVJob.Status == SMCStatus.PowerUp)
+				if (myVJob != null && myVJob.Status == SMCStatus.Run)
 					return "CameraJob";
 				return "ManualMove";
 			}
@@ -441,7 +441,7 @@ namespace De.Selmerex.NorraRia
 			{
 				// Dialogs are locked only while a camera job is running. A manual move does not
 				// lock them.
-				if (myVJob != null && myVJob.Status == SMCStatus.PowerUp)
+				if (myVJob != null && myVJob.Status == SMCStatus.Run)
 					return true;
 				return false;
 			}

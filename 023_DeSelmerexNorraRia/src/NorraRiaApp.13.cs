@@ -462,8 +462,8 @@ namespace De.Selmerex.NorraRia
     {
       get
       {
-        // True only while the controller status equals READY_RUN.
-        return (int)myDocument.Connector.Status == (int) De.Selmerex.SMC5D.Basics.SMCStatus.READY_RUN;
+        // True only while the controller status equals Run.
+        return (int)myDocument.Connector.Status == (int) De.Selmerex.SMC5D.Basics.SMCStatus.Run;
       }
     }
     

@@ -117,7 +117,7 @@ namespace De.Selmerex.NorraRia
                     {
                         new De.Selmerex.SMC5D.Basics.Switch(myDocument.Connector).SetPin(
                             myDocument.Connector.SMCSettings.Spindle,
-                            De.Selmerex.SMC5D.Basics.Module.None,
+                            De.Selmerex.SMC5D.Basics.Module.SMC5DMod0InOut,
                             false);
 
                         // If the hood settings give no text for the open hoods, the generic
@@ -146,7 +146,7 @@ namespace De.Selmerex.NorraRia
                         {
                             new De.Selmerex.SMC5D.Basics.Switch(myDocument.Connector).SetPin(
                                 myDocument.Connector.SMCSettings.Spindle,
-                                De.Selmerex.SMC5D.Basics.Module.None,
+                                De.Selmerex.SMC5D.Basics.Module.SMC5DMod0InOut,
                                 false);
                             string tText = tListFire[i].Text;
                             if (tText.Length > 0)
@@ -304,7 +304,7 @@ namespace De.Selmerex.NorraRia
                     {
                         AbortJob();
                         
-                        Logger.Info("JoystickKeyPressed: " + De.Selmerex.SMC5D.Basics.HardwareKey.J21_Q4_FIRE.ToString());
+                        Logger.Info("JoystickKeyPressed: " + De.Selmerex.SMC5D.Basics.HardwareKey.JoystickEmergencyMade.ToString());
                         myDlgWaitJoystickEmergency = new Dialog.Move.DlgWaitJoystickEmergency(this);
                         myDlgWaitJoystickEmergency.ShowDialog(this);
                         myDlgWaitJoystickEmergency = null;
@@ -313,7 +313,7 @@ namespace De.Selmerex.NorraRia
                     {
                         AbortJob();
 
-                        Logger.Info("HandWheelKeyPressed: " + De.Selmerex.SMC5D.Basics.HardwareKey.HW_Q3_EMERGENCY.ToString());
+                        Logger.Info("HandWheelKeyPressed: " + De.Selmerex.SMC5D.Basics.HardwareKey.EmergencyMade.ToString());
                         myDlgWaitHandwheelEmergency = new Dialog.Move.DlgWaitHandwheelEmergency(this);
                         myDlgWaitHandwheelEmergency.ShowDialog(this);
                         myDlgWaitHandwheelEmergency = null;

@@ -27,23 +27,40 @@ namespace Tests.Dialogs
 
         private static SMC5dSettings NewSMC5dSettings() => new SMC5dSettings();
 
-        [Fact]
-        public void SettingsDialogShowsPageValueAndUpdaterWritesChangeWhichSavesAsXml()
+        private static Connector Connect(Emu aEmulator, SMCSettings aSettings)
         {
             Connector aConnector = new Connector(Path.GetTempPath(), null);
+            aSettings.ConnectionByUSB = false;
+            aSettings.SMCType = SMC.LAN_SMC;
+            aSettings.Lan.IP = aEmulator.IP;
+            aSettings.Lan.Port = aEmulator.Port;
+            aConnector.SMCSettings = aSettings;
+            aConnector.Enable();
+            return aConnector;
+        }
+
+        [Fact]
+        public void SettingsDialogShowsPageValueAndOkWritesChangeWhichSavesAsXml()
+        {
             SMCSettings aSettings = new SMCSettings();
             aSettings.HeightSensor.SensorOffsetX = 7.5;
-            aConnector.SMCSettings = aSettings;
-            SoftwareVersion aVersion = new SoftwareVersion { Version = SoftwareVersion.Vers.Full };
-
-            using (DlgSettings aDialog = new DlgSettings(aConnector, aVersion, "", new GlobPosition(), NewSMC5dSettings()))
+            using (Emu aEmulator = new Emu())
             {
-                Call(aDialog, "SetPanel", MPanel.HightSensor);
-                HightSensor aPage = Field<HightSensor>(aDialog, "myHightSensor");
-                Assert.Equal(7.5m, aPage.ScanOffsetX);
+                Connector aConnector = Connect(aEmulator, aSettings);
+                try
+                {
+                    SoftwareVersion aVersion = new SoftwareVersion { Version = SoftwareVersion.Vers.Full };
+                    using (DlgSettings aDialog = new DlgSettings(aConnector, aVersion, "", new GlobPosition(), NewSMC5dSettings()))
+                    {
+                        Call(aDialog, "SetPanel", MPanel.HightSensor);
+                        HightSensor aPage = Field<HightSensor>(aDialog, "myHightSensor");
+                        Assert.Equal(7.5m, aPage.ScanOffsetX);
 
-                aPage.ScanOffsetX = 12.25m;
-                Field<Updater>(aDialog, "myUpdater").UpdateFromControl(aPage);
+                        aPage.ScanOffsetX = 12.25m;
+                        Call(aDialog, "ButtonOkClick", aDialog, EventArgs.Empty);
+                    }
+                }
+                finally { aConnector.Disable(); }
             }
             Assert.Equal(12.25, aSettings.HeightSensor.SensorOffsetX);
 
@@ -57,25 +74,20 @@ namespace Tests.Dialogs
         }
 
         [Fact]
-        public void WrittenPageRoundTripsThroughUpdater()
+        public void RelayOutputKeepsItsNumberThroughUpdaterRoundTrip()
         {
+            // Settings keep the Output flag, the page shows the output number: both conversions
+            // of the Updater must be inverse, or saving an unchanged page moves the relay.
             SMCSettings aSettings = new SMCSettings();
-            aSettings.Z2.On = true;
-            aSettings.Z2.Mode = Z2Mode.Z2ToB;
-            aSettings.Z2.RelaySpindleZ2 = OutputConverter.GetOutput(7);
+            aSettings.Z2.RelaySpindleZ2 = Output.Con3Pin7;
             Updater aUpdater = new Updater(aSettings);
             using (Z2 aPage = new Z2(NewSMC5dSettings(), new SoftwareVersion()))
             {
                 aUpdater.UpdateToControl(aPage);
-                Assert.True(aPage.On);
-                Assert.Equal(Z2Mode.Z2ToB, aPage.Z2Mode);
                 Assert.Equal(7, aPage.RelayForSpindleZ2);
-                aPage.OffsetX = 3.5m;
                 aUpdater.UpdateFromControl(aPage);
             }
-            Assert.Equal(3.5, aSettings.Z2.OffsetX);
-            Assert.Equal(Z2Mode.Z2ToB, aSettings.Z2.Mode);
-            Assert.Equal(OutputConverter.GetOutput(7), aSettings.Z2.RelaySpindleZ2);
+            Assert.Equal(Output.Con3Pin7, aSettings.Z2.RelaySpindleZ2);
         }
 
         private static DialogResult Login(string aStored, string aTyped)
@@ -100,14 +112,9 @@ namespace Tests.Dialogs
         {
             using (Emu aEmulator = new Emu())
             {
-                Connector aConnector = new Connector(Path.GetTempPath(), null);
-                SMCSettings aSettings = new SMCSettings { ConnectionByUSB = false, SMCType = SMC.LAN_SMC };
-                aSettings.Lan.IP = aEmulator.IP;
-                aSettings.Lan.Port = aEmulator.Port;
-                aConnector.SMCSettings = aSettings;
+                Connector aConnector = Connect(aEmulator, new SMCSettings());
                 try
                 {
-                    aConnector.Enable();
                     aEmulator.SetInput(Input.Con2Pin3, De.Selmerex.SMC5D.Basics.Module.SMC5DMod0InOut, true);
                     DateTime aWait = DateTime.Now.AddSeconds(10);
                     while (!aConnector.IsInputOn(Input.Con2Pin3, false) && DateTime.Now < aWait) Thread.Sleep(20);

@@ -276,11 +276,11 @@ namespace De.Selmerex.NorraRia.Dialog
             // This runs even when no form is given. The layout control alone is enough.
             SetTextOptionHAlignment(aLayoutControl);
 
-            return new De.Selmerex.Layout.LayoutControlAdmin(myLayoutControl: aLayoutControl, myXtraForm: aXtraForm,
-                 myDirectoryPath: p, myFileName: f, 
+            return new De.Selmerex.Layout.LayoutControlAdmin(aLayoutControl, aXtraForm,
+                 p, f, 
                  myParent.Document.Settings.CultureName,
                  myParent.Document.Settings.SMC5dSettings.LayoutSettings.LayoutDefaultCultureName,
-                 myParentDefaultDirectoryPath: d);
+                 d);
         }
 
         /// <summary>

@@ -1,6 +1,6 @@
 using De.Selmerex.NorraRia.Dialog;
 using De.Selmerex.NorraRia.Dialog.Settings;
-using De.Selmerex.NorraRia.View;
+using De.Selmerex.NorraRia.Dialog.File;
 using De.Selmerex.Utility.CNC;
 using System;
 using System.IO;
@@ -63,7 +63,7 @@ namespace De.Selmerex.NorraRia.Document
 					// SetUnitCalculated runs only when the dimensions are equal.
 					if (this.myParent.CNCEditor.GetVectors().GetDimension() != aFileReader.Vectors.GetDimension())
 					{
-						if (this.myParent.CNCEditor.GetVectors().GetDimension() > Dimension._2D && aFileReader.Vectors.GetDimension() > Dimension._2D)
+						if (this.myParent.CNCEditor.GetVectors().GetDimension() > Dimension.Level2D && aFileReader.Vectors.GetDimension() > Dimension.Level2D)
 						{
 							// Dimension values are shown plus one, so the enum's first member
 							// reads as 1.

@@ -1,8 +1,6 @@
 using De.Selmerex.NorraRia.Dialog.File.Open;
 using De.Selmerex.NorraRia.SMC5D.Mill;
-using De.Selmerex.NorraRia.Viewer;
 using De.Selmerex.Grf5;
-using De.Selmerex.Grf5.Read;
 using De.Selmerex.Utility.CNC;
 using De.Selmerex.Utility.File;
 
@@ -195,7 +193,7 @@ namespace De.Selmerex.NorraRia.Document
 				saveFileDialog.AddExtension = true;
 				// Unless the path is 3D, the NC entry is preselected.
 				PolygonList millPolygonList = this.myParent.Document.CncEditor.Edit.Radius.GetMillPolygonList();
-				if (millPolygonList.GetDimension() != Dimension._3D)
+				if (millPolygonList.GetDimension() != Dimension.Level3D)
 				{
 					saveFileDialog.FilterIndex = 2;
 				}

@@ -81,22 +81,22 @@ namespace De.Selmerex.NorraRia.Document
 
       #region addGRF
       // The GRF readers are left out for the P82 and P83 versions.
-      if (myParent.SoftwareVersion.Version != SMC5D.Settings.SoftwareVersion.Vers.P82&&
-          myParent.SoftwareVersion.Version != SMC5D.Settings.SoftwareVersion.Vers.P83)
+      if (myParent.SoftwareVersion.Version != global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.P82&&
+          myParent.SoftwareVersion.Version != global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.P83)
       {
         if (aAddGRF)
         {
           Grf5Reader aRdGrf8 = new Grf5Reader(true, false);
           switch (aDimension)
           {
-            case Dimension.D2:
+            case Dimension.Level2D:
               myOpenFilter  += "|"+ aRdGrf8.Name + ",2D (" + aRdGrf8.FileType + ")|" + aRdGrf8.FileType;
               myFilters.Add(aRdGrf8.FileType);
               aUnknownFilterAll += ";"+aRdGrf8.FileType;
               aUnknownFilterAllExt += ";"+aRdGrf8.FileType;      
               myInterpreters.Add(aRdGrf8);
               break;
-            case Dimension.D3:
+            case Dimension.Level3D:
               myOpenFilter  += "|" + aRdGrf8.Name + ",3D (" + aRdGrf8.FileType + ")|" + aRdGrf8.FileType;
               myFilters.Add(aRdGrf8.FileType);
               aUnknownFilterAll += ";" + aRdGrf8.FileType;
@@ -115,14 +115,14 @@ namespace De.Selmerex.NorraRia.Document
           Grf5Reader aRdGrf2 = new Grf5Reader(false, true);
           switch (aDimension)
           {
-            case Dimension.D2:
+            case Dimension.Level2D:
               myOpenFilter  += "|" + aRdGrf2.Name + ",2D (" + aRdGrf2.FileType + ")|" + aRdGrf2.FileType;
               myFilters.Add(aRdGrf2.FileType);
               aUnknownFilterAll += ";" + aRdGrf2.FileType;
               aUnknownFilterAllExt += ";" + aRdGrf2.FileType; 
               myInterpreters.Add(aRdGrf2);
               break;
-            case Dimension.D3:
+            case Dimension.Level3D:
               myOpenFilter  += "|" + aRdGrf2.Name + ",3D (" + aRdGrf2.FileType + ")|" + aRdGrf2.FileType;
               myFilters.Add(aRdGrf2.FileType);
               aUnknownFilterAll += ";" + aRdGrf2.FileType;
@@ -141,14 +141,14 @@ namespace De.Selmerex.NorraRia.Document
           Grf5Reader aRdGrf4 = new Grf5Reader(false, false);
           switch (aDimension)
           {                                          
-            case Dimension.D2:
+            case Dimension.Level2D:
               myOpenFilter  += "|" + aRdGrf4.Name + ",2D (" + aRdGrf4.FileType + ")|" + aRdGrf4.FileType;
               myFilters.Add(aRdGrf4.FileType);
               aUnknownFilterAll += ";" + aRdGrf4.FileType;
               aUnknownFilterAllExt += ";" + aRdGrf4.FileType;
               myInterpreters.Add(aRdGrf4);
               break;
-            case Dimension.D3:
+            case Dimension.Level3D:
               myOpenFilter  += "|" + aRdGrf4.Name + ",3D (" + aRdGrf4.FileType + ")|" + aRdGrf4.FileType;
               myFilters.Add(aRdGrf4.FileType);
               aUnknownFilterAll += ";" + aRdGrf4.FileType;
@@ -175,7 +175,7 @@ namespace De.Selmerex.NorraRia.Document
       // Only for the P81 version is the last reader argument false; every other version passes
       // true.
       Din66025.Din66025Reader aRdDin66025=
-        myParent.SoftwareVersion.Version != SMC5D.Settings.SoftwareVersion.Vers.P81 ?
+        myParent.SoftwareVersion.Version != global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.P81 ?
         new Din66025.Din66025Reader(aTypeSettings.DinProperties, myParent.Document.Settings.SMC5dSettings, aTempFile, true) :
         new Din66025.Din66025Reader(aTypeSettings.DinProperties, myParent.Document.Settings.SMC5dSettings, aTempFile, false);
       aRdDin66025.ShowMessageBecauseCommandNotFound += Din66025ShowMessageBecauseCommandNotFound;
@@ -187,14 +187,14 @@ namespace De.Selmerex.NorraRia.Document
       // with a D4 case.
       switch (aDimension)
       {
-        case Dimension.D3:
+        case Dimension.Level3D:
           myOpenFilter  += "|" + aRdDin66025.Name + " (" + aRdDin66025.FileType + ")|" + aRdDin66025.FileType;
           myFilters.Add(aRdDin66025.FileType);
           aUnknownFilterAllExt += aDinSeparator + aRdDin66025.FileType;
           aUnknownFilterAll    += aDinSeparator + aRdDin66025.FileType ;
           myInterpreters.Add(aRdDin66025);
           break;
-        case Dimension.D4:
+        case Dimension.Level4D:
           myOpenFilter += "|" + aRdDin66025.Name + " (" + aRdDin66025.FileType + ")|" + aRdDin66025.FileType;
           myFilters.Add(aRdDin66025.FileType);
           aUnknownFilterAllExt += aDinSeparator + aRdDin66025.FileType;
@@ -212,14 +212,14 @@ namespace De.Selmerex.NorraRia.Document
       #endregion din66025
 
       #region dxf
-      if (myParent.SoftwareVersion.Version != SMC5D.Settings.SoftwareVersion.Vers.P82&&
-          myParent.SoftwareVersion.Version != SMC5D.Settings.SoftwareVersion.Vers.P83)
+      if (myParent.SoftwareVersion.Version != global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.P82&&
+          myParent.SoftwareVersion.Version != global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.P83)
       {
         aTypeSettings.DXFProperties.ToolList            = aToolList;
         DXF.DxfReader       aRdDxf           = new DXF.DxfReader(aTypeSettings.DXFProperties, myParent.Document.Settings.SMC5dSettings.LayoutSettings, "0", aTempFile);
         switch (aDimension)
         {
-          case Dimension.D2:
+          case Dimension.Level2D:
             myOpenFilter      += "|" + aRdDxf.Name + ",2D (" + aRdDxf.FileType + ")|" + aRdDxf.FileType;
             myFilters.Add(aRdDxf.FileType);
             aUnknownFilterAll += ";" + aRdDxf.FileType;
@@ -230,7 +230,7 @@ namespace De.Selmerex.NorraRia.Document
             myDxfInterpreter   = aRdDxf;
             myInterpreters.Add(aRdDxf);
             break;
-          case Dimension.D3:
+          case Dimension.Level3D:
             myOpenFilter      += "|" + aRdDxf.Name + ",3D (" + aRdDxf.FileType + ")|" + aRdDxf.FileType;
             myFilters.Add(aRdDxf.FileType);
             aUnknownFilterAll += ";" + aRdDxf.FileType;
@@ -258,9 +258,9 @@ namespace De.Selmerex.NorraRia.Document
       {
         // HPGL offers no 3D entry, and it has no D4 case either, so it is registered only for D2
         // and D23.
-        case Dimension.D3:
+        case Dimension.Level3D:
           break;
-        case Dimension.D2:
+        case Dimension.Level2D:
           myOpenFilter      += "|" + aRdHpgl.Name + " (" + aRdHpgl.FileType + ")|" + aRdHpgl.FileType;
           myFilters.Add(aRdHpgl.FileType);
           aUnknownFilterAll += ";" + aRdHpgl.FileType;
@@ -280,16 +280,16 @@ namespace De.Selmerex.NorraRia.Document
       #endregion hpgl
 
       #region svg
-      if (myParent.SoftwareVersion.Version  ==  SMC5D.Settings.SoftwareVersion.Vers.P81||
-          myParent.SoftwareVersion.Version  ==  SMC5D.Settings.SoftwareVersion.Vers.P83)
+      if (myParent.SoftwareVersion.Version  ==  global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.P81||
+          myParent.SoftwareVersion.Version  ==  global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.P83)
       {
         aTypeSettings.SVGProperties.Tools   = aToolList;
         SVG.SVGReader      aRdSVG           = new SVG.SVGReader(aTypeSettings.SVGProperties, myParent.Document.Settings.SMC5dSettings.LayoutSettings, aTempFile);        
         switch (aDimension)
         {
-          case Dimension.D3:
+          case Dimension.Level3D:
             break;
-          case Dimension.D2:
+          case Dimension.Level2D:
             myOpenFilter      += "|" + aRdSVG.Name + " (" + aRdSVG.FileType + ")|" + aRdSVG.FileType;
             myFilters.Add(aRdSVG.FileType);
             aUnknownFilterAll += ";" + aRdSVG.FileType;
@@ -312,15 +312,15 @@ namespace De.Selmerex.NorraRia.Document
       #endregion svg
 
       #region aieps
-      if (myParent.SoftwareVersion.Version  == SMC5D.Settings.SoftwareVersion.Vers.P81||
-          myParent.SoftwareVersion.Version  == SMC5D.Settings.SoftwareVersion.Vers.P83)
+      if (myParent.SoftwareVersion.Version  == global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.P81||
+          myParent.SoftwareVersion.Version  == global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.P83)
       {
         AIEPS.AIEPSReader     aRdAIEPS         = new AIEPS.AIEPSReader(aTypeSettings.AIProperties, myParent.Document.Settings.SMC5dSettings.LayoutSettings, aTempFile);
         switch (aDimension)
         {
-          case Dimension.D3:
+          case Dimension.Level3D:
             break;
-          case Dimension.D2:
+          case Dimension.Level2D:
             myOpenFilter      += "|" + aRdAIEPS.Name + " (" + aRdAIEPS.FileType + ")|" + aRdAIEPS.FileType;
             myFilters.Add(aRdAIEPS.FileType);
             aUnknownFilterAll += ";" + aRdAIEPS.FileType;
@@ -442,7 +442,7 @@ namespace De.Selmerex.NorraRia.Document
       // reader was found this time.
       if (((myDlgReader != null) && (myDlgReader.Aborted)))
       {
-        throw new FileException(FileException.Runtime.Aborted);
+        throw new FileException(FileException.C_StatusAbort);
       }
       else
       {
@@ -456,7 +456,7 @@ namespace De.Selmerex.NorraRia.Document
           // replaces it on a match.
           if (FileType == C_UnknownType)
           {
-            throw new FileException(FileException.Runtime.UnknowFileType);
+            throw new FileException(FileException.C_StatusUnknown);
           }
         }
       }
@@ -515,7 +515,7 @@ namespace De.Selmerex.NorraRia.Document
         }
         catch  
         {
-          myFileException = new FileException(FileException.Runtime.WrongNumberFormat, ((I_FileReader)aObject).Message);
+          myFileException = new FileException(FileException.C_StatusError, ((I_FileReader)aObject).Message);
           return null; 
         }
       }
@@ -558,7 +558,7 @@ namespace De.Selmerex.NorraRia.Document
       }
       catch (Exception aE)
       {
-        myFileException = new FileException(FileException.Runtime.WrongNumberFormat, myI_InterprObject.Message+aE.Message);
+        myFileException = new FileException(FileException.C_StatusError, myI_InterprObject.Message+aE.Message);
       }
     }
     public bool IsGrf458File()

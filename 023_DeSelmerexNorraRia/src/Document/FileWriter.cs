@@ -49,13 +49,13 @@ namespace De.Selmerex.NorraRia.Document
       // apart by that code.
       if (myDlgWriter.Aborted)
       {
-        throw new FileException(FileException.Runtime.WrongNumberFormat);
+        throw new FileException(FileException.C_StatusError);
       }
       else
       {
         if (aWrGrf4.Saved==false)
         {
-          throw new FileException(FileException.Runtime.WrongNumberFormat, aWrGrf4.Message);
+          throw new FileException(FileException.C_StatusError, aWrGrf4.Message);
         }
       }
       return true;
@@ -98,13 +98,13 @@ namespace De.Selmerex.NorraRia.Document
       myDlgWriter.ShowDialog((IWin32Window)aParent);
       if (myDlgWriter.Aborted)
       {
-        throw new FileException(FileException.Runtime.WrongNumberFormat);
+        throw new FileException(FileException.C_StatusError);
       }
       else
       {
         if (aWrObject.Saved==false)
         {
-          throw new FileException(FileException.Runtime.WrongNumberFormat, aWrObject.Message);
+          throw new FileException(FileException.C_StatusError, aWrObject.Message);
         }
       }
       return true;

@@ -7,10 +7,8 @@ using System.Globalization;
 using System.Drawing;
 using De.Selmerex.Utility.Formulary;
 using De.Selmerex.NorraRia.Document;
-using De.Selmerex.Math;
 using De.Selmerex.Utility;
 using De.Selmerex.Utility.CNC;
-using De.Selmerex.Logger;
 using De.Selmerex.Editor.Selector;
 
 using De.Selmerex.Editor.Settings;
@@ -389,9 +387,9 @@ namespace De.Selmerex.NorraRia.Document
       if (mySettings.SMC5dSettings.MonitoringMinType == 1 && mySettings.HeightSensor.Calibrated == true)
       {
         myParent.Document.Connector.SetSecureZ(myParent.Document.CncEditor.Edit.Positions.GetZero().ToolLength + (double)mySettings.SMC5dSettings.HeightCorrection);
-        myParent.Document.Settings.SMC.AxisA.Monitoring.MinPos = myParent.Document.CncEditor.Edit.Positions.GetZero().ToolLength + mySettings.SMC5dSettings.HeightCorrection;
-        myParent.Document.Settings.SMC.AxisB.Monitoring.MinPos = myParent.Document.CncEditor.Edit.Positions.GetZero().ToolLength + mySettings.SMC5dSettings.HeightCorrection;
-        myParent.Document.Settings.SMC.AxisC.Monitoring.MinPos = myParent.Document.CncEditor.Edit.Positions.GetZero().ToolLength + mySettings.SMC5dSettings.HeightCorrection;
+        myParent.Document.Settings.SMC.AxisA.Monitoring.MinPos = myParent.Document.CncEditor.Edit.Positions.GetZero().ToolLength + (double)mySettings.SMC5dSettings.HeightCorrection;
+        myParent.Document.Settings.SMC.AxisB.Monitoring.MinPos = myParent.Document.CncEditor.Edit.Positions.GetZero().ToolLength + (double)mySettings.SMC5dSettings.HeightCorrection;
+        myParent.Document.Settings.SMC.AxisC.Monitoring.MinPos = myParent.Document.CncEditor.Edit.Positions.GetZero().ToolLength + (double)mySettings.SMC5dSettings.HeightCorrection;
       }
     }
 
@@ -687,7 +685,7 @@ namespace De.Selmerex.NorraRia.Document
       }
       if (myFileType == "*.nc;*.ncp" && aFileReader != null)
       {
-        foreach (var myToolNumber in mySettings.FileType.DinProperties.TxxListWithD)
+        foreach (byte myToolNumber in mySettings.FileType.DinProperties.TxxListWithD)
         {
           myVectorToolList.List[myToolNumber].Diameter = aFileReader.Vectors.Tools.List[myToolNumber].Diameter;
         }
@@ -766,7 +764,7 @@ namespace De.Selmerex.NorraRia.Document
       De.Selmerex.NorraRia.Settings.LastFileInfo aInfo = mySettings.LastFile[aNumber];
       if (File.Exists(aInfo.FullPath) == true)
       {
-        if(myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Premium || myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Light)
+        if(myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Premium || myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Lite)
         {
           if(aInfo.FileType == "*.dxf")
           { 
@@ -909,7 +907,7 @@ namespace De.Selmerex.NorraRia.Document
     /// </summary>
     public void Save(String aFullPath)
     {
-      if(myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Premium || myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Light)
+      if(myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Premium || myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Lite)
       {
         myParent.ShowLicensingMessage();
         return;
@@ -943,7 +941,7 @@ namespace De.Selmerex.NorraRia.Document
     }
     public void SaveAs()
     {
-      if(myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Premium || myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Light)
+      if(myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Premium || myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Lite)
       {
         myParent.ShowLicensingMessage();
         return;
@@ -1049,7 +1047,7 @@ namespace De.Selmerex.NorraRia.Document
     {
       if (CncEditor.GetDrills() != null)
       {
-        CncEditor.SetDrills(new PolygonList(Dimension.XY));
+        CncEditor.SetDrills(new PolygonList(Dimension.Level2D));
         PointF3D myPoint = new PointF3D((double)myCoordinateAdmin.GetAbsolutX(), (double)myCoordinateAdmin.GetAbsolutY(), (double)myCoordinateAdmin.GetAbsolutZ());
         CncEditor.Init(myPoint);
         CncEditor.View.Draw(Editor.View.Drawing.All);

@@ -17,7 +17,7 @@ namespace De.Selmerex.NorraRia.Macro
 
         private Axis myAxisMove = null;
 
-        private SMCStatus mySMCStatus = SMCStatus.Undefined;
+        private SMCStatus mySMCStatus = SMCStatus.None;
 
         /// <summary>
         /// Konstruktor
@@ -34,11 +34,11 @@ namespace De.Selmerex.NorraRia.Macro
         /// </summary>
         public void MeasureToolZ()
         {
-            if (Status == SMCStatus.Undefined)
+            if (Status == SMCStatus.None)
             {
                 // Status is set before the move starts so a second call during the move is already
                 // rejected.
-                Status = SMCStatus.ExecuteCommand;
+                Status = SMCStatus.Run;
                 myAxisMove = new Axis(myParent.Document.Connector);
                 myAxisMove.RunMeasureToolZDepth(myParent.Document.Settings.SMC.AutoToolChangeSettings.MinZ);
                 // Registers this object with the job monitor, which then polls Check until the
@@ -53,9 +53,9 @@ namespace De.Selmerex.NorraRia.Macro
         /// </summary>
         public void MoveYToSwitch(int aInput, bool aDirection, bool aInvert, float aSpeed)
         {
-            if (Status == SMCStatus.Undefined)
+            if (Status == SMCStatus.None)
             {
-                Status = SMCStatus.ExecuteCommand;
+                Status = SMCStatus.Run;
                 myAxisMove = new Axis(myParent.Document.Connector);
                 myAxisMove.Run(MoveAxis.Y, aDirection, InputConverter.GetInput(aInput), aInvert, aSpeed);
                 myParent.Document.RunTime.Set(this);
@@ -63,9 +63,9 @@ namespace De.Selmerex.NorraRia.Macro
         }
         public void MoveXToSwitch(int aInput, bool aDirection, bool aInvert, float aSpeed)
         {
-            if (Status == SMCStatus.Undefined)
+            if (Status == SMCStatus.None)
             {
-                Status = SMCStatus.ExecuteCommand;
+                Status = SMCStatus.Run;
                 myAxisMove = new Axis(myParent.Document.Connector);
                 myAxisMove.Run(MoveAxis.X, aDirection, InputConverter.GetInput(aInput), aInvert, aSpeed);
                 myParent.Document.RunTime.Set(this);
@@ -73,9 +73,9 @@ namespace De.Selmerex.NorraRia.Macro
         }
         public void MoveZToSwitch(int aInput, bool aDirection, bool aInvert, float aSpeed)
         {
-            if (Status == SMCStatus.Undefined)
+            if (Status == SMCStatus.None)
             {
-                Status = SMCStatus.ExecuteCommand;
+                Status = SMCStatus.Run;
                 myAxisMove = new Axis(myParent.Document.Connector);
                 myAxisMove.Run(MoveAxis.Z, aDirection, InputConverter.GetInput(aInput), aInvert, aSpeed);
                 myParent.Document.RunTime.Set(this);
@@ -84,9 +84,9 @@ namespace De.Selmerex.NorraRia.Macro
 
         public void MeasureToolA()
         {
-            if (Status == SMCStatus.Undefined)
+            if (Status == SMCStatus.None)
             {
-                Status = SMCStatus.ExecuteCommand;
+                Status = SMCStatus.Run;
                 myAxisMove = new Axis(myParent.Document.Connector);
                 myAxisMove.RunMeasureToolADepth();
                 myParent.Document.RunTime.Set(this);
@@ -94,9 +94,9 @@ namespace De.Selmerex.NorraRia.Macro
         }
         public void MeasureToolB()
         {
-            if (Status == SMCStatus.Undefined)
+            if (Status == SMCStatus.None)
             {
-                Status = SMCStatus.ExecuteCommand;
+                Status = SMCStatus.Run;
                 myAxisMove = new Axis(myParent.Document.Connector);
                 myAxisMove.RunMeasureToolBDepth();
                 myParent.Document.RunTime.Set(this);
@@ -148,7 +148,7 @@ namespace De.Selmerex.NorraRia.Macro
         /// </summary>
         public void Check()
         {
-            if (myAxisMove != null && myAxisMove.Status != SMCStatus.ExecuteCommand)
+            if (myAxisMove != null && myAxisMove.Status != SMCStatus.Run)
             {
                 Status = myAxisMove.Status;
                 myParent.Document.CoordinateAdmin.UpdateCoordinates();

@@ -1,7 +1,6 @@
 using norraRia.iPlugin;
 using De.Selmerex.NorraRia.Creator.Edit;
 using De.Selmerex.NorraRia.Creator.Move;
-using De.Selmerex.NorraRia.Dialog.Base;
 using De.Selmerex.NorraRia.Dialog.Info;
 using De.Selmerex.NorraRia.Dialog.Macro;
 using De.Selmerex.NorraRia.Dialog.Move;
@@ -67,7 +66,7 @@ namespace De.Selmerex.NorraRia.Macro
 
             // The shared status reports Busy for as long as the macro object exists, while the
             // local status starts at Ready so that the guarded methods can run.
-            myParent.Document.MacroData.SMCStatus = SMCStatus.Busy;
+            myParent.Document.MacroData.SMCStatus = SMCStatus.Run;
 
             DataChannel = new DataChannelMacro(myParent);
         }
@@ -89,7 +88,7 @@ namespace De.Selmerex.NorraRia.Macro
                 myParent.Macro = myName;
             }));
 
-            myParent.Document.MacroData.SMCStatus = SMCStatus.Busy;
+            myParent.Document.MacroData.SMCStatus = SMCStatus.Run;
 
             DataChannel = new DataChannelMacro(myParent);
         }
@@ -109,7 +108,7 @@ namespace De.Selmerex.NorraRia.Macro
         {
             myStatus = aStatus;
             myParent.Document.MacroData.SMCStatus = aStatus;
-            if (myStatus != SMCStatus.Busy && myStatus != SMCStatus.Ready)
+            if (myStatus != SMCStatus.Run && myStatus != SMCStatus.Ready)
             {
                 // Abort sets the status to Error, so this state stays until the Macro object is
                 // replaced.
@@ -266,13 +265,13 @@ namespace De.Selmerex.NorraRia.Macro
                 TimeSpan theSpan;
                 // Marks the status Busy for the wait. If something else changes the status during
                 // the wait, the loop returns at once and leaves that status as it is.
-                SetStatus(SMCStatus.Busy, "");
+                SetStatus(SMCStatus.Run, "");
                 // The loop spins without sleeping until aWait milliseconds have passed. A value of
                 // 0 or less ends it after one pass.
                 do
                 {
                     theSpan = DateTime.Now - theStart;
-                    if (Status != SMCStatus.Busy)
+                    if (Status != SMCStatus.Run)
                     {
                         return;
                     }
@@ -714,7 +713,7 @@ namespace De.Selmerex.NorraRia.Macro
                 {
                     System.Threading.Thread.Sleep(ThreadSleep);
                 }
-                while (theKeyReference.Status == SMCStatus.Busy);
+                while (theKeyReference.Status == SMCStatus.Run);
 
                 // Waits a short extra time after the run before the result is applied.
                 WaitAfterRef();
@@ -745,7 +744,7 @@ namespace De.Selmerex.NorraRia.Macro
                 {
                     System.Threading.Thread.Sleep(ThreadSleep);
                 }
-                while (theKeyReference.Status == SMCStatus.Busy);
+                while (theKeyReference.Status == SMCStatus.Run);
 
                 WaitAfterRef();
 
@@ -776,7 +775,7 @@ namespace De.Selmerex.NorraRia.Macro
                 {
                     System.Threading.Thread.Sleep(ThreadSleep);
                 }
-                while (theKeyReference.Status == SMCStatus.Busy);
+                while (theKeyReference.Status == SMCStatus.Run);
 
                 WaitAfterRef();
 
@@ -828,7 +827,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MoveToAdjacencyOfReferencePoint()");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MoveToAdjacencyOfReferencePoint()
@@ -869,7 +868,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theAutoToolPutOff.Status, "ToolPutOff()");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
                 if (Status == SMCStatus.Ready)
                 {
                     return true;
@@ -921,7 +920,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theAutoToolFetch.Status, "ToolFetch(" + aTxx.ToString() + ")");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
                 if (Status == SMCStatus.Ready)
                 {
                     return true;
@@ -949,9 +948,9 @@ namespace De.Selmerex.NorraRia.Macro
                 {
                     return;
                 }
-                SetStatus(SMCStatus.Busy, "AutoToolMeasure(...)");
+                SetStatus(SMCStatus.Run, "AutoToolMeasure(...)");
             }
-            while (Status == SMCStatus.Busy);
+            while (Status == SMCStatus.Run);
         }
         #endregion AutoToolMeasure(int aFirstTool, int aLastTool)
 
@@ -1064,7 +1063,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MoveHill()");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MoveHill(bool aSwitchOff)
@@ -1092,7 +1091,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MovePark(" + aX.ToString() + "," + aY.ToString() + "," + aZ.ToString() + "," + aA.ToString() + "," + aB.ToString() + ")");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MovePark(bool aX, bool aY, bool aZ, bool aA, bool aB)
@@ -1118,7 +1117,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MoveZero(" + aX.ToString() + "," + aY.ToString() + "," + aZ.ToString() + "," + aA.ToString() + "," + aB.ToString() + ")");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MoveZero(bool aX, bool aY, bool aZ, bool aA, bool aB)
@@ -1143,7 +1142,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MoveZero(" + aX.ToString() + "," + aY.ToString() + "," + aZ.ToString() + "," + aA.ToString() + "," + aB.ToString() + "," + aC.ToString() + ")");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MoveZero(bool aX, bool aY, bool aZ, bool aA, bool aB, bool aC)
@@ -1204,7 +1203,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MovePosition(" + aX.ToString() + "," + aY.ToString() + "," + aZ.ToString() + "," + aSpeedZ.ToString() + "," + aSpeedXY.ToString() + ")");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MovePosition(double aX, double aY, double aZ, double aSpeedZ, double aSpeedXY)
@@ -1231,7 +1230,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MovePosition(De.Selmerex.SMC5D.Move.StepList)");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MovePosition(StepList aStepList)
@@ -1268,7 +1267,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MovePositionDirect(" + aX.ToString() + "," + aY.ToString() + "," + aZ.ToString() + "," + aA.ToString() + "," + aSpeed.ToString() + ")");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MovePositionDirect(double aX, double aY, double aZ, double aA, double aSpeed)
@@ -1304,7 +1303,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MovePositionDirect(" + aX.ToString() + "," + aY.ToString() + "," + aZ.ToString() + "," + aB.ToString() + "," + aSpeed.ToString() + ")");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MovePositionDirectB(double aX, double aY, double aZ, double aB, double aSpeed)
@@ -1340,7 +1339,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MovePositionXY(" + aX.ToString() + "," + aY.ToString() + "," + aSpeedXY.ToString() + ")");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MovePositionXY(double aX, double aY, double aSpeedXY)
@@ -1376,7 +1375,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MovePositionX(" + aX.ToString() + "," + aSpeedX.ToString() + ")");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MovePositionX(double aX, double aSpeedX)
@@ -1412,7 +1411,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MovePositionY(" + aY.ToString() + "," + aSpeedY.ToString() + ")");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MovePositionY(double aY, double aSpeedY)
@@ -1448,7 +1447,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MovePositionZ(" + aZ.ToString() + "," + aSpeedZ.ToString() + ")");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MovePositionZ(double aZ, double aSpeedZ)
@@ -1484,7 +1483,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MovePositionA(" + aA.ToString() + "," + aSpeedA.ToString() + ")");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MovePositionA(double aA, double aSpeedA)
@@ -1520,7 +1519,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MovePositionB(" + aB.ToString() + "," + aSpeedB.ToString() + ")");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MovePositionB(double aB, double aSpeedB)
@@ -1556,7 +1555,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MovePositionC(" + aC.ToString() + "," + aSpeedC.ToString() + ")");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MovePositionC(double aC, double aSpeedC)
@@ -1592,7 +1591,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MovePositionBY(" + aB.ToString() + "," + aY.ToString() + "," + aSpeed.ToString() + ",");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MovePositionBY(double aB, double aY, double aSpeed)
@@ -1631,7 +1630,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MovePositionBX(" + aB.ToString() + "," + aX.ToString() + "," + aSpeed.ToString() + ",");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MovePositionBX(double aB, double aX, double aSpeed)
@@ -1665,7 +1664,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MoveMeasure(" + aX.ToString() + "," + aY.ToString() + "," + aA.ToString() + "," + aB.ToString() + ")");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MoveMeasure(bool aX, bool aY, bool aZ, bool aA, bool aB)
@@ -1700,7 +1699,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MoveMeasure(" + aX.ToString() + "," + aY.ToString() + "," + aA.ToString() + "," + aB.ToString() + ")");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MoveMeasure(bool aX, bool aY, bool aA, bool aB)
@@ -1736,7 +1735,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MoveMeasureZ()");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MoveMeasureZ()
@@ -1761,7 +1760,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MoveMeasureA()");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MoveMeasureA()
@@ -1786,7 +1785,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theLocation.Status, "MoveMeasureB()");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
             }
         }
         #endregion MoveMeasureB()
@@ -2714,7 +2713,7 @@ namespace De.Selmerex.NorraRia.Macro
             {
                 // The manual move dialog is shown synchronously on the UI thread. Only OK sets the
                 // status back to Ready.
-                SetStatus(SMCStatus.Busy, "ManualMoveDlg(..)");
+                SetStatus(SMCStatus.Run, "ManualMoveDlg(..)");
                 DlgManualMove theDlgManualMove = new DlgManualMove(myParent.Document.Connector,
                                                                    myParent.Document.Settings.SMC5dSettings.LayoutSettings);
 
@@ -2744,7 +2743,7 @@ namespace De.Selmerex.NorraRia.Macro
             {
                 // The status is Busy while the box is open, so other guarded calls do nothing
                 // during that time.
-                SetStatus(SMCStatus.Busy, "MessageBox(..)");
+                SetStatus(SMCStatus.Run, "MessageBox(..)");
                 myParent.ShowOK(aText, MessageBoxIcon.None);
                 SetStatus(SMCStatus.Ready, "MessageBox(..)");
             }
@@ -2761,7 +2760,7 @@ namespace De.Selmerex.NorraRia.Macro
         {
             if (Status == SMCStatus.Ready)
             {
-                SetStatus(SMCStatus.Busy, "MessageBoxYesNo(..)");
+                SetStatus(SMCStatus.Run, "MessageBoxYesNo(..)");
                 bool theYesNo = myParent.ShowYesNo(aText, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, false);
                 SetStatus(SMCStatus.Ready, "MessageBoxYesNo(..)");
                 return theYesNo;
@@ -2780,7 +2779,7 @@ namespace De.Selmerex.NorraRia.Macro
         {
             if (Status == SMCStatus.Ready)
             {
-                SetStatus(SMCStatus.Busy, "MessageBox3Buttons(..)");
+                SetStatus(SMCStatus.Run, "MessageBox3Buttons(..)");
                 // Button 3 is the default. The results are mapped as Yes to 0, No to 1 and Cancel
                 // to 2. Any other result, or a status that is not Ready, gives -1.
                 DialogResult theResult = myParent.Show3Buttons(aText, aTextButton1, aTextButton2, aTextButton3, 9999, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
@@ -2808,7 +2807,7 @@ namespace De.Selmerex.NorraRia.Macro
         {
             if (Status == SMCStatus.Ready)
             {
-                SetStatus(SMCStatus.Busy, "InputWait(..)");
+                SetStatus(SMCStatus.Run, "InputWait(..)");
                 XtraFormInputWait theXtraFormInputWait = new XtraFormInputWait(myParent);
                 theXtraFormInputWait.SetFormTitle(aTitle);
                 theXtraFormInputWait.SetFormText(aText);
@@ -2836,7 +2835,7 @@ namespace De.Selmerex.NorraRia.Macro
         {
             if (Status == SMCStatus.Ready)
             {
-                SetStatus(SMCStatus.Busy, "InputWait(..)");
+                SetStatus(SMCStatus.Run, "InputWait(..)");
                 XtraFormInputWait theXtraFormInputWait = new XtraFormInputWait(myParent);
                 theXtraFormInputWait.SetFormTitle(aTitle);
                 theXtraFormInputWait.SetFormText(aText);
@@ -2863,7 +2862,7 @@ namespace De.Selmerex.NorraRia.Macro
         {
             if (Status == SMCStatus.Ready)
             {
-                SetStatus(SMCStatus.Busy, "InputBox(..)");
+                SetStatus(SMCStatus.Run, "InputBox(..)");
                 DialogResult theRes = DialogResult.No;
 
                 XtraFormInputPosition theXtraFormInputPosition = new XtraFormInputPosition();
@@ -2897,7 +2896,7 @@ namespace De.Selmerex.NorraRia.Macro
         {
             if (Status == SMCStatus.Ready)
             {
-                SetStatus(SMCStatus.Busy, "InputBoxXY(..)");
+                SetStatus(SMCStatus.Run, "InputBoxXY(..)");
                 DialogResult theRes = DialogResult.No;
 
                 XtraFormInputXY theXtraFormInputXY = new XtraFormInputXY();
@@ -2961,7 +2960,7 @@ namespace De.Selmerex.NorraRia.Macro
         {
             if (Status == SMCStatus.Ready)
             {
-                SetStatus(SMCStatus.Busy, "DlgAutoToolChangerInfo(..)");
+                SetStatus(SMCStatus.Run, "DlgAutoToolChangerInfo(..)");
                 myParent.Invoke(new MethodInvoker(delegate()
                 {
                     using (DlgAutoToolChangerInfo theDlgAutoToolChangerInfo = new DlgAutoToolChangerInfo(myParent))
@@ -3000,7 +2999,7 @@ namespace De.Selmerex.NorraRia.Macro
             Polygon thePoly = new Polygon();
             thePoly.T = myParent.Document.Settings.MacroPartNumbering.Tool;
             // Only 2D drawings are accepted; other dimensions throw before the font is loaded.
-            if (myParent.Document.CncEditor.GetVectors().GetDimension() != Dimension._2D)
+            if (myParent.Document.CncEditor.GetVectors().GetDimension() != Dimension.Level2D)
             {
                 throw new Exception("Error: This function is only for 2d files!");
             }
@@ -3143,7 +3142,7 @@ namespace De.Selmerex.NorraRia.Macro
                     // even after SetStatus has aborted.
                     myStatus = theAxisSimply.Status;
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
                 // The displayed coordinates are refreshed after the move, because the move changes
                 // the machine position.
                 myParent.Document.CoordinateAdmin.UpdateCoordinates();
@@ -3163,7 +3162,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theAxisMove.Status, "MeasureToolZ()");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
                 myParent.Document.CoordinateAdmin.UpdateCoordinates();
             }
         }
@@ -3184,7 +3183,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theAxisMove.Status, "MoveYToSwitch()");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
                 myParent.Document.CoordinateAdmin.UpdateCoordinates();
             }
         }
@@ -3216,7 +3215,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theAxisMove.Status, "MoveXToSwitch()");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
                 myParent.Document.CoordinateAdmin.UpdateCoordinates();
             }
         }
@@ -3247,7 +3246,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theAxisMove.Status, "MoveZToSwitch()");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
                 myParent.Document.CoordinateAdmin.UpdateCoordinates();
             }
         }
@@ -3275,7 +3274,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theAxisMove.Status, "MeasureToolA()");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
                 myParent.Document.CoordinateAdmin.UpdateCoordinates();
             }
         }
@@ -3293,7 +3292,7 @@ namespace De.Selmerex.NorraRia.Macro
                     System.Threading.Thread.Sleep(ThreadSleep);
                     SetStatus(theAxisMove.Status, "MeasureToolB()");
                 }
-                while (Status == SMCStatus.Busy);
+                while (Status == SMCStatus.Run);
                 myParent.Document.CoordinateAdmin.UpdateCoordinates();
             }
         }
@@ -3332,7 +3331,7 @@ namespace De.Selmerex.NorraRia.Macro
                         System.Threading.Thread.Sleep(ThreadSleep);
                         SetStatus(theLocation.Status, "SetSwivelArmDown");
                     }
-                    while (Status == SMCStatus.Busy);
+                    while (Status == SMCStatus.Run);
                     // After the move, the wait dialog appears only if the arm is not yet reported
                     // down. Without confirmed success, the macro fails.
                     DlgWaitForSwivelArm theDlgWaitForOpenAutotoolHood = new DlgWaitForSwivelArm(myParent, true);
@@ -3361,7 +3360,7 @@ namespace De.Selmerex.NorraRia.Macro
                         System.Threading.Thread.Sleep(ThreadSleep);
                         SetStatus(theLocation.Status, "MeasureZ()");
                     }
-                    while (Status == SMCStatus.Busy);
+                    while (Status == SMCStatus.Run);
                     // When raising, any final status other than Ready returns false.
                     if (Status != SMCStatus.Ready)
                     {
@@ -3558,7 +3557,7 @@ namespace De.Selmerex.NorraRia.Macro
             {
                 System.Threading.Thread.Sleep(ThreadSleep);
             }
-            while (eMRecognitionResult == null || Connector.Status == SMCStatus.Busy);
+            while (eMRecognitionResult == null || Connector.Status == SMCStatus.Run);
         }
         #endregion void ExecuteRecognition(bool aStartFromCurrentPosition)
 

@@ -60,10 +60,10 @@ namespace De.Selmerex.NorraRia.Settings
 		}
 
 		/// <summary>
-		/// The output switched during measuring. It defaults to the LED, and OutputOnOff gives the
+		/// The output switched during measuring. It defaults to no pin (Default), and OutputOnOff gives the
 		/// state.
 		/// </summary>
-		private Output myOutput = Output.LED;
+		private Output myOutput = Output.Default;
 		public Output Output
 		{
 			get {return myOutput;}

@@ -64,13 +64,13 @@ namespace De.Selmerex.NorraRia.SimpleMacro
             {
                 InitTimer();
                 StartTimer(C_Interval);
-                SMCStatus =  SMCStatus.Running;
+                SMCStatus =  SMCStatus.Run;
                 myParent.Logger.Info("Simple macro run...");
                 
                 return true;
             }
 
-            SMCStatus =  SMCStatus.Finished;
+            SMCStatus =  SMCStatus.Ready;
             
             return false;
         }
@@ -111,7 +111,7 @@ namespace De.Selmerex.NorraRia.SimpleMacro
                 myParent.Logger.Info("Simple macro will be cancelled...");
             }
 
-            SMCStatus =  SMCStatus.Aborted;
+            SMCStatus =  SMCStatus.Abort;
         }
 
         public bool Start(NorraRiaApp aParent, List<SimpleCommand> aSimpleCommands)
@@ -183,7 +183,7 @@ namespace De.Selmerex.NorraRia.SimpleMacro
             {
                 // Reading SMCStatus may itself do work: SimpleInput polls the controller's inputs
                 // on every read.
-                if (((I_SimpleMacroExecute)(mySimpleMacroObj)).SMCStatus == SMCStatus.Finished)
+                if (((I_SimpleMacroExecute)(mySimpleMacroObj)).SMCStatus == SMCStatus.Ready)
                 {
                     // Next Command
                     myIndex++;
@@ -201,7 +201,7 @@ namespace De.Selmerex.NorraRia.SimpleMacro
                         // Finished
                         StopTimer();
                         myParent.Logger.Info("Simple macro finished");
-                        SMCStatus = SMCStatus.Finished;
+                        SMCStatus = SMCStatus.Ready;
                     }
 
                     // Every return path must clear the flag, otherwise all later ticks skip and
@@ -212,8 +212,8 @@ namespace De.Selmerex.NorraRia.SimpleMacro
 
                 // Any status other than Running or Finished ends the whole macro and passes that
                 // status up.
-                if (((I_SimpleMacroExecute)(mySimpleMacroObj)).SMCStatus != SMCStatus.Running&&
-                    ((I_SimpleMacroExecute)(mySimpleMacroObj)).SMCStatus != SMCStatus.Finished)
+                if (((I_SimpleMacroExecute)(mySimpleMacroObj)).SMCStatus != SMCStatus.Run&&
+                    ((I_SimpleMacroExecute)(mySimpleMacroObj)).SMCStatus != SMCStatus.Ready)
                 {
                     // Aborted
                     myParent.Logger.Info("Simple macro canceled: "+((I_SimpleMacroExecute)(mySimpleMacroObj)).SMCStatus.ToString());
@@ -224,13 +224,13 @@ namespace De.Selmerex.NorraRia.SimpleMacro
                     return;
                 }
 
-                if (((I_SimpleMacroExecute)(mySimpleMacroObj)).SMCStatus == SMCStatus.Running)
+                if (((I_SimpleMacroExecute)(mySimpleMacroObj)).SMCStatus == SMCStatus.Run)
                 {
                     // The operator's button press is only applied here, on the next tick, which
                     // finishes the button command.
                     if ((mySimpleMacroObj is SimpleButton) && (myButtonPressed))
                     {
-                        ((SimpleButton)(mySimpleMacroObj)).SMCStatus = SMCStatus.Finished;
+                        ((SimpleButton)(mySimpleMacroObj)).SMCStatus = SMCStatus.Ready;
                         myUseButton = false;
                         myButtonText = "";
                         myButtonPressed = false;

@@ -6,6 +6,10 @@ namespace De.Selmerex.SMC5D.Basics
     public enum AxisNumber
     {
         /// <summary>
+        /// keine Achse
+        /// </summary>
+        None = 0,
+        /// <summary>
         /// Achse x
         /// </summary>
         X = 1,

@@ -86,6 +86,10 @@ namespace De.Selmerex.SMC5D.Basics
         /// Emergency Stop
         /// </summary>
         EmergencyStop = 1022,
+        /// <summary>
+        /// Stops that end a job with their own message (stepcontrol_1023 to 1026)
+        /// </summary>
+        StatusWobbleError = 1023, StatusAllowMeasuringOutside = 1024, StatusNoMovementCommandReceived = 1025, StatusMachAlarm = 1026,
 
         /// <summary>
         /// restricted area filter except (XYRestrictedAreaStatus)

@@ -126,6 +126,19 @@ namespace De.Selmerex.SMC5D.Core
         public ushort DA6;
         public ushort DA7;
         public ushort DA8;
+        /// <summary>
+        /// Working time in seconds since the last inspection (reset by RESET_INSPECTION_TIME).
+        /// </summary>
+        public int InspectionTime;
+        /// <summary>
+        /// Network, module and firmware data that the system info shows.
+        /// </summary>
+        public byte PWMModules;
+        public uint IP_ADDR;
+        public uint GATEWAY_ADDR;
+        public uint Mask_ADDR;
+        public byte Firmware_IO_0, Firmware_IO_1, Firmware_IO_2, Firmware_IO_3, Firmware_IO_4, Firmware_IO_5;
+        public byte Firmware_PWM_0, Firmware_PWM_1, Firmware_PWM_2, Firmware_PWM_3;
     }
 
     /// <summary>

@@ -111,6 +111,11 @@ namespace De.Selmerex.SMC5D.Move
 		#endregion
 
 		/// <summary>
+		/// Laser state as the switches panel last read it from the laser pin.
+		/// </summary>
+		public bool LaserOn { get; set; }
+
+		/// <summary>
 		/// Liegt eine Schrägbewegung aktiv vor
 		/// </summary>
 		public bool Slantwise {

@@ -1142,6 +1142,16 @@ namespace De.Selmerex.SMC5D.Settings
             get { return mySpindleOn; }
             set { mySpindleOn = value; }
         }
+
+        /// <summary>
+        /// Spindle speed level last set in the spindle dialog.
+        /// </summary>
+        public byte SpindleSpeed { get; set; }
+
+        /// <summary>
+        /// Highest PWM value of the spindle output; the dialog's levels are scaled to it.
+        /// </summary>
+        public byte MAXSpindleSpeedOutput { get; set; } = 226;
 		
         /// <summary>
         /// Pumpenausgabe.

@@ -20,6 +20,7 @@ namespace ActiproSoftware.Text
     public static class TextChangeTypes
     {
         public static readonly ITextChangeType AutoComplete = new ChangeType("AutoComplete");
+        public static readonly ITextChangeType Custom = new ChangeType("Custom");
 
         private class ChangeType : ITextChangeType
         {
@@ -49,8 +50,22 @@ namespace ActiproSoftware.Text
         public int DisplayCharacter { get { return Character + 1; } }
     }
 
+    public interface ITextChange
+    {
+        ITextChangeType Type { get; }
+    }
+
     public class TextSnapshotChangedEventArgs : EventArgs
     {
+        public TextSnapshotChangedEventArgs(ITextChangeType type) { TextChange = new Change { Type = type }; }
+
+        /// <summary>The change that made the new snapshot, with the type its caller gave.</summary>
+        public ITextChange TextChange { get; }
+
+        private class Change : ITextChange
+        {
+            public ITextChangeType Type { get; set; }
+        }
     }
 
     public interface ITextSnapshot
@@ -222,22 +237,22 @@ namespace ActiproSoftware.Text
         public IParseData ParseData { get; set; }
         public bool IsReadOnly { get; set; }
 
-        internal void Replace(string text)
+        internal void Replace(string text, ITextChangeType type = null)
         {
             CurrentSnapshot = new TextSnapshot(text);
-            TextChanged?.Invoke(this, new TextSnapshotChangedEventArgs());
+            TextChanged?.Invoke(this, new TextSnapshotChangedEventArgs(type ?? TextChangeTypes.Custom));
         }
 
-        private void change(string text)
+        private void change(string text, ITextChangeType type = null)
         {
             UndoHistory.Record(CurrentSnapshot.Text);
-            Replace(text);
+            Replace(text, type);
         }
 
         public void SetText(string text) { change(text); }
-        public void AppendText(ITextChangeType type, string text) { change(CurrentSnapshot.Text + text); }
-        public void InsertText(ITextChangeType type, int offset, string text) { change(CurrentSnapshot.Text.Insert(offset, text)); }
-        public void DeleteText(ITextChangeType type, int offset, int length) { change(CurrentSnapshot.Text.Remove(offset, length)); }
+        public void AppendText(ITextChangeType type, string text) { change(CurrentSnapshot.Text + text, type); }
+        public void InsertText(ITextChangeType type, int offset, string text) { change(CurrentSnapshot.Text.Insert(offset, text), type); }
+        public void DeleteText(ITextChangeType type, int offset, int length) { change(CurrentSnapshot.Text.Remove(offset, length), type); }
         public void LoadFile(string path, Encoding encoding) { change(File.ReadAllText(path, encoding)); }
 
         public void SaveFile(string path, Encoding encoding, LineTerminator terminator)

@@ -19,7 +19,7 @@ namespace De.Selmerex.NorraRia.Creator.Edit
             {
                 // A selection that isn't made of drills is refused with a message; an empty
                 // selection still goes on to the confirm prompt.
-                if (myParent.Document.CncEditor.Edit.SelectorRectPreparer.SelectedVectorList.List.Count > 0 && myParent.Document.CncEditor.Edit.SelectorRectPreparer.SelectedVectorList.GetDimension() != Dimension.Drill)
+                if (myParent.Document.CncEditor.Edit.SelectorRectPreparer.SelectedVectorList.List.Count > 0 && myParent.Document.CncEditor.Edit.SelectorRectPreparer.SelectedVectorList.GetDimension() != Dimension.Level2D)
                 {
                     myParent.ShowOK("norraRia_72", 72, MessageBoxIcon.Asterisk);
                 }
@@ -40,7 +40,7 @@ namespace De.Selmerex.NorraRia.Creator.Edit
 		{	
 			if (myParent.Document.CncEditor.Edit.SelectorRectPreparer.Enabled) 
 			{			
-				if (myParent.Document.CncEditor.Edit.SelectorRectPreparer.SelectedVectorList.List.Count > 0 && myParent.Document.CncEditor.Edit.SelectorRectPreparer.SelectedVectorList.GetDimension() != Dimension.Drill)
+				if (myParent.Document.CncEditor.Edit.SelectorRectPreparer.SelectedVectorList.List.Count > 0 && myParent.Document.CncEditor.Edit.SelectorRectPreparer.SelectedVectorList.GetDimension() != Dimension.Level2D)
 				{
 					myParent.ShowOK("norraRia_72", 72, MessageBoxIcon.Asterisk);
 				}

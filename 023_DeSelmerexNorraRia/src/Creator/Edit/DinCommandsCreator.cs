@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using De.Selmerex.NorraRia.Dialog.Extensions;
+using De.Selmerex.NorraRia.Dialog.Macro;
+using De.Selmerex.NorraRia.Dialog.TxTEditor;
 
 namespace De.Selmerex.NorraRia.Creator.Edit
 {

@@ -104,7 +104,7 @@ namespace De.Selmerex.NorraRia.Creator.Edit
 		#region Create
 		public void Create(Dialog.Edit.UserControlDrawCopy aUserControlDrawCopy)
 		{
-			Settings.CopySettings copySettings = myDocument.Settings.Copy;
+			De.Selmerex.NorraRia.Settings.CopySettings copySettings = myDocument.Settings.Copy;
 			if (aUserControlDrawCopy.Group.SelectedIndex == 2)
 				myDocument.CncEditor.Edit.Copier.CopyAll(new PointF((float)copySettings.DistanceX, (float)copySettings.DistanceY), copySettings.Number, false, Get(), myDocument.Settings.Copy.CopyM995Command, myDocument.Settings.Copy.FromZero);
 			if (aUserControlDrawCopy.Group.SelectedIndex == 0)
@@ -289,6 +289,16 @@ namespace De.Selmerex.NorraRia.Creator.Edit
 		}
 
 		public void UpdateFromDlgProperty(Dialog.Edit.UserControlDrawProperties aDlgProperty)
+		{
+			myCncEditor.Settings.Property.ChangeDirection = aDlgProperty.ChangeDirection;
+		}
+
+		public void UpdateToDlgProperty(Dialog.Edit.DlgProperty aDlgProperty)
+		{
+			aDlgProperty.ChangeDirection = myCncEditor.Settings.Property.ChangeDirection;
+		}
+
+		public void UpdateFromDlgProperty(Dialog.Edit.DlgProperty aDlgProperty)
 		{
 			myCncEditor.Settings.Property.ChangeDirection = aDlgProperty.ChangeDirection;
 		}

@@ -77,7 +77,7 @@ namespace De.Selmerex.NorraRia.Creator.Edit
 		private NorraRiaApp myParent;
 		private NestingControl myNestingControl;
 		private bool myCanceled;
-        private De.Selmerex.SMC5D.Basics.SMCStatus mySMCStatus = De.Selmerex.SMC5D.Basics.SMCStatus.Aborted;
+        private De.Selmerex.SMC5D.Basics.SMCStatus mySMCStatus = De.Selmerex.SMC5D.Basics.SMCStatus.Abort;
 
 		#endregion
 
@@ -146,7 +146,7 @@ namespace De.Selmerex.NorraRia.Creator.Edit
 			else
 				myNestingControl.Run(true);
 
-			mySMCStatus = De.Selmerex.SMC5D.Basics.SMCStatus.NonOperation;
+			mySMCStatus = De.Selmerex.SMC5D.Basics.SMCStatus.Run;
 			// Registers this object as the running job so the runtime can call Abort; Status is
 			// set to NonOperation first so it reads as busy.
 			myParent.Document.RunTime.Set(this);
@@ -192,7 +192,7 @@ namespace De.Selmerex.NorraRia.Creator.Edit
 
 				// Status is set before Run(false) is posted, so the runtime no longer reports
 				// nesting while the control resets.
-				mySMCStatus = De.Selmerex.SMC5D.Basics.SMCStatus.Aborted;
+				mySMCStatus = De.Selmerex.SMC5D.Basics.SMCStatus.Abort;
 
 				// Returns without fetching results or calling destroy, so the document keeps its
 				// previous contours and no undo state is saved.
@@ -207,8 +207,8 @@ namespace De.Selmerex.NorraRia.Creator.Edit
 			NestingLib.getNestingResults(out tx[0], out ty[0], out rz[0], out stat[0]);
 			NestingLib.destroy();
 
-			PolygonList PolygonListOfRadius = new PolygonList(Dimension.Radius);
-			PolygonList PolygonListOfVektor = new PolygonList(Dimension.Radius);
+			PolygonList PolygonListOfRadius = new PolygonList(Dimension.Level2D);
+			PolygonList PolygonListOfVektor = new PolygonList(Dimension.Level2D);
 			int cnt = 0;
 			for (int i = 0; i < myParent.Document.Settings.NestingSettings.NestingElements.Count; i++)
 			{
@@ -252,7 +252,7 @@ namespace De.Selmerex.NorraRia.Creator.Edit
             myParent.Document.CncEditor.Edit.Move.SetVectorsToMaterial(0.0, 0.0, false);
             ((Editor.View.BitmapCreator)myParent.Document.CncEditor.View).Redraw();
 
-			mySMCStatus = De.Selmerex.SMC5D.Basics.SMCStatus.Aborted;
+			mySMCStatus = De.Selmerex.SMC5D.Basics.SMCStatus.Abort;
 
 			if (myNestingControl.InvokeRequired)
 				myNestingControl.BeginInvoke(new Action<bool>(myNestingControl.Run), false);

@@ -234,7 +234,7 @@ namespace De.Selmerex.NorraRia.Creator.Edit
             while (start != -1)
             {
                 int count = GetCountForAll(start);
-                PolygonList listP = new PolygonList(Dimension.d2);
+                PolygonList listP = new PolygonList(Dimension.Level2D);
                 listP.List = CreateList(myParent.Document.CncEditor.GetVectors().List.GetRange(start, count), aToolProperty);
 
                 // Contours that are not closed within a tolerance of 3 are only counted, never

@@ -173,11 +173,11 @@ namespace De.Selmerex.NorraRia.Creator.Edit
             ToolProperty theToolProperty = new ToolProperty(myParent.Document.CncEditor.GetVectors().Tools.GetTool(theTxx.T).ToByteArray());
             if(UserControlDrawPocket.PocketInside)
             {
-                theToolProperty.RadiusPType = RadiusType.PocketInside;
+                theToolProperty.RadiusPType = RadiusType.PocketIn;
             } 
             else 
             {
-                theToolProperty.RadiusPType = RadiusType.PocketOutside;
+                theToolProperty.RadiusPType = RadiusType.PocketOut;
             }
             using (DlgProgressPocket theDlgProgressPocket = new DlgProgressPocket(myParent))
             {
@@ -262,7 +262,7 @@ namespace De.Selmerex.NorraRia.Creator.Edit
                         GeometryResult theGeonmeterResult = theGeometryCalc.Intersection(thePolygon1, thePolygon2, aDigits);
                         switch(theGeonmeterResult.Status)
                         {
-                            case GeometryResult.Intersection.First:
+                            case GeometryResult.Intersection.Contains:
                                 thePolygon2.SetUp();
                                 theNewRadiusList.Add(thePolygon2.ToByteArray());
                                 // An intersection at the first segment lifts the tool on this
@@ -270,11 +270,11 @@ namespace De.Selmerex.NorraRia.Creator.Edit
                                 // not milled.
                                 theIntersections++;
                                 break;
-                            case GeometryResult.Intersection.InBetween:
+                            case GeometryResult.Intersection.Touches:
                                 thePolygon2.SetDown();
                                 theNewRadiusList.Add(thePolygon2.ToByteArray());
                                 break;
-                            case GeometryResult.Intersection.Intersect:
+                            case GeometryResult.Intersection.Intersects:
                                 {
                                     theIntersections++;
                                     if (theGeonmeterResult.Result.Count == 2)
@@ -332,7 +332,7 @@ namespace De.Selmerex.NorraRia.Creator.Edit
                                     }        
                                 }
                                 break;
-                            case GeometryResult.Intersection.AlreadyClear:
+                            case GeometryResult.Intersection.NoIntersects:
                                 // The first kept point is added only once, so that the new list
                                 // starts at the predecessor and is not left without a starting
                                 // point.
@@ -464,13 +464,13 @@ namespace De.Selmerex.NorraRia.Creator.Edit
                     theToolProperty.RadiusPType = RadiusType.Left;
                     break;
                 case 2:
-                    theToolProperty.RadiusPType = RadiusType.RightOut;
+                    theToolProperty.RadiusPType = RadiusType.External;
                     break;
                 case 3:
-                    theToolProperty.RadiusPType = RadiusType.LeftOut;
+                    theToolProperty.RadiusPType = RadiusType.Inside;
                     break;
                 default:
-                    theToolProperty.RadiusPType = RadiusType.RadiusOff;
+                    theToolProperty.RadiusPType = RadiusType.No;
                     break;
             }
             // 0 keeps the contour's direction, 1 forces clockwise and 2 forces counterclockwise.
@@ -478,7 +478,7 @@ namespace De.Selmerex.NorraRia.Creator.Edit
             theToolProperty.Clockwise = (byte)aMillDirection;
             myParent.Document.Settings.Route.Unit = myParent.Document.Settings.Editor.Unit;
             myParent.Document.Settings.Route.Factor = myParent.Document.Settings.Editor.Factor.GetSelectedFactorXY();
-            if (theToolProperty.RadiusPType == RadiusType.RadiusOff)
+            if (theToolProperty.RadiusPType == RadiusType.No)
             {
                 myParent.Document.CncEditor.Edit.Undo.Save();
                 List<byte[]> theList = GetIn();
@@ -489,7 +489,7 @@ namespace De.Selmerex.NorraRia.Creator.Edit
             }
             else if (theToolProperty.RadiusPType != RadiusType.Right && theToolProperty.RadiusPType != RadiusType.Left)
             {
-                PolygonList theInPolygonList = new PolygonList(Dimension.Dim2D);
+                PolygonList theInPolygonList = new PolygonList(Dimension.Level2D);
                 theInPolygonList.List.AddRange(GetIn(theToolProperty.T));
                 theInPolygonList.Tools = myParent.Document.CncEditor.GetVectors().Tools;
                 theInPolygonList.ActiveTools = myParent.Document.CncEditor.GetVectors().ActiveTools;

@@ -21,7 +21,7 @@ namespace De.Selmerex.NorraRia.Creator.Edit
         public void Start()
         {
             if (myParent.Document.CncEditor.GetVectors().List.Count > 0 &&
-               myParent.Document.CncEditor.GetVectors().GetDimension() != Dimension.D2)
+               myParent.Document.CncEditor.GetVectors().GetDimension() != Dimension.Level2D)
             {
                 myParent.ShowOK("norraRia_71", 71, MessageBoxIcon.Asterisk);
             }

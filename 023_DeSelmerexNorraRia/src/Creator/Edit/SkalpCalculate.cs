@@ -1,3 +1,4 @@
+using De.Selmerex.NorraRia.Dialog.Edit;
 using System.Collections.Generic;
 using De.Selmerex.NorraRia.Dialog.Info;
 using De.Selmerex.Skalp;
@@ -26,7 +27,7 @@ namespace De.Selmerex.NorraRia.Creator.Edit
             // The correction only runs for non-empty 2D vector data from a "*.plt" file. Anything
             // else leaves the document unchanged.
             if (this.myParent.Document.CncEditor.GetVectors().List.Count > 0 &&
-                this.myParent.Document.CncEditor.GetVectors().GetDimension() == Utility.CNC.Dimension.D2 &&
+                this.myParent.Document.CncEditor.GetVectors().GetDimension() == Utility.CNC.Dimension.Level2D &&
                 this.myParent.Document.FileType == "*.plt")
             {
                 this.CreateCorrection();

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using De.Selmerex.Editor.Model;
 using De.Selmerex.Editor.View;
 using De.Selmerex.NorraRia.Dialog.Edit.Teach;
 

@@ -91,7 +91,7 @@ namespace De.Selmerex.NorraRia.Creator.Move
               // computed by the height sensor from the material thickness and tool length, with no
               // tool dialog and no confirmation message.
               if( myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On &&
-                  myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.ZeroPointMeasure )
+                  myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.ForZeroPointMeasureUse )
               {
                 double myMaterialThickness =
                  myDlgMeasureZAutomatically.MeasureXYZAutomaticallyResults.ZofZeroPoint - (double)myParent.Document.Settings.AutomaticallyMeasureXYZ.FeelHeight_MM;

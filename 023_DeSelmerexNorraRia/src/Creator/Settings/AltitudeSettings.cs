@@ -1,7 +1,6 @@
 namespace De.Selmerex.NorraRia.Creator.Settings
 {
 	using System.Windows.Forms;
-	using De.Selmerex.Utility.Math3D;
 
 	/// <summary>
 	/// Stores the current machine Z as the worktable height after the user confirms.

@@ -214,7 +214,7 @@ namespace De.Selmerex.NorraRia.Creator.Settings
 			PointD6D pointD = this.myDocument.CoordinateAdmin.GetAbsolutXYZABC();
 
 			Position newZero = new Position(
-				PositionType.zero,
+				PositionType.Zero,
 				Math.Round(pointD.X, C_Dezimals),
 				Math.Round(pointD.Y, C_Dezimals),
 				Math.Round(pointD.Z, C_Dezimals),
@@ -247,7 +247,7 @@ namespace De.Selmerex.NorraRia.Creator.Settings
 				PointD6D pointD = this.myDocument.CoordinateAdmin.GetAbsolutXYZABC();
 
 				Position newZero = new Position(
-					PositionType.zero,
+					PositionType.Zero,
 					Math.Round(pointD.X, C_Dezimals),
 					Math.Round(pointD.Y, C_Dezimals),
 					Math.Round(pointD.Z, C_Dezimals),
@@ -315,7 +315,7 @@ namespace De.Selmerex.NorraRia.Creator.Settings
 			PointD6D pointD = this.myDocument.CoordinateAdmin.GetAbsolutXYZABC();
 
 			Position newZero = new Position(
-				PositionType.zero,
+				PositionType.Zero,
 				Math.Round(pointD.X, C_Dezimals),
 				Math.Round(pointD.Y, C_Dezimals),
 				Math.Round(pointD.Z, C_Dezimals),
@@ -430,7 +430,7 @@ namespace De.Selmerex.NorraRia.Creator.Settings
 			PointD6D pointD = this.myDocument.CoordinateAdmin.GetAbsolutXYZABC();
 
 			Position newZero = new Position(
-				PositionType.zero,
+				PositionType.Zero,
 				Math.Round(pointD.X, C_Dezimals),
 				Math.Round(pointD.Y, C_Dezimals),
 				Math.Round(pointD.Z, C_Dezimals),
@@ -581,7 +581,7 @@ namespace De.Selmerex.NorraRia.Creator.Settings
 				PointD4D pointD = this.myDocument.CoordinateAdmin.GetAbsolutXYZA();
 
 				Position newPark = new Position(
-					PositionType.park,
+					PositionType.Park,
 					Math.Round(pointD.X, C_Dezimals),
 					Math.Round(pointD.Y, C_Dezimals),
 					Math.Round(pointD.Z, C_Dezimals),
@@ -803,9 +803,9 @@ namespace De.Selmerex.NorraRia.Creator.Settings
 
 			this.SetZeroPositions(aDlgPositions);
 
-			this.SetPositions(aDlgPositions.TreeListPark, PositionType.park);
+			this.SetPositions(aDlgPositions.TreeListPark, PositionType.Park);
 
-			this.SetPositions(aDlgPositions.TreeListMeasure, PositionType.measure);
+			this.SetPositions(aDlgPositions.TreeListMeasure, PositionType.Measure);
 
 			#endregion
 		}
@@ -929,7 +929,7 @@ namespace De.Selmerex.NorraRia.Creator.Settings
 		{
 			foreach (TreeListNode node in aDlgPositions.TreeListZero.Nodes)
 			{
-				this.SetNode(node, PositionType.zero);
+				this.SetNode(node, PositionType.Zero);
 			}
 		}
 

@@ -55,9 +55,9 @@ namespace De.Selmerex.NorraRia.Creator.Settings
 			{
                 myDocument.Settings.Editor.Material.View = true;
                 myDocument.Settings.Editor.Material.Color = aMaterial.Argb;
-                myDocument.Settings.Editor.Material.Size.X = aMaterial.X;
-                myDocument.Settings.Editor.Material.Size.Y = aMaterial.Y;
-                myDocument.Settings.Editor.Material.Size.Z = aMaterial.Z;
+                myDocument.Settings.Editor.Material.Size.X = (double)aMaterial.X;
+                myDocument.Settings.Editor.Material.Size.Y = (double)aMaterial.Y;
+                myDocument.Settings.Editor.Material.Size.Z = (double)aMaterial.Z;
                 myDocument.Settings.Editor.Material.Name = aMaterial.Name;
 			}
 			else

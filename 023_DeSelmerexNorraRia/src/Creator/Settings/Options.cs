@@ -509,13 +509,13 @@ namespace De.Selmerex.NorraRia.Creator.Settings
 			{
 				if ((int)myDocument.Settings.FileType.AIProperties.ArcSolution != aDlgOptions.Postscript.ArcSolution)
 				{
-					myDocument.Settings.FileType.AIProperties.ArcSolution = (Formulary.ArcDetail)aDlgOptions.Postscript.ArcSolution;
+					myDocument.Settings.FileType.AIProperties.ArcSolution = (Utility.Formulary.ArcDetail)aDlgOptions.Postscript.ArcSolution;
 					blNewDrawing = true;
 				}
 			}
 			else
 			{
-				myDocument.Settings.FileType.AIProperties.ArcSolution = (Formulary.ArcDetail)aDlgOptions.Postscript.ArcSolution;
+				myDocument.Settings.FileType.AIProperties.ArcSolution = (Utility.Formulary.ArcDetail)aDlgOptions.Postscript.ArcSolution;
 			}
 
 
@@ -523,13 +523,13 @@ namespace De.Selmerex.NorraRia.Creator.Settings
 			{
 				if ((int)myDocument.Settings.FileType.SVGProperties.ArcSolution != aDlgOptions.SVG.ArcSolution)
 				{
-					myDocument.Settings.FileType.SVGProperties.ArcSolution = (Formulary.ArcDetail)aDlgOptions.SVG.ArcSolution;
+					myDocument.Settings.FileType.SVGProperties.ArcSolution = (Utility.Formulary.ArcDetail)aDlgOptions.SVG.ArcSolution;
 					blNewDrawing = true;
 				}
 			}
 			else
 			{
-				myDocument.Settings.FileType.SVGProperties.ArcSolution = (Formulary.ArcDetail)aDlgOptions.SVG.ArcSolution;
+				myDocument.Settings.FileType.SVGProperties.ArcSolution = (Utility.Formulary.ArcDetail)aDlgOptions.SVG.ArcSolution;
 			}
 
 			// Relays are stored on every confirm. The reload only follows when the dialog reports
@@ -595,7 +595,7 @@ namespace De.Selmerex.NorraRia.Creator.Settings
 
 			myDocument.Settings.FileType.DinProperties.UseG84v6 = aDlgOptions.Din66025.G84v6;
 
-			myDocument.Settings.FileType.DinProperties.ArcSolution = (Formulary.ArcDetail)aDlgOptions.Din66025.ArcSolution;
+			myDocument.Settings.FileType.DinProperties.ArcSolution = (Utility.Formulary.ArcDetail)aDlgOptions.Din66025.ArcSolution;
 
 			myDocument.Settings.FileType.DinProperties.UseVectorLength = aDlgOptions.Din66025.ArcCircleVectorLength;
 			myDocument.Settings.FileType.DinProperties.VectorLength = aDlgOptions.Din66025.VectorLength;
@@ -651,7 +651,7 @@ namespace De.Selmerex.NorraRia.Creator.Settings
 			{
 				if ((int)myDocument.Settings.FileType.HpglProperties.ArcSolution != aDlgOptions.Hpgl.ArcSolution)
 				{
-					myDocument.Settings.FileType.HpglProperties.ArcSolution = (Formulary.ArcDetail)aDlgOptions.Hpgl.ArcSolution;
+					myDocument.Settings.FileType.HpglProperties.ArcSolution = (Utility.Formulary.ArcDetail)aDlgOptions.Hpgl.ArcSolution;
 					blNewDrawing = true;
 				}
 			}
@@ -673,7 +673,7 @@ namespace De.Selmerex.NorraRia.Creator.Settings
 					blNewDrawing = true;
 				}
 			}
-			myDocument.Settings.FileType.HpglProperties.ArcSolution = (Formulary.ArcDetail)aDlgOptions.Hpgl.ArcSolution;
+			myDocument.Settings.FileType.HpglProperties.ArcSolution = (Utility.Formulary.ArcDetail)aDlgOptions.Hpgl.ArcSolution;
 			myDocument.Settings.FileType.HpglProperties.VectorLength = aDlgOptions.Hpgl.VectorLength;
 			myDocument.Settings.FileType.HpglProperties.UseVectorLength = aDlgOptions.Hpgl.ArcCircleVectorLength;
 
@@ -684,7 +684,7 @@ namespace De.Selmerex.NorraRia.Creator.Settings
 
 			// DXF
 			myDocument.Settings.FileType.DXFProperties.Unit = aDlgOptions.DXF.Unit;
-			myDocument.Settings.FileType.DXFProperties.ArcDetail = (Formulary.ArcDetail)aDlgOptions.DXF.ArcSolution;
+			myDocument.Settings.FileType.DXFProperties.ArcDetail = (Utility.Formulary.ArcDetail)aDlgOptions.DXF.ArcSolution;
 			myDocument.Settings.FileType.DXFProperties.UseVectorLength = aDlgOptions.DXF.ArcCircleVectorLength;
 			myDocument.Settings.FileType.DXFProperties.VectorLength = aDlgOptions.DXF.VectorLength;
 			myDocument.Settings.FileType.DXFProperties.ViewPropertiesDialog = aDlgOptions.DXF.ViewProperties;

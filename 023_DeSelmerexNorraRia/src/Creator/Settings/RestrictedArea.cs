@@ -20,7 +20,7 @@ namespace De.Selmerex.NorraRia.Creator.Settings
             // An empty password skips the login, so the dialog opens straight away.
             if (myParent.Document.Settings.SMC.Password.Password.Length > 0)
             {
-                De.Selmerex.SMC5D.Dialogs.Settings.DlgLogin aLogin = new SMC5D.Dialogs.Settings.DlgLogin(myParent.Document.Settings.SMC.Password, myParent.Document.Settings.SMC5dSettings);
+                De.Selmerex.SMC5D.Dialogs.Settings.DlgLogin aLogin = new global::De.Selmerex.SMC5D.Dialogs.Settings.DlgLogin(myParent.Document.Settings.SMC.Password, myParent.Document.Settings.SMC5dSettings);
                 aLoginResult = aLogin.ShowDialog();
             }
 

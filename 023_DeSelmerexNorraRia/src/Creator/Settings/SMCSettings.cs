@@ -6,7 +6,6 @@ using De.Selmerex.SMC5D;
 using De.Selmerex.SMC5D.Dialogs;
 using De.Selmerex.SMC5D.Dialogs.Settings;
 using De.Selmerex.SMC5D.Settings;
-using De.Selmerex.SMC5D.Settings.Axis;
 using De.Selmerex.Utility.File;
 using De.Selmerex.NorraRia.Dialog.Settings;
 using DevExpress.XtraSplashScreen;
@@ -174,7 +173,7 @@ namespace De.Selmerex.NorraRia.Creator.Settings
 
             if(aMachine != null && aMachine.Length > 0)
             {
-                if(File.Exists(myParent.Document.CurrentDirectory + "\\machine\\" + aMachine))
+                if(System.IO.File.Exists(myParent.Document.CurrentDirectory + "\\machine\\" + aMachine))
                 {
                     SMCFile aSMCFile = new SMCFile(myParent);
                     aSMCFile.Load(myParent.Document.CurrentDirectory + "\\machine\\" + aMachine);

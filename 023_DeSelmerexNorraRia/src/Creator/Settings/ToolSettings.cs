@@ -109,7 +109,7 @@ namespace De.Selmerex.NorraRia.Creator.Settings
             // and also returns that empty list.
             ToolList aTools = new ToolList(250);
 
-            if(File.Exists(aFullPath))
+            if(System.IO.File.Exists(aFullPath))
             {
                 XmlTextReader aXMLReader = null;
 

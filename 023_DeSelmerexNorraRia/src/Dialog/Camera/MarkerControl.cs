@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using De.Selmerex.Editor.Document;
 using De.Selmerex.Editor.View;
-using De.Selmerex.Submittal.Smc;
 using norraRia.easyMarker.Interop;
 using norraRia.easyMarker.Interop.Settings;
 using DevExpress.XtraEditors;

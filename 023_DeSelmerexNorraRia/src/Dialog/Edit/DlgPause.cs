@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using De.Selmerex.NorraRia;
 using De.Selmerex.Editor.View;
 using De.Selmerex.Editor.Settings;
-using De.Selmerex.Editor.Machining;
 using De.Selmerex.Utility.CNC;
 using De.Selmerex.SMC5D.Basics;
 
@@ -46,7 +45,7 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
 
 			this.myParent = aParent;
 			this.myDocument = myParent.Document;
-			this.myLayoutControlAdmin = new De.Selmerex.Layout.LayoutAdmin().Get(layoutControl, this, 
+			this.myLayoutControlAdmin = new De.Selmerex.NorraRia.Dialog.LayoutAdmin().Get(layoutControl, this, 
 				aParent, "DlgPause");
 			myLayoutControlAdmin.Init();
 			myXtraFormPauseList = new XtraFormPauseList(aParent);
@@ -83,12 +82,12 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
 		}
 
 		/// <summary>
-		/// Only the Yplus hand wheel key confirms the dialog. The event can come from a thread
+		/// Only the Ok hand wheel key confirms the dialog. The event can come from a thread
 		/// other than the UI thread, so the click is marshalled with BeginInvoke.
 		/// </summary>
 		void ConnectorOnHandWheelKeyPressed(HardwareKey aHandWheelKey, object aConnector)
 		{
-			if (aHandWheelKey == HardwareKey.Yplus)
+			if (aHandWheelKey == HardwareKey.Ok)
 			{
 				if (this.InvokeRequired)
 				{

@@ -14,7 +14,7 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
 	public class DlgRadius : DevExpress.XtraEditors.XtraForm
 	{
       private NorraRiaApp				myParent;
-      private Help.HelpSettings	myHelpSettings;
+      private De.Selmerex.Help.HelpSettings	myHelpSettings;
       private ToolList				mySelectedToolList   = null;
       private PolygonList			myPolygonList        = null;
         private string myMessageCaption;
@@ -55,7 +55,7 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
         private Layout.LayoutControlAdmin myLayoutControlAdmin;
 
         public DlgRadius(NorraRiaApp aParent, DevExpress.Utils.Svg.SvgImage aSvgImage, PolygonList aPolygonList,
-         Help.HelpSettings aHelpSettings, bool aAllowAbort, string aMessageCaption, bool aSynchronizeWithDirection) 
+         De.Selmerex.Help.HelpSettings aHelpSettings, bool aAllowAbort, string aMessageCaption, bool aSynchronizeWithDirection) 
          
 		{
          myParent            = aParent;
@@ -65,7 +65,7 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
             myMessageCaption = aMessageCaption;
 
             InitializeComponent();
-            myLayoutControlAdmin =  new Layout.LayoutAdmin().
+            myLayoutControlAdmin =  new De.Selmerex.NorraRia.Dialog.LayoutAdmin().
                 Get(layoutControl, this, aParent, "DlgRadius");
             myLayoutControlAdmin.Init();
 
@@ -91,8 +91,8 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
       {
             // The free and Pro editions get a disabled OK button and a permanently visible licence
             // banner. Every other edition shows the banner only in layout customization.
-            if (myParent.SoftwareVersion.Version == SMC5D.Settings.SoftwareVersion.Vers.FreeSoftware
-                || myParent.SoftwareVersion.Version == SMC5D.Settings.SoftwareVersion.Vers.Pro)
+            if (myParent.SoftwareVersion.Version == global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Freeware
+                || myParent.SoftwareVersion.Version == global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Prod)
             {
                 buttonOK.Enabled = false;
                 layoutControlItemLicenseInfo.Visibility
@@ -123,8 +123,8 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
 
         protected override void OnShown(EventArgs e)
         {
-            if(layoutControlItemOK.Enabled && myParent.SoftwareVersion.Version == SMC5D.Settings.SoftwareVersion.Vers.FreeSoftware
-                || myParent.SoftwareVersion.Version == SMC5D.Settings.SoftwareVersion.Vers.Pro)
+            if(layoutControlItemOK.Enabled && myParent.SoftwareVersion.Version == global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Freeware
+                || myParent.SoftwareVersion.Version == global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Prod)
             {
                 // OK is created with DialogResult.OK, which would close the form on click. Setting
                 // it to None keeps the dialog open, so the click handler can show the licensing
@@ -244,10 +244,10 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
                     case RadiusType.InsideClosed:
                      node.SetValue("Align", myParent.Document.GetResourceString("norraRia_InsideClosed"));
                      break;
-                    case RadiusType.PocketToIn:
+                    case RadiusType.PocketIn:
                        node.SetValue("Align", myParent.Document.GetResourceString("norraRia_PocketToIn"));
                      break;
-                    case RadiusType.PocketToOut:
+                    case RadiusType.PocketOut:
                        node.SetValue("Align", myParent.Document.GetResourceString("norraRia_PocketToOut"));
                      break;
                   default:
@@ -337,7 +337,7 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
             this.buttonHelp = new DevExpress.XtraEditors.SimpleButton();
             this.spinEditcoverage = new DevExpress.XtraEditors.SpinEdit();
             this.buttonAbort = new DevExpress.XtraEditors.SimpleButton();
-            this.OverlapControl = new De.Selmerex.NorraRia.OverlapControl();
+            this.OverlapControl = new De.Selmerex.NorraRia.Dialog.Edit.OverlapControl();
             this.checkBoxSynchronizeWithDirection = new DevExpress.XtraEditors.CheckEdit();
             this.treeList = new DevExpress.XtraTreeList.TreeList();
             this.treeListColumnColor = new DevExpress.XtraTreeList.Columns.TreeListColumn();
@@ -837,8 +837,8 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
             // free edition takes it only while the OK layout item is enabled. In that case the
             // licensing message is shown and nothing is written back to the tools.
             if (layoutControlItemOK.Enabled 
-                && myParent.SoftwareVersion.Version == SMC5D.Settings.SoftwareVersion.Vers.FreeSoftware
-                || myParent.SoftwareVersion.Version == SMC5D.Settings.SoftwareVersion.Vers.Pro)
+                && myParent.SoftwareVersion.Version == global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Freeware
+                || myParent.SoftwareVersion.Version == global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Prod)
             {
                 myParent.ShowLicensingMessage();
                 return;
@@ -895,11 +895,11 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
             }
             if(align == myParent.Document.GetResourceString("norraRia_PocketToIn"))
             {
-               myToolProperty.RadiusPType = RadiusType.PocketToIn;
+               myToolProperty.RadiusPType = RadiusType.PocketIn;
             }
             if(align == myParent.Document.GetResourceString("norraRia_PocketToOut"))
             {
-               myToolProperty.RadiusPType = RadiusType.PocketToOut;
+               myToolProperty.RadiusPType = RadiusType.PocketOut;
             }
 
             // Any text other than the "none" or clockwise strings, including an empty cell, maps
@@ -931,7 +931,7 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
         {
             try
             {
-                Help.CHM        myCHM = new Help.CHM();
+                De.Selmerex.Help.CHM        myCHM = new De.Selmerex.Help.CHM();
                 myCHM.Show(myHelpSettings, this);
             }
             catch(System.IO.IOException)

@@ -7,7 +7,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
-using De.Selmerex.NorraRia.Properties;
 using De.Selmerex.Help;
 using De.Selmerex.Layout;
 using De.Selmerex.Utility.CNC;

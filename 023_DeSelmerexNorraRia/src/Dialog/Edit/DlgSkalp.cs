@@ -82,7 +82,7 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
       myDocument = aParent.Document;
 
       // Layoutadmin
-      myLayoutControlAdmin = new De.Selmerex.Layout.LayoutAdmin().Get( layoutControl, this, aParent, "dlgskalp" );
+      myLayoutControlAdmin = new De.Selmerex.NorraRia.Dialog.LayoutAdmin().Get( layoutControl, this, aParent, "dlgskalp" );
       myLayoutControlAdmin.Init();
 
       // These label settings repeat or extend the designer setup so that the info text renders

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 
 using De.Selmerex.Layout;
 using De.Selmerex.Utility.Formulary;
+using De.Selmerex.SMC5D.Basics;
 
-using De.Selmerex.Skalp.OpenGl;
 using De.Selmerex.SMC5D.Move;
 
 using De.Selmerex.NorraRia.Settings;

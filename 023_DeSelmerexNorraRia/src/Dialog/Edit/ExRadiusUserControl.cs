@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 
 using De.Selmerex.Utility.CNC;
 
-using De.Selmerex.Vector.CNC;
 
 
 namespace De.Selmerex.NorraRia.Dialog.Edit

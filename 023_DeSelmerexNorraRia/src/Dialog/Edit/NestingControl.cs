@@ -201,7 +201,7 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
     /// </summary>
     private void SimpleButtonAddClick(Object sender, System.EventArgs e)
     {
-      FileChoice wFileChoice = new FileChoice(myParent, Dimension.D2, false);
+      FileChoice wFileChoice = new FileChoice(myParent, Dimension.Level2D, false);
       DialogResult wContinue;
 
       // wContinue is set to No at the top of each pass and is not changed afterwards, so the body

@@ -197,7 +197,7 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
             // correction.
             if ((this.layoutControl.Enabled
                 && this.Parent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Demo)
-                || this.Parent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Student)
+                || this.Parent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Student_2xxx)
             {
                 this.Parent.ShowLicensingMessage();
 

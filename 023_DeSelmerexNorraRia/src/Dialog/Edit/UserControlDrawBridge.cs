@@ -1,5 +1,4 @@
 using System;
-using norraRiaApp;
 
 namespace De.Selmerex.NorraRia.Dialog.Edit;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using De.Selmerex.MolInk.Editor;
 using De.Selmerex.NorraRia.Creator.Edit;
 using De.Selmerex.NorraRia.Core;
 using De.Selmerex.Editor.Selector;

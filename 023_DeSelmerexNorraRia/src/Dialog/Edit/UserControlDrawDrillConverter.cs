@@ -86,7 +86,7 @@ namespace De.Selmerex.NorraRia.Dialog.Edit {
         if (comboBoxEditTools.SelectedIndex==-1) return 1;
         // Tools is indexed by the combo box position, so the list and the combo items must stay in
         // the same order.
-        string xx=Tools[comboBoxEditTools.SelectedIndex];
+        byte[] xx=Tools[comboBoxEditTools.SelectedIndex];
         var tp = new ToolProperty(xx);
         return tp.T;
       }

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using De.Selmerex.NorraRia.Creator;
 using De.Selmerex.NorraRia.Creator.Edit;
-using De.Selmerex.NorraRia.Dialog.Line;
-using De.Selmerex.Language;
 
 namespace De.Selmerex.NorraRia.Dialog.Edit
 {

@@ -31,7 +31,7 @@ namespace De.Selmerex.NorraRia.Dialog.Edit {
       this.comboBoxEditToolSector = new DevExpress.XtraEditors.ComboBoxEdit();
       this.labelControlName = new DevExpress.XtraEditors.LabelControl();
       this.labelControlInfo = new DevExpress.XtraEditors.LabelControl();
-      this.intersectorControl = new De.Selmerex.NorraRia.Dialog.OverlapControl();
+      this.intersectorControl = new De.Selmerex.NorraRia.Dialog.Edit.OverlapControl();
       this.comboBoxEditDirection = new DevExpress.XtraEditors.ComboBoxEdit();
       this.buttonSet = new DevExpress.XtraEditors.SimpleButton();
       this.Root = new DevExpress.XtraLayout.LayoutControlGroup();

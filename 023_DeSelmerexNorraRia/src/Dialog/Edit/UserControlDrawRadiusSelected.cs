@@ -201,8 +201,8 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
     {
       //Check licence
       if ((layoutControl.Enabled &&
-        (Parent.SoftwareVersion.Version == SMC5D.Settings.SoftwareVersion.Vers.cncDxfEditInch)) ||
-        (Parent.SoftwareVersion.Version == SMC5D.Settings.SoftwareVersion.Vers.cncDxfEditMetric))
+        (Parent.SoftwareVersion.Version == global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.cncDxfEditInch)) ||
+        (Parent.SoftwareVersion.Version == global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.cncDxfEditMetric))
       {
         Parent.ShowLicensingMessage();
         return;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using De.Selmerex.NorraRia.Properties;
 using De.Selmerex.PolygonRoute.Optimization;
 using De.Selmerex.Utility;
 using De.Selmerex.Utility.CNC;
@@ -23,8 +22,8 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
         {
             InitializeComponent();
             this.Parent = aParent;
-            spinEditD.EnableAutoSelectAllOnFirstMouseUp();
-            spinEditAngle.EnableAutoSelectAllOnFirstMouseUp();
+            AutoSelect.EnableAutoSelectAllOnFirstMouseUp(spinEditD);
+            AutoSelect.EnableAutoSelectAllOnFirstMouseUp(spinEditAngle);
             labelControlName.AllowHtmlString = true;
             labelControlName.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             labelControlName.Appearance.Options.UseTextOptions = true;

@@ -3,13 +3,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using System.Drawing;
-using De.Selmerex.CncFileLib;
 using De.Selmerex.Editor.View;
 using DevExpress.XtraEditors.Repository;
-using De.Selmerex.Editor.Draw;
 using De.Selmerex.Editor.Edit;
 using DevExpress.XtraEditors.Drawing;
-using De.Selmerex.StreamControl;
 using DevExpress.XtraBars;
 using DevExpress.XtraNavBar;
 

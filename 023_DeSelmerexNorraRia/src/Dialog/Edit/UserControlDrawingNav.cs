@@ -9,7 +9,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using De.Selmerex.NorraRia.Settings.Start;
-using De.Selmerex.NET.Library;
 using DevExpress.XtraNavBar;
 using De.Selmerex.Layout;
 using De.Selmerex.NorraRia.Creator.Edit;

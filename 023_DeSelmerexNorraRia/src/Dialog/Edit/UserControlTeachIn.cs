@@ -88,7 +88,7 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
       }
 
       // Relativ-Kordinaten
-      Position tAbsPos = new Position(PositionType.absolut, 0, 0, this.Parent.Document.CncEditor.Settings.AxisLength.Z, 0);
+      Position tAbsPos = new Position(PositionType.Move, 0, 0, this.Parent.Document.CncEditor.Settings.AxisLength.Z, 0);
       // Coordinates are made relative only when the checkbox is on and a zero point is in use.
       // Otherwise they are taken against a default position whose X and Y are 0, so X and Y stay
       // absolute.
@@ -202,7 +202,7 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
       double B = 0.0;
 
       // Relativ-Kordinaten
-      Position tAbsPos = new Position(PositionType.absolut, 0, 0, 0, 0, 0, 0);
+      Position tAbsPos = new Position(PositionType.Move, 0, 0, 0, 0, 0, 0);
       if (this.checkBoxDinRelativ.Checked && this.Parent.Document.CncEditor.Edit.Positions.IsZeroUsed())
       {
         tAbsPos = this.Parent.Document.CncEditor.Edit.Positions.GetZero();
@@ -272,7 +272,7 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
       if ((tResult == System.Windows.Forms.DialogResult.OK) && (tDialog.SetScanPointsAndDelete == true))
       {
         // Relativ-Kordinaten
-        Position tAbsPos = new Position(PositionType.absolut, 0, 0, 0, 0, 0, 0);
+        Position tAbsPos = new Position(PositionType.Move, 0, 0, 0, 0, 0, 0);
         if (this.checkBoxDinRelativ.Checked && this.Parent.Document.CncEditor.Edit.Positions.IsZeroUsed())
         {
           tAbsPos = this.Parent.Document.CncEditor.Edit.Positions.GetZero();

@@ -90,7 +90,7 @@ namespace De.Selmerex.NorraRia.Dialog.Emulator
 		{
 			List<string> lAllList = new List<string>();
 
-			List<string> lListMain = mParent.Document.Settings.SMC5dSettings.GetInNames(Module.Main);
+			List<string> lListMain = mParent.Document.Settings.SMC5dSettings.GetInNames(Module.SMC5DMod0InOut);
 			for (int i = 0; i < lListMain.Count; i++)
 			{
 				// Only indexes 0 to 7 belong to the central unit. Index 0 becomes "1 - Central
@@ -106,14 +106,14 @@ namespace De.Selmerex.NorraRia.Dialog.Emulator
 
 			// Passes the main unit's names with expansion number 0. Indexes 8 to 24 are listed as
 			// "Expansion 0". GetModule finds no case for 0 and maps these rows back to
-			// Module.Main.
+			// Module.SMC5DMod0InOut.
 			lAllList.AddRange(this.InitExpansionInputs(lListMain, 0));
 
-			lAllList.AddRange(this.InitExpansionInputs(mParent.Document.Settings.SMC5dSettings.GetInNames(Module.Expansion1), 1));
-			lAllList.AddRange(this.InitExpansionInputs(mParent.Document.Settings.SMC5dSettings.GetInNames(Module.Expansion2), 2));
-			lAllList.AddRange(this.InitExpansionInputs(mParent.Document.Settings.SMC5dSettings.GetInNames(Module.Expansion3), 3));
-			lAllList.AddRange(this.InitExpansionInputs(mParent.Document.Settings.SMC5dSettings.GetInNames(Module.Expansion4), 4));
-			lAllList.AddRange(this.InitExpansionInputs(mParent.Document.Settings.SMC5dSettings.GetInNames(Module.Expansion5), 5));
+			lAllList.AddRange(this.InitExpansionInputs(mParent.Document.Settings.SMC5dSettings.GetInNames(Module.Mod1InOut), 1));
+			lAllList.AddRange(this.InitExpansionInputs(mParent.Document.Settings.SMC5dSettings.GetInNames(Module.Mod2InOut), 2));
+			lAllList.AddRange(this.InitExpansionInputs(mParent.Document.Settings.SMC5dSettings.GetInNames(Module.Mod3InOut), 3));
+			lAllList.AddRange(this.InitExpansionInputs(mParent.Document.Settings.SMC5dSettings.GetInNames(Module.Mod4InOut), 4));
+			lAllList.AddRange(this.InitExpansionInputs(mParent.Document.Settings.SMC5dSettings.GetInNames(Module.Mod5InOut), 5));
 		
 			this.repositoryItemComboBoxNumber.Items.AddRange(lAllList);
 		}
@@ -310,25 +310,25 @@ namespace De.Selmerex.NorraRia.Dialog.Emulator
 			}
 
 			// When the text has no "Expansion" token, or the digit is not 1 to 5, the result is
-			// Module.Main.
+			// Module.SMC5DMod0InOut.
 			if (lExpansionNumber.Length > 0)
 			{
 				switch (int.Parse(lExpansionNumber.Trim()))
 				{
 					case 1:
-						return Module.Expansion1;
+						return Module.Mod1InOut;
 					case 2:
-						return Module.Expansion2;
+						return Module.Mod2InOut;
 					case 3:
-						return Module.Expansion3;
+						return Module.Mod3InOut;
 					case 4:
-						return Module.Expansion4;
+						return Module.Mod4InOut;
 					case 5:
-						return Module.Expansion5;
+						return Module.Mod5InOut;
 				}
 			}
 
-			return Module.Main;
+			return Module.SMC5DMod0InOut;
 		}
 
 		#endregion Switch

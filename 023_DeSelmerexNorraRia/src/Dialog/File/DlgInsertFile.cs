@@ -55,7 +55,7 @@ namespace De.Selmerex.NorraRia.Dialog.File
 		{
 			this.InitializeComponent();
 			this.myParent = aParent;
-			this.myLayoutControlAdmin = new De.Selmerex.Layout.LayoutAdmin().Get(this.layoutControl, this, this.myParent, "DlgInsertFile");
+			this.myLayoutControlAdmin = new De.Selmerex.NorraRia.Dialog.LayoutAdmin().Get(this.layoutControl, this, this.myParent, "DlgInsertFile");
 			this.myLayoutControlAdmin.Init();
 			De.Selmerex.Utility.AutoSelect.EnableAutoSelectAllOnFirstMouseUp(((System.Windows.Forms.Control)(this.radioGroupPosition)).Controls);
 			
@@ -113,7 +113,7 @@ namespace De.Selmerex.NorraRia.Dialog.File
 			for (int i = 0; i < this.myParent.Document.CncEditor.Settings.PositionList.Count; i++)
 			{
 				De.Selmerex.Utility.CNC.Position actualPosition = (De.Selmerex.Utility.CNC.Position)this.myParent.Document.CncEditor.Settings.PositionList[i];
-				if (actualPosition.Type == De.Selmerex.Utility.CNC.PositionType.G54_59
+				if (actualPosition.Type == De.Selmerex.Utility.CNC.PositionType.Zero
 					&& actualPosition.G54_G59.Length > 0)
 				{
 					switch (actualPosition.G54_G59)

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using De.Selmerex.Utility;
 using De.Selmerex.Utility.CNC;
-using De.Selmerex.Utility.Windows;
-using De.Selmerex.Utility.GDI;
 using De.Selmerex.Layout;
 using DevExpress.XtraEditors;
 

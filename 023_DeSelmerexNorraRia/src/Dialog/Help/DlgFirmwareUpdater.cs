@@ -1,6 +1,4 @@
-using De.Selmerex.NorraRia.Dialog.Applikation;
 using De.Selmerex.NorraRia;
-using De.Selmerex.Design;
 using De.Selmerex.Layout;
 using De.Selmerex.SMC5D;
 using De.Selmerex.SMC5D.Basics;
@@ -15,7 +13,7 @@ namespace De.Selmerex.NorraRia.Dialog.Help
         private NorraRiaApp myParent;
         private bool myStartAutomatically;
         private System.ComponentModel.IContainer components = null;
-        private SMC5D.Dialogs.UpdateControl updateControl;
+        private global::De.Selmerex.SMC5D.Dialogs.UpdateControl updateControl;
         private DevExpress.XtraEditors.SimpleButton buttonClose;
         private System.Windows.Forms.Timer timerStart;
         private DevExpress.XtraEditors.PanelControl panelControl1;
@@ -30,7 +28,7 @@ namespace De.Selmerex.NorraRia.Dialog.Help
             InitializeComponent();
             myParent = aParent;
             // The layout is saved and restored under this key.
-            myLayoutControlAdmin = new Selmerex.Layout.LayoutAdmin().Get(layoutControl, this, aParent, "DlgFirmwareUpdater");
+            myLayoutControlAdmin = new LayoutAdmin().Get(layoutControl, this, aParent, "DlgFirmwareUpdater");
             myLayoutControlAdmin.Init();
         }
 
@@ -62,7 +60,7 @@ namespace De.Selmerex.NorraRia.Dialog.Help
             Close();
         }
 
-        public void Init(SMC5D.Basics.Connector aConnector)
+        public void Init(global::De.Selmerex.SMC5D.Basics.Connector aConnector)
         {
             updateControl.Init(myParent.Document.Settings.SMC5dSettings, aConnector);
             // Both Init overloads start the timer, so the close button is only locked or unlocked
@@ -75,7 +73,7 @@ namespace De.Selmerex.NorraRia.Dialog.Help
             set { updateControl.InitialDirectory = value; }
         }
 
-        public void Init(SMC5D.Basics.Connector aConnector, string aFirmwareFile)
+        public void Init(global::De.Selmerex.SMC5D.Basics.Connector aConnector, string aFirmwareFile)
         {
             updateControl.Init(aConnector, aFirmwareFile);
             timerStart.Start();
@@ -122,7 +120,7 @@ namespace De.Selmerex.NorraRia.Dialog.Help
             Root = new DevExpress.XtraLayout.LayoutControlGroup();
             layoutControlItemPicture = new DevExpress.XtraLayout.LayoutControlItem();
             layoutControlItemClose = new DevExpress.XtraLayout.LayoutControlItem();
-            updateControl = new SMC5D.Dialogs.UpdateControl();
+            updateControl = new global::De.Selmerex.SMC5D.Dialogs.UpdateControl();
             layoutControlItemUpdateControl = new DevExpress.XtraLayout.LayoutControlItem();
             ((System.ComponentModel.ISupportInitialize)panelControl1).BeginInit();
             ((System.ComponentModel.ISupportInitialize)layoutControl).BeginInit();

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Dialogs;
 using System.Threading;
-using De.Selmerex.GUI;
  
 namespace De.Selmerex.NorraRia.Dialog.Help
 {
@@ -44,7 +43,7 @@ namespace De.Selmerex.NorraRia.Dialog.Help
 
 		public void Init( Connector aConnector )
 		{
-			updateControl.Init( aConnector );
+			updateControl.Init( null, aConnector );
 			// The timer enables the Close button only while no data is being sent. With ControlBox
 			// off, that button is the only way to close. Until Init is called, the button keeps
 			// its designer state.

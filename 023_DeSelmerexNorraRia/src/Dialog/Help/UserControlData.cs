@@ -81,7 +81,7 @@ namespace De.Selmerex.NorraRia.Dialog.Help
             DlgShowAgbs dlgShowAgbs = new DlgShowAgbs();
             // When the path is null or the file does not exist, the dialog still opens, just
             // without a loaded document.
-            if (PDFFile != null && File.Exists(PDFFile))
+            if (PDFFile != null && System.IO.File.Exists(PDFFile))
             {
                 dlgShowAgbs.SetPDF(PDFFile);
             }

@@ -1,5 +1,4 @@
 using De.Selmerex.Layout;
-using De.Selmerex.XtraToolkit;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 

@@ -1,5 +1,4 @@
 using De.Selmerex.NorraRia.Document;
-using De.Selmerex.Lib.CNCEditor.Language;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using System;

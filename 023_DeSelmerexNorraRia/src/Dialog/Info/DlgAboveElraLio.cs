@@ -5,9 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
-using De.Selmerex.NorraRia.Controlling;
 using De.Selmerex.Utility.Tools;
-using De.Selmerex.Dialogs.Information;
 
 
 namespace De.Selmerex.NorraRia.Dialog.Info

@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using De.Selmerex.NorraRia.SMC5D.Agregat;
-using De.Selmerex.NorraRia.SMC5D.KR210;
 using De.Selmerex.NorraRia.SMC5D.Positions;
 using De.Selmerex.Utility.CNC;
 
@@ -19,7 +18,7 @@ namespace De.Selmerex.NorraRia.Dialog.Info
             InitializeComponent();
 
             this.myAgregatControl = aAgregatControl;
-            myLocation = new Location(aParent, isAvoidCollisionMotionStart: false);
+            myLocation = new Location(aParent, false);
             this.myTxx = aTxx;
         }
 
@@ -61,7 +60,7 @@ namespace De.Selmerex.NorraRia.Dialog.Info
         private async void LocationOnStatusEventHandler(object source, De.Selmerex.NorraRia.Events.StatusEventArgs e)
         {
             // Any status other than MotionStartOk ends with No and skips activation.
-            if (e.Status != LocationStatus.MotionStartOk)
+            if (e.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Ready)
             {
                 this.DialogResult = DialogResult.No;
                 this.BeginInvoke(new Action(() => Close()));

@@ -4,25 +4,15 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using De.Selmerex.Layout;
 using System.IO;
-using De.Selmerex.Utility.Logging;
 using System.ComponentModel;
-using De.Selmerex.NorraRia.ManuellMode;
-using De.Selmerex.Halcon;
 using DevExpress.Utils;
 using De.Selmerex.NorraRia.Dialog.Plugin;
 
 
-using De.Selmerex.NorraRia.EasyMarker;
-
-using De.Selmerex.NorraRia.ComHandler;
-using De.Selmerex.NorraRia.Plugin;
-
-using De.Selmerex.Actions;
-using De.Selmerex.Actions.UserActions;
 
 
-using De.Selmerex.Layout.TableLayoutPanelEx;
-using NorraRia.NorraRia;
+
+
 #endregion 
 
 namespace De.Selmerex.NorraRia.Dialog.Info
@@ -64,7 +54,7 @@ namespace De.Selmerex.NorraRia.Dialog.Info
 			this.labelControlAutoInfo.Appearance.Options.UseTextOptions = true;
 			this.labelControlAutoInfo.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
 
-			myLayoutControlAdmin = new De.Selmerex.Layout.LayoutAdmin().Get(this.layoutControl, this, myParent, "DlgAutoToolChangerInfo");
+			myLayoutControlAdmin = new LayoutAdmin().Get(this.layoutControl, this, myParent, "DlgAutoToolChangerInfo");
 			myLayoutControlAdmin.Init();
 		}
 		protected override void OnClosing(System.ComponentModel.CancelEventArgs e) 

@@ -3,12 +3,7 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
-using De.Selmerex.NorraRia.Plugin;
-using De.Selmerex.Device.Interfaces;
-using De.Selmerex.NorraRia.EasyMarker;
 using De.Selmerex.Utility;
-using De.Selmerex.Utility.Logging;
-using De.Selmerex.Actions;
 #endregion
 
 namespace De.Selmerex.NorraRia.Dialog.Info

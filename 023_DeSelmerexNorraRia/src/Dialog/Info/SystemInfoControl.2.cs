@@ -12,14 +12,12 @@ using NLog.Config;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Core;
 using De.Selmerex.NorraRia;
-using De.Selmerex.SMC5D.Core.Commands;
+using static De.Selmerex.SMC5D.Core.Commands;
 
 namespace De.Selmerex.NorraRia.Dialog.Info
 {
     public partial class SystemInfoControl : DevExpress.XtraEditors.XtraUserControl
     {
-        private DevExpress.XtraEditors.TextEdit textEditSoftware;
-        private DevExpress.XtraEditors.TextEdit textEditSoftwareWorkingDirectory;
 
         /// <summary>
         /// Builds a one-line summary of extension module firmware, where a version of 0 means the
@@ -254,7 +252,7 @@ namespace De.Selmerex.NorraRia.Dialog.Info
         {
             // The file is opened only if it exists. Process.Start hands the path to the shell,
             // which opens it with the program associated with its file type.
-            if (File.Exists(textEditLogFile.Text))
+            if (System.IO.File.Exists(textEditLogFile.Text))
             {
                 Process.Start(textEditLogFile.Text);
             }
@@ -262,7 +260,7 @@ namespace De.Selmerex.NorraRia.Dialog.Info
 
         private void simpleButtonOpenConfig_Click(object sender, EventArgs e)
         {
-            if (File.Exists(textEditConfigFile.Text))
+            if (System.IO.File.Exists(textEditConfigFile.Text))
             {
                 Process.Start(textEditConfigFile.Text);
             }

@@ -2,16 +2,10 @@ using DevExpress.Utils;
 using DevExpress.Utils.Serializing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Customization;
-using De.Selmerex.MachineComponent.Manage;
-using De.Selmerex.Exceptions;
 using System;
 using System.Windows.Forms;
-using De.Selmerex.Forms;
 using De.Selmerex.SMC5D.Basics;
 using System.Diagnostics;
-using De.Selmerex.SendMail;
-using De.Selmerex.NorraRia.Tools;
-using De.Selmerex.MachineComponent.Manage.StateMachine;
 
 namespace De.Selmerex.NorraRia.Dialog.Info
 {
@@ -416,7 +410,7 @@ namespace De.Selmerex.NorraRia.Dialog.Info
                 // Each module group is shown only while IsExpansionIOConnected reports that
                 // module. Its text boxes are still filled on every tick, so the values are current
                 // the moment the group reappears.
-                if (myParent.Document.Connector.IsExpansionIOConnected(Module.Mod0))
+                if (myParent.Document.Connector.IsExpansionIOConnected(Module.SMC5DMod0InOut))
                 {
                     this.layoutControlGroupMod0.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                 }
@@ -430,7 +424,7 @@ namespace De.Selmerex.NorraRia.Dialog.Info
                 this.textEditMod0Outputs.Text = this.mySMCInfo.CON3Outputs + this.mySMCInfo.CON4Outputs;
                 this.textEditMod0Inputs.Text = this.mySMCInfo.CON3Inputs + this.mySMCInfo.CON4Inputs;
 
-                if (myParent.Document.Connector.IsExpansionIOConnected(Module.Mod1))
+                if (myParent.Document.Connector.IsExpansionIOConnected(Module.Mod1InOut))
                 {
                     this.layoutControlGroupMod1.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                 }
@@ -442,7 +436,7 @@ namespace De.Selmerex.NorraRia.Dialog.Info
                 this.textEditMod1Outputs.Text = ((De.Selmerex.SMC5D.Basics.Input)myParent.Document.Connector.ODCZYTAJ_DANE.InputsMod1).ToString();
                 this.textEditMod1Inputs.Text = ((De.Selmerex.SMC5D.Basics.Output)myParent.Document.Connector.ODCZYTAJ_DANE.OutputsMod1).ToString();
 
-                if (myParent.Document.Connector.IsExpansionIOConnected(Module.Mod2))
+                if (myParent.Document.Connector.IsExpansionIOConnected(Module.Mod2InOut))
                 {
                     this.layoutControlGroupMod2.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                 }
@@ -454,7 +448,7 @@ namespace De.Selmerex.NorraRia.Dialog.Info
                 this.textEditMod2Outputs.Text = ((De.Selmerex.SMC5D.Basics.Input)myParent.Document.Connector.ODCZYTAJ_DANE.InputsMod2).ToString();
                 this.textEditMod2Inputs.Text = ((De.Selmerex.SMC5D.Basics.Output)myParent.Document.Connector.ODCZYTAJ_DANE.OutputsMod2).ToString();
 
-                if (myParent.Document.Connector.IsExpansionIOConnected(Module.Mod3))
+                if (myParent.Document.Connector.IsExpansionIOConnected(Module.Mod3InOut))
                 {
                     this.layoutControlGroupMod3.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                 }
@@ -466,7 +460,7 @@ namespace De.Selmerex.NorraRia.Dialog.Info
                 this.textEditMod3Outputs.Text = ((De.Selmerex.SMC5D.Basics.Input)myParent.Document.Connector.ODCZYTAJ_DANE.InputsMod3).ToString();
                 this.textEditMod3Inputs.Text = ((De.Selmerex.SMC5D.Basics.Output)myParent.Document.Connector.ODCZYTAJ_DANE.OutputsMod3).ToString();
 
-                if (myParent.Document.Connector.IsExpansionIOConnected(Module.Mod4))
+                if (myParent.Document.Connector.IsExpansionIOConnected(Module.Mod4InOut))
                 {
                     this.layoutControlGroupMod4.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                 }
@@ -478,7 +472,7 @@ namespace De.Selmerex.NorraRia.Dialog.Info
                 this.textEditMod4Outputs.Text = ((De.Selmerex.SMC5D.Basics.Input)myParent.Document.Connector.ODCZYTAJ_DANE.InputsMod4).ToString();
                 this.textEditMod4Inputs.Text = ((De.Selmerex.SMC5D.Basics.Output)myParent.Document.Connector.ODCZYTAJ_DANE.OutputsMod4).ToString();
 
-                if (myParent.Document.Connector.IsExpansionIOConnected(Module.Mod5))
+                if (myParent.Document.Connector.IsExpansionIOConnected(Module.Mod5InOut))
                 {
                     this.layoutControlGroupMod5.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                 }

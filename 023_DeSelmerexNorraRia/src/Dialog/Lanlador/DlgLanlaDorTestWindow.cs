@@ -78,8 +78,8 @@ namespace De.Selmerex.NorraRia.Dialog.Lanlador
 			myOutCounter = 0;
 			myInCounter  = 0;
 
-			for (int i = 0; i < General.Access.GetSize(myList); i++) {
-				 Polygon aPoly  = General.Access.GetPolygon(myList, i);
+			for (int i = 0; i < SMC5D.Steps.General.Access.GetSize(myList); i++) {
+				 Polygon aPoly  = SMC5D.Steps.General.Access.GetPolygon(myList, i);
 
 				// Only polygons whose T equals the chosen tool number are listed and recalculated.
 				if (aPoly.T == (byte)(decimal)spinEditTool.EditValue) {

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows;
 using System.Windows.Forms;
-using De.Selmerex.MacroScript.TxtEditor.TxtEditor;
 using DevExpress.XtraBars.ToolbarForm;
 using De.Selmerex.NorraRia.Macro.Core;
 using DevExpress.Utils.Extensions;
@@ -138,7 +137,7 @@ namespace De.Selmerex.NorraRia.Dialog.Macro
         /// </summary>
         private bool InitVersion()
         {
-            if (myParent.SoftwareVersion.Version != SMC5D.Settings.SoftwareVersion.Vers.PRO)
+            if (myParent.SoftwareVersion.Version != global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Prod)
             {
                 layoutControlItemTextEditor.Enabled = false;
                 layoutControlItemOutput.Enabled = false;

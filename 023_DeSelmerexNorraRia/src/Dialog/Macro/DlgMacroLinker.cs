@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
-using norraRia.Qr;
 using De.Selmerex.NorraRia;
 using De.Selmerex.NorraRia.Settings;
 using De.Selmerex.NorraRia.SimpleMacro;
@@ -109,7 +108,7 @@ namespace De.Selmerex.NorraRia.Dialog.Macro {
 		/// </summary>
 		private void InitVersion() {
 
-			if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.full) {
+			if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Full) {
 				checkEditOn.Checked = false;
 				checkEditOn.Enabled = false;
 				layoutControlItemLicenseInfo.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;

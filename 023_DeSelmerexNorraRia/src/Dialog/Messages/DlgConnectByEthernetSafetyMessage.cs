@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
-using De.Selmerex.NorraRia.HMIPlugs;
 using De.Selmerex.Utility;
 using De.Selmerex.Layout;
 

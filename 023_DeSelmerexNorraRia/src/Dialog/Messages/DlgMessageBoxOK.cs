@@ -267,10 +267,10 @@ namespace De.Selmerex.NorraRia.Dialog.Messages
         /// <param name="aConnector"></param>
         private void ConnectorOnHandWheelKeyPressed(Basics.HardwareKey aHandWheelKey, object aConnector)
         {
-            // Hand wheel keys map out of order: N3 presses the first button, N1 the second and N2
-            // the third. The event may arrive on a non-UI thread, so the press is queued with
-            // BeginInvoke and runs later on the UI thread.
-            if (aHandWheelKey == Basics.HardwareKey.N3)
+            // Ok presses the first button, Pause the second and Esc the third. The event may arrive
+            // on a non-UI thread, so the press is queued with BeginInvoke and runs later on the UI
+            // thread.
+            if (aHandWheelKey == Basics.HardwareKey.Ok)
             {
                 if (InvokeRequired)
                 {
@@ -283,7 +283,7 @@ namespace De.Selmerex.NorraRia.Dialog.Messages
             }
             // The hand wheel presses the second and third button only while they are visible. The
             // first button has no such check.
-            if ((aHandWheelKey == Basics.HardwareKey.N1) && simpleButtonCancel.Visible)
+            if ((aHandWheelKey == Basics.HardwareKey.Pause) && simpleButtonCancel.Visible)
             {
                 if (InvokeRequired)
                 {
@@ -294,7 +294,7 @@ namespace De.Selmerex.NorraRia.Dialog.Messages
                     Press2();
                 }
             }
-            if ((aHandWheelKey == Basics.HardwareKey.N2) && this.simpleButtonAbort.Visible)
+            if ((aHandWheelKey == Basics.HardwareKey.Esc) && this.simpleButtonAbort.Visible)
             {
                 if (InvokeRequired)
                 {

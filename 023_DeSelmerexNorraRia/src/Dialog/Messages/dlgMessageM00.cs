@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using De.Selmerex.NorraRia.Dialog.BasicDialogs;
 using De.Selmerex.NorraRia.Settings;
-using De.Selmerex.NorraRia.Settings.DataObjects;
 using De.Selmerex.Layout;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Move;
@@ -123,7 +121,7 @@ namespace De.Selmerex.NorraRia.Dialog.Messages {
         }
 
         private void ConnectorOnHandWheelKeyPressed(HardwareKey aHandWheelKey, object aConnector) {
-            if (aHandWheelKey == HardwareKey.Start) {
+            if (aHandWheelKey == HardwareKey.Ok) {
                 // Key events may arrive on another thread. BeginInvoke queues the click onto the
                 // UI thread without blocking the caller.
                 if (base.InvokeRequired) {
@@ -133,7 +131,7 @@ namespace De.Selmerex.NorraRia.Dialog.Messages {
                     this.Press1();
                 }
             }
-            if ((aHandWheelKey == HardwareKey.Rotary_Knob_1_Push_button__SMC5D_Button_6)) {
+            if ((aHandWheelKey == HardwareKey.Esc)) {
                 // The handwheel can abort only while the Abort button is visible.
                 if (this.simpleButtonCancel.Visible) {
                     if (base.InvokeRequired) {

@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using De.Selmerex.Layout;
-using De.Selmerex.Toolbox;
 using De.Selmerex.Utility.CNC;
-using De.Selmerex.Utility.FileSystem;
 
 namespace De.Selmerex.NorraRia.Dialog.Move {
     public class ToolSequence : DevExpress.XtraEditors.XtraUserControl {

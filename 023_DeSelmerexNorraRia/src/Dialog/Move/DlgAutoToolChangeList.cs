@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using De.Selmerex.NorraRia.App;
 using De.Selmerex.Layout;
 using De.Selmerex.Utility.CNC;
 using DevExpress.XtraEditors;

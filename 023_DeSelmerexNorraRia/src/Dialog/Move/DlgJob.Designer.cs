@@ -1,4 +1,4 @@
-using De.Selmerex.NorraRia.SMC5D.Mill.Group;
+using static De.Selmerex.NorraRia.SMC5D.Mill.Group;
 
 namespace De.Selmerex.NorraRia.Dialog.Move
 {
@@ -85,7 +85,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
             this.timerCheckErrors = new global::System.Windows.Forms.Timer(this.components);
             this.svgImageCollectionLicenseSymbol = new DevExpress.Utils.SvgImageCollection(this.components);
             this.flightHeightControl = new De.Selmerex.NorraRia.Dialog.Move.FlightHeightControl();
-            this.toolSequence = new De.Selmerex.NorraRia.Dialog.Tool.ToolSequence();
+            this.toolSequence = new De.Selmerex.NorraRia.Dialog.Move.ToolSequence();
             this.layoutControlItemToolSequence = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItemFlightAltitude = new DevExpress.XtraLayout.LayoutControlItem();
             ((System.ComponentModel.ISupportInitialize)(this.checkBoxScanCorrection.Properties)).BeginInit();
@@ -874,7 +874,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         private DevExpress.XtraEditors.LabelControl label3;
         private global::System.Windows.Forms.ToolTip toolTipFlightHeight;
         private FlightHeightControl flightHeightControl;
-        private Tool.ToolSequence toolSequence;
+        private ToolSequence toolSequence;
         private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditAfterEnd;
         private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditAfterPause;
         private DevExpress.XtraEditors.SpinEdit spinEditRepetitionCounter;

@@ -5,12 +5,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using De.Selmerex.Utility.CNC;
-using De.Selmerex.NorraRia.Dialog.Tool;
 using DevExpress.XtraEditors;
 using De.Selmerex.Utility;
 using DevExpress.XtraEditors.DXErrorProvider;
 using De.Selmerex.Layout;
-using De.Selmerex.NorraRia.SMC5D.Mill.Group;
+using static De.Selmerex.NorraRia.SMC5D.Mill.Group;
 using De.Selmerex.NorraRia.Settings;
 using De.Selmerex.NorraRia.SimpleMacro;
 using De.Selmerex.SMC5D.Settings;
@@ -61,7 +60,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         flightHeightControl.Init(aParent);
 
       toolSequence.SelectedGroup = myParent.Document.Settings.Job.Group.Type;
-      toolSequence.GroupChanged += new Tool.ToolSequence.GroupStatusDelegate(ToolSequenceGroupChanged);
+      toolSequence.GroupChanged += new ToolSequence.GroupStatusDelegate(ToolSequenceGroupChanged);
         InitActiveTools();
       
       toolSequence.Init(myParent, myActiveVectorTools, myDocument.CncEditor.Edit.Radius.GetMillPolygonList().Tools, myActiveDrillTools, myDocument.CncEditor.GetDrills().Tools); 
@@ -99,9 +98,9 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     {
       // Without the professional version, height correction is forced off, and the handlers
       // registered below cancel every later attempt to check it.
-      if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.SoftwareProfessionel) checkBoxScanCorrection.Checked = false;
+      if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Prod) checkBoxScanCorrection.Checked = false;
 
-      if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.SoftwareProfessionel)
+      if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Prod)
         {
         checkBoxScanCorrection.Validating += new global::System.ComponentModel.CancelEventHandler(CheckOn_Validating);
         checkBoxScanCorrection.EditValueChanging += new global::DevExpress.XtraEditors.Controls.ChangingEventHandler(CheckOn_EditValueChanging);
@@ -113,7 +112,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
 
     private void CheckOn_Validating(object sender, CancelEventArgs e)
     {
-      if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.SoftwareProfessionel)
+      if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Prod)
       {
         checkBoxScanCorrection.ErrorText = myParent.GetLicensingText();
       }
@@ -121,7 +120,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
 
     private void CheckOn_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
     {
-      if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.SoftwareProfessionel) e.Cancel = true;
+      if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Prod) e.Cancel = true;
     }
 
     private void ToolSequenceGroupChanged(GroupType aGroup)

@@ -11,14 +11,12 @@ using De.Selmerex.NorraRia;
 using De.Selmerex.NorraRia.Document;
 using De.Selmerex.NorraRia.SimpleMacro;
 using De.Selmerex.NorraRia.SMC5D.Steps;
-using De.Selmerex.ApplicationInterface;
 using De.Selmerex.Utility;
 using De.Selmerex.Utility.CNC;
 using De.Selmerex.Utility.Parser;
 using De.Selmerex.Layout;
 using De.Selmerex.SMC5D;
 using De.Selmerex.SMC5D.Settings;
-using De.Selmerex.SMC5D.Steps;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -193,11 +191,11 @@ namespace De.Selmerex.NorraRia.Dialog.Move {
         #region Display Settings
 
         /// <summary>
-        /// In any version other than Limited, height correction is forced off, marked with the
+        /// In any version other than Prod, height correction is forced off, marked with the
         /// licence symbol, and locked through the two handlers below.
         /// </summary>
         private void InitVersion() {
-            if (this.myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Limited) {
+            if (this.myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Prod) {
                 this.checkBoxScanCorrection.Checked = false;
                 this.checkBoxScanCorrection.Validating += CheckOn_Validating;
                 this.checkBoxScanCorrection.EditValueChanging += CheckOn_EditValueChanging;
@@ -208,16 +206,16 @@ namespace De.Selmerex.NorraRia.Dialog.Move {
         }
 
         private void CheckOn_Validating(object sender, CancelEventArgs e) {
-            if (this.myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Limited)
+            if (this.myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Prod)
                 this.checkBoxScanCorrection.ErrorText = this.myParent.GetLicensingText();
         }
 
         /// <summary>
-        /// Cancelling the change keeps the box unchecked in versions other than Limited, whatever
+        /// Cancelling the change keeps the box unchecked in versions other than Prod, whatever
         /// the user clicks.
         /// </summary>
         private void CheckOn_EditValueChanging(object sender, ChangingEventArgs e) {
-            if (this.myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Limited) {
+            if (this.myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Prod) {
                 e.Cancel = true;
             }
         }
@@ -523,12 +521,12 @@ namespace De.Selmerex.NorraRia.Dialog.Move {
             get { return this.comboBoxEditAfterEnd.SelectedIndex; }
             set {
                 this.comboBoxEditAfterEnd.SelectedIndex = value;
-                String lMacroFileName = this.myDocument.Settings.MacroSettings.IsMacro(Settings.MACRO_START_POSITION.AT_THE_END_JOB);
+                String lMacroFileName = this.myDocument.Settings.MacroSettings.IsMacro(global::De.Selmerex.NorraRia.Settings.MACRO_START_POSITION.AT_THE_END_JOB);
                 if (lMacroFileName.Length > 0) {
                     this.comboBoxEditAfterEnd.Text = Path.GetFileName(lMacroFileName);
                     this.comboBoxEditAfterEnd.Enabled = false;
                 } else {
-                    Int32 lIndex = this.myDocument.Settings.MacroSettings.IndexOf(Settings.MACRO_START_POSITION.AT_THE_END_JOB);
+                    Int32 lIndex = this.myDocument.Settings.MacroSettings.IndexOf(global::De.Selmerex.NorraRia.Settings.MACRO_START_POSITION.AT_THE_END_JOB);
                     if (lIndex != -1) {
                         Int32 lFound = SimpleCommandHelper.IndexOf (this.myParent.Document.Settings.SimpleMacroSettings,
                                                                     this.myDocument.Settings.MacroSettings.MacroLinks[lIndex].Guid);
@@ -548,12 +546,12 @@ namespace De.Selmerex.NorraRia.Dialog.Move {
             get { return this.comboBoxEditAfterPause.SelectedIndex; }
             set {
                 this.comboBoxEditAfterPause.SelectedIndex = value;
-                String lMacroFileName = this.myDocument.Settings.MacroSettings.IsMacro(Settings.MACRO_START_POSITION.AT_THE_PAUSE);
+                String lMacroFileName = this.myDocument.Settings.MacroSettings.IsMacro(global::De.Selmerex.NorraRia.Settings.MACRO_START_POSITION.AT_THE_PAUSE);
                 if (lMacroFileName.Length > 0) {
                     this.comboBoxEditAfterPause.Text = Path.GetFileName(lMacroFileName);
                     this.comboBoxEditAfterPause.Enabled = false;
                 } else {
-                    Int32 lIndex = this.myDocument.Settings.MacroSettings.IndexOf(Settings.MACRO_START_POSITION.AT_THE_PAUSE);
+                    Int32 lIndex = this.myDocument.Settings.MacroSettings.IndexOf(global::De.Selmerex.NorraRia.Settings.MACRO_START_POSITION.AT_THE_PAUSE);
                     if (lIndex != -1) {
                         Int32 lFound = SimpleCommandHelper.IndexOf(this.myParent.Document.Settings.SimpleMacroSettings,
                                                                    this.myDocument.Settings.MacroSettings.MacroLinks[lIndex].Guid);

@@ -10,7 +10,7 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors.Controls;
 using De.Selmerex.SMC5D.Dialogs.Laser;
 using De.Selmerex.SMC5D.Settings.Laser;
-using De.Selmerex.NorraRia.SMC5D.Mill.Group;
+using static De.Selmerex.NorraRia.SMC5D.Mill.Group;
 
 namespace De.Selmerex.NorraRia.Dialog.Move
 {

@@ -75,7 +75,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
             this.xtraTabPageInfo.PageVisible = false;
             this.myAxisMove = new De.Selmerex.SMC5D.Move.Axis(this.myParent.Document.Connector);
             this.myAxisMove.OnSMCStatusEventHandler += new De.Selmerex.SMC5D.Move.Axis.SMCStatusEventHandler(this.myAxisMove_OnSMCStatusEventHandler);
-            if (this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On && this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.ZeroPointMeasure)
+            if (this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On && this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.ForZeroPointMeasureUse)
             {
                 this.pictureEditSwivelArm.Visible = true;
                 this.spinEditAxisLengthX.Visible = false;
@@ -106,7 +106,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         {
             // Only End counts as a successful probe. Every other status goes to the else branch
             // and leaves the stored result untouched.
-            if (this.myAxisMove.Status == De.Selmerex.SMC5D.Basics.Statuses.End)
+            if (this.myAxisMove.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Ready)
             {
                 this.myParent.Logger.Info("Measure end");
                 // A fresh Location is built for the retract move, so its status handler only ever
@@ -123,7 +123,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
                     this.Relay(false);
                     this.myMeasureXYZAutomaticallyResults.ZofZeroPoint = De.Selmerex.SMC5D.Basics.StepCalc.GetMMZ(this.myParent.Document.Connector);
                     this.myParent.Logger.Info("1. T " + this.myParent.Document.Settings.Editor.ActiveToolNumber.ToString() + " -> Z height " + this.myMeasureXYZAutomaticallyResults.ZofZeroPoint.ToString());
-                    if (this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On && this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.ZeroPointMeasure)
+                    if (this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On && this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.ForZeroPointMeasureUse)
                     {
                         this.myLocation.SetSwivelArmUp(true);
                     }
@@ -150,7 +150,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
                     bool aDirection = true;
                     if (this.radioGroupMoveXDirection.SelectedIndex == 1)
                         aDirection = false;
-                    if (this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On && this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.ZeroPointMeasure)
+                    if (this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On && this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.ForZeroPointMeasureUse)
                         this.myLocation.MoveXFromAndSetSwivelArmUp((float)(Decimal)this.spinEditAxisLengthX.EditValue, !aDirection, false);
                     else
                         this.myLocation.MoveXFrom((float)(Decimal)this.spinEditAxisLengthX.EditValue, !aDirection);
@@ -164,7 +164,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
                     bool aDirection = true;
                     if (this.radioGroupMoveYDirection.SelectedIndex == 1)
                         aDirection = false;
-                    if (this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On && this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.ZeroPointMeasure)
+                    if (this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On && this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.ForZeroPointMeasureUse)
                     {
                         this.myLocation.MoveYFromAndSetSwivelArmUp((float)(Decimal)this.spinEditAxisLengthY.EditValue, !aDirection, false);
                         // The return only skips the non-arm retract below. It does not end the
@@ -179,7 +179,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
                 // A user abort or a timeout already adjusts the buttons elsewhere, so only other
                 // failure statuses switch to the Abort button here. The Invoke is needed because
                 // this status event can arrive off the UI thread.
-                if (this.myAxisMove.Status != De.Selmerex.SMC5D.Basics.Statuses.EndUserWantToAbort && this.myAxisMove.Status != De.Selmerex.SMC5D.Basics.Statuses.StatusAbortOfTimeMax)
+                if (this.myAxisMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Abort)
                 {
                     this.myParent.Invoke(new MethodInvoker(() =>
                    {
@@ -209,7 +209,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
             // would move the arm in the middle of a measurement.
             if (this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On && this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.OutputSwivelArm == De.Selmerex.SMC5D.Basics.OutputConverter.GetOutput(this.Output))
                 return;
-            new De.Selmerex.SMC5D.Basics.Switch(this.myParent.Document.Connector).SetPin(De.Selmerex.SMC5D.Basics.OutputConverter.GetOutput(this.Output), De.Selmerex.SMC5D.Basics.Module.Onboard, aOn);
+            new De.Selmerex.SMC5D.Basics.Switch(this.myParent.Document.Connector).SetPin(De.Selmerex.SMC5D.Basics.OutputConverter.GetOutput(this.Output), De.Selmerex.SMC5D.Basics.Module.SMC5DMod0InOut, aOn);
         }
 
         /// <summary>
@@ -373,7 +373,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         /// </summary>
         private void OnLocation_OnStatusEventHandler(object source, De.Selmerex.NorraRia.Events.StatusEventArgs e)
         {
-            if (e.Status != De.Selmerex.SMC5D.Basics.Statuses.End)
+            if (e.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Ready)
             {
                 this.myParent.Invoke(new MethodInvoker(() =>
                 {
@@ -384,7 +384,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
             }
             else
             {
-                // This checks only SwivelArmSettings.On, not ZeroPointMeasure. With the arm
+                // This checks only SwivelArmSettings.On, not ForZeroPointMeasureUse. With the arm
                 // enabled, the arm-up confirmation is therefore required even after a plain MoveUp
                 // retract.
                 if (this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On)
@@ -430,7 +430,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         /// </summary>
         private void OnLocation_OnSwivelArmDownStatusEventHandler(object source, De.Selmerex.NorraRia.Events.StatusEventArgs e)
         {
-            if (e.Status == De.Selmerex.SMC5D.Basics.Statuses.End)
+            if (e.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Ready)
             {
                 // The handler unsubscribes first, so later status events from the same Location
                 // cannot start a second scan.
@@ -469,7 +469,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         {
             // Starting is refused when the swivel arm settings report input 3 active, but only
             // when zero-point measuring with the arm is configured.
-            if (this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.CancelBecauseInput3On(this.myParent.Document.Connector) && this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.ZeroPointMeasure)
+            if (this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.CancelBecauseInput3On(this.myParent.Document.Connector) && this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.ForZeroPointMeasureUse)
             {
                 this.myParent.Invoke(new MethodInvoker(() => this.myParent.ShowOK(this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.Message, MessageBoxIcon.Hand)));
             }
@@ -484,7 +484,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
                 this.simpleButtonPause.Visible = true;
                 this.xtraTabControlXYZ.Enabled = false;
                 this.radioGroupAfterMeasure.Enabled = false;
-                if (this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On && this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.ZeroPointMeasure)
+                if (this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On && this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.ForZeroPointMeasureUse)
                 {
                     this.myLocation = new De.Selmerex.NorraRia.SMC5D.Positions.Location(this.myParent, true);
                     this.myLocation.OnStatusEventHandler += new De.Selmerex.NorraRia.SMC5D.Positions.Location.StatusEventHandler(this.OnLocation_OnSwivelArmDownStatusEventHandler);

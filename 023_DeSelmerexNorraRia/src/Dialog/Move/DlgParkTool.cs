@@ -86,7 +86,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
             // Index 0 is "open" and index 1 is "close", so a set ClampingDevice output on module E
             // shows as open. The handler is attached only after this line, so setting the initial
             // index never writes the pin.
-            radioGroupOpenClose.SelectedIndex = mySwitch.IsOutputOn(myParent.Document.Settings.SMC.AutoToolChangeSettings.ClampingDevice, Module.E) ? 0 : 1;
+            radioGroupOpenClose.SelectedIndex = mySwitch.IsOutputOn(myParent.Document.Settings.SMC.AutoToolChangeSettings.ClampingDevice, Module.SMC5DMod0InOut) ? 0 : 1;
             radioGroupOpenClose.SelectedIndexChanged += radioGroupOpenClose_SelectedIndexChanged;
         }
 
@@ -114,7 +114,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         /// <param name="aConnector"></param>
         private void ConnectorOnHandWheelKeyPressed(HardwareKey aHandWheelKey, object aConnector)
         {
-            if (aHandWheelKey == HardwareKey.F1)
+            if (aHandWheelKey == HardwareKey.JoystickF1)
             {
                 if (this.InvokeRequired == true)
                 {
@@ -126,7 +126,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
                 }
             }
 
-            if (aHandWheelKey == HardwareKey.F3)
+            if (aHandWheelKey == HardwareKey.JoystickF3)
             {
                 if (this.InvokeRequired == true)
                 {
@@ -139,7 +139,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
 
             }
 
-            if (aHandWheelKey == HardwareKey.F2)
+            if (aHandWheelKey == HardwareKey.JoystickF2)
             {
                 if (this.InvokeRequired == true)
                 {
@@ -428,11 +428,11 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         {
             if (radioGroupOpenClose.SelectedIndex == 0)
             {
-                mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.ClampingDevice, Module.E, true);
+                mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.ClampingDevice, Module.SMC5DMod0InOut, true);
             }
             else
             {
-                mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.ClampingDevice, Module.E, false);
+                mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.ClampingDevice, Module.SMC5DMod0InOut, false);
             }
         }
     }

@@ -1,15 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using NorraRiaCore;
-using De.Selmerex.NorraRia.SMC5D.Program;
-using De.Selmerex.NorraRia.SMC5D.Factories;
 using De.Selmerex.SMC5D;
-using De.Selmerex.SMC5D.PIO;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.NorraRia.Events;
 using De.Selmerex.SMC5D.Move;
-using De.Selmerex.NorraRia.Messages;
 
 namespace De.Selmerex.NorraRia.Dialog.Move
 {
@@ -42,7 +37,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         {
             switch (e.Status)
             {
-                case SMCStatus.Exit:
+                case SMCStatus.Ready:
                     // The status event can be raised off the UI thread, so the button change is
                     // marshalled onto it with Invoke.
                     this.Invoke((InvokeDelegate)SetCloseStatus);
@@ -153,9 +148,9 @@ namespace De.Selmerex.NorraRia.Dialog.Move
 
         private void SetStepErrorsToMacroData()
         {
-            // Step errors are copied only when the reference move reached Exit; an aborted or
+            // Step errors are copied only when the reference move reached Ready; an aborted or
             // unfinished run leaves the stored macro data unchanged.
-            if (myReference.Status == SMCStatus.Exit)
+            if (myReference.Status == SMCStatus.Ready)
             {
                 myParent.Document.MacroData.StepXErrors = this.referenceControl.StepXErrors;
                 myParent.Document.MacroData.StepYErrors = this.referenceControl.StepYErrors;
@@ -169,9 +164,9 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         {
             switch (e.Status)
             {
-                case SMCStatus.Exit:
+                case SMCStatus.Ready:
                     // With a speed move, the reference move starts only after the fast approach
-                    // near the reference point has reported Exit.
+                    // near the reference point has reported Ready.
                     Start();
                     break;
             }
@@ -180,8 +175,8 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         private void Abort()
         {
             // While the reference move runs, only it is aborted and the status becomes Abort;
-            // otherwise any approach move is stopped and the status falls back to OpenOutputFile.
-            if ((myReference != null) && (myReference.Status == SMCStatus.Start))
+            // otherwise any approach move is stopped and the status is Abort as well.
+            if ((myReference != null) && (myReference.Status == SMCStatus.Run))
             {
                 myReference.Abort();
                 myStatus = SMCStatus.Abort;
@@ -192,14 +187,14 @@ namespace De.Selmerex.NorraRia.Dialog.Move
             {
                 myLocation.Abort();
             }
-            myStatus = SMCStatus.OpenOutputFile;
+            myStatus = SMCStatus.Abort;
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
             // Escape aborts only a running reference move here; with KeyPreview set,
             // DlgPositionCheck_KeyDown also receives the key and closes the dialog.
-            if ((e.KeyCode == Keys.Escape) && (myReference.Status == SMCStatus.Start))
+            if ((e.KeyCode == Keys.Escape) && (myReference.Status == SMCStatus.Run))
             {
                 Abort();
             }
@@ -210,7 +205,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         {
             get
             {
-                // Without an explicit close or abort, callers see OpenOutputFile as the result
+                // Without an explicit close or abort, callers see Abort as the result
                 // status.
                 if (myStatus.HasValue)
                 {
@@ -218,7 +213,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
                 }
                 else
                 {
-                    return SMCStatus.OpenOutputFile;
+                    return SMCStatus.Abort;
                 }
             }
         }

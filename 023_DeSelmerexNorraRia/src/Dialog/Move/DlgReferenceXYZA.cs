@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using De.Selmerex.SMC5D.Dialogs;
 using De.Selmerex.SMC5D.Move;
-using De.Selmerex.Toolbox;
 using De.Selmerex.Layout;
 using De.Selmerex.NorraRia.SMC5D.Positions;
 using System.Threading;
@@ -202,7 +201,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     {
       // Escape aborts only while homing runs; otherwise the key goes on to the form, where
       // CancelButton closes it.
-      if (e.KeyCode == Keys.Escape && this.myReference.Status == SMCStatus.Running)
+      if (e.KeyCode == Keys.Escape && this.myReference.Status == SMCStatus.Run)
       {
         this.referenceControl.Abort();
       }
@@ -413,12 +412,12 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     {
       // Aborting a running homing also clears the homed flag, so positions are not trusted
       // afterwards.
-      if (this.referenceControl.Status == SMCStatus.Running)
+      if (this.referenceControl.Status == SMCStatus.Run)
       {
         this.referenceControl.Abort();
         this.myParent.Document.Connector.ReferenceCreated = false;
       }
-      if (this.myLocation != null && this.myLocation.Status == SMCStatus.Running)
+      if (this.myLocation != null && this.myLocation.Status == SMCStatus.Run)
       {
         this.myLocation.Abort();
       }
@@ -433,7 +432,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
 
       // A true result from the before-homing macro stops here without homing; OK and the speed
       // checkbox stay disabled, so the dialog can then only be cancelled.
-      if (this.myLocation.MoveMacro(Settings.MACRO_START_POSITION.BEVORE_REFERENCE_MOVE, true))
+      if (this.myLocation.MoveMacro(global::De.Selmerex.NorraRia.Settings.MACRO_START_POSITION.BEVORE_REFERENCE_MOVE, true))
       {
         return;
       }
@@ -458,7 +457,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     {
       // Success needs both an Ok status and a non-empty reference sequence; only then is the
       // machine marked as homed and quicker homing allowed next time.
-      if (this.myReference.Status == SMCStatus.Ok && this.myParent.Document.Settings.SMC.RefSeq != null && this.myParent.Document.Settings.SMC.RefSeq.Count > 0)
+      if (this.myReference.Status == SMCStatus.Ready && this.myParent.Document.Settings.SMC.RefSeq != null && this.myParent.Document.Settings.SMC.RefSeq.Count > 0)
       {
         this.myParent.Document.Connector.ReferenceCreated = true;
         this.myParent.Document.Settings.Reference.ReferenceExecutedAllowSpeedReference = true;
@@ -473,7 +472,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     /// </summary>
     private void SetStepErrorsToMacroData()
     {
-      if (this.myReference.Status == SMCStatus.Ok && this.myParent.Document.Settings.SMC.RefSeq != null && this.myParent.Document.Settings.SMC.RefSeq.Count > 0)
+      if (this.myReference.Status == SMCStatus.Ready && this.myParent.Document.Settings.SMC.RefSeq != null && this.myParent.Document.Settings.SMC.RefSeq.Count > 0)
       {
         this.myParent.Document.MacroData.StepXErrors = this.referenceControl.StepXErrors;
         this.myParent.Document.MacroData.StepYErrors = this.referenceControl.StepYErrors;
@@ -509,13 +508,13 @@ namespace De.Selmerex.NorraRia.Dialog.Move
 
       // Runs once when homing leaves the Running state, whether it ended Ok, failed or was
       // aborted; both timers stop so the end steps are not repeated.
-      if (this.referenceControl.Status != SMCStatus.Running)
+      if (this.referenceControl.Status != SMCStatus.Run)
       {
         this.timer.Stop();
         this.timerReferenceAllChecker.Stop();
         // Coordinates, step errors and the speed choice are stored only when the approach move
         // also ended Ok, or none exists.
-        if (this.myLocation == null || this.myLocation.Status == SMCStatus.Ok)
+        if (this.myLocation == null || this.myLocation.Status == SMCStatus.Ready)
         {
           this.ResetCoordinate();
           this.SetStepErrorsToMacroData();
@@ -541,7 +540,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
 
         // A true result from the end macro leaves the dialog open; otherwise the dialog closes
         // here.
-        if (!this.myLocation.MoveMacro(Settings.MACRO_START_POSITION.AT_THE_END_REFERENCE, true))
+        if (!this.myLocation.MoveMacro(global::De.Selmerex.NorraRia.Settings.MACRO_START_POSITION.AT_THE_END_REFERENCE, true))
         {
           this.referenceControl.Dispose();
           base.Close();
@@ -558,7 +557,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     {
       if (this.timerReferenceAllChecker.Enabled && this.referenceControl != null && this.referenceControl.ReferenceAllAxes() && this.myParent.Document.Settings.Reference.ReferenceExecutedAllowSpeedReference)
       {
-        if (this.myReference.Status != SMCStatus.Running)
+        if (this.myReference.Status != SMCStatus.Run)
         {
           this.checkBoxSpeedReference.Enabled = true;
         }

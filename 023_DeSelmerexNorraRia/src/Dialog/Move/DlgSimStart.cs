@@ -12,9 +12,6 @@ using ISLib.Math;
 using De.Selmerex.NorraRia.Dialog.Settings.Tools.Types;
 using De.Selmerex.Utility.Formulary;
 using De.Selmerex.Utility.CNC;
-using De.Selmerex.Utility.DrawingObjects;
-using De.Selmerex.NorraRia.DrawingObjects;
-using De.Selmerex.NorraRia.DrawingSystem;
 
 using De.Selmerex.Layout;
 
@@ -251,7 +248,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
                 myCNCSimControl.StartToolPosition = new Vector3(0, 0, (float)myParent.Document.Settings.SMC.AxisZ.Length);
 
                 // start simulation
-                myCNCSimControl.StartSimulation(CNCSim.Milling.PlayMode.RunOnce, CNCSim.Milling.StartMode.CurrentCutterPosition);                
+                myCNCSimControl.StartSimulation(CNCSim.Milling.PlayMode.ToEnd, CNCSim.Milling.StartMode.FromCurrent);                
             }
         }
         /// <summary>

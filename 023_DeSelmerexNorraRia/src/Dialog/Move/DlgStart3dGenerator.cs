@@ -15,10 +15,8 @@ using De.Selmerex.NorraRia.Settings;
 using De.Selmerex.NorraRia.Dialog.Settings.Tools;
 using De.Selmerex.NorraRia.Dialog.Settings.Tools.Types;
 using De.Selmerex.Layout;
-using De.Selmerex.Layout.EventArguments;
 
 using CNCSim;
-using De.Selmerex.NorraRia.Plugin;
 
 #endregion
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using NorraRiaApp;
 using De.Selmerex.Layout;
 using De.Selmerex.SMC5D;
 using De.Selmerex.SMC5D.Basics;
@@ -15,7 +14,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     {
         private Switch mySwitch = null;
 
-        private NorraRiaApp.NorraRiaApp myParent = null;
+        private NorraRiaApp myParent = null;
         private LayoutControlAdmin myLayoutControlAdmin = null;
         private bool myIsCheckingStatus = false;
         private bool myHood = false;
@@ -30,7 +29,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItemAbort;
         private Object LockThis = new Object();
         
-        public DlgWaitForOpenAutotoolHood(NorraRiaApp.NorraRiaApp aParent)
+        public DlgWaitForOpenAutotoolHood(NorraRiaApp aParent)
         {
             myParent = aParent;
 
@@ -48,9 +47,9 @@ namespace De.Selmerex.NorraRia.Dialog.Move
 
             // Runs in the constructor on the UI thread, so each Wait value blocks the caller
             // before the dialog is shown; the outputs are switched in list order.
-            foreach (SMC5D.Settings.OutputStatus status in myParent.Document.Settings.SMC.AutoToolChangeSettings.HoodOnOutputList)
+            foreach (global::De.Selmerex.SMC5D.Settings.OutputStatus status in myParent.Document.Settings.SMC.AutoToolChangeSettings.HoodOnOutputList)
             {
-                mySwitch.SetPin(status.Output, Module.GIGA48, status.Invert);
+                mySwitch.SetPin(status.Output, Module.SMC5DMod0InOut, status.Invert);
                 if (status.Wait > 0) System.Threading.Thread.Sleep(status.Wait);
             }
 
@@ -64,7 +63,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         /// </summary>
         public Boolean IsOpened()
         {
-            if (mySwitch.IsOutputOn(myParent.Document.Settings.Editor.AutoTool.HoodOutput, Module.GIGA48))
+            if (mySwitch.IsOutputOn(myParent.Document.Settings.Editor.AutoTool.HoodOutput, Module.SMC5DMod0InOut))
             {
                 if (!myParent.Document.Settings.Editor.AutoTool.HoodInputOn)
                 {
@@ -110,7 +109,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
                 // read no earlier than the next tick.
                 if (!myHood)
                 {
-                    mySwitch.SetPin(myParent.Document.Settings.Editor.AutoTool.HoodOutput, Module.GIGA48, true);
+                    mySwitch.SetPin(myParent.Document.Settings.Editor.AutoTool.HoodOutput, Module.SMC5DMod0InOut, true);
                     myHood = true;
                     myIsCheckingStatus = false;
                     return;

@@ -10,7 +10,6 @@ using De.Selmerex.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.Utils;
-using IExtended = De.Selmerex.NorraRia.Basics.IExtended;
 
 namespace De.Selmerex.NorraRia.Dialog.Move
 {
@@ -111,7 +110,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         {
             myParent.Document.Connector.InputChanged += this.ConnectorOnInputChanged;
 
-            mySwitch.SetPin(myParent.Document.Settings.SMC.Spindle, Module.A, true);
+            mySwitch.SetPin(myParent.Document.Settings.SMC.Spindle, Module.SMC5DMod0InOut, true);
 
             base.OnCreateControl();
         }
@@ -127,7 +126,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         {
             myParent.Document.Connector.InputChanged -= this.ConnectorOnInputChanged;
 
-            mySwitch.SetPin(myParent.Document.Settings.SMC.Spindle, Module.A, false, 0);
+            mySwitch.SetPin(myParent.Document.Settings.SMC.Spindle, Module.SMC5DMod0InOut, false, 0);
 
             this.Close();
         }

@@ -9,7 +9,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move {
 	/// </summary>
 	public partial class DlgWaitForStopSpindle : DevExpress.XtraEditors.XtraForm {
 		#region properties
-		private SMC5D.Basics.Switch                 mySwitch;
+		private global::De.Selmerex.SMC5D.Basics.Switch               mySwitch;
 		private NorraRiaApp                          myParent;
 		private Layout.LayoutControlAdmin           myLayoutControlAdmin;
 		private object                              LockThis = new object();
@@ -24,12 +24,12 @@ namespace De.Selmerex.NorraRia.Dialog.Move {
 		public DlgWaitForStopSpindle(NorraRiaApp aParent) {
 			myParent = aParent;
 			InitializeComponent();
-			myLayoutControlAdmin = new Layout.LayoutAdmin().Get(layoutControl, this, aParent, "DlgWaitForStopSpindle");
+			myLayoutControlAdmin = new LayoutAdmin().Get(layoutControl, this, aParent, "DlgWaitForStopSpindle");
 			myLayoutControlAdmin.Init();
 			mySwitch = new De.Selmerex.SMC5D.Basics.Switch(myParent.Document.Connector);
 			// Sets the configured spindle pin on Out01 to false as soon as the dialog is built,
 			// before the timer starts polling.
-			mySwitch.SetPin(myParent.Document.Settings.SMC.Spindle, De.Selmerex.SMC5D.Basics.Module.Out01, false, 0);
+			mySwitch.SetPin(myParent.Document.Settings.SMC.Spindle, De.Selmerex.SMC5D.Basics.Module.SMC5DMod0InOut, false, 0);
 			                              
 			progressPanelHood.Caption           = myParent.Document.GetResourceString("norraRia_238");
 			progressPanelHood.Description       = myParent.Document.GetResourceString("norraRia_218");

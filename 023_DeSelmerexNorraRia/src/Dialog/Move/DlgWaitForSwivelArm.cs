@@ -8,7 +8,6 @@ using De.Selmerex.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.Utils;
-using IExtended = De.Selmerex.NorraRia.Basics.IExtended;
 using Timer = System.Threading.Timer;
 
 namespace De.Selmerex.NorraRia.Dialog.Move
@@ -78,7 +77,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         /// </summary>
         public bool IsDown()
         {
-            var isSwivelArmUp = mySwitch.IsOutputOn(myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.OutputSwivelArm, Module.A);
+            var isSwivelArmUp = mySwitch.IsOutputOn(myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.OutputSwivelArm, Module.SMC5DMod0InOut);
 
             // Schwenkarm bereits unten, pruefe Eingang nicht -> bereits unten
             if (isSwivelArmUp && !myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.CheckInputSwivelArmOn)
@@ -105,7 +104,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         /// </summary>
         public bool IsUp()
         {
-            var isSwivelArmUp = mySwitch.IsOutputOn(myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.OutputSwivelArm, Module.A);
+            var isSwivelArmUp = mySwitch.IsOutputOn(myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.OutputSwivelArm, Module.SMC5DMod0InOut);
 
             // Schwenkarm bereits oben, pruefe Eingang nicht -> bereits oben
             if (!isSwivelArmUp && !myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.CheckInputSwivelArmOn)
@@ -171,7 +170,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
                 {
                     if (!mySwivelArm)
                     {
-                        mySwitch.SetPin(myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.OutputSwivelArm, Module.A,
+                        mySwitch.SetPin(myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.OutputSwivelArm, Module.SMC5DMod0InOut,
                             myDown);
                         mySwivelArm = true;
                     }

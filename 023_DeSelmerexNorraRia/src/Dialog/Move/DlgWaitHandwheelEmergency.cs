@@ -45,7 +45,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move {
         }
         protected override void OnCreateControl() {
             De.Selmerex.NorraRia.SMC5D.Positions.Location geo = new De.Selmerex.NorraRia.SMC5D.Positions.Location(myParent, true, true);
-            geo.MoveMacro(Settings.MACRO_START_POSITION.HANDWHEEL_EMERGENCY_STOP, false);
+            geo.MoveMacro(global::De.Selmerex.NorraRia.Settings.MACRO_START_POSITION.HANDWHEEL_EMERGENCY_STOP, false);
             // Polling begins only after MoveMacro returns. The first check comes one 500 ms
             // interval later.
             timerCheckStatus.Start();

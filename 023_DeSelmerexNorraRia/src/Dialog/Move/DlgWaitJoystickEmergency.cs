@@ -24,7 +24,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move {
 			
 			InitializeComponent();
 			
-			myLayoutControlAdmin = new Layout.LayoutAdmin().Get(layoutControl, this, aParent, "DlgWaitJoystickEmergency");
+			myLayoutControlAdmin = new LayoutAdmin().Get(layoutControl, this, aParent, "DlgWaitJoystickEmergency");
 			myLayoutControlAdmin.Init();
 			
 

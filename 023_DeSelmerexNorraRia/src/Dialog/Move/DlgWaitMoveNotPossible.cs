@@ -23,7 +23,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move {
 			InitializeComponent();
 			// Needs layoutControl, so it must come after InitializeComponent; the name string
 			// selects this dialog's layout.
-			myLayoutControlAdmin = new Layout.LayoutAdmin().Get(layoutControl, this, aParent, "DlgWaitMoveNotPossible");
+			myLayoutControlAdmin = new LayoutAdmin().Get(layoutControl, this, aParent, "DlgWaitMoveNotPossible");
 			myLayoutControlAdmin.Init();
 			
 			labelControlInfo.Text                               = myParent.Document.GetResourceString("norraRia_77");

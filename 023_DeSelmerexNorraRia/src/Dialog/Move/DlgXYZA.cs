@@ -121,7 +121,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
                 // for AxisB.
                 if (mySMCSettings.Z2.On)
                 {
-                    if (mySMCSettings.Z2.Mode == SMC5D.Settings.Z2Mode.AxisA)
+                    if (mySMCSettings.Z2.Mode == global::De.Selmerex.SMC5D.Settings.Z2Mode.Z2ToA)
                     {
                         info += "Z2: " + Math.Round(aPosition.A, 3).ToString() + "   ";
                     }
@@ -140,7 +140,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
             {
                 if (mySMCSettings.Z2.On)
                 {
-                    if (mySMCSettings.Z2.Mode == SMC5D.Settings.Z2Mode.AxisB)
+                    if (mySMCSettings.Z2.Mode == global::De.Selmerex.SMC5D.Settings.Z2Mode.Z2ToB)
                     {
                         info += "Z2: " + Math.Round(aPosition.B, 3).ToString() + "   ";
                     }
@@ -171,7 +171,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
             if (aSettings.Z2.On)
             {
                 // Any Z2 mode other than AxisA renames the B check box.
-                if (aSettings.Z2.Mode == SMC5D.Settings.Z2Mode.AxisA)
+                if (aSettings.Z2.Mode == global::De.Selmerex.SMC5D.Settings.Z2Mode.Z2ToA)
                 {
                     checkBoxA.Text = "Z2";
                 }

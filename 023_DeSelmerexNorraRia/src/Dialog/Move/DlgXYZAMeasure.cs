@@ -343,7 +343,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
 				{
 					// When Z2 is on and mapped to this axis, the value is shown as "Z2"; otherwise
 					// it keeps its axis letter. Axes B and C below follow the same rule.
-					str = (this.mySMCSettings.Z2.Mode != Z2Mode.AxisA ? string.Concat(str, "A= ", Math.Round(aPosition.A, 3).ToString(), "   ") : string.Concat(str, "Z2= ", Math.Round(aPosition.A, 3).ToString(), "   "));
+					str = (this.mySMCSettings.Z2.Mode != Z2Mode.Z2ToA ? string.Concat(str, "A= ", Math.Round(aPosition.A, 3).ToString(), "   ") : string.Concat(str, "Z2= ", Math.Round(aPosition.A, 3).ToString(), "   "));
 				}
 				else
 				{
@@ -354,7 +354,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
 			{
 				if (this.mySMCSettings.Z2.On)
 				{
-					str = (this.mySMCSettings.Z2.Mode != Z2Mode.AxisB ? string.Concat(str, "B= ", Math.Round(aPosition.B, 3).ToString(), "   ") : string.Concat(str, "Z2= ", Math.Round(aPosition.B, 3).ToString(), "   "));
+					str = (this.mySMCSettings.Z2.Mode != Z2Mode.Z2ToB ? string.Concat(str, "B= ", Math.Round(aPosition.B, 3).ToString(), "   ") : string.Concat(str, "Z2= ", Math.Round(aPosition.B, 3).ToString(), "   "));
 				}
 				else
 				{
@@ -365,7 +365,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
 			{
 				if (this.mySMCSettings.Z2.On)
 				{
-					str = (this.mySMCSettings.Z2.Mode != Z2Mode.AxisC ? string.Concat(str, "C= ", Math.Round(aPosition.C, 3).ToString(), "   ") : string.Concat(str, "Z2= ", Math.Round(aPosition.C, 3).ToString(), "   "));
+					str = (this.mySMCSettings.Z2.Mode != Z2Mode.Z2ToC ? string.Concat(str, "C= ", Math.Round(aPosition.C, 3).ToString(), "   ") : string.Concat(str, "Z2= ", Math.Round(aPosition.C, 3).ToString(), "   "));
 				}
 				else
 				{
@@ -393,17 +393,17 @@ namespace De.Selmerex.NorraRia.Dialog.Move
 			{
 				switch (aSettings.Z2.Mode)
 				{
-					case Z2Mode.AxisA:
+					case Z2Mode.Z2ToA:
 					{
 						this.checkBoxA.Text = "Z2";
 						break;
 					}
-					case Z2Mode.AxisB:
+					case Z2Mode.Z2ToB:
 					{
 						this.checkBoxB.Text = "Z2";
 						break;
 					}
-					case Z2Mode.AxisC:
+					case Z2Mode.Z2ToC:
 					{
 						this.checkBoxC.Text = "Z2";
 						break;

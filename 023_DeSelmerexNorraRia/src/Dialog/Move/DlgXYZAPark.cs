@@ -191,7 +191,7 @@ public class DlgXYZAPark : DevExpress.XtraEditors.XtraForm
 		// the check box caption set in InitZ2. The same rule applies to B and C below.
 		if (this.A) {
 			if (this.mySMCSettings.Z2.On) {
-				if (this.mySMCSettings.Z2.Mode == Z2Mode.Z2A) {
+				if (this.mySMCSettings.Z2.Mode == Z2Mode.Z2ToA) {
 					mText = mText + "Z2= "+System.Math.Round(aPosition.A,3).ToString()+"   ";
 				} else {
 					mText = mText + "A= "+System.Math.Round(aPosition.A,3).ToString()+"   ";
@@ -202,7 +202,7 @@ public class DlgXYZAPark : DevExpress.XtraEditors.XtraForm
 		}
 		if (this.B) {
 			if (this.mySMCSettings.Z2.On) {
-				if (this.mySMCSettings.Z2.Mode == Z2Mode.Z2B) {
+				if (this.mySMCSettings.Z2.Mode == Z2Mode.Z2ToB) {
 					mText = mText + "Z2= "+System.Math.Round(aPosition.B,3).ToString()+"   ";
 				} else {
 					mText = mText + "B= "+System.Math.Round(aPosition.B,3).ToString()+"   ";
@@ -213,7 +213,7 @@ public class DlgXYZAPark : DevExpress.XtraEditors.XtraForm
 		}
 		if (this.C) {
 			if (this.mySMCSettings.Z2.On) {
-				if (this.mySMCSettings.Z2.Mode == Z2Mode.Z2C) {
+				if (this.mySMCSettings.Z2.Mode == Z2Mode.Z2ToC) {
 					mText = mText + "Z2= "+System.Math.Round(aPosition.C,3).ToString()+"   ";
 				} else {
 					mText = mText + "C= "+System.Math.Round(aPosition.C,3).ToString()+"   ";
@@ -238,13 +238,13 @@ public class DlgXYZAPark : DevExpress.XtraEditors.XtraForm
 	private void InitZ2 () {
 		if (this.mySMCSettings.Z2.On) {
 			switch (this.mySMCSettings.Z2.Mode) {
-				case Z2Mode.Z2A:
+				case Z2Mode.Z2ToA:
 					this.checkBoxA.Text = "Z2";
 					break;
-				case Z2Mode.Z2B:
+				case Z2Mode.Z2ToB:
 					this.checkBoxB.Text = "Z2";
 					break;
-				case Z2Mode.Z2C:
+				case Z2Mode.Z2ToC:
 					this.checkBoxC.Text = "Z2";
 					break;
 			}

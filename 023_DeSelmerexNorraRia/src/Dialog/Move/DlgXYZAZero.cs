@@ -185,11 +185,11 @@ namespace De.Selmerex.NorraRia.Dialog.Move
             if (this.A == true)
             {
                 // When Z2 is on, the axis that carries Z2 is labelled "Z2" instead of its letter:
-                // mode Z uses A, mode Y uses B and mode X uses C. This must stay in step with
+                // mode Z2ToA uses A, Z2ToB uses B and Z2ToC uses C. This must stay in step with
                 // InitZ2.
                 if (this.mySMCSettings.Z2.On == true)
                 {
-                    if (this.mySMCSettings.Z2.Mode == Z2Mode.Z)
+                    if (this.mySMCSettings.Z2.Mode == Z2Mode.Z2ToA)
                     {
                         s = s + "Z2= " + Math.Round(aPosition.A, 3).ToString() + "   ";
                     }
@@ -207,7 +207,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
             {
                 if (this.mySMCSettings.Z2.On == true)
                 {
-                    if (this.mySMCSettings.Z2.Mode == Z2Mode.Y)
+                    if (this.mySMCSettings.Z2.Mode == Z2Mode.Z2ToB)
                     {
                         s = s + "Z2= " + Math.Round(aPosition.B, 3).ToString() + "   ";
                     }
@@ -225,7 +225,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
             {
                 if (this.mySMCSettings.Z2.On == true)
                 {
-                    if (this.mySMCSettings.Z2.Mode == Z2Mode.X)
+                    if (this.mySMCSettings.Z2.Mode == Z2Mode.Z2ToC)
                     {
                         s = s + "Z2= " + Math.Round(aPosition.C, 3).ToString() + "   ";
                     }
@@ -263,17 +263,17 @@ namespace De.Selmerex.NorraRia.Dialog.Move
             {
                 switch (this.mySMCSettings.Z2.Mode)
                 {
-                    case Z2Mode.Z:
+                    case Z2Mode.Z2ToA:
                         {
                             this.checkBoxA.Text = "Z2";
                             return;
                         }
-                    case Z2Mode.Y:
+                    case Z2Mode.Z2ToB:
                         {
                             this.checkBoxB.Text = "Z2";
                             return;
                         }
-                    case Z2Mode.X:
+                    case Z2Mode.Z2ToC:
                         {
                             this.checkBoxC.Text = "Z2";
                             return;

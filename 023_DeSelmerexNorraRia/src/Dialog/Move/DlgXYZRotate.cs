@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using De.Selmerex.NorraRia.Properties;
 using De.Selmerex.SMC5D.Settings;
 using De.Selmerex.Utility.CNC;
 

@@ -180,7 +180,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
       buttonXPYP.Update();
       // A press while a move is still Active is ignored rather than queued. The running move ends
       // only through the release handlers or Abort.
-      if (myManualMove.Status != SMCStatus.Active)
+      if (myManualMove.Status != SMCStatus.Run)
       {
         // Register as the current runtime before starting. Status, Abort and Check then reach this
         // control while the move runs.
@@ -193,7 +193,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     private void buttonXMYP_MouseDown(object sender, MouseEventArgs e)
     {
       buttonXMYP.Update();
-      if (myManualMove.Status != SMCStatus.Active)
+      if (myManualMove.Status != SMCStatus.Run)
       {
         myParent.Document.RunTime.Set(this);
         myManualMove.StepXY(false, true, (float)SpeedXY);
@@ -202,7 +202,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     private void buttonXMYM_MouseDown(object sender, MouseEventArgs e)
     {
       buttonXMYM.Update();
-      if (myManualMove.Status != SMCStatus.Active)
+      if (myManualMove.Status != SMCStatus.Run)
       {
         myParent.Document.RunTime.Set(this);
         myManualMove.StepXY(false, false, (float)SpeedXY);
@@ -211,7 +211,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     private void buttonXPYM_MouseDown(object sender, MouseEventArgs e)
     {
       buttonXPYM.Update();
-      if (myManualMove.Status != SMCStatus.Active)
+      if (myManualMove.Status != SMCStatus.Run)
       {
         myParent.Document.RunTime.Set(this);
         myManualMove.StepXY(true, false, (float)SpeedXY);
@@ -225,7 +225,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
       // the move again.
       if (e.KeyCode == Keys.Space)
       {
-        if (myManualMove.Status != SMCStatus.Active)
+        if (myManualMove.Status != SMCStatus.Run)
         {
           myParent.Document.RunTime.Set(this);
           myManualMove.StepXY(true, true, (float)SpeedXY);
@@ -237,7 +237,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
       buttonXPYM.Update();
       if (e.KeyCode == Keys.Space)
       {
-        if (myManualMove.Status != SMCStatus.Active)
+        if (myManualMove.Status != SMCStatus.Run)
         {
           myParent.Document.RunTime.Set(this);
           myManualMove.StepXY(true, false, (float)SpeedXY);
@@ -249,7 +249,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
       buttonXMYP.Update();
       if (e.KeyCode == Keys.Space)
       {
-        if (myManualMove.Status != SMCStatus.Active)
+        if (myManualMove.Status != SMCStatus.Run)
         {
           myParent.Document.RunTime.Set(this);
           myManualMove.StepXY(false, true, (float)SpeedXY);
@@ -261,7 +261,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
       buttonXMYM.Update();
       if (e.KeyCode == Keys.Space)
       {
-        if (myManualMove.Status != SMCStatus.Active)
+        if (myManualMove.Status != SMCStatus.Run)
         {
           myParent.Document.RunTime.Set(this);
           myManualMove.StepXY(false, false, (float)SpeedXY);
@@ -272,7 +272,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     private void buttonXPlus_MouseDown(object sender, MouseEventArgs e)
     {
       buttonXPlus.Update();
-      if (myManualMove.Status != SMCStatus.Active)
+      if (myManualMove.Status != SMCStatus.Run)
       {
         myParent.Document.RunTime.Set(this);
         // Single X and Y jogs use the XY speed; only Z uses SpeedZ.
@@ -285,7 +285,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
       buttonXPlus.Update();
       if (e.KeyCode == Keys.Space)
       {
-        if (myManualMove.Status != SMCStatus.Active)
+        if (myManualMove.Status != SMCStatus.Run)
         {
           myParent.Document.RunTime.Set(this);
           myManualMove.Step(MoveAxis.X, true, (float)SpeedXY);
@@ -296,7 +296,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     private void buttonXMinus_MouseDown(object sender, MouseEventArgs e)
     {
       buttonXMinus.Update();
-      if (myManualMove.Status != SMCStatus.Active)
+      if (myManualMove.Status != SMCStatus.Run)
       {
         myParent.Document.RunTime.Set(this);
         myManualMove.Step(MoveAxis.X, false, (float)SpeedXY);
@@ -308,7 +308,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
       buttonXMinus.Update();
       if (e.KeyCode == Keys.Space)
       {
-        if (myManualMove.Status != SMCStatus.Active)
+        if (myManualMove.Status != SMCStatus.Run)
         {
           myParent.Document.RunTime.Set(this);
           myManualMove.Step(MoveAxis.X, false, (float)SpeedXY);
@@ -318,7 +318,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
 
     private void buttonYPlus_MouseDown(object sender, MouseEventArgs e)
     {
-      if (myManualMove.Status != SMCStatus.Active)
+      if (myManualMove.Status != SMCStatus.Run)
       {
         myParent.Document.RunTime.Set(this);
         myManualMove.Step(MoveAxis.Y, true, (float)SpeedXY);
@@ -329,7 +329,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     {
       if (e.KeyCode == Keys.Space)
       {
-        if (myManualMove.Status != SMCStatus.Active)
+        if (myManualMove.Status != SMCStatus.Run)
         {
           myParent.Document.RunTime.Set(this);
           myManualMove.Step(MoveAxis.Y, true, (float)SpeedXY);
@@ -339,7 +339,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
 
     private void buttonYMinus_MouseDown(object sender, MouseEventArgs e)
     {
-      if (myManualMove.Status != SMCStatus.Active)
+      if (myManualMove.Status != SMCStatus.Run)
       {
         myParent.Document.RunTime.Set(this);
         myManualMove.Step(MoveAxis.Y, false, (float)SpeedXY);
@@ -350,7 +350,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     {
       if (e.KeyCode == Keys.Space)
       {
-        if (myManualMove.Status != SMCStatus.Active)
+        if (myManualMove.Status != SMCStatus.Run)
         {
           myParent.Document.RunTime.Set(this);
           myManualMove.Step(MoveAxis.Y, false, (float)SpeedXY);
@@ -361,7 +361,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     private void buttonZPlus_MouseDown(object sender, MouseEventArgs e)
     {
       buttonZPlus.Update();
-      if (myManualMove.Status != SMCStatus.Active)
+      if (myManualMove.Status != SMCStatus.Run)
       {
         myParent.Document.RunTime.Set(this);
         // Z jogs take their speed from the separate Z spin edit.
@@ -374,7 +374,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
       buttonZPlus.Update();
       if (e.KeyCode == Keys.Space)
       {
-        if (myManualMove.Status != SMCStatus.Active)
+        if (myManualMove.Status != SMCStatus.Run)
         {
           myParent.Document.RunTime.Set(this);
           myManualMove.Step(MoveAxis.Z, true, (float)SpeedZ);
@@ -385,7 +385,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     private void buttonZMinus_MouseDown(object sender, MouseEventArgs e)
     {
       buttonZMinus.Update();
-      if (myManualMove.Status != SMCStatus.Active)
+      if (myManualMove.Status != SMCStatus.Run)
       {
         myParent.Document.RunTime.Set(this);
         myManualMove.Step(MoveAxis.Z, false, (float)SpeedZ);
@@ -397,7 +397,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
       buttonZMinus.Update();
       if (e.KeyCode == Keys.Space)
       {
-        if (myManualMove.Status != SMCStatus.Active)
+        if (myManualMove.Status != SMCStatus.Run)
         {
           myParent.Document.RunTime.Set(this);
           myManualMove.Step(MoveAxis.Z, false, (float)SpeedZ);
@@ -457,7 +457,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     private void Terminate()
     {
       // Stop is sent only while a move is Active. Aborting when idle sends nothing to the machine.
-      if (myManualMove.Status == SMCStatus.Active)
+      if (myManualMove.Status == SMCStatus.Run)
       {
         myManualMove.Stop();
       }

@@ -5,10 +5,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
 using De.Selmerex.NorraRia.Dialog.Move;
 using De.Selmerex.NorraRia.SMC5D.Positions;
-using De.Selmerex.NorraRia.SMC5D.TestFunctions;
-using De.Selmerex.NorraRia.Utility;
 using De.Selmerex.Layout;
-using De.Selmerex.Tools.LanguageConverter;
 using De.Selmerex.SMC5D.Basics;
 
 namespace De.Selmerex.NorraRia.Dialog.Scan

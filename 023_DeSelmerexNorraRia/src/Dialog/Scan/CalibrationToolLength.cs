@@ -70,7 +70,7 @@ public class CalibrationToolLength : XtraUserControl
             // the null check covers no subscribers.
             if (OnSMCStatusEventHandler != null)
             {
-                SMCStatusEventArgs obj = new SMCStatusEventArgs(SMCStatus.HeightSensorCalibrated);
+                SMCStatusEventArgs obj = new SMCStatusEventArgs(SMCStatus.Ready);
                 OnSMCStatusEventHandler(this, obj);
             }
         }

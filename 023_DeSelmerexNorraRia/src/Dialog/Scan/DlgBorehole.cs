@@ -5,7 +5,7 @@ using De.Selmerex.NorraRia.SMC5D.Positions;
 using De.Selmerex.NorraRia.SMC5D.Scan;
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge;
 using De.Selmerex.SMC5D.Basics;
-using De.Selmerex.SMC5D.Settings.SoftwareVersion;
+using De.Selmerex.SMC5D.Settings;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.ToolbarForm;
@@ -49,7 +49,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         }
         private void Connector_HandWheelKeyPressed(HardwareKey aHandWheelKey, object aConnector)
         {
-            if (HardwareKey.HWKStop == aHandWheelKey)//Red key pressed on handwheel
+            if (HardwareKey.Esc == aHandWheelKey)//Red key pressed on handwheel
             {
                 // The red handwheel key only closes the dialog when no scan is running; during a
                 // run it is ignored here.
@@ -71,7 +71,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         /// <param name="msg"></param>
         /// <param name="keyData"></param>
         /// <returns></returns>
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, Keys keyData)
         {
             // Escape aborts a running scan instead of closing, so a first press stops the machine
             // and a second press closes the dialog.
@@ -110,14 +110,14 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         /// <param name="e"></param>
         protected override void OnShown(EventArgs e)
         {
-            bool theLic3DScan = myParent.IsLicensingForThisFunctionAvailable(false, C_Versions.C_Free);
+            bool theLic3DScan = myParent.IsLicensingForThisFunctionAvailable(false, SoftwareVersion.Vers.Basic);
 
             // When the licence check fails, the control is disabled and the check runs again with
             // true, so that it can report to the user.
             if (myBoreholeControl.Enabled && theLic3DScan == false)
             {
                 myBoreholeControl.Enabled = false;
-                myParent.IsLicensingForThisFunctionAvailable(true, C_Versions.C_Free);
+                myParent.IsLicensingForThisFunctionAvailable(true, SoftwareVersion.Vers.Basic);
             }
 
             base.OnShown(e);
@@ -326,7 +326,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             // again.
             myLocation.OnStatusEventHandler -= OnLocation_OnSwivelArmDownStatusEventHandler;
 
-            if (e.Status == NorraRia.ExecuteFile.C_Status.Idle)
+            if (e.Status == SMCStatus.Ready)
             {
                 DlgWaitForSwivelArm theDlgWaitForSwivelArm = new DlgWaitForSwivelArm(this.myParent, true);
                 // The wait dialog appears only if the arm is not yet down; it is shown modally on
@@ -403,7 +403,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             // Only Idle means the run finished with the pin on; the centre goes to ScanResult and
             // ScanResultList, and any other final status resets ScanResult to None so no stale
             // centre is kept.
-            if (e.Status == SMCStatus.Idle)
+            if (e.Status == SMCStatus.Ready)
             {
                 myParent.Document.ScanResult = new ScanResult(ScanResult.Axes.XY, ScanResult.Device.Touch3D, ScanResult.Corner.Centre)
                 { X = (decimal)myBorehole.PointXY.X, Y = (decimal)myBorehole.PointXY.Y };
@@ -432,7 +432,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                 switch (e.Status)
                 {
                     //PIN was on and runfile finished
-                    case SMCStatus.Idle:
+                    case SMCStatus.Ready:
                         myBoreholeControl.StartEnabled = true;
                         barButtonItemResultsButton.Caption = "<color=34,139,34><b>✓ </b></color><br>" + myParent.Document.GetResourceString("norraRia_328");
                         barButtonItemResultsButton.Visibility = BarItemVisibility.Always;
@@ -483,7 +483,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         /// </summary>
         private void OnLocation_OnStatusEventHandler(object source, StatusEventArgs e)
         {
-            if (e.Status == NorraRia.ExecuteFile.C_Status.Idle)
+            if (e.Status == SMCStatus.Ready)
             {
                 if (myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On == true)
                 {

@@ -13,7 +13,6 @@ using De.Selmerex.SMC5D.Move;
 using De.Selmerex.NorraRia.Events;
 using De.Selmerex.NorraRia.Settings.ScanEdge;
 using De.Selmerex.NorraRia.SMC5D.Positions;
-using De.Selmerex.SMC5D.SerialPort;
 
 namespace De.Selmerex.NorraRia.Dialog.Scan
 {
@@ -112,7 +111,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             // When LoadData has failed, the form closes as soon as it loads. The welcome control
             // was never created in that case.
             if (!this.myOK) { Close(); };
-            myLayoutControlAdmin = new De.Selmerex.Layout.LayoutAdmin().Get(this.layoutControl, this, myParent, myFile);
+            myLayoutControlAdmin = new LayoutAdmin().Get(this.layoutControl, this, myParent, myFile);
             myLayoutControlAdmin.Init();
             base.OnLoad(e);
         }
@@ -294,7 +293,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         {
             // Only MeasuringOnMachineIsReady counts as success. Every other status leaves the
             // wizard on this step.
-            if (e.Status == SMCStatus.MeasuringOnMachineIsReady) {
+            if (e.Status == SMCStatus.Ready) {
                 this.BeginInvoke((MethodInvoker)delegate ()
                 {
                     this.myIsToolMeassured = true;
@@ -333,7 +332,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             // This is a one-shot handler. Unsubscribing first keeps a later status from this
             // Location from starting a second scan.
             this.myLocation.OnStatusEventHandler -= new Location.StatusEventHandler(OnLocation_OnSwivelArmDownStatusEventHandler);
-            if (e.Status == NorraRiaStatus.Success)
+            if (e.Status == SMCStatus.Ready)
             {
                 De.Selmerex.NorraRia.Dialog.Move.DlgWaitForSwivelArm theDlgWaitForOpenAutotoolHood = new Move.DlgWaitForSwivelArm(this.myParent, true);
                 // The wait dialog is modal and shown on the parent's thread. Invoke blocks until
@@ -384,7 +383,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         private void MyCalibration3D_OnSMCStatusEventHandler(object source, SMCStatusEventArgs e)
         {
             ((Calibration3D)source).OnSMCStatusEventHandler -= new SMCStatusEventHandler(MyCalibration3D_OnSMCStatusEventHandler);
-            if (e.Status == SMCStatus.ScanDone)
+            if (e.Status == SMCStatus.Ready)
             {
                 // The differences are calculated on the event's thread, before the UI delegate
                 // runs. The Next click inside the delegate opens the results page, which reads
@@ -398,7 +397,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                 this.myCalibration3DScaningControl.AbortEnabled = false;
                 switch (e.Status)
                 {
-                    case SMCStatus.ScanDone:
+                    case SMCStatus.Ready:
                         this.simpleButtonNext.Enabled = true;
                         this.simpleButtonNext_Click(null, null);
                         myCalibration3DScaningControl.StartEnabled = true;
@@ -413,7 +412,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                             this.myLocation.SetSwivelArmUp(false);
                         }
                         break;
-                    case SMCStatus.PortcloseBecauseAbort:
+                    case SMCStatus.Abort:
                         myCalibration3DScaningControl.StartEnabled = true;
                         if (myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On)
                         {
@@ -429,7 +428,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
 
         private void OnLocation_OnStatusEventHandler(object source, StatusEventArgs e)
         {
-            if (e.Status == NorraRiaStatus.Success)
+            if (e.Status == SMCStatus.Ready)
             {
                 if (myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On)
                 {
@@ -481,7 +480,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             // The current machine position is taken as the reference for the pocket.
             // CalcRectanglePosition must run before StepGCode is built, because StepGCode receives
             // ZeroPosition.
-            this.myCalibrationResults.CalcRectanglePosition(new De.Selmerex.Utility.CNC.Position(PositionType.Absolut,thePointD6d));
+            this.myCalibrationResults.CalcRectanglePosition(new De.Selmerex.Utility.CNC.Position(PositionType.Zero,thePointD6d));
             StepGCode theStepGCode = new StepGCode(myParent, this.myCalibrationResults.ZeroPosition);
             De.Selmerex.SMC5D.Move.Step step = new De.Selmerex.SMC5D.Move.Step();
             step.X = myParent.Document.CoordinateAdmin.GetAbsolutX();
@@ -523,7 +522,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             this.myCalibrationMillingControl.PauseEnabled = true;
             this.myCalibrationMillingControl.AbortEnabled = true;
             this.myCalibrationMillingControl.StartEnabled = false;
-            this.myJob = new Job(myParent.Document.Connector, RestrictedAreaExcept.HandyMoveSwivelArm);
+            this.myJob = new Job(myParent.Document.Connector, RestrictedAreaExcept.Milling);
             this.myJob.OnSMCStatusEventHandler += new Job.SMCStatusEventHandler(MyJob_OnSMCStatusEventHandler);
             // The motors are powered off after the job has finished.
             this.myJob.AfterJobSetMotorPowerOff = true;
@@ -541,7 +540,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             {
                 switch (e.Status)
                 {
-                    case SMCStatus.JobDone:
+                    case SMCStatus.Ready:
                         this.myIsMilled = true;
                         this.simpleButtonNext.Enabled = true;
                         this.simpleButtonNext_Click(null, null);
@@ -549,7 +548,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                         this.myCalibrationMillingControl.AbortEnabled = false;
                         this.myCalibrationMillingControl.StartEnabled = true;
                         break;
-                    case SMCStatus.PortcloseBecauseAbort:
+                    case SMCStatus.Abort:
                         this.myCalibrationMillingControl.PauseEnabled = false;
                         this.myCalibrationMillingControl.AbortEnabled = false;
                         this.myCalibrationMillingControl.StartEnabled = true;
@@ -558,7 +557,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                         De.Selmerex.SMC5D.Basics.Switch theSwitch = new Switch(this.myParent.Document.Connector);
                         theSwitch.SetPin(myParent.Document.Settings.SMC.Spindle, false);
                         break;
-                    case SMCStatus.PortcloseBecauseError:
+                    case SMCStatus.Error:
                         // After a port error Start stays disabled, so milling cannot be restarted
                         // from this page.
                         this.myCalibrationMillingControl.PauseEnabled = false;

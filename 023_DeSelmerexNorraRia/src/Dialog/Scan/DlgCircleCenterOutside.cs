@@ -1,7 +1,6 @@
 using DevExpress.Utils.Svg;
 using DevExpress.XtraBars.ToolbarForm;
 using De.Selmerex.NorraRia.Dialog.Move;
-using De.Selmerex.NorraRia.Dialog.GCode.Manual;
 using De.Selmerex.NorraRia.SMC5D.Positions;
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge;
 using De.Selmerex.NorraRia.SMC5D.Scan;
@@ -46,7 +45,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         /// </summary>
         private void Connector_HandWheelKeyPressed(HardwareKey aHandWheelKey, object aConnector)
         {
-            if (aHandWheelKey == HardwareKey.Escape)
+            if (aHandWheelKey == HardwareKey.Esc)
             {
                 if (myCircleCenterOutside == null || myCircleCenterOutside.Status != SMCStatus.Run)
                 {
@@ -92,12 +91,12 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         /// </summary>
         protected override void OnShown(System.EventArgs e)
         {
-            bool lIsLicensed = myParent.IsLicensingForThisFunctionAvailable(false);
+            bool lIsLicensed = myParent.IsLicensingForThisFunctionAvailable(false, SoftwareVersion.Vers.Basic);
 
             if ((myCircleCenterOutsideControl.Enabled == true) && (lIsLicensed == false))
             {
                 myCircleCenterOutsideControl.Enabled = false;
-                myParent.IsLicensingForThisFunctionAvailable(true);
+                myParent.IsLicensingForThisFunctionAvailable(true, SoftwareVersion.Vers.Basic);
             }
             base.OnShown(e);
         }
@@ -309,7 +308,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         private void OnLocation_OnSwivelArmDownStatusEventHandler(object source, StatusEventArgs e)
         {
             myLocation.OnStatusEventHandler -= OnLocation_OnSwivelArmDownStatusEventHandler;
-            if (e.Status == SMCStatus.Successule)
+            if (e.Status == SMCStatus.Ready)
             {
                 DlgWaitForSwivelArm lDlgWaitForOpenAutotoolHood = new DlgWaitForSwivelArm(myParent, true);
                 // ShowDialog must run on the UI thread. Invoke blocks until the wait dialog
@@ -354,7 +353,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         {
             ((CircleCenterOutside)source).OnSMCStatusEventHandler -= MyCircleCenterOutside_OnSMCStatusEventHandler;
 
-            if (e.Status == SMCStatus.Successule)
+            if (e.Status == SMCStatus.Ready)
             {
                 if (myParent.Document.Settings.ScanEdge.CircleCenterOutsideSettings.MeasureZHeight)
                 {
@@ -406,7 +405,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
 
                 switch (e.Status)
                 {
-                    case SMCStatus.Successule:
+                    case SMCStatus.Ready:
                         myCircleCenterOutsideControl.StartEnabled = true;
                         barButtonItemResultsButton.Caption = "<color=34,139,34><b>✓ </b></color><br>" + myParent.Document.GetResourceString("norraRia_328");
                         barButtonItemResultsButton.Visibility = BarItemVisibility.Always;
@@ -429,7 +428,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                             Close();
                         break;
 
-                    case SMCStatus.Warning:
+                    case SMCStatus.Pause:
                         barStaticItemWorkStatus.Caption = "<color=255,165,0><b>➥ </b></color><br>" + myParent.Document.GetResourceString("norraRia_329");
 
                         if (myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On)
@@ -456,7 +455,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         /// </summary>
         private void OnLocation_OnStatusEventHandler(object source, StatusEventArgs e)
         {
-            if (e.Status == SMCStatus.Successule)
+            if (e.Status == SMCStatus.Ready)
             {
                 if (myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On)
                 {

@@ -43,13 +43,13 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
 
         private void Connector_HandWheelKeyPressed(HardwareKey aHandWheelKey, object aConnector)
         {
-            if (aHandWheelKey == HardwareKey.ScrollButton)
+            if (aHandWheelKey == HardwareKey.Esc)
             {
                 if (!(myCornerInsideLeftDown is null))
                 {
                     // A scroll-button press while the scan is in status SCAN_CONTROL_1002 is
                     // ignored, so the handwheel cannot close the dialog in the middle of a scan.
-                    if (myCornerInsideLeftDown.Status != SMCStatus.SCAN_CONTROL_1002)
+                    if (myCornerInsideLeftDown.Status != SMCStatus.Run)
                     {
                         // The handler unsubscribes itself before closing, so a second key event
                         // cannot queue another Close; OnClosing removes the same handler again,
@@ -74,13 +74,13 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             }
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, Keys keyData)
         {
             if (keyData == Keys.Escape)
             {
                 if (!(myCornerInsideLeftDown is null))
                 {
-                    if (myCornerInsideLeftDown.Status == SMCStatus.SCAN_CONTROL_1002)
+                    if (myCornerInsideLeftDown.Status == SMCStatus.Run)
                     {
                         // Escape while a scan is in progress (status SCAN_CONTROL_1002) only
                         // aborts the scan and returns early, so the dialog stays open; otherwise
@@ -112,12 +112,12 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             // The first check runs without a message; only when the control was enabled and the
             // license is missing is it called again with true so the user sees the notice, and the
             // control stays disabled.
-            bool isAuthorized = myParent.IsLicensingForThisFunctionAvailable(false, SoftwareVersion.Vers.P4);
+            bool isAuthorized = myParent.IsLicensingForThisFunctionAvailable(false, SoftwareVersion.Vers.Basic);
 
             if (this.myCornerInsideLeftDownControl.Enabled && !isAuthorized)
             {
                 myCornerInsideLeftDownControl.Enabled = false;
-                myParent.IsLicensingForThisFunctionAvailable(true, SoftwareVersion.Vers.P4);
+                myParent.IsLicensingForThisFunctionAvailable(true, SoftwareVersion.Vers.Basic);
             }
             
 
@@ -301,7 +301,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             // first status it gets.
             this.myLocation.OnStatusEventHandler -= OnLocation_OnSwivelArmDownStatusEventHandler;
 
-            if (e.Status == ActionControlStatus.MOVE_1001)
+            if (e.Status == SMCStatus.Ready)
             {
                 Move.DlgWaitForSwivelArm theDlgWaitForOpenAutotoolHood = new Move.DlgWaitForSwivelArm(this.myParent, true);
                 // The wait dialog is shown modally on the UI thread, and only if the arm is not
@@ -371,7 +371,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         {
             ((CornerInsideLeftDown)source).OnSMCStatusEventHandler -= MyCornerInsideLeftDown_OnSMCStatusEventHandler;
 
-            if (e.Status == SMCStatus.SCAN_CONTROL_1001)
+            if (e.Status == SMCStatus.Ready)
             {              
                 // The measured point is stored as the document's current result and also added to
                 // the result list with the absolute Z at the time of the event. Any other status
@@ -406,7 +406,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                 this.myCornerInsideLeftDownControl.AbortEnabled = false;
                 switch (e.Status)
                 {
-                    case SMCStatus.SCAN_CONTROL_1001:
+                    case SMCStatus.Ready:
 
                         this.myCornerInsideLeftDownControl.StartEnabled = true;
                         this.barButtonItemResultsButton.Caption = "<color=34,139,34><b>✓ </b></color><br>" + myParent.Document.GetResourceString("norraRia_328");
@@ -435,7 +435,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                         break;
 
                     // SCAN_CONTROL_1004 also raises the arm but leaves Start disabled.
-                    case SMCStatus.SCAN_CONTROL_1004:
+                    case SMCStatus.Pause:
                        
                         this.barStaticItemWorkStatus.Caption = "<color=255,165,0><b>➥ </b></color><br>" + myParent.Document.GetResourceString("norraRia_329");
 
@@ -449,12 +449,12 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                         
                         break;
 
-                    case SMCStatus.SCAN_CONTROL_1003:
+                    case SMCStatus.Abort:
 
                         this.barStaticItemWorkStatus.Caption = "<color=255,0,0><b>X </b></color><br>" + myParent.Document.GetResourceString("norraRia_330");
                         break;
 
-                    case SMCStatus.SCAN_CONTROL_1002:
+                    case SMCStatus.Run:
                         
                         break;
                 }
@@ -463,7 +463,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
 
         private void OnLocation_OnStatusEventHandler(object source, StatusEventArgs e)
         {
-            if (e.Status == ActionControlStatus.MOVE_1001)
+            if (e.Status == SMCStatus.Ready)
             {
                 if (myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On)
                 {

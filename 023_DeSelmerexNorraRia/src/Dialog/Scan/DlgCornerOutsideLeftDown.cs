@@ -59,9 +59,9 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
     /// </summary>
     private void Connector_HandWheelKeyPressed(De.Selmerex.SMC5D.Basics.HardwareKey aHandWheelKey, object aConnector)
     {
-      if (aHandWheelKey == HardwareKey.Up)
+      if (aHandWheelKey == HardwareKey.Esc)
       {
-        if (myCornerOutsideLeftDown == null || myCornerOutsideLeftDown.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Running)
+        if (myCornerOutsideLeftDown == null || myCornerOutsideLeftDown.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run)
         {
           // The handler is removed before closing. OnClosing removes it again, which does nothing
           // when it is already gone.
@@ -75,13 +75,13 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
     /// While a scan runs, Escape only aborts it and the dialog stays open. A second Escape after
     /// the abort closes it.
     /// </summary>
-    protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+    protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, Keys keyData)
     {
       if (keyData == Keys.Escape)
       {
         if (myCornerOutsideLeftDown != null)
         {
-          if (myCornerOutsideLeftDown.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Running)
+          if (myCornerOutsideLeftDown.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Run)
           {
             myCornerOutsideLeftDown.Abort();
             return base.ProcessCmdKey(ref msg, keyData);
@@ -104,11 +104,11 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
     {
       // If the license for this function is missing, the scan control is disabled. The licensing
       // check is then repeated with true, and only in that case.
-      bool hascorner = myParent.IsLicensingForThisFunctionAvailable(false, De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.ExtraMillingCamera);
+      bool hascorner = myParent.IsLicensingForThisFunctionAvailable(false, De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Basic);
       if (myCornerOutsideLeftDownControl.Enabled && hascorner == false)
       {
         myCornerOutsideLeftDownControl.Enabled = false;
-        myParent.IsLicensingForThisFunctionAvailable(true, De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.ExtraMillingCamera);
+        myParent.IsLicensingForThisFunctionAvailable(true, De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Basic);
       }
       base.OnShown(e);
     }
@@ -273,7 +273,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
       // Unsubscribing first makes the handler one-shot for this Location. Each new Location gets
       // its own subscription.
       myLocation.OnStatusEventHandler -= new De.Selmerex.NorraRia.SMC5D.Positions.Location.StatusEventHandler(OnLocation_OnSwivelArmDownStatusEventHandler);
-      if (e.Status == De.Selmerex.SMC5D.Basics.SMCStatus.OK)
+      if (e.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Ready)
       {
         De.Selmerex.NorraRia.Dialog.Move.DlgWaitForSwivelArm theDlgWaitForSwivelArm = new De.Selmerex.NorraRia.Dialog.Move.DlgWaitForSwivelArm(myParent, true);
         // ShowDialog blocks inside Invoke until the arm is down, so IsSwivelArmSuccessed is read
@@ -360,7 +360,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
     private void TheCornerOutsideLeftDown_OnSMCStatusEventHandler(object source, De.Selmerex.SMC5D.Basics.SMCStatusEventArgs e)
     {
       ((De.Selmerex.NorraRia.SMC5D.Scan.Edge.CornerOutsideLeftDown)source).OnSMCStatusEventHandler -= new De.Selmerex.SMC5D.Basics.SMCStatusEventHandler(TheCornerOutsideLeftDown_OnSMCStatusEventHandler);
-      if (e.Status == De.Selmerex.SMC5D.Basics.SMCStatus.OK)
+      if (e.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Ready)
       {
         // With Z measured, the probe's PointZ is stored and the result is XYZ. Otherwise the
         // result is XY, and the list entry takes Z from the current absolute Z position.
@@ -418,7 +418,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         myCornerOutsideLeftDownControl.AbortEnabled = false;
         switch (e.Status)
         {
-          case De.Selmerex.SMC5D.Basics.SMCStatus.OK:
+          case De.Selmerex.SMC5D.Basics.SMCStatus.Ready:
             // Only success enables Start again. Paused and Aborted leave Start disabled and Pause
             // and Abort disabled.
             myCornerOutsideLeftDownControl.StartEnabled = true;
@@ -443,7 +443,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             }
             
             break;
-          case De.Selmerex.SMC5D.Basics.SMCStatus.Paused:
+          case De.Selmerex.SMC5D.Basics.SMCStatus.Pause:
             barStaticItemWorkStatus.Caption = "<color=255,165,0><b>➥ </b></color><br>" + myParent.Document.GetResourceString("norraRia_329");
             barStaticItemWorkStatus.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
             if (myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On)
@@ -454,7 +454,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
               myLocation.SetSwivelArmUp(true);
             }
             break;
-          case De.Selmerex.SMC5D.Basics.SMCStatus.Aborted:
+          case De.Selmerex.SMC5D.Basics.SMCStatus.Abort:
             barStaticItemWorkStatus.Caption = "<color=255,0,0><b>X </b></color><br>" + myParent.Document.GetResourceString("norraRia_330");
             barStaticItemWorkStatus.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
             break;
@@ -470,7 +470,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
     /// </summary>
     private void OnLocation_OnStatusEventHandler(object source, StatusEventArgs e)
     {
-      if (e.Status == De.Selmerex.SMC5D.Basics.SMCStatus.OK)
+      if (e.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Ready)
       {
         if (myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On)
         {

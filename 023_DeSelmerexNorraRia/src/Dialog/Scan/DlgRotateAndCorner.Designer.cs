@@ -7,7 +7,6 @@ using DevExpress.XtraBars.ToolbarForm;
 using De.Selmerex.NorraRia.Events;
 using De.Selmerex.NorraRia.SMC5D.Scan;
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge;
-using De.Selmerex.NorraRia.SMC5D.ToolForm;
 using De.Selmerex.NorraRia.Document;
 using De.Selmerex.NorraRia.Dialog.Move;
 using De.Selmerex.NorraRia.SMC5D.Positions;
@@ -57,9 +56,9 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         // Hand wheel is pressed
         private void Connector_HandWheelKeyPressed(global::De.Selmerex.SMC5D.Basics.HardwareKey aHandWheelKey, object aConnector)
         {            
-            if (aHandWheelKey == global::De.Selmerex.SMC5D.Basics.HardwareKey.Up)
+            if (aHandWheelKey == global::De.Selmerex.SMC5D.Basics.HardwareKey.Esc)
             {
-                if ((myRotateAndCorner == null) || (myRotateAndCorner.Status != global::De.Selmerex.NorraRia.SMC5D.Scan.Edge.RotateAndCorner.ScanWorkStation.Working))
+                if ((myRotateAndCorner == null) || (myRotateAndCorner.Status != global::De.Selmerex.SMC5D.Basics.SMCStatus.Run))
                 {
                     myParent.Document.Connector.HandWheelKeyPressed -= Connector_HandWheelKeyPressed;
                     this.Invoke(new MethodInvoker(delegate
@@ -71,12 +70,12 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         }
 
         // Keyboard handling event
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, Keys keyData)
         {                        
             // If escape key pressed
             if (keyData == Keys.Escape)
             {                                
-                if ((myRotateAndCorner != null) && (myRotateAndCorner.Status == global::De.Selmerex.NorraRia.SMC5D.Scan.Edge.RotateAndCorner.ScanWorkStation.Working))
+                if ((myRotateAndCorner != null) && (myRotateAndCorner.Status == global::De.Selmerex.SMC5D.Basics.SMCStatus.Run))
                 {
                     myRotateAndCorner.Abort();
                     return base.ProcessCmdKey(ref msg, keyData); ;
@@ -103,11 +102,11 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
 
         protected override void OnShown(EventArgs e)
         {
-            bool theLicensingAvailable = myParent.IsLicensingForThisFunctionAvailable(false, global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.NorraRia);
+            bool theLicensingAvailable = myParent.IsLicensingForThisFunctionAvailable(false, global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Basic);
             if (myUserControlScanRotateAndCorner.Enabled && (!theLicensingAvailable))
             {
                 myUserControlScanRotateAndCorner.Enabled = false;                
-                myParent.IsLicensingForThisFunctionAvailable(true, global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.NorraRia);
+                myParent.IsLicensingForThisFunctionAvailable(true, global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Basic);
             }
 
             base.OnShown(e);
@@ -273,7 +272,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         {
             myLocation.OnStatusEventHandler -= OnLocation_OnSwivelArmDownStatusEventHandler;
 
-            if ((int)e.Status == (int)Success.Completly)
+            if ((int)e.Status == (int)global::De.Selmerex.SMC5D.Basics.SMCStatus.Ready)
             {
                 // Wait for Switch                                         
                 DlgWaitForSwivelArm theDlgWaitForOpenAutotoolHood = new DlgWaitForSwivelArm(myParent, true);
@@ -365,7 +364,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             theWorkStation.OnSMCStatusEventHandler -= TheCornerOutsideLeftDown_OnSMCStatusEventHandler;
 
             // Get Point            
-            if (e.Status == global::De.Selmerex.SMC5D.Basics.SMCStatus.FinishWithoutError)
+            if (e.Status == global::De.Selmerex.SMC5D.Basics.SMCStatus.Ready)
             {
                 if (myRotateAndCorner.PointXY == null)
                 {
@@ -412,7 +411,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
 
                 switch (e.Status)
                 {
-                    case global::De.Selmerex.SMC5D.Basics.SMCStatus.FinishWithoutError:
+                    case global::De.Selmerex.SMC5D.Basics.SMCStatus.Ready:
                         myUserControlScanRotateAndCorner.StartEnabled = true;
                         this.barButtonItemResultsButton.Caption = "<color=34,139,34><b>✓ </b></color><br>" + myParent.Document.GetResourceString("norraRia_328");
                         this.barButtonItemResultsButton.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
@@ -458,7 +457,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         // Switch up
         private void OnLocation_OnStatusEventHandler(object source, StatusEventArgs e)
         {
-            if ((int)e.Status == (int)Success.Completly)
+            if ((int)e.Status == (int)global::De.Selmerex.SMC5D.Basics.SMCStatus.Ready)
             {
                 if (myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On)
                 {

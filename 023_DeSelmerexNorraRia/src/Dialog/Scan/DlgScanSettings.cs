@@ -42,7 +42,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
 
             // The key "dlgscansettings" identifies this dialog's stored layout; changing it loses
             // any layout saved under the old key.
-            myLayoutControlAdmin = new Layout.LayoutAdmin().Get(layoutControl, this, myParent, "dlgscansettings");
+            myLayoutControlAdmin = new LayoutAdmin().Get(layoutControl, this, myParent, "dlgscansettings");
             myLayoutControlAdmin.Init();
         }
         #endregion Konstruktoren

@@ -31,12 +31,12 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         }
         private void Connector_HandWheelKeyPressed(De.Selmerex.SMC5D.Basics.HardwareKey aHandWheelKey, object aConnector)
         {
-            // StartButton
-            if (De.Selmerex.SMC5D.Basics.HardwareKey.SetStart == aHandWheelKey)
+            // Esc key
+            if (De.Selmerex.SMC5D.Basics.HardwareKey.Esc == aHandWheelKey)
             {
-                // The Start key closes the dialog only when no scan is running; during a scan it
+                // The Esc key closes the dialog only when no scan is running; during a scan it
                 // is ignored here, so the handwheel cannot close the window mid-probe.
-                if (mySingleSurface == null || De.Selmerex.SMC5D.Basics.SMCStatus.SMC_SCAN_START != mySingleSurface.Status)
+                if (mySingleSurface == null || De.Selmerex.SMC5D.Basics.SMCStatus.Run != mySingleSurface.Status)
                 {
                     // Unsubscribe before closing so that further key presses cannot queue more
                     // Close calls while the close is pending.
@@ -59,7 +59,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             {
                 // While a scan is running, Escape aborts the scan instead of closing the dialog. A
                 // second Escape after the abort then closes it.
-                if (mySingleSurface != null && De.Selmerex.SMC5D.Basics.SMCStatus.SMC_SCAN_START == mySingleSurface.Status)
+                if (mySingleSurface != null && De.Selmerex.SMC5D.Basics.SMCStatus.Run == mySingleSurface.Status)
                 {
                     mySingleSurface.Abort();
                     return base.ProcessCmdKey(ref msg, keyData);
@@ -253,7 +253,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             // One-shot handler: it detaches itself first so that a later status from the same
             // Location cannot start a second scan.
             myLocation.OnStatusEventHandler -= OnLocation_OnSwivelArmDownStatusEventHandler;
-            if (De.Selmerex.SMC5D.Basics.SMCStatus.SMC_OK == e.Status)
+            if (De.Selmerex.SMC5D.Basics.SMCStatus.Ready == e.Status)
             {
                 // Warten bis der Kühlmittelarm unten ist
                 De.Selmerex.NorraRia.Dialog.Move.DlgWaitForSwivelArm theDlgWaitForOpenAutotoolHood = new NorraRia.Dialog.Move.DlgWaitForSwivelArm(myParent, true);
@@ -344,7 +344,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         private void MySingleSurface_OnSMCStatusEventHandler(object source, De.Selmerex.SMC5D.Basics.SMCStatusEventArgs e)
         {
             (source as De.Selmerex.NorraRia.SMC5D.Scan.Edge.SingleSurface).OnSMCStatusEventHandler -= MySingleSurface_OnSMCStatusEventHandler;
-            if (De.Selmerex.SMC5D.Basics.SMCStatus.SMC_OK == e.Status)
+            if (De.Selmerex.SMC5D.Basics.SMCStatus.Ready == e.Status)
             {
                 // The measured value goes into the scanned axis. The other two coordinates come
                 // from the current absolute machine position. For example, an X scan stores X =
@@ -389,7 +389,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                 switch (e.Status)
                 {
                     // SMC_OK
-                    case De.Selmerex.SMC5D.Basics.SMCStatus.SMC_OK:
+                    case De.Selmerex.SMC5D.Basics.SMCStatus.Ready:
                         // Only OK and tip change re-enable Start. For the other statuses Pause and
                         // Abort are off and Start keeps its earlier state.
                         mySingleSurfaceControl.StartEnabled = true;
@@ -419,7 +419,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
 
                         break;
                     // SMC_SCAN_TIP_CHANGE
-                    case De.Selmerex.SMC5D.Basics.SMCStatus.SMC_SCAN_TIP_CHANGE:
+                    case De.Selmerex.SMC5D.Basics.SMCStatus.Pause:
                         mySingleSurfaceControl.StartEnabled = true;
 
                         barStaticItemWorkStatus.Caption = "<color=255,165,0><b>➥ </b></color><br>" + myParent.Document.GetResourceString("norraRia_329");
@@ -435,14 +435,14 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
 
                         break;
                     // C_OK_NO_POINTS
-                    case De.Selmerex.SMC5D.Basics.SMCStatus.SMC_OK_NO_POINTS:
+                    case De.Selmerex.SMC5D.Basics.SMCStatus.Error:
                         break;
                     // SMC_ERROR
-                    case De.Selmerex.SMC5D.Basics.SMCStatus.SMC_ERROR:
+                    case De.Selmerex.SMC5D.Basics.SMCStatus.Abort:
                         barStaticItemWorkStatus.Caption = "<color=255,0,0><b>X </b></color><br>" + myParent.Document.GetResourceString("norraRia_330");
                         break;
                     // SMC_SCAN_START
-                    case De.Selmerex.SMC5D.Basics.SMCStatus.SMC_SCAN_START:
+                    case De.Selmerex.SMC5D.Basics.SMCStatus.Run:
                     default:
                         break;
                 }
@@ -454,7 +454,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         /// </summary>
         private void OnLocation_OnStatusEventHandler(object source, De.Selmerex.NorraRia.Events.StatusEventArgs e)
         {
-            if (De.Selmerex.SMC5D.Basics.SMCStatus.SMC_OK == e.Status)
+            if (De.Selmerex.SMC5D.Basics.SMCStatus.Ready == e.Status)
             {
                 if (myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On)
                 {

@@ -49,22 +49,22 @@ public class DlgSingleZBlockSurface : ToolbarForm
 
   private void Connector_HandWheelKeyPressed(HardwareKey aHandWheelKey, object aConnector)
   {
-    // Only Key31 closes the dialog, and only while no scan is running. The handler is removed
+    // Only Esc (31) closes the dialog, and only while no scan is running. The handler is removed
     // before closing so a second press cannot queue another close. Invoke moves Close onto the
     // form's own thread, because this event can arrive from another thread.
-    if (aHandWheelKey != HardwareKey.Key31 || this.mySingleSurfaceBlock != null && this.mySingleSurfaceBlock.Status == SMCStatus.Running)
+    if (aHandWheelKey != HardwareKey.Esc || this.mySingleSurfaceBlock != null && this.mySingleSurfaceBlock.Status == SMCStatus.Run)
       return;
     this.myParent.Document.Connector.HandWheelKeyPressed -= new Connector.HandWheelKeyDelegate(this.Connector_HandWheelKeyPressed);
     this.Invoke((Delegate) new MethodInvoker(() => this.Close()));
   }
 
-  protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+  protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, Keys keyData)
   {
     if (keyData == Keys.Escape)
     {
       // Escape while idle (no scan yet, or scan not running) closes the dialog. While a scan is
       // running it aborts the scan and leaves the dialog open.
-      if (this.mySingleSurfaceBlock == null || this.mySingleSurfaceBlock.Status != SMCStatus.Running)
+      if (this.mySingleSurfaceBlock == null || this.mySingleSurfaceBlock.Status != SMCStatus.Run)
       {
         this.Invoke((Delegate) new MethodInvoker(() => this.Close()));
       }
@@ -224,7 +224,7 @@ public class DlgSingleZBlockSurface : ToolbarForm
   {
     // The handler unsubscribes first, so it reacts to a single status from this Location only.
     this.myLocation.OnStatusEventHandler -= new Location.StatusEventHandler(this.OnLocation_OnSwivelArmDownStatusEventHandler);
-    if (e.Status == SMCStatus.Finished)
+    if (e.Status == SMCStatus.Ready)
     {
       DlgWaitForSwivelArm theDlgWaitForSwivelArm = new DlgWaitForSwivelArm(this.myParent, true);
       // Invoke blocks until the wait dialog is closed, so IsSwivelArmSuccessed is read after the
@@ -282,7 +282,7 @@ public class DlgSingleZBlockSurface : ToolbarForm
     ((SingleSurfaceBlock) source).OnSMCStatusEventHandler -= new SMCStatusEventHandler(this.MySingleSurface_OnSMCStatusEventHandler);
     // Any status other than Finished replaces the document result with an empty one (no axes, no
     // device), so no stale height remains.
-    if (e.Status == SMCStatus.Finished)
+    if (e.Status == SMCStatus.Ready)
       this.myParent.Document.ScanResult = new ScanResult(ScanResult.Axes.Z, ScanResult.Device.Block, ScanResult.Corner.None)
       {
         Z = (Decimal) this.mySingleSurfaceBlock.PointZ
@@ -298,7 +298,7 @@ public class DlgSingleZBlockSurface : ToolbarForm
       this.myUserControlScanBlock.AbortEnabled = false;
       switch (e.Status)
       {
-        case SMCStatus.Finished:
+        case SMCStatus.Ready:
           this.myUserControlScanBlock.StartEnabled = true;
           this.barButtonItemResultsButton.Caption = "<color=34,139,34><b>✓ </b></color><br>" + this.myParent.Document.GetResourceString("norraRia_328");
           this.barButtonItemResultsButton.Visibility = BarItemVisibility.Always;
@@ -320,7 +320,7 @@ public class DlgSingleZBlockSurface : ToolbarForm
             break;
           this.Close();
           break;
-        case SMCStatus.Aborted:
+        case SMCStatus.Pause:
           this.myUserControlScanBlock.StartEnabled = true;
           this.barStaticItemWorkStatus.Caption = "<color=255,165,0><b>➥ </b></color><br>" + this.myParent.Document.GetResourceString("norraRia_329");
           if (!this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On)
@@ -330,7 +330,7 @@ public class DlgSingleZBlockSurface : ToolbarForm
           this.myLocation.OnStatusEventHandler += new Location.StatusEventHandler(this.OnLocation_OnStatusEventHandler);
           this.myLocation.SetSwivelArmUp(true);
           break;
-        case SMCStatus.Running:
+        case SMCStatus.Run:
           break;
         // After an error Start stays disabled, so the dialog has to be reopened before scanning
         // again.
@@ -347,7 +347,7 @@ public class DlgSingleZBlockSurface : ToolbarForm
   /// </summary>
   private void OnLocation_OnStatusEventHandler(object source, StatusEventArgs e)
   {
-    if (e.Status == SMCStatus.Finished)
+    if (e.Status == SMCStatus.Ready)
     {
       if (!this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On)
         return;

@@ -48,11 +48,11 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         /// <since>11.2.3</since>
         private void Connector_HandWheelKeyPressed(HardwareKey aHandWheelKey, object aConnector)
         {
-            if (aHandWheelKey == HardwareKey.Abort)
+            if (aHandWheelKey == HardwareKey.Esc)
             {
                 // A handwheel Abort closes the dialog only when no centering is running. During a
                 // run the key is ignored here.
-                if (this.mySurfaceCenteringInside == null || mySurfaceCenteringInside.Status != SMCStatus.Runs)
+                if (this.mySurfaceCenteringInside == null || mySurfaceCenteringInside.Status != SMCStatus.Run)
                 {
                     // The handler unsubscribes before Close; OnClosing removes it again, and
                     // removing an absent delegate has no effect.
@@ -73,13 +73,13 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         /// <param name="keyData">Key data for escaping</param>
         /// <returns>Ture or false</returns>
         /// <since>9.0.2</since>
-		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+		protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, Keys keyData)
         {
             if (keyData == Keys.Escape)
             {
                 // Escape during a run only aborts and leaves the dialog open. With no run active,
                 // it closes the dialog.
-                if (this.mySurfaceCenteringInside != null && mySurfaceCenteringInside.Status == SMCStatus.Runs == true)
+                if (this.mySurfaceCenteringInside != null && mySurfaceCenteringInside.Status == SMCStatus.Run == true)
                 {
                     mySurfaceCenteringInside.Abort();
                     return base.ProcessCmdKey(ref msg, keyData);
@@ -116,13 +116,13 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         protected override void OnShown(EventArgs e)
         {
             // Check if this function is licensed
-            bool lIsLicensed = this.myParent.IsLicensingForThisFunctionAvailable(false, De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Min37);
+            bool lIsLicensed = this.myParent.IsLicensingForThisFunctionAvailable(false, De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Basic);
             // When there is no license, the control is disabled and the check is repeated with
             // true, presumably to show the user the licensing message.
             if (this.mySurfaceCenteringInsideControl.Enabled == true && lIsLicensed == false)
             {
                 this.mySurfaceCenteringInsideControl.Enabled = false;
-                this.myParent.IsLicensingForThisFunctionAvailable(true, De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Min37);
+                this.myParent.IsLicensingForThisFunctionAvailable(true, De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Basic);
             }
             base.OnShown(e);
         }
@@ -359,7 +359,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             // The handler removes itself at once, so each Location raises this at most once. A new
             // Location is built for every lowering.
             this.myLocation.OnStatusEventHandler -= new Location.StatusEventHandler(OnLocation_OnSwivelArmDownStatusEventHandler);
-            if (e.Status == SMCStatus.Successfull)
+            if (e.Status == SMCStatus.Ready)
             {
                 // The wait dialog is created on this thread, but IsDown and ShowDialog run on the
                 // parent's UI thread through Invoke. Invoke blocks, so IsSwivelArmSuccessed is
@@ -440,7 +440,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             // triggered by ChangeZeroPoint on success sees the new ScanResult. The handler
             // unsubscribes itself first, so each SurfaceCenteringInside instance reports only its
             // first status; a Runs status would end the subscription too.
-            if (e.Status == SMCStatus.Successfull)
+            if (e.Status == SMCStatus.Ready)
             {
                 // Axis true means the X axis was probed; the centre replaces X and the current
                 // absolute Y and Z are recorded with it. Axis false probes Y and keeps the current
@@ -473,7 +473,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                 this.mySurfaceCenteringInsideControl.AbortEnabled = false;
                 switch (e.Status)
                 {
-                    case SMCStatus.Successfull:
+                    case SMCStatus.Ready:
                         {
                             this.mySurfaceCenteringInsideControl.StartEnabled = true;
                             this.barButtonItemResultsButton.Caption = "<color=34,139,34><b>✓ </b></color><br>" + this.myParent.Document.GetResourceString("norraRia_328");
@@ -501,7 +501,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                         }
                     // After an abort the arm is raised again just as on success. On Error it stays
                     // where it is and Start remains disabled.
-                    case SMCStatus.ABORTEXError:
+                    case SMCStatus.Pause:
                         {
                             this.barStaticItemWorkStatus.Caption = "<color=255,165,0><b>➥ </b></color><br>" + this.myParent.Document.GetResourceString("norraRia_329");
                             if (this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On == true)
@@ -518,7 +518,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                             this.barStaticItemWorkStatus.Caption = "<color=255,0,0><b>X </b></color><br>" + this.myParent.Document.GetResourceString("norraRia_330");
                             break;
                         }
-                    case SMCStatus.Runs:
+                    case SMCStatus.Run:
                         {
                             break;
                         }
@@ -538,7 +538,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         {
             // Unlike the lowering handler, this one never unsubscribes, but each raise creates a
             // new Location, so earlier instances stay attached.
-            if (e.Status == SMCStatus.Successfull)
+            if (e.Status == SMCStatus.Ready)
             {
                 if (this.myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On == true)
                 {

@@ -5,23 +5,17 @@ using DevExpress.Utils;
 using De.Selmerex.NorraRia.SMC5D.Scan;
 using De.Selmerex.SMC5D.Settings;
 using De.Selmerex.NorraRia.SMC5D.Scan.Edge;
-using De.Selmerex.SMC5D.Logger;
 using DevExpress.XtraBars.ToolbarForm;
 using System.Drawing.Drawing2D;
 using De.Selmerex.NorraRia.SMC5D.Positions;
 using System.Drawing;
 using DevExpress.XtraNavBar;
-using De.Selmerex.NorraRia.Helper;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
-using De.Selmerex.SMC5D.Client;
-using De.Selmerex.NorraRia.SMC5D.Settings;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.NorraRia.SMC5D;
 using De.Selmerex.NorraRia.Dialog.Info;
-using De.Selmerex.NorraRia.Dialog.Admin;
-using De.Selmerex.NorraRia.Dialog.Basics;
 using De.Selmerex.NorraRia.Dialog.Move;
 using De.Selmerex.NorraRia.SMC5D.Keypad;
 
@@ -60,10 +54,10 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         /// </summary>
         private void Connector_HandWheelKeyPressed(HardwareKey aHandWheelKey, object aConnector)
         {
-            if (aHandWheelKey == HardwareKey.Back)
+            if (aHandWheelKey == HardwareKey.Esc)
             {
                 if ((mySurfaceCenteringOutside == null) ||
-                     (mySurfaceCenteringOutside.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Started))
+                     (mySurfaceCenteringOutside.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run))
                 {
                     myParent.Document.Connector.HandWheelKeyPressed -= Connector_HandWheelKeyPressed;
                     this.Invoke((MethodInvoker)delegate ()
@@ -78,12 +72,12 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         /// Escape aborts a running measurement instead of closing. The key is still passed on to
         /// the base class either way.
         /// </summary>
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, Keys keyData)
         {
             if (keyData == Keys.Escape)
             {
                 if ((mySurfaceCenteringOutside != null) &&
-                     (mySurfaceCenteringOutside.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Started))
+                     (mySurfaceCenteringOutside.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Run))
                 {
                     mySurfaceCenteringOutside.Abort();     // Measuring process
                 }
@@ -110,13 +104,13 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         protected override void OnShown(EventArgs e)
         {
             // For executable program, licensing for measuring functions is required.
-            bool isLicensingForThisFunctionAvailable = myParent.IsLicensingForThisFunctionAvailable(aNotice: false);
+            bool isLicensingForThisFunctionAvailable = myParent.IsLicensingForThisFunctionAvailable(false, SoftwareVersion.Vers.Basic);
             // If the licence is missing, the control is disabled. The second call with true only
             // shows the notice to the user.
             if ((mySurfaceCenteringOutsideControl.Enabled == true) && (!isLicensingForThisFunctionAvailable))
             {
                 mySurfaceCenteringOutsideControl.Enabled = false;
-                myParent.IsLicensingForThisFunctionAvailable(true);
+                myParent.IsLicensingForThisFunctionAvailable(true, SoftwareVersion.Vers.Basic);
             }
 
             base.OnShown(e);
@@ -295,7 +289,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             // starts at once.
             if (myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On == true)
             {
-                myLocation = new Location(myParent);
+                myLocation = new Location(myParent, true);
                 myLocation.OnStatusEventHandler += OnLocation_OnSwivelArmDownStatusEventHandler;
                 myLocation.SetSwivelArmDown(true);
             }
@@ -313,9 +307,9 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         {
             myLocation.OnStatusEventHandler -= OnLocation_OnSwivelArmDownStatusEventHandler;
 
-            if (e.Status == De.Selmerex.NorraRia.Events.StatusEventArgs.enStatus.Ok)
+            if (e.Status == SMCStatus.Ready)
             {
-                DlgWaitForSwivelArm theDlgWaitForSwivelArm = new DlgWaitForSwivelArm(myParent, downPos: true);
+                DlgWaitForSwivelArm theDlgWaitForSwivelArm = new DlgWaitForSwivelArm(myParent, true);
                 // Invoke is synchronous, so IsSwivelArmSuccessed is read only after the wait
                 // dialog has closed or was skipped.
                 myParent.Invoke((MethodInvoker)delegate ()
@@ -388,7 +382,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         private void MySurfaceCenteringOutside_OnSMCStatusEventHandler(object source, SMCStatusEventArgs e)
         {
             ((SurfaceCenteringOutside)source).OnSMCStatusEventHandler -= MySurfaceCenteringOutside_OnSMCStatusEventHandler;
-            if (e.Status == SMCStatus.Ok)
+            if (e.Status == SMCStatus.Ready)
             {
                 // Axis true means the centre lies on X, and Y is taken from the current absolute
                 // position. False means the centre lies on Y, and X is taken from the current
@@ -478,7 +472,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                 mySurfaceCenteringOutsideControl.AbortEnabled = false;
                 switch (e.Status)
                 {
-                    case De.Selmerex.SMC5D.Basics.SMCStatus.Ok:
+                    case De.Selmerex.SMC5D.Basics.SMCStatus.Ready:
                     {
                         mySurfaceCenteringOutsideControl.StartEnabled = true;
                         barButtonItemResultsButton.Caption = "<color=34,139,34><b>✓ </b></color>" + "<br>" + myParent.Document.GetResourceString("norraRia_328");
@@ -486,7 +480,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                         if (myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On == true)
                         {
                             // Turns the Svg Arm up
-                            myLocation = new Location(myParent);
+                            myLocation = new Location(myParent, true);
                             // The swivel-arm move is asynchronous. OnLocation_OnStatusEventHandler
                             // later waits for the arm to be up.
                             myLocation.SetLockDialog(false);        // do not block the main application before the dialog opens..
@@ -513,7 +507,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                         if(myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On == true)
                         {
                             // Turns the arm up again
-                            myLocation = new Location(myParent);
+                            myLocation = new Location(myParent, true);
                             myLocation.SetLockDialog(false);        // do not block the main application before the dialog opens..
                             myLocation.OnStatusEventHandler += OnLocation_OnStatusEventHandler;
                             myLocation.SetSwivelArmUp(true);
@@ -540,12 +534,12 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         /// </summary>
         private void OnLocation_OnStatusEventHandler(object source, De.Selmerex.NorraRia.Events.StatusEventArgs e)
         {
-            if (e.Status == De.Selmerex.NorraRia.Events.StatusEventArgs.enStatus.Ok)
+            if (e.Status == SMCStatus.Ready)
             {
                 if (myParent.Document.Settings.SMC5dSettings.SwivelArmSettings.On == true)
                 {
                     // wait until the arm is verifyably up..
-                    DlgWaitForSwivelArm theDlgWaitForOpenAutotoolHood = new DlgWaitForSwivelArm(myParent, downPos: false);
+                    DlgWaitForSwivelArm theDlgWaitForOpenAutotoolHood = new DlgWaitForSwivelArm(myParent, false);
                     // IsUp is checked on the UI thread. The wait dialog is shown modally only if
                     // the arm is not yet up, so this call blocks until it closes.
                     myParent.Invoke((MethodInvoker)delegate ()

@@ -15,7 +15,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         /// One ScanEdgeData instance is handed to every routine's Start, so all three tests share
         /// the same data object.
         /// </summary>
-        private SMC5D.Scan.Edge.ScanEdgeData myScanEdgeData = new SMC5D.Scan.Edge.ScanEdgeData();
+        private SMC5D.Scan.Edge.Process.ScanEdgeData myScanEdgeData = new SMC5D.Scan.Edge.Process.ScanEdgeData();
 
         public FormScanTester(NorraRiaApp aParent)
         {
@@ -154,7 +154,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         {
             // The axis, interval and depth are read once here, so edits made while the scan runs
             // do not affect it.
-            myChasm = new SMC5D.Scan.Edge.Element.Chasm(myParent, GetChasmAxis(), DistanceInterval, ChasmDepth);
+            myChasm = new SMC5D.Scan.Edge.Element.Chasm(myParent, GetChasmAxis(), DistanceInterval, ChasmDepth, (double)myParent.Document.Settings.ScanEdge.CornerOutsideLeftDownSettings.Altitude);
             myChasm.OnSMCStatusEventHandler += new SMCStatusEventHandler(myChasm_OnSMCStatusEventHandler);
 
             myChasm.Start(myScanEdgeData);

@@ -105,7 +105,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             // A key only acts when the matching layout item is enabled, so a button disabled
             // through StartEnabled, PauseEnabled or AbortEnabled cannot be pressed from the
             // handwheel either.
-            if (aHandWheelKey == HardwareKey.HandwheelA && layoutControlItemStart.Enabled)
+            if (aHandWheelKey == HardwareKey.Ok && layoutControlItemStart.Enabled)
             {
                 // Nicht im Mainthread (z.B. RegTest, STW)
                 if (this.InvokeRequired)
@@ -121,7 +121,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                 }
 
             }
-            if (aHandWheelKey == HardwareKey.HandwheelB && layoutControlItemPause.Enabled)
+            if (aHandWheelKey == HardwareKey.Pause && layoutControlItemPause.Enabled)
             {
                 // Nicht im Mainthread (z.B. RegTest, STW)
                 if (this.InvokeRequired)
@@ -133,7 +133,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                     Press2();
                 }
             }
-            if (aHandWheelKey == HardwareKey.HandwheelC && layoutControlItemAbort.Enabled)
+            if (aHandWheelKey == HardwareKey.Esc && layoutControlItemAbort.Enabled)
             {
                 // Nicht im Mainthread (z.B. RegTest, STW)
                 if (this.InvokeRequired)
@@ -163,7 +163,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
 
         public void LoadSvgImage(string aFile)
         {
-            if (File.Exists(aFile))
+            if (System.IO.File.Exists(aFile))
             {
                 // If the file does not exist, the picture keeps its current image and no exception
                 // is thrown.

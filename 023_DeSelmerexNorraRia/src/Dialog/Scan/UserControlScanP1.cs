@@ -70,7 +70,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             // Lets the owner mute handwheel keys without unsubscribing, for example while another
             // dialog has the focus.
             if (StopHandWheelKey ) { return; }
-            if (aHandWheelKey == HardwareKey.F2 && layoutControlItemStart.Enabled == true)
+            if (aHandWheelKey == HardwareKey.Ok && layoutControlItemStart.Enabled == true)
             {
                 if (this.InvokeRequired)
                 {
@@ -83,7 +83,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                     Press1();
                 }
             }
-            if (aHandWheelKey == HardwareKey.F4 && layoutControlItemPause.Enabled == true)
+            if (aHandWheelKey == HardwareKey.Pause && layoutControlItemPause.Enabled == true)
             {
                 if (this.InvokeRequired)
                 {
@@ -94,7 +94,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                     Press2();
                 }
             }
-            if (aHandWheelKey == HardwareKey.F3 && layoutControlItemAbort.Enabled == true)
+            if (aHandWheelKey == HardwareKey.Esc && layoutControlItemAbort.Enabled == true)
             {
                 if (this.InvokeRequired)
                 {

@@ -73,7 +73,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             }
             // Each key only fires while its layout item is enabled, so a key does nothing whenever
             // the matching button is disabled.
-            if (aHandWheelKey == HardwareKey.ENTER && this.layoutControlItemStart.Enabled)
+            if (aHandWheelKey == HardwareKey.Ok && this.layoutControlItemStart.Enabled)
             {
                 if (this.InvokeRequired)
                 {
@@ -86,7 +86,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                     Press1();
                 }
             }
-            if (aHandWheelKey == HardwareKey.M3 && this.layoutControlItemPause.Enabled)
+            if (aHandWheelKey == HardwareKey.Pause && this.layoutControlItemPause.Enabled)
             {
                 if (this.InvokeRequired)
                 {
@@ -97,7 +97,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                     Press2();
                 }
             }
-            if (aHandWheelKey == HardwareKey.M4 && this.layoutControlItemAbort.Enabled)
+            if (aHandWheelKey == HardwareKey.Esc && this.layoutControlItemAbort.Enabled)
             {
                 if (this.InvokeRequired)
                 {
@@ -128,7 +128,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         public void LoadSvgImage(string aFile)
         {
             // A missing file leaves the current picture unchanged.
-            if (File.Exists(aFile))
+            if (System.IO.File.Exists(aFile))
             {
                 pictureEdit.SvgImage = DevExpress.Utils.Svg.SvgImage.FromFile(aFile);
             }

@@ -50,7 +50,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         {
             myParent     = aParent;
             myFile       = aFile;
-            myLayoutControlAdmin = new Layout.LayoutAdmin().Get(layoutControl, aXtraForm, myParent, myFile);
+            myLayoutControlAdmin = new LayoutAdmin().Get(layoutControl, aXtraForm, myParent, myFile);
             myLayoutControlAdmin.Init();
             myParent.Document.Connector.HandWheelKeyPressed += new Connector.HandWheelKeyDelegate(Connector_HandWheelKeyPressed);
         }
@@ -72,7 +72,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             }
             // KEY1 maps to Start, KEY3 to Pause and KEY2 to Abort; the key order differs from the
             // button order, so keep these pairs together when remapping.
-            if (aHandWheelKey == HardwareKey.KEY1 && layoutControlItemStart.Enabled)
+            if (aHandWheelKey == HardwareKey.Ok && layoutControlItemStart.Enabled)
             {
                 // Handwheel keys may arrive on a non-UI thread; BeginInvoke queues the click on
                 // the UI thread without blocking the connector's caller.
@@ -87,7 +87,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             }
             // Each key is checked against its button's layout item Enabled state, so a key press
             // for a disabled button is ignored just like a mouse click would be.
-            if (aHandWheelKey == HardwareKey.KEY3 && layoutControlItemStop.Enabled)
+            if (aHandWheelKey == HardwareKey.Pause && layoutControlItemStop.Enabled)
             {
                 if (InvokeRequired)
                 {
@@ -98,7 +98,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                     Press2();
                 }
             }
-            if (aHandWheelKey == HardwareKey.KEY2 && layoutControlItemAbort.Enabled)
+            if (aHandWheelKey == HardwareKey.Esc && layoutControlItemAbort.Enabled)
             {
                 if (InvokeRequired)
                 {
@@ -125,7 +125,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         public void LoadSvgImage(string aFile)
         {
             // A missing file leaves the previous picture in place rather than clearing it.
-            if (File.Exists(aFile))
+            if (System.IO.File.Exists(aFile))
             {
                 pictureEdit.SvgImage = SvgImage.FromFile(aFile);
             }

@@ -78,7 +78,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
     {
       if (StopHandWheelKey == true)
         return;
-      if(aHandWheelKey == HardwareKey.Function1 && layoutControlItemStart.Enabled == true)
+      if(aHandWheelKey == HardwareKey.Ok && layoutControlItemStart.Enabled == true)
       {
         if (this.InvokeRequired)
         {
@@ -87,7 +87,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         else
           Press1();
       }
-      if (aHandWheelKey == HardwareKey.Function2 && layoutControlItemPause.Enabled == true)
+      if (aHandWheelKey == HardwareKey.Pause && layoutControlItemPause.Enabled == true)
       {
         if (this.InvokeRequired)
         {
@@ -96,7 +96,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         else
           Press2();
       }
-      if (aHandWheelKey == HardwareKey.Function3 && layoutControlItemAbort.Enabled == true)
+      if (aHandWheelKey == HardwareKey.Esc && layoutControlItemAbort.Enabled == true)
       {
         if (this.InvokeRequired)
         {
@@ -127,7 +127,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
     /// </summary>
     public void LoadSvgImage(string aFile)
     {
-      if(File.Exists(aFile) == true)
+      if(System.IO.File.Exists(aFile) == true)
       {
         pictureEdit.SvgImage = DevExpress.Utils.Svg.SvgImage.FromFile(aFile);
       }

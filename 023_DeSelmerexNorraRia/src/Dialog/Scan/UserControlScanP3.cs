@@ -56,7 +56,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan {
       myFile = aFile;
       // The layout file must be loaded before the handwheel handler is attached; aParent must not
       // be null because its Document.Connector is used next.
-      myLayoutControlAdmin = new De.Selmerex.Layout.LayoutAdmin().Get(layoutControl, aXtraForm, myParent, myFile);
+      myLayoutControlAdmin = new LayoutAdmin().Get(layoutControl, aXtraForm, myParent, myFile);
       myLayoutControlAdmin.Init();
       // Handwheel-Hotkeys
       myParent.Document.Connector.HandWheelKeyPressed += Connector_HandWheelKeyPressed;
@@ -88,7 +88,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan {
       // Each key is checked against its layout item's Enabled flag, so a disabled button cannot be
       // triggered from the handwheel. The checks are independent ifs; a key only ever matches one
       // of them.
-      if (aHandWheelKey == De.Selmerex.SMC5D.Basics.HardwareKey.HandWheel7 && layoutControlItemStart.Enabled) {
+      if (aHandWheelKey == De.Selmerex.SMC5D.Basics.HardwareKey.Ok && layoutControlItemStart.Enabled) {
         if (InvokeRequired) {
           // The connector may raise this event off the UI thread; BeginInvoke queues the click
           // onto the control's thread without blocking the caller.
@@ -97,14 +97,14 @@ namespace De.Selmerex.NorraRia.Dialog.Scan {
           Press1();
         }
       }
-      if (aHandWheelKey == De.Selmerex.SMC5D.Basics.HardwareKey.HandWheel5 && layoutControlItemPause.Enabled) {
+      if (aHandWheelKey == De.Selmerex.SMC5D.Basics.HardwareKey.Pause && layoutControlItemPause.Enabled) {
         if (InvokeRequired) {
           BeginInvoke(new System.Action(() => { Press2(); }));
         } else {
           Press2();
         }
       }
-      if (aHandWheelKey == De.Selmerex.SMC5D.Basics.HardwareKey.HandWheel6 && layoutControlItemAbort.Enabled) {
+      if (aHandWheelKey == De.Selmerex.SMC5D.Basics.HardwareKey.Esc && layoutControlItemAbort.Enabled) {
         if (InvokeRequired) {
           BeginInvoke(new System.Action(() => { Press3(); }));
         } else {

@@ -1,4 +1,3 @@
-using De.Selmerex.NorraRia.PlugIn;
 using De.Selmerex.SMC5D.Basics;
 using DevExpress.XtraEditors;
 using System;
@@ -128,7 +127,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
 
             // The key counts only while the matching layout item is enabled, so handwheel keys
             // follow the same rules as the on-screen buttons.
-            if (aHandWheelKey == HardwareKey.P3_START && layoutControlItemStart.Enabled == true)
+            if (aHandWheelKey == HardwareKey.Ok && layoutControlItemStart.Enabled == true)
             {
                 if (this.InvokeRequired)
                 {
@@ -142,7 +141,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             }
 
 
-            if (aHandWheelKey == HardwareKey.P3_PAUSE && layoutControlItemPause.Enabled == true)
+            if (aHandWheelKey == HardwareKey.Pause && layoutControlItemPause.Enabled == true)
             {
                 if (this.InvokeRequired)
                 {
@@ -156,7 +155,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
             }
 
 
-            if ((aHandWheelKey == HardwareKey.P3_ABORT && layoutControlItemAbort.Enabled == true))
+            if ((aHandWheelKey == HardwareKey.Esc && layoutControlItemAbort.Enabled == true))
             {
                 if (this.InvokeRequired)
                 {
@@ -198,7 +197,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         /// </summary>
         public void LoadSvgImage(string aFile)
         {
-            if (File.Exists(aFile))
+            if (System.IO.File.Exists(aFile))
             {
                 this.pictureEdit.SvgImage = DevExpress.Utils.Svg.SvgImage.FromFile(aFile);
             }

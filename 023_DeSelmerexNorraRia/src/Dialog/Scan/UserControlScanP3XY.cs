@@ -95,7 +95,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan {
       private void Connector_HandWheelKeyPressed(HardwareKey aHandWheelKey, object aConnector) {
         // When set, every handwheel key is ignored, whatever the button states are.
         if (StopHandWheelKey) return;
-        if (aHandWheelKey == HardwareKey.Margin1 && layoutControlItemStart.Enabled) {
+        if (aHandWheelKey == HardwareKey.Ok && layoutControlItemStart.Enabled) {
           // Clicks must happen on the UI thread. BeginInvoke queues the click without blocking the
           // connector's thread, so the click runs after this handler returns.
           if (InvokeRequired) 
@@ -105,13 +105,13 @@ namespace De.Selmerex.NorraRia.Dialog.Scan {
           }
         // Margin3 is wired to the pause button and Margin2 to abort. The key order is not the
         // button order.
-        if (aHandWheelKey == HardwareKey.Margin3 && layoutControlItemPause.Enabled) {
+        if (aHandWheelKey == HardwareKey.Pause && layoutControlItemPause.Enabled) {
           if (InvokeRequired)
             BeginInvoke(new Action(Press2));
           else
             Press2();
           }
-        if (aHandWheelKey == HardwareKey.Margin2 && layoutControlItemAbort.Enabled) {
+        if (aHandWheelKey == HardwareKey.Esc && layoutControlItemAbort.Enabled) {
           if (InvokeRequired)
             BeginInvoke(new Action(Press3));
           else

@@ -105,7 +105,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan {
             if (this.StopHandWheelKey) {
                 return;
             }
-            if (De.Selmerex.SMC5D.Basics.HardwareKey.HW_MULTIFUNCTION_KEY1 == aHandWheelKey) {
+            if (De.Selmerex.SMC5D.Basics.HardwareKey.Ok == aHandWheelKey) {
                 if ((this.layoutControlItemStart.Enabled == true)) {
                     if (this.InvokeRequired) {
                         this.BeginInvoke(new System.Action(this.Press1));
@@ -115,7 +115,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan {
                     }
                 }
             }
-            if ((De.Selmerex.SMC5D.Basics.HardwareKey.HW_MULTIFUNCTION_KEY2 == aHandWheelKey)) {
+            if ((De.Selmerex.SMC5D.Basics.HardwareKey.Pause == aHandWheelKey)) {
                 if ((this.layoutControlItemPause.Enabled == true)) {
                     if (this.InvokeRequired) {
                         this.BeginInvoke(new System.Action(this.Press2));
@@ -125,7 +125,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan {
                     }
                 }
             }
-            if ((De.Selmerex.SMC5D.Basics.HardwareKey.HW_MULTIFUNCTION_KEY3 == aHandWheelKey)) {
+            if ((De.Selmerex.SMC5D.Basics.HardwareKey.Esc == aHandWheelKey)) {
                 if ((this.layoutControlItemAbort.Enabled == true)) {
                     if (this.InvokeRequired) {
                         this.BeginInvoke(new System.Action(this.Press3));

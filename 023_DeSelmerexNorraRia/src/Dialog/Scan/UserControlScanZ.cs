@@ -122,7 +122,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
         //
         public bool StopHandWheelKey { get; set; }
         //
-        private void Connector_HandWheelKeyPressed(SMC5D.Basics.HardwareKey aHandWheelKey, object aConnector)
+        private void Connector_HandWheelKeyPressed(global::De.Selmerex.SMC5D.Basics.HardwareKey aHandWheelKey, object aConnector)
         {
             //
             if (StopHandWheelKey)
@@ -132,7 +132,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                 return;
             }
             //
-            if ((aHandWheelKey == SMC5D.Basics.HardwareKey.Start) &&
+            if ((aHandWheelKey == global::De.Selmerex.SMC5D.Basics.HardwareKey.Ok) &&
                 (this.layoutControlItemStart.Enabled))
             {
                 //
@@ -147,7 +147,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                 }
             }
 
-            if ((aHandWheelKey == SMC5D.Basics.HardwareKey.TempStop) &&
+            if ((aHandWheelKey == global::De.Selmerex.SMC5D.Basics.HardwareKey.Pause) &&
                 (this.layoutControlItemPause.Enabled))
             {
                 //
@@ -162,7 +162,7 @@ namespace De.Selmerex.NorraRia.Dialog.Scan
                 }
             }
 
-            if ((aHandWheelKey == SMC5D.Basics.HardwareKey.Stop) &&
+            if ((aHandWheelKey == global::De.Selmerex.SMC5D.Basics.HardwareKey.Esc) &&
                 (this.layoutControlItemAbort.Enabled))
             {
                 //

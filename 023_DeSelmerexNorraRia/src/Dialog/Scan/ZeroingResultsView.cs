@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
 using System.Windows.Media.Media3D;
-using De.Selmerex.NorraRia.Dialog.Util;
 using De.Selmerex.Layout;
 using De.Selmerex.Utility.CNC;
 using De.Selmerex.Utility.Formulary;

@@ -32,8 +32,8 @@ namespace De.Selmerex.NorraRia.Dialog.SimpleMacro {
       myParent = aParent;
       InitializeComponent();
 
-      // Stays excecute until the timer or Abort copies the runner's final status.
-      Status = SMCStatus.excecute;
+      // Stays Run until the timer or Abort copies the runner's final status.
+      Status = SMCStatus.Run;
 
       myLayoutControlAdmin = new LayoutAdmin().Get(layoutControl, this, aParent, nameof(DlgSimpleMacroExecute));
       myLayoutControlAdmin.Init();
@@ -52,7 +52,7 @@ namespace De.Selmerex.NorraRia.Dialog.SimpleMacro {
 
     /// <summary>
     /// The status event is raised after closing. Subscribers receive whatever Status holds at that
-    /// point, including excecute if the dialog was closed by other means.
+    /// point, including Run if the dialog was closed by other means.
     /// </summary>
     protected override void OnClosed(EventArgs e) {
       myLayoutControlAdmin.Dispose();
@@ -98,7 +98,7 @@ namespace De.Selmerex.NorraRia.Dialog.SimpleMacro {
       }
 
       // Close does not end this handler, so the caption below is still updated once more.
-      if (mySimpleMacroExe.SMCStatus != SMCStatus.excecute) {
+      if (mySimpleMacroExe.SMCStatus != SMCStatus.Run) {
         timer.Stop();
         Status = mySimpleMacroExe.SMCStatus;
         Close();

@@ -198,7 +198,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                 {
                     // The on/off decision reads the output through Switch, but the toggle below
                     // uses ManualMove.IsOn, so the two views of the pin are expected to agree.
-                    if (!this.mySwitch.IsOutputOn(this.myLaserPin, Module.T1))
+                    if (!this.mySwitch.IsOutputOn(this.myLaserPin, Module.SMC5DMod0InOut))
                     {
                         //--------------------
                         // Laser soll eingeschaltet werden, dabei aber 
@@ -224,7 +224,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
                     }
 
                     // jetzt darf das Laser-Pin verändert werden
-                    this.myManualMove.SetPin(myLaserPin, Module.T1, !this.myManualMove.IsOn(myLaserPin, Module.T1));
+                    this.myManualMove.SetPin(myLaserPin, Module.SMC5DMod0InOut, !this.myManualMove.IsOn(myLaserPin, Module.SMC5DMod0InOut));
                 }
 
                 SetIconAndLaser();
@@ -239,7 +239,7 @@ namespace De.Selmerex.NorraRia.Dialog.Switches
         {
             if (this.myManualMove != null)
             {
-                if (this.myManualMove.IsOn(this.myLaserPin, Module.T1))
+                if (this.myManualMove.IsOn(this.myLaserPin, Module.SMC5DMod0InOut))
                 {
                     this.simpleButtonLaserOnOff.Image = global::De.Selmerex.Properties.Resources.laser_on;
                     this.myManualMove.LaserOn = true;

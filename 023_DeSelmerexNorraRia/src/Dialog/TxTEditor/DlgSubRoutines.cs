@@ -104,9 +104,9 @@ namespace De.Selmerex.NorraRia.Dialog.TxTEditor
         return;
       // The .nc file is deleted without an existence check, while the .txt description is optional
       // and only removed when present.
-      File.Delete(new C_norraRia().GetMyDocumentsDirectory(this.myParent.SubDir) + "\\Pxx\\" + aSubRoutinesName.Substring(1) + ".nc");
-      if (File.Exists(new C_norraRia().GetMyDocumentsDirectory(this.myParent.SubDir) + "\\Pxx\\" + aSubRoutinesName.Substring(1) + ".txt"))
-        File.Delete(new C_norraRia().GetMyDocumentsDirectory(this.myParent.SubDir) + "\\Pxx\\" + aSubRoutinesName.Substring(1) + ".txt");
+      System.IO.File.Delete(new C_norraRia().GetMyDocumentsDirectory(this.myParent.SubDir) + "\\Pxx\\" + aSubRoutinesName.Substring(1) + ".nc");
+      if (System.IO.File.Exists(new C_norraRia().GetMyDocumentsDirectory(this.myParent.SubDir) + "\\Pxx\\" + aSubRoutinesName.Substring(1) + ".txt"))
+        System.IO.File.Delete(new C_norraRia().GetMyDocumentsDirectory(this.myParent.SubDir) + "\\Pxx\\" + aSubRoutinesName.Substring(1) + ".txt");
       // After deletion the editor and description are cleared so the removed routine cannot be
       // saved back by accident without a new confirmation.
       this.textControl.New();

@@ -11,7 +11,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 	{
 		#region private Variables
 		private int myTxxChanged = -1;
-		private SMCStatus mySMCStatus = SMCStatus.Unavailable;
+		private SMCStatus mySMCStatus = SMCStatus.None;
 		private bool myCompilationFailed = false;
 		private eMRecognitionResult myeMRecognitionResult;
 		#endregion

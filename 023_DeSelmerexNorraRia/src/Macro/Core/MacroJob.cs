@@ -6,17 +6,13 @@ namespace De.Selmerex.NorraRia.Macro.Core
 	using System.IO;
 	using De.Selmerex.Editor.Settings;
 	using De.Selmerex.Din66025;
-	using De.Selmerex.GFA;
-	using De.Selmerex.Grf;
 	using De.Selmerex.Hpgl;
-	using De.Selmerex.Material.CutScanLed;
 	using De.Selmerex.SMC5D.Basics;
 	using De.Selmerex.SMC5D.Move;
 	using De.Selmerex.SMC5D.Settings;
 	using De.Selmerex.Utility.Parser;
 	using De.Selmerex.NorraRia.SMC5D.Steps;
 	using De.Selmerex.NorraRia.SMC5D;
-	using De.Selmerex.NorraRia.SMC5D.Settings;
 
 	/// <summary>
 	/// MacroJob
@@ -25,7 +21,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 	{
 		private NorraRiaApp myParent;
 		private Job myJob;
-		private SMCStatus myStatus = SMCStatus.Unavailable;
+		private SMCStatus myStatus = SMCStatus.None;
 
 		/// <summary>
 		/// MacroJob 
@@ -50,7 +46,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 		/// <param name="aFile">string</param>
 		public void Start(string aFile)
 		{
-			if (this.myStatus != SMCStatus.Unavailable) return;
+			if (this.myStatus != SMCStatus.None) return;
 			Step345D aStep345D = new Step345D(this.myParent, this.myParent.Document.CncEditor.Edit.Positions.GetZero().Z);
 			try
 			{
@@ -76,7 +72,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 				throw new System.Exception(StringInsert.Get(this.myParent.Document.GetResourceString(aException.Message + aException.ID.ToString()), aException.AddMessage));
 			}
 
-			this.myJob = new Job(this.myParent.Document.Connector, RestrictedAreaExcept.Z2);
+			this.myJob = new Job(this.myParent.Document.Connector, RestrictedAreaExcept.Milling);
 			this.myJob.SetStepList(this.myParent.Document.CurrentDirectory + C_norraRia.GetTempFile());
 			this.myJob.Start((byte)this.myParent.Speed);
 
@@ -87,7 +83,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 				Thread.Sleep(10);
 				this.myStatus = this.myJob.Status;
 			}
-			while (this.myStatus == SMCStatus.RunningMotor);
+			while (this.myStatus == SMCStatus.Run);
 
 			this.myJob.Dispose();
 		}
@@ -99,7 +95,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 		/// <param name="aFile">string</param>
 		public void SaveCommands(string aCommands, string aFile)
 		{
-			if (this.myStatus != SMCStatus.Unavailable) return;
+			if (this.myStatus != SMCStatus.None) return;
 			StreamWriter aWriter = new StreamWriter(this.myParent.Document.CurrentDirectory + @"\Cache\\tempmacro.cnc", false);
 			try
 			{
@@ -145,13 +141,13 @@ namespace De.Selmerex.NorraRia.Macro.Core
 
 			if (this.myParent.Document.Settings.SMC.AxisB.On &&
 				this.myParent.Document.Settings.SMC.Z2.On &&
-				this.myParent.Document.Settings.SMC.Z2.Mode == Z2Mode.Dead)
+				this.myParent.Document.Settings.SMC.Z2.Mode == Z2Mode.Z2ToB)
 				if (Math.Round(aStep.B, aRound) > this.myParent.Document.Settings.SMC.AxisB.Length)
 					throw new CncException("norraRia_", 113, aStep.B.ToString(), CncException.AxisExceed.BPlus);
 
 			if (this.myParent.Document.Settings.SMC.AxisC.On &&
 				this.myParent.Document.Settings.SMC.Z2.On &&
-				this.myParent.Document.Settings.SMC.Z2.Mode == Z2Mode.Tooth)
+				this.myParent.Document.Settings.SMC.Z2.Mode == Z2Mode.Z2ToC)
 				if (Math.Round(aStep.C, aRound) > this.myParent.Document.Settings.SMC.AxisC.Length)
 					throw new CncException("norraRia_", 113, aStep.C.ToString(), CncException.AxisExceed.CPlus);
 
@@ -166,7 +162,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 		{
 			if (this.myJob != null)
 				this.myJob.Abort();
-			this.myStatus = SMCStatus.Aborted;
+			this.myStatus = SMCStatus.Abort;
 		}
 		/// <summary>
 		/// Pause the job
@@ -175,7 +171,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 		{
 			if (this.myJob != null)
 				this.myJob.Pause();
-			this.myStatus = SMCStatus.Paused;
+			this.myStatus = SMCStatus.Pause;
 		}
 
 		/// <summary>
@@ -184,7 +180,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 		public void TactPlus()
 		{
 			if (this.myJob != null &&
-				this.myJob.Status == SMCStatus.RunningMotor)
+				this.myJob.Status == SMCStatus.Run)
 			{
 				SpeedTact aSpeedTact = new SpeedTact(this.myParent.Document.Connector);
 				aSpeedTact.TactPlus();
@@ -196,7 +192,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 		public void TactMinus()
 		{
 			if (this.myJob != null &&
-				this.myJob.Status == SMCStatus.RunningMotor)
+				this.myJob.Status == SMCStatus.Run)
 			{
 				SpeedTact aSpeedTact = new SpeedTact(this.myParent.Document.Connector);
 				aSpeedTact.TactMinus();
@@ -210,7 +206,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 		public void Tact(byte aPercent)
 		{
 			if (this.myJob != null &&
-				this.myJob.Status == SMCStatus.RunningMotor)
+				this.myJob.Status == SMCStatus.Run)
 			{
 				SpeedTact aSpeedTact = new SpeedTact(this.myParent.Document.Connector);
 				aSpeedTact.Tact((uint)aPercent);

@@ -181,9 +181,9 @@ namespace De.Selmerex.NorraRia.Macro.Core
                     prm.ReferencedAssemblies.Add(ass.Location);
                 }
             }
-            // Contains compares exact strings. Loaded assemblies are added by full path, so this
-            // check matches only an earlier bare "System.Runtime.dll" entry.
-            if (!prm.ReferencedAssemblies.Contains("System.Runtime.dll"))
+            // Loaded assemblies are added by full path: the bare name is added only when no loaded
+            // System.Runtime.dll is referenced (Mono's compiler does not find the bare name).
+            if (!System.Linq.Enumerable.Any(System.Linq.Enumerable.Cast<string>(prm.ReferencedAssemblies), r => Path.GetFileName(r) == "System.Runtime.dll"))
             {
                 prm.ReferencedAssemblies.Add("System.Runtime.dll");
             }
@@ -195,12 +195,12 @@ namespace De.Selmerex.NorraRia.Macro.Core
             //if there are errors we print them
             if (res.Errors.Count > 0)
             {
-                myParent.Document.MacroData.SMCStatus = SMCStatus.NC_INTERNAL_ERROR;
+                myParent.Document.MacroData.SMCStatus = SMCStatus.Error;
                 myParent.Document.MacroData.CompilationFailed = true;
                 SetStatus("Compilation failed, errors and warning follow:");
                 foreach (CompilerError err in res.Errors)
                 {
-                    myParent.Document.MacroData.SMCStatus = SMCStatus.NC_INTERNAL_ERROR;
+                    myParent.Document.MacroData.SMCStatus = SMCStatus.Error;
                     SetStatus(err.ErrorText);
                 }
             }
@@ -208,7 +208,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
             {
                 if (res.CompiledAssembly != null)
                 {
-                    myParent.Document.MacroData.SMCStatus = SMCStatus.NC_MACRO_PARSING_FINISHED;
+                    myParent.Document.MacroData.SMCStatus = SMCStatus.Run;
                     SetStatus("Compilation succeeded");
                     // Returns null if the library does not contain the generated type.
                     return res.CompiledAssembly.GetType("De.Selmerex.NorraRia.Script.GeneratedScript");
@@ -232,9 +232,9 @@ namespace De.Selmerex.NorraRia.Macro.Core
                     inst.Execute();
                     // Only a status still at NC_MACRO_PARSING_FINISHED is reset to NC_STD. A
                     // status the script set itself is kept.
-                    if (myParent.Document.MacroData.SMCStatus == SMCStatus.NC_MACRO_PARSING_FINISHED)
+                    if (myParent.Document.MacroData.SMCStatus == SMCStatus.Run)
                     {
-                        myParent.Document.MacroData.SMCStatus = SMCStatus.NC_STD;
+                        myParent.Document.MacroData.SMCStatus = SMCStatus.Ready;
                     }
 
                     SetStatus("Execution succeeded");
@@ -243,12 +243,12 @@ namespace De.Selmerex.NorraRia.Macro.Core
                 {
                     // A CncException reports only its message. Any other exception reports its
                     // full text, including the stack trace.
-                    myParent.Document.MacroData.SMCStatus = SMCStatus.NC_USER_ERROR;
+                    myParent.Document.MacroData.SMCStatus = SMCStatus.Error;
                     SetStatus("Execution failed: " + Ex.Message);
                 }
                 catch (Exception Ex)
                 {
-                    myParent.Document.MacroData.SMCStatus = SMCStatus.NC_USER_ERROR;
+                    myParent.Document.MacroData.SMCStatus = SMCStatus.Error;
                     SetStatus("Execution failed: " + Ex.ToString());
                 }
             }

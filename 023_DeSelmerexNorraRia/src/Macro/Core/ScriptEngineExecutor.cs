@@ -22,7 +22,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 		private ScriptEngine myEngine = null;
 		private ScriptLanguage myScriptLanguage = ScriptLanguage.CSharp;
 		private Thread myThread;
-		private SMCStatus mySMCStatus = SMCStatus.Unavailable;
+		private SMCStatus mySMCStatus = SMCStatus.None;
 
 		private ScriptContext myContext;
 
@@ -58,8 +58,8 @@ namespace De.Selmerex.NorraRia.Macro.Core
 				this.myThread.Abort();
 				this.myThread = null;
 				this.myParent.Document.Connector.ResetOuts();
-				this.myParent.Document.MacroData.SMCStatus = SMCStatus.Aborted;
-				this.Status = SMCStatus.Aborted;
+				this.myParent.Document.MacroData.SMCStatus = SMCStatus.Abort;
+				this.Status = SMCStatus.Abort;
 			}
 		}
 
@@ -73,8 +73,8 @@ namespace De.Selmerex.NorraRia.Macro.Core
 			this.MacroFile = aFile;
 			if (System.IO.File.Exists(aFile))
 			{
-				this.myParent.Document.MacroData.SMCStatus = SMCStatus.RunningMotor;
-				this.Status = SMCStatus.RunningMotor;
+				this.myParent.Document.MacroData.SMCStatus = SMCStatus.Run;
+				this.Status = SMCStatus.Run;
 
 				TextControl aTextControl = null;
 				System.Windows.Application.Current.Dispatcher.Invoke((Action)(() =>
@@ -135,7 +135,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 
 		private void GenerateAndRunScript()
 		{
-			this.Status = SMCStatus.RunningMotor;
+			this.Status = SMCStatus.Run;
 			this.myEngine = new ScriptEngine(this.myParent, this.myScriptLanguage, this.myTextMacro, this.myContext);
 
 			this.myEngine.UseSandbox = false;

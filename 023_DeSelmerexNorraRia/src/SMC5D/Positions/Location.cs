@@ -221,6 +221,14 @@ namespace De.Selmerex.NorraRia.SMC5D.Positions
       }
 
 
+      /// <summary>
+      /// While a job runs the runtime belongs to the job, so the macro then runs in the background.
+      /// </summary>
+      public bool MoveMacro(MACRO_START_POSITION aMacroStartPosition, bool aBackGround, bool aJobRun)
+      {
+         return MoveMacro(aMacroStartPosition, aBackGround || aJobRun);
+      }
+
       public bool MoveMacro(MACRO_START_POSITION aMacroStartPosition, bool aBackGround)
       {
          if (myParent.Document.Settings.MacroSettings.On)

@@ -27,7 +27,7 @@ namespace De.Selmerex.NorraRia.SimpleMacro.Commands
 
         public void Start(NorraRiaApp aParent)
         {
-            SMCStatus =  SMCStatus.Running;
+            SMCStatus =  SMCStatus.Run;
         }
 
         [Browsable(false)]

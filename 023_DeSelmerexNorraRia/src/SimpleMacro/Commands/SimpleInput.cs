@@ -67,9 +67,9 @@ namespace De.Selmerex.NorraRia.SimpleMacro.Commands
                 // Invert reverses the condition, so the step waits for the input to go off.
                 if (myParent.Document.Connector.IsInputOn(InputConverter.GetInput(Input), Invert))
                 {
-                    return SMCStatus.Finished;
+                    return SMCStatus.Ready;
                 }
-                return SMCStatus.Running;
+                return SMCStatus.Run;
             }
         }
 

@@ -18,7 +18,7 @@ namespace De.Selmerex.NorraRia.SimpleMacro.Commands
 
         public void Start(NorraRiaApp aParent)
         {
-            SMCStatus =  SMCStatus.Running;
+            SMCStatus =  SMCStatus.Run;
             myParent = aParent;
             myLocation = new Location(myParent, true);
             myLocation.OnStatusEventHandler += new Location.StatusEventHandler(TheLocation_OnStatusEventHandler);

@@ -17,7 +17,7 @@ namespace De.Selmerex.NorraRia.SimpleMacro.Commands
             {
                 // Because the getter changes state, any read, including a property grid or
                 // serializer, finishes the command.
-                SMCStatus =  SMCStatus.Finished;
+                SMCStatus =  SMCStatus.Ready;
                 return myMessage;
             }
             set 
@@ -30,7 +30,7 @@ namespace De.Selmerex.NorraRia.SimpleMacro.Commands
 
         public void Start(NorraRiaApp aParent)
         {
-            SMCStatus =  SMCStatus.Running;
+            SMCStatus =  SMCStatus.Run;
         }
 
         [Browsable(false)]

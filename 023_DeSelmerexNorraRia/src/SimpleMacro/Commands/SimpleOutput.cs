@@ -57,7 +57,7 @@ namespace De.Selmerex.NorraRia.SimpleMacro.Commands
 
         public void Start(NorraRiaApp aParent)
         {
-            SMCStatus =  SMCStatus.Running;
+            SMCStatus =  SMCStatus.Run;
 
             // Always uses the main connector, never the slave controller used by the agregat.
             Switch aSwitch = new Switch(aParent.Document.Connector);
@@ -75,7 +75,7 @@ namespace De.Selmerex.NorraRia.SimpleMacro.Commands
             
             // Finished is set right after the switch call, so the macro moves to the next step on
             // the next tick.
-            SMCStatus =  SMCStatus.Finished;
+            SMCStatus =  SMCStatus.Ready;
         }
 
         [Browsable(false)]

@@ -41,7 +41,7 @@ namespace De.Selmerex.NorraRia.SimpleMacro.Commands
         {
             // Set before the move starts so a caller polling SMCStatus never sees the previous
             // state.
-            SMCStatus = SMCStatus.Moving;
+            SMCStatus = SMCStatus.Run;
 
             myParent = aParent;
 

@@ -46,7 +46,7 @@ namespace De.Selmerex.NorraRia.SimpleMacro.Commands
         {
             // Set before the move starts so a caller polling SMCStatus never sees the previous
             // state while the move is being queued.
-            SMCStatus = SMCStatus.Moving;
+            SMCStatus = SMCStatus.Run;
 
             myParent = aParent;
 

@@ -45,7 +45,7 @@ namespace De.Selmerex.NorraRia.SimpleMacro.Commands
         private Location myLocation;
         public void Start(NorraRiaApp aParent)
         {
-            SMCStatus = SMCStatus.Moving;
+            SMCStatus = SMCStatus.Run;
 
             myParent = aParent;
 

@@ -40,7 +40,7 @@ namespace De.Selmerex.NorraRia.SimpleMacro.Commands
         public void Start(NorraRiaApp aParent)
         {
             // Moving stands for waiting until the timer fires.
-            SMCStatus = De.Selmerex.SMC5D.Basics.SMCStatus.Moving;
+            SMCStatus = De.Selmerex.SMC5D.Basics.SMCStatus.Run;
             StartTimer(WaitTime);
         }
 

@@ -62,6 +62,9 @@ namespace DevExpress.XtraEditors
         public RepositoryItemTrackBar Properties { get; } = new RepositoryItemTrackBar();
         public IStyleController StyleController { get; set; }
         public object EditValue { get => Value; set => Value = Convert.ToInt32(value); }
+        /// <summary>The ranges set in Properties apply before the value, as they do at once in the real control; a value outside them is clamped.</summary>
+        public new int Value { get => base.Value; set { EndInit(); base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); } }
+        protected override void OnCreateControl() { EndInit(); base.OnCreateControl(); }
         public event EventHandler EditValueChanged;
         public void BeginInit() { }
         public void EndInit()

@@ -466,11 +466,25 @@ namespace DevExpress.XtraEditors
             finally { fUpdating = false; }
         }
         protected internal override void OnPropertiesChanged() => FillItems();
+        /// <summary>The index last set is kept while its item's value still equals the edit value (items may share a value, e.g. all null).</summary>
         public int SelectedIndex
         {
-            get { for (int i = 0; i < Properties.Items.Count; i++) if (Equals(Properties.Items[i].Value, EditValue)) return i; return -1; }
-            set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
+            get
+            {
+                if (fIndex >= 0 && fIndex < Properties.Items.Count && Equals(Properties.Items[fIndex].Value, EditValue)) return fIndex;
+                for (int i = 0; i < Properties.Items.Count; i++) if (Equals(Properties.Items[i].Value, EditValue)) return i; return -1;
+            }
+            set
+            {
+                fIndex = value;
+                var v = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
+                if (!Equals(v, EditValue)) { EditValue = v; return; }
+                UpdateInner();
+                var index = SelectedIndex;
+                if (index != fLastIndex) { fLastIndex = index; Properties.RaiseSelectedIndexChanged(this, EventArgs.Empty); }
+            }
         }
+        int fIndex = -1;
         int fLastIndex = -1;
         /// <summary>A new edit value that moves the selection raises SelectedIndexChanged.</summary>
         protected override void OnEditValueChanged()

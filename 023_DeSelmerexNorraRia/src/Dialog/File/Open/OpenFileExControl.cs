@@ -13,9 +13,7 @@ using System.IO;
 using System.Drawing;
 using De.Selmerex.Layout;
 using DevExpress.Utils.Svg;
-using De.Selmerex.Toolbox;
 using De.Selmerex.NorraRia.Dialog.File.Open;
-using De.Selmerex.NorraRia.Document.Settings;
 using De.Selmerex.SMC5D.Settings;
 
 namespace De.Selmerex.NorraRia.Dialog.File.Open
@@ -230,7 +228,7 @@ namespace De.Selmerex.NorraRia.Dialog.File.Open
 
             // The notice stays visible for Pro and Personal; other versions keep it only in layout
             // customization.
-            if (myParent.SoftwareVersion.Version == SoftwareVersion.Vers.Pro
+            if (myParent.SoftwareVersion.Version == SoftwareVersion.Vers.Prod
                 || myParent.SoftwareVersion.Version == SoftwareVersion.Vers.Personal)
             {
                 layoutControlItemLicenseInfo.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;

@@ -341,7 +341,7 @@ namespace De.Selmerex.NorraRia.Dialog.File.Open
 						{
 							// An unreadable attribute skips only that subfolder, not the whole
 							// listing.
-							if ((File.GetAttributes(subDir) & FileAttributes.Hidden) != FileAttributes.Hidden)
+							if ((System.IO.File.GetAttributes(subDir) & FileAttributes.Hidden) != FileAttributes.Hidden)
 							{
 								items.Add(new DirectoryItem(subDir));
 							}

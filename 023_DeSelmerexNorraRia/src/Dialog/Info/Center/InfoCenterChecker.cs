@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using De.Selmerex.SMC5D.Basics;
 using System.Windows.Forms;
-using De.Selmerex.NorraRia.Dialog.Info.Center.General;
 using De.Selmerex.NorraRia.Dialog.Info.Center.Scout;
 using De.Selmerex.NorraRia.Creator.Scout;
-using De.Selmerex.NorraRia.iPlugin.Data;
 using norraRia.iPlugin;
 
 namespace De.Selmerex.NorraRia.Dialog.Info.Center
@@ -204,15 +202,15 @@ namespace De.Selmerex.NorraRia.Dialog.Info.Center
                         // if they are on and the interval has passed they are switched off. The
                         // next call then switches them on again, so blinking arises from calling
                         // this method repeatedly.
-                        if (!mySwitch.IsOutputOn(myParent.Document.Settings.SMC.Emergency[i].OutPuts, De.Selmerex.SMC5D.Basics.Module.Module0, false))
+                        if (!mySwitch.IsOutputOn(myParent.Document.Settings.SMC.Emergency[i].OutPuts, De.Selmerex.SMC5D.Basics.Module.SMC5DMod0InOut, false))
                         {
-                            mySwitch.SetPinsPermanently(myParent.Document.Settings.SMC.Emergency[i].OutPuts, De.Selmerex.SMC5D.Basics.Module.Module0, true);
+                            mySwitch.SetPinsPermanently(myParent.Document.Settings.SMC.Emergency[i].OutPuts, De.Selmerex.SMC5D.Basics.Module.SMC5DMod0InOut, true);
                             if (myParent.Document.Settings.SMC.Emergency[i].BlinkingOn)
                                 myParent.Document.Settings.SMC.Emergency[i].IntervalCounter.Restart();
                         }
                         else if (myParent.Document.Settings.SMC.Emergency[i].BlinkingOn && myParent.Document.Settings.SMC.Emergency[i].IntervalCounter.GetTime() >= myParent.Document.Settings.SMC.Emergency[i].BlinkingInterval)
                         {
-                            mySwitch.SetPinsPermanently(myParent.Document.Settings.SMC.Emergency[i].OutPuts, De.Selmerex.SMC5D.Basics.Module.Module0, false);
+                            mySwitch.SetPinsPermanently(myParent.Document.Settings.SMC.Emergency[i].OutPuts, De.Selmerex.SMC5D.Basics.Module.SMC5DMod0InOut, false);
                             myParent.Document.Settings.SMC.Emergency[i].IntervalCounter.Restart();
                         }
 
@@ -232,8 +230,8 @@ namespace De.Selmerex.NorraRia.Dialog.Info.Center
                             // A disabled emergency only has its message removed; its outputs are
                             // left as they are.
                             if (myParent.Document.Settings.SMC.Emergency[i].OutPuts != 0)
-                                if (mySwitch.IsOutputOn(myParent.Document.Settings.SMC.Emergency[i].OutPuts, De.Selmerex.SMC5D.Basics.Module.Module0, false))
-                                    mySwitch.SetPinsPermanently(myParent.Document.Settings.SMC.Emergency[i].OutPuts, De.Selmerex.SMC5D.Basics.Module.Module0, false);
+                                if (mySwitch.IsOutputOn(myParent.Document.Settings.SMC.Emergency[i].OutPuts, De.Selmerex.SMC5D.Basics.Module.SMC5DMod0InOut, false))
+                                    mySwitch.SetPinsPermanently(myParent.Document.Settings.SMC.Emergency[i].OutPuts, De.Selmerex.SMC5D.Basics.Module.SMC5DMod0InOut, false);
                         }
 
                         if (myParent.InfoCentrum.IsExist(myParent.Document.Settings.SMC.Emergency[i].Text) != -1)

@@ -106,8 +106,8 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
       if (e.KeyCode == Keys.Escape)
       {
         // ABORTs
-        if( (myAxisMove.Status == De.Selmerex.SMC5D.Basics.StatusEventArgs.EventStatus.ACTIV) ||
-            (myLocation.Status == De.Selmerex.NorraRia.Events.StatusEventArgs.EventStatus.ACTIV) )
+        if( (myAxisMove.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Run) ||
+            (myLocation.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Run) )
         {
           myLocation.Abort();
           myAxisMove.Abort();
@@ -331,14 +331,14 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
       if (buttonOK.Enabled == false)
       {
         // Each move that is not in OK state is aborted; if both are, the message appears twice.
-        if (myLocation.Status != De.Selmerex.NorraRia.Events.StatusEventArgs.EventStatus.OK)
+        if (myLocation.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Ready)
         {
           myLocation.Abort();
           myParent.Document.Connector.ReferenceCreated = false;
           // Message
           myParent.ShowOK("norraRia_82", 82, MessageBoxIcon.Stop);
         }
-        if (myAxisMove.Status != De.Selmerex.SMC5D.Basics.StatusEventArgs.EventStatus.OK)
+        if (myAxisMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Ready)
         {
           myAxisMove.Abort();
           myParent.Document.Connector.ReferenceCreated = false;
@@ -351,7 +351,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
 
     private void OnLocationEventHandler ( object source, De.Selmerex.NorraRia.Events.StatusEventArgs e )
     {
-      if ( e.Status == De.Selmerex.NorraRia.Events.StatusEventArgs.EventStatus.OK )
+      if ( e.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Ready )
       {
         // A second OK from the location status is the move up after the measurement, so the result
         // is marked good and the dialog closes.
@@ -383,7 +383,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
 
     private void AxisMoveOnOnSmcStatusEventHandler(object source, SMCStatusEventArgs smcStatusEventArgs)
     {
-      if (myAxisMove.Status == De.Selmerex.SMC5D.Basics.StatusEventArgs.EventStatus.OK)
+      if (myAxisMove.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Ready)
       {
         // Coordinates are refreshed first so the Z value added below is the position reached by
         // this probe.

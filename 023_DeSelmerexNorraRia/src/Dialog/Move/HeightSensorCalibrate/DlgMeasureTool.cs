@@ -123,16 +123,16 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
 		}
         private void ConnectorOnHandWheelKeyPressed(De.Selmerex.SMC5D.Basics.HardwareKey aHandWheelKey, object aConnector)
         {
-            // A long first-button press confirms and a short one cancels. BeginInvoke is used
+            // The OK key confirms and the Esc key cancels. BeginInvoke is used
             // because the connector may raise this from another thread.
-            if(aHandWheelKey == De.Selmerex.SMC5D.Basics.HardwareKey.HandWheelLongFirstButtonPressed)
+            if(aHandWheelKey == De.Selmerex.SMC5D.Basics.HardwareKey.JoystickOk)
             {
                 if (InvokeRequired)
                     BeginInvoke(new System.Action(Press1));
                 else
                     Press1();
             }
-            if(aHandWheelKey == De.Selmerex.SMC5D.Basics.HardwareKey.HandWheelShortFirstButtonPressed)
+            if(aHandWheelKey == De.Selmerex.SMC5D.Basics.HardwareKey.JoystickEsc)
             {
                 if (InvokeRequired)
                     BeginInvoke(new System.Action(Press2));
@@ -172,7 +172,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
             {
                 // Escape only acts while a move is active. Otherwise it falls through to normal
                 // key handling.
-                if(myAxisMove.Status == Status.Activ || myLocation.Status == Status.Activ)
+                if(myAxisMove.Status == SMCStatus.Run || myLocation.Status == SMCStatus.Run)
                 {
                     myLocation.Abort();
                     myAxisMove.Abort();
@@ -390,7 +390,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
         {
             switch(e.Status)
             {
-                case Status.Ready:
+                case SMCStatus.Ready:
                     // Location reports Ready twice. The first time is on arriving at the measuring
                     // point, which starts the probe. The second time is after
                     // MoveUpAfterToolLength, when myMeasureToolZDepth is already set, so the
@@ -411,9 +411,9 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
                         }
 
                         // PIN_NONE means no measuring relay is configured, so no pin is switched.
-                        if(myParent.Document.Settings.Measure.RelayOn != Output.PIN_NONE)
+                        if(myParent.Document.Settings.Measure.RelayOn != Output.Default)
                         {
-                            new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn, Module.Null, true);
+                            new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn, Module.SMC5DMod0InOut, true);
                         }
 
                         myParent.Document.Settings.Toolbox.SetRelayForMeasure(
@@ -430,7 +430,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
 
                 // Only acts when Location itself flags the measuring input. Other sources of this
                 // status are ignored here.
-                case Status.MeasureInputError:
+                case SMCStatus.Abort:
                     if(myLocation.MeasureInputError)
                     {
                         myDialogResIsOK = false;
@@ -439,7 +439,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
                     }
                     break;
 
-                case Status.AbortMessage:
+                case SMCStatus.LicenseNotFound:
                     myDialogResIsOK = false;
                     myParent.ShowOK("stepcontrol_1020", 1020, MessageBoxIcon.Error);
                     Close();
@@ -456,7 +456,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
         {
             // Ready without MinZReached means the probe triggered before the lower limit. Any
             // other status, or reaching MinZ, ends the measurement as a failure below.
-            if(e.Status == Status.Ready && !myAxisMove.MinZReached)
+            if(e.Status == SMCStatus.Ready && !myAxisMove.MinZReached)
             {
                 // Coordinates are refreshed first so the Z recorded is the position at the
                 // trigger, not a stale one.
@@ -525,9 +525,9 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
         /// </summary>
         private void SetEndStatus()
         {
-            if(myParent.Document.Settings.Measure.RelayOn != Output.PIN_NONE)
+            if(myParent.Document.Settings.Measure.RelayOn != Output.Default)
             {
-                new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn, Module.Null, false);
+                new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn, Module.SMC5DMod0InOut, false);
             }
             
             myParent.Document.Settings.Toolbox.SetRelayForMeasure(
@@ -580,7 +580,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
             simpleButtonOKn.Enabled = false;
             // A false return means the move to the measuring point did not start, so the dialog
             // closes with no result.
-            if(!myLocation.MoveMeasure(true, true, true, true, true, true, true, Location.GetGroupForBodyLength(myParent.Document), true))
+            if(!myLocation.MoveMeasure(true, true, true, true, true, true, true, SMC5D.Positions.Location.GetGroupForBodyLength(myParent.Document), true))
             {
                 Close();
             }
@@ -591,12 +591,12 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
             // While nothing is running, Cancel only closes the dialog.
             if(!simpleButtonOKn.Enabled)
             {
-                if(myLocation.Status != Status.Ready)
+                if(myLocation.Status != SMCStatus.Ready)
                 {
                     myLocation.Abort();
                 }
 
-                if(myAxisMove.Status != Status.Ready)
+                if(myAxisMove.Status != SMCStatus.Ready)
                 {
                     myAxisMove.Abort();
                 }

@@ -31,7 +31,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
         private int myI;
         private LabelControl labelControlNoTool;
         private bool myMeasureToolZDepth;
-		private LayoutControl layoutControl;
+		private DevExpress.XtraLayout.LayoutControl layoutControl;
 		private DevExpress.XtraLayout.LayoutControlGroup Root;
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItemOptions;
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItemInfo;
@@ -185,7 +185,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
 			{
 				// Escape aborts only while a move is running. Otherwise the key passes on, and
 				// CancelButton handles it.
-				if (myAxisMove.Status == StatusTypes.PROCESS_RUNNING || myLocation.Status == StatusTypes.PROCESS_RUNNING)
+				if (myAxisMove.Status == SMCStatus.Run || myLocation.Status == SMCStatus.Run)
 				{
 					myLocation.Abort();
 					myAxisMove.Abort();
@@ -514,7 +514,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
 			// from the start, so nothing is running and nothing is aborted.
 			if (buttonOK.Enabled == false && myI != 2)
 			{
-				if (myLocation.Status != StatusTypes.PROCESS_FINISHED)
+				if (myLocation.Status != SMCStatus.Ready)
 				{
 					myLocation.Abort();
 					// After an abort the machine reference is cleared, because the axis position
@@ -522,7 +522,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
 					myParent.Document.Connector.ReferenceCreated = false;
 					myParent.ShowOK("norraRia_107", 107, MessageBoxIcon.Hand);
 				}
-				if (myAxisMove.Status != StatusTypes.PROCESS_FINISHED)
+				if (myAxisMove.Status != SMCStatus.Ready)
 				{
 					myAxisMove.Abort();
 					myParent.Document.Connector.ReferenceCreated = false;
@@ -539,7 +539,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
 		/// </summary>
 		private void OnLocationEventHandler(object source, StatusEventArgs e)
 		{
-			if (e.Status == StatusTypes.PROCESS_FINISHED)
+			if (e.Status == SMCStatus.Ready)
 			{
 				if (myMeasureToolZDepth)
 				{
@@ -561,14 +561,14 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
 					if (myParent.Document.Settings.SMC.AutoToolChangeSettings.FreePuffPermanently) myAxisMove.ResetSwitches = false;
 					// Out0 stands for "no relay configured", so no pin is set in that case.
 					// SetEndStatus resets the same outputs.
-					if (myParent.Document.Settings.Measure.RelayOn != Output.Out0) new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn, Module.Module0, true);
+					if (myParent.Document.Settings.Measure.RelayOn != Output.Default) new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn, Module.SMC5DMod0InOut, true);
 					myParent.Document.Settings.Toolbox.SetRelayForMeasure(myParent.Document.Connector, myParent.Document.CncEditor.GetVectors().Tools.GetTool(myParent.Document.Settings.Editor.ActiveToolNumber), true);
 
 					myAxisMove.RunMeasureToolZDepth(myParent.Document.Settings.SMC.AutoToolChangeSettings.MinZ);
 					myParent.Document.RunTime.Set(new De.Selmerex.NorraRia.SMC5D.AxisMoveRuntime(myParent, myAxisMove));
 				}
 			}
-			if (e.Status == StatusTypes.PROCESS_ABORTED)
+			if (e.Status == SMCStatus.Abort)
 			{
 				if (myLocation.MeasureInputError)
 				{
@@ -590,7 +590,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
 			// Each finished probing move that did not stop at the minimum Z adds one reading. A
 			// finish at the minimum Z, or any other status, means the sensor was never hit or the
 			// run failed, so the relays are switched off and the dialog closes.
-			if (e.Status == SMC5D.StatusTypes.PROCESS_FINISHED && !myAxisMove.MinZReached)
+			if (e.Status == SMCStatus.Ready && !myAxisMove.MinZReached)
 			{
 				myParent.Document.CoordinateAdmin.UpdateCoordinates();
 				myRepeatToolMeasurement.AddMeasurementPoint(myParent.Document.CoordinateAdmin.AbsolutGlobPosition.Z);
@@ -653,7 +653,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
 		/// </summary>
 		private void SetEndStatus()
 		{
-			if (myParent.Document.Settings.Measure.RelayOn != Output.Out0) new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn, Module.Module0, false);
+			if (myParent.Document.Settings.Measure.RelayOn != Output.Default) new Switch(myParent.Document.Connector).SetPin(myParent.Document.Settings.Measure.RelayOn, Module.SMC5DMod0InOut, false);
 			myParent.Document.Settings.Toolbox.SetRelayForMeasure(myParent.Document.Connector, myParent.Document.CncEditor.GetVectors().Tools.GetTool(myParent.Document.Settings.Editor.ActiveToolNumber), false);
 		}
 

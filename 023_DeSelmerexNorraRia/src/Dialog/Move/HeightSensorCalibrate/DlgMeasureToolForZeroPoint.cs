@@ -121,7 +121,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
     /// </summary>
     private void ConnectorOnHandWheelKeyPressed(HardwareKey aHandWheelKey, object aConnector)
     {
-      if (aHandWheelKey == HardwareKey.Press1)
+      if (aHandWheelKey == HardwareKey.JoystickF1)
       {
         if (this.InvokeRequired)
         {
@@ -133,7 +133,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
         }
       }
 
-      if (aHandWheelKey == HardwareKey.Press2)
+      if (aHandWheelKey == HardwareKey.JoystickF2)
       {
         if (this.InvokeRequired)
         {
@@ -145,7 +145,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
         }
       }
 
-      if (aHandWheelKey == HardwareKey.Press3)
+      if (aHandWheelKey == HardwareKey.JoystickF3)
       {
         if (this.InvokeRequired)
         {
@@ -209,7 +209,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
       if (e.KeyCode == Keys.Escape)
       {
         // Movement was started or the ZHeight is to be measured
-        if ((myAxis.Status == SMCStatus.InMotion) || (this.myLocation.Status == SMCStatus.InMotion))
+        if ((myAxis.Status == SMCStatus.Run) || (this.myLocation.Status == SMCStatus.Run))
         {
           this.myLocation.Abort();
           this.myAxis.Abort();
@@ -496,7 +496,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
     /// </summary>
     private void OnLocationEventHandler(object source, Events.StatusEventArgs e)
     {
-      if (e.Status == SMCStatus.Ok)
+      if (e.Status == SMCStatus.Ready)
       {
         bool aMeasureToolZDepth = this.myMeasureToolZDepth;
         if (aMeasureToolZDepth)
@@ -523,7 +523,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
     /// </summary>
     private void OnSMCStatusEventHandler(object source, SMCStatusEventArgs e)
     {
-      if ((e.Status == SMCStatus.Ok) && !this.myAxis.MinZReached)
+      if ((e.Status == SMCStatus.Ready) && !this.myAxis.MinZReached)
       {
         this.myParent.Document.CoordinateAdmin.UpdateCoordinates();
         // Coordinates are refreshed first so the recorded Z is the position where the probe

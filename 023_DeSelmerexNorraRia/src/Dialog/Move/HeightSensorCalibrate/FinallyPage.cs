@@ -1,7 +1,5 @@
 using System;
 using DevExpress.XtraEditors;
-using De.Selmerex.NorraRia.ResourceTranslationManager;
-using De.Selmerex.NorraRia.XtraLayout;
 
 namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
 {

@@ -8,7 +8,6 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
 
   using DevExpress.Utils;
 
-  using De.Selmerex.NorraRia.Basics;
   using De.Selmerex.NorraRia.Settings;
   using De.Selmerex.NorraRia.SMC5D;
   using De.Selmerex.SMC5D.Basics;
@@ -84,7 +83,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
       LayoutAdmin admin = new LayoutAdmin();
       // The layout is looked up under this fixed key. Renaming it loses any layout saved under the
       // old key.
-      LayoutInformation info = admin.Get(this.layoutControl, null, aParent, "DlgHeightSensorCalibrate-TablePageControl");
+      De.Selmerex.Layout.LayoutControlAdmin info = admin.Get(this.layoutControl, null, aParent, "DlgHeightSensorCalibrate-TablePageControl");
       info.Init();
     }
 
@@ -100,7 +99,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
     public void Terminate()
     {
       // Stops only a running manual move, so calling this when idle does nothing.
-      if (myManualMove.Status == SMCStatus.RUN)
+      if (myManualMove.Status == SMCStatus.Run)
       {
         myManualMove.Stop();
       }
@@ -397,11 +396,11 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
       // other index, such as -1 for no selection, leaves the pin unchanged.
       if (this.radioGroupOpenClose.SelectedIndex == 0)
       {
-        mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.ClampingDevice, Module.M1, true);
+        mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.ClampingDevice, Module.SMC5DMod0InOut, true);
       }
       else if (this.radioGroupOpenClose.SelectedIndex == 1)
       {
-        mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.ClampingDevice, Module.M1, false);
+        mySwitch.SetPin(myParent.Document.Settings.SMC.AutoToolChangeSettings.ClampingDevice, Module.SMC5DMod0InOut, false);
       }
     }
 

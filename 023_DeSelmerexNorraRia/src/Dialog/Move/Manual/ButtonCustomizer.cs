@@ -27,7 +27,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 		/// Pointer down and up become left-button single-click mouse events at the client point.
 		/// Pointer update produces no mouse event.
 		/// </summary>
-		protected override void WndProc(ref Message msg)
+		protected override void WndProc(ref System.Windows.Forms.Message msg)
 		{
 			var pointerId = Win32.GET_POINTER_ID(msg.WParam);
 			var pointerInfo = new Win32.POINTER_INFO();
@@ -85,7 +85,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 		/// Same pointer-to-mouse mapping as CustomSvgImageBox. The base handler still sees every
 		/// message.
 		/// </summary>
-		protected override void WndProc(ref Message msg)
+		protected override void WndProc(ref System.Windows.Forms.Message msg)
 		{
 			var pointerId = Win32.GET_POINTER_ID(msg.WParam);
 			var pointerInfo = new Win32.POINTER_INFO();

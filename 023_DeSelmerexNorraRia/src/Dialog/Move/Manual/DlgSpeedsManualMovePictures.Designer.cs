@@ -1,4 +1,3 @@
-using De.Selmerex.NorraRia.App.Dialog.Measure;
 using De.Selmerex.Layout;
 using De.Selmerex.Utility;
 using DevExpress.XtraEditors;

@@ -1,21 +1,11 @@
 using System;
 using System.Threading;
 using De.Selmerex.NorraRia.Document;
-using De.Selmerex.NorraRia.Dialog.Macros.Element;
-using De.Selmerex.NorraRia.StateMachine;
-using De.Selmerex.Error.ErrorClass;
-using De.Selmerex.IPlugin;
-using De.Selmerex.MessageClass.Warning;
-using De.Selmerex.Move;
-using De.Selmerex.NLog;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Move;
-using De.Selmerex.StateMachine.SMC;
-using De.Selmerex.Statistics;
 using De.Selmerex.Utility;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using static ISLib.Math.MathUtil;
 
 namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 {
@@ -54,28 +44,28 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
                     // "simpleButtonFree1" also matches, including a name like
                     // "simpleButtonFree10".
                     if (layoutControl.Controls[i].Name.IndexOf("simpleButtonFree1") != -1)
-                        SetButtonFree(!aEnabled, Settings.MACRO_START_POSITION.BUTTON_ON_OFF, 
+                        SetButtonFree(!aEnabled, global::De.Selmerex.NorraRia.Settings.MACRO_START_POSITION.BUTTON_ON_OFF, 
                                                     (SimpleButton)layoutControl.Controls[i]);
                     if (layoutControl.Controls[i].Name.IndexOf("simpleButtonFree2") != -1)
-                        SetButtonFree(!aEnabled, Settings.MACRO_START_POSITION.BUTTON2_ON_OFF, 
+                        SetButtonFree(!aEnabled, global::De.Selmerex.NorraRia.Settings.MACRO_START_POSITION.BUTTON2_ON_OFF, 
                                                     (SimpleButton)layoutControl.Controls[i]);
                     if (layoutControl.Controls[i].Name.IndexOf("simpleButtonFree3") != -1)
-                        SetButtonFree(!aEnabled, Settings.MACRO_START_POSITION.BUTTON3_ON_OFF, 
+                        SetButtonFree(!aEnabled, global::De.Selmerex.NorraRia.Settings.MACRO_START_POSITION.BUTTON3_ON_OFF, 
                                                     (SimpleButton)layoutControl.Controls[i]);
                     if (layoutControl.Controls[i].Name.IndexOf("simpleButtonFree4") != -1)
-                        SetButtonFree(!aEnabled, Settings.MACRO_START_POSITION.BUTTON4_ON_OFF, 
+                        SetButtonFree(!aEnabled, global::De.Selmerex.NorraRia.Settings.MACRO_START_POSITION.BUTTON4_ON_OFF, 
                                                     (SimpleButton)layoutControl.Controls[i]);
                     if (layoutControl.Controls[i].Name.IndexOf("simpleButtonFree5") != -1)
-                        SetButtonFree(!aEnabled, Settings.MACRO_START_POSITION.BUTTON5_ON_OFF, 
+                        SetButtonFree(!aEnabled, global::De.Selmerex.NorraRia.Settings.MACRO_START_POSITION.BUTTON5_ON_OFF, 
                                                     (SimpleButton)layoutControl.Controls[i]);
                     if (layoutControl.Controls[i].Name.IndexOf("simpleButtonFree6") != -1)
-                        SetButtonFree(!aEnabled, Settings.MACRO_START_POSITION.BUTTON6_ON_OFF, 
+                        SetButtonFree(!aEnabled, global::De.Selmerex.NorraRia.Settings.MACRO_START_POSITION.BUTTON6_ON_OFF, 
                                                     (SimpleButton)layoutControl.Controls[i]);
                     if (layoutControl.Controls[i].Name.IndexOf("simpleButtonFree7") != -1)
-                        SetButtonFree(!aEnabled, Settings.MACRO_START_POSITION.BUTTON7_ON_OFF, 
+                        SetButtonFree(!aEnabled, global::De.Selmerex.NorraRia.Settings.MACRO_START_POSITION.BUTTON7_ON_OFF, 
                                                     (SimpleButton)layoutControl.Controls[i]);
                     if (layoutControl.Controls[i].Name.IndexOf("simpleButtonFree8") != -1)
-                        SetButtonFree(!aEnabled, Settings.MACRO_START_POSITION.BUTTON8_ON_OFF, 
+                        SetButtonFree(!aEnabled, global::De.Selmerex.NorraRia.Settings.MACRO_START_POSITION.BUTTON8_ON_OFF, 
                                                     (SimpleButton)layoutControl.Controls[i]);
                 }
             }
@@ -92,7 +82,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
         /// never touched.
         /// </summary>
         private void SetButtonFree(bool                 aStatus,
-                                   Settings.MACRO_START_POSITION    aMACRO_START_POSITION, 
+                                   global::De.Selmerex.NorraRia.Settings.MACRO_START_POSITION    aMACRO_START_POSITION, 
                                    SimpleButton         aSimpleButton)
         {
             if (aSimpleButton.Visible)

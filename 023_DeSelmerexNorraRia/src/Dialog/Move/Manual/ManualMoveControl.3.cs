@@ -14,8 +14,6 @@ using NLog;
 using De.Selmerex.SMC5D.Move;
 using De.Selmerex.SMC5D.Settings;
 using De.Selmerex.SMC5D.Basics;
-using De.Selmerex.SMC5D.Interface;
-using De.Selmerex.SMC5D.cnc;
 using De.Selmerex.Editor.View;
 using De.Selmerex.NorraRia.SMC5D.Positions;
 using De.Selmerex.Utility;
@@ -71,10 +69,10 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
             switch(e.Status)
             {
                 // Emergency stop
-                case SMCStatus.M_EMERGENCY_STOP5:
+                case SMCStatus.EmergencyStop:
                     ShowEnergencyError("Move abort", e.Status);
                     break;
-                case SMCStatus.M_READY_NORMAL:
+                case SMCStatus.RestrictedAreaExcept:
                     myParent.ShowOK(myDocument.GetResourceString("norraRia_172") + e.Text, MessageBoxIcon.Error);
                     break;
             }
@@ -86,16 +84,16 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
         /// </summary>
         /// <param name="aDescription">Text describing the manual move operation that was interrupted.</param>
         /// <param name="aStatus">SMC5D controller status code that triggered the emergency stop handling.</param>
-        /// Uses localized emergency messages from settings and handles <see cref="SMCStatus.M_EMERGENCY_STOP5"/> specifically.
+        /// Uses localized emergency messages from settings and handles <see cref="SMCStatus.EmergencyStop"/> specifically.
         public void ShowEnergencyError(string aDescription, SMCStatus aStatus)
         {
-            // The status is taken as an offset from M_EMERGENCY_STOP5, and that offset picks the
-            // configured emergency entry. For example, a status two above M_EMERGENCY_STOP5 shows
+            // The status is taken as an offset from EmergencyStop, and that offset picks the
+            // configured emergency entry. For example, a status two above EmergencyStop shows
             // Emergency[2]. A negative offset, or one past the end of the list, falls through to
             // the generic branch.
-            if ((int)aStatus - (int)SMCStatus.M_EMERGENCY_STOP5 >= 0 && myDocument.Settings.SMC.Emergency.Count > (int)aStatus - (int)SMCStatus.M_EMERGENCY_STOP5)
+            if ((int)aStatus - (int)SMCStatus.EmergencyStop >= 0 && myDocument.Settings.SMC.Emergency.Count > (int)aStatus - (int)SMCStatus.EmergencyStop)
             {
-                int i = (int)aStatus - (int)SMCStatus.M_EMERGENCY_STOP5;
+                int i = (int)aStatus - (int)SMCStatus.EmergencyStop;
                 LogManager.GetLogger("App").Info(aDescription + " (emergency stop " + i + ")");
                 myParent.ShowOK(myDocument.Settings.SMC.Emergency[i].Text, MessageBoxIcon.Hand);
             }
@@ -117,11 +115,11 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
         /// Uses hood-specific message settings from machine configuration and handles various hood status codes.
         public void ShowHoodError(string aDescription, SMCStatus aStatus)
         {
-            // Same mapping as for emergencies, counted from M_HOOD_STOP1. For example, the status
-            // M_HOOD_STOP1 + 1 shows the message of Hoods[1].
-            if ((int)aStatus - (int)SMCStatus.M_HOOD_STOP1 >= 0 && myDocument.Settings.SMC.HoodControl.Hoods.Count > (int)aStatus - (int)SMCStatus.M_HOOD_STOP1)
+            // Same mapping as for emergencies, counted from HoodIsOpen. For example, the status
+            // HoodIsOpen + 1 shows the message of Hoods[1].
+            if ((int)aStatus - (int)SMCStatus.HoodIsOpen >= 0 && myDocument.Settings.SMC.HoodControl.Hoods.Count > (int)aStatus - (int)SMCStatus.HoodIsOpen)
             {
-                int i = (int)aStatus - (int)SMCStatus.M_HOOD_STOP1;
+                int i = (int)aStatus - (int)SMCStatus.HoodIsOpen;
                 LogManager.GetLogger("App").Info(aDescription + " (hood stop " + i + ")");
                 myParent.ShowOK(myDocument.Settings.SMC.HoodControl.Hoods[i].HoodMessage, MessageBoxIcon.Hand);
             }
@@ -519,7 +517,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
             // while the move runs.
             simpleButtonXPYP.Update();
             // No new step is sent while the controller reports a running move.
-            if (myManualMove.Status != SMCStatus.M_RUN4)
+            if (myManualMove.Status != SMCStatus.Run)
             {
                 if (!relativeMoveControl.IsOn)
                 {
@@ -548,7 +546,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
                 return;
             }
             simpleButtonXMYP.Update();
-            if (myManualMove.Status != SMCStatus.M_RUN4)
+            if (myManualMove.Status != SMCStatus.Run)
             {
                 if (!relativeMoveControl.IsOn)
                 {
@@ -577,7 +575,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
                 return;
             }
             simpleButtonXMYM.Update();
-            if (myManualMove.Status != SMCStatus.M_RUN4)
+            if (myManualMove.Status != SMCStatus.Run)
             {
                 if (!relativeMoveControl.IsOn)
                 {
@@ -606,7 +604,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
                 return;
             }
             simpleButtonXPYM.Update();
-            if (myManualMove.Status != SMCStatus.M_RUN4)
+            if (myManualMove.Status != SMCStatus.Run)
             {
                 if (!relativeMoveControl.IsOn)
                 {
@@ -631,7 +629,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
             // methods.
             if (e == null || e.KeyCode == Keys.Space)
             {
-                if (myManualMove.Status != SMCStatus.M_RUN4)
+                if (myManualMove.Status != SMCStatus.Run)
                 {
                     if (!relativeMoveControl.IsOn)
                     {
@@ -655,7 +653,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
             simpleButtonXPYM.Update();
             if (e == null || e.KeyCode == Keys.Space)
             {
-                if (myManualMove.Status != SMCStatus.M_RUN4)
+                if (myManualMove.Status != SMCStatus.Run)
                 {
                     if (!relativeMoveControl.IsOn)
                     {
@@ -679,7 +677,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
             simpleButtonXMYP.Update();
             if (e == null || e.KeyCode == Keys.Space)
             {
-                if (myManualMove.Status != SMCStatus.M_RUN4)
+                if (myManualMove.Status != SMCStatus.Run)
                 {
                     if (!relativeMoveControl.IsOn)
                     {
@@ -703,7 +701,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
             simpleButtonXMYM.Update();
             if (e == null || e.KeyCode == Keys.Space)
             {
-                if (myManualMove.Status != SMCStatus.M_RUN4)
+                if (myManualMove.Status != SMCStatus.Run)
                 {
                     if (!relativeMoveControl.IsOn)
                     {
@@ -791,7 +789,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
             }
             simpleButtonXPlus.Update();
             // As with the diagonals, a press is dropped while a move is running.
-            if (myManualMove.Status != SMCStatus.M_RUN4)
+            if (myManualMove.Status != SMCStatus.Run)
             {
                 if (!relativeMoveControl.IsOn)
                 {
@@ -826,7 +824,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
             simpleButtonXPlus.Update();
             if (e == null || e.KeyCode == Keys.Space)
             {
-                if (myManualMove.Status != SMCStatus.M_RUN4)
+                if (myManualMove.Status != SMCStatus.Run)
                 {
                     if (!relativeMoveControl.IsOn)
                     {
@@ -859,7 +857,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
                 return;
             }
             simpleButtonXMinus.Update();
-            if (myManualMove.Status != SMCStatus.M_RUN4)
+            if (myManualMove.Status != SMCStatus.Run)
             {
                 if (!relativeMoveControl.IsOn)
                 {
@@ -885,7 +883,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
             simpleButtonXMinus.Update();
             if (e == null || e.KeyCode == Keys.Space)
             {
-                if (myManualMove.Status != SMCStatus.M_RUN4)
+                if (myManualMove.Status != SMCStatus.Run)
                 {
                     if (!relativeMoveControl.IsOn)
                     {
@@ -949,7 +947,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
             }
             // Unlike the other buttons, Y+ only repaints on the relative path, just before the
             // distance move.
-            if (myManualMove.Status != SMCStatus.M_RUN4)
+            if (myManualMove.Status != SMCStatus.Run)
             {
                 if (!relativeMoveControl.IsOn)
                 {

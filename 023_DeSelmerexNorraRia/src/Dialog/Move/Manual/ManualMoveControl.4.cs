@@ -17,9 +17,8 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 				return;
 			}
 
-			// Only Space triggers a move, and nothing happens while the status is the relative
-			// menu.
-			if (e.KeyCode == Keys.Space && (myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU))
+			// Only Space triggers a move, and nothing happens while a move is still running.
+			if (e.KeyCode == Keys.Space && (myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run))
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -43,7 +42,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 			{
 				return;
 			}
-			if (myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU)
+			if (myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run)
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -73,7 +72,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 			{
 				return;
 			}
-			if (e.KeyCode == Keys.Space && (myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU))
+			if (e.KeyCode == Keys.Space && (myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run))
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -139,7 +138,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 			// Unlike the Y handlers, Z repaints the button in both modes before choosing the move
 			// kind.
 			simpleButtonZPlus.Update();
-			if (myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU)
+			if (myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run)
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -169,7 +168,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 			}
 			simpleButtonZPlus.Update();
 
-			if (e.KeyCode == Keys.Space && (myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU))
+			if (e.KeyCode == Keys.Space && (myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run))
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -189,7 +188,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 				return;
 			}
 			simpleButtonZMinus.Update();
-			if (myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU)
+			if (myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run)
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -220,7 +219,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 
 			simpleButtonZMinus.Update();
 
-			if (e.KeyCode == Keys.Space && (myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU))
+			if (e.KeyCode == Keys.Space && (myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run))
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -274,7 +273,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 			{
 				return;
 			}
-			if (myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU)
+			if (myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run)
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -293,7 +292,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 			{
 				return;
 			}
-			if (e.KeyCode == Keys.Space && myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU)
+			if (e.KeyCode == Keys.Space && myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run)
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -312,7 +311,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 			{
 				return;
 			}
-			if (myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU)
+			if (myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run)
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -331,7 +330,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 			{
 				return;
 			}
-			if (e.KeyCode == Keys.Space && myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU)
+			if (e.KeyCode == Keys.Space && myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run)
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -409,7 +408,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 			{
 				return;
 			}
-			if (myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU)
+			if (myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run)
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -428,7 +427,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 			{
 				return;
 			}
-			if (e.KeyCode == Keys.Space && myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU)
+			if (e.KeyCode == Keys.Space && myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run)
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -447,7 +446,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 			{
 				return;
 			}
-			if (myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU)
+			if (myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run)
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -466,7 +465,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 			{
 				return;
 			}
-			if (e.KeyCode == Keys.Space && myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU)
+			if (e.KeyCode == Keys.Space && myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run)
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -569,7 +568,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 			{
 				return;
 			}
-			if (myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU)
+			if (myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run)
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -588,7 +587,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 			{
 				return;
 			}
-			if (e.KeyCode == Keys.Space && myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU)
+			if (e.KeyCode == Keys.Space && myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run)
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -607,7 +606,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 			{
 				return;
 			}
-			if (myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU)
+			if (myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run)
 			{
 				if (!relativeMoveControl.IsOn)
 				{
@@ -626,7 +625,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 			{
 				return;
 			}
-			if (e.KeyCode == Keys.Space && myManualMove.Status != De.Selmerex.SMC.Commands.Enumerations.E_Status.ST_REL_MENU)
+			if (e.KeyCode == Keys.Space && myManualMove.Status != De.Selmerex.SMC5D.Basics.SMCStatus.Run)
 			{
 				if (!relativeMoveControl.IsOn)
 				{

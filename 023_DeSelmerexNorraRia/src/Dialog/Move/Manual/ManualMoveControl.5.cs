@@ -2,19 +2,13 @@ using System;
 using System.Windows.Forms;
 using De.Selmerex.NorraRia.Document;
 using DevExpress.XtraEditors;
-using De.Selmerex.NorraRia.Dialog.Settings.Guide;
-using De.Selmerex.MachineSetup.Setup;
-using smc.rd3;
 using DevExpress.XtraEditors.Controls;
 using De.Selmerex.Utility.Formulary;
-using De.Selmerex.Editor.Document.Operations;
 using De.Selmerex.SMC5D.Basics;
-using De.Selmerex.DRE.Basic;
 using De.Selmerex.SMC5D.Move;
 using De.Selmerex.NorraRia.SMC5D.Positions;
 using DevExpress.XtraVerticalGrid.Operation;
 using DevExpress.XtraBars.TaskbarAssistant;
-using De.Selmerex.SMC5D.Axis.Events;
 using DevExpress.XtraGauges.Win.Gauges.Circular;
 
 namespace De.Selmerex.NorraRia.Dialog.Move.Manual
@@ -450,7 +444,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
       double tC = (double)(decimal)this.spinEditCRoute.EditValue;
 
       // Area not OK
-      if (!myDocument.IsAtArea(tX, tY, tZ, aWork: false))
+      if (!myDocument.IsAtArea(tX, tY, tZ, aRelativ: false))
       {
         // Start anydway ?
         if (!myParent.ShowYesNo("norraRia_45", 45, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, false))
@@ -459,8 +453,8 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
         }
       }
 
-      // Rapid moves are allowed and the move is marked as manual.
-      Location tCommutePoint = new Location(myParent, aRapidMoveAllowed: true, aManualMove: true);
+      // The view is restored when the move ends and the motor power stays on.
+      Location tCommutePoint = new Location(myParent, aViewDefault: true, aMotorPower: false);
       tCommutePoint.ViewPercent = false;
       // Index 0 moves the axes one after another through MoveTo; any other index moves them all
       // together through Commute. The same target and speeds go to both, and the location is

@@ -3,12 +3,7 @@ using De.Selmerex.NorraRia.Dialog.Settings.Tools;
 using De.Selmerex.NorraRia.Document;
 using De.Selmerex.NorraRia.Settings;
 using De.Selmerex.NorraRia.SMC5D.Positions;
-using De.Selmerex.NorraRia.SMC5D.Records;
-using De.Selmerex.Drawing.Transformations;
-using De.Selmerex.Editor.EMarker.Dialogs;
-using De.Selmerex.Editor.EMarker.Properties;
 using De.Selmerex.Editor.View;
-using De.Selmerex.Language;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Dialogs;
 using De.Selmerex.SMC5D.Dialogs.Settings;
@@ -24,6 +19,7 @@ using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using DlgSpindleMinMax = De.Selmerex.NorraRia.Dialog.Settings.Tools.DlgSpindleMinMax;
 
 namespace De.Selmerex.NorraRia.Dialog.Move.Manual
 {
@@ -244,42 +240,42 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
     {
       // Each free button starts its own macro slot and passes whether a program is currently
       // running.
-      new Location((Form) myParent, false, false).MoveMacro(MACRO_START_POSITION.BUTTON_ON_OFF, myParent.Document.RunTime.IsRun());
+      new Location(myParent, false, false).MoveMacro(MACRO_START_POSITION.BUTTON_ON_OFF, myParent.Document.RunTime.IsRun());
     }
 
     private void simpleButtonFree2_Click(object sender, EventArgs e)
     {
-      new Location((Form) myParent, false, false).MoveMacro(MACRO_START_POSITION.BUTTON2_ON_OFF, myParent.Document.RunTime.IsRun());
+      new Location(myParent, false, false).MoveMacro(MACRO_START_POSITION.BUTTON2_ON_OFF, myParent.Document.RunTime.IsRun());
     }
 
     private void simpleButtonFree3_Click(object sender, EventArgs e)
     {
-      new Location((Form) myParent, false, false).MoveMacro(MACRO_START_POSITION.BUTTON3_ON_OFF, myParent.Document.RunTime.IsRun());
+      new Location(myParent, false, false).MoveMacro(MACRO_START_POSITION.BUTTON3_ON_OFF, myParent.Document.RunTime.IsRun());
     }
 
     private void simpleButtonFree4_Click(object sender, EventArgs e)
     {
-      new Location((Form) myParent, false, false).MoveMacro(MACRO_START_POSITION.BUTTON4_ON_OFF, myParent.Document.RunTime.IsRun());
+      new Location(myParent, false, false).MoveMacro(MACRO_START_POSITION.BUTTON4_ON_OFF, myParent.Document.RunTime.IsRun());
     }
 
     private void simpleButtonFree5_Click(object sender, EventArgs e)
     {
-      new Location((Form) myParent, false, false).MoveMacro(MACRO_START_POSITION.BUTTON5_ON_OFF, myParent.Document.RunTime.IsRun());
+      new Location(myParent, false, false).MoveMacro(MACRO_START_POSITION.BUTTON5_ON_OFF, myParent.Document.RunTime.IsRun());
     }
 
     private void simpleButtonFree6_Click(object sender, EventArgs e)
     {
-      new Location((Form) myParent, false, false).MoveMacro(MACRO_START_POSITION.BUTTON6_ON_OFF, myParent.Document.RunTime.IsRun());
+      new Location(myParent, false, false).MoveMacro(MACRO_START_POSITION.BUTTON6_ON_OFF, myParent.Document.RunTime.IsRun());
     }
 
     private void simpleButtonFree7_Click(object sender, EventArgs e)
     {
-      new Location((Form) myParent, false, false).MoveMacro(MACRO_START_POSITION.BUTTON7_ON_OFF, myParent.Document.RunTime.IsRun());
+      new Location(myParent, false, false).MoveMacro(MACRO_START_POSITION.BUTTON7_ON_OFF, myParent.Document.RunTime.IsRun());
     }
 
     private void simpleButtonFree8_Click(object sender, EventArgs e)
     {
-      new Location((Form) myParent, false, false).MoveMacro(MACRO_START_POSITION.BUTTON8_ON_OFF, myParent.Document.RunTime.IsRun());
+      new Location(myParent, false, false).MoveMacro(MACRO_START_POSITION.BUTTON8_ON_OFF, myParent.Document.RunTime.IsRun());
     }
 
     private void InitSpindleSpeed(bool aSpindleSpeedOn)
@@ -309,10 +305,10 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
       {
         // When macros are enabled and a macro replaces the pump switch, MoveMacro handles the
         // click and the pin is not toggled; if MoveMacro returns false the normal toggle runs.
-        if (myParent.Document.Settings.MacroSettings.On && new Location((Form) myParent, false, false).MoveMacro(MACRO_START_POSITION.INSTEAD_PUMP_ON_OFF))
+        if (myParent.Document.Settings.MacroSettings.On && new Location(myParent, false, false).MoveMacro(MACRO_START_POSITION.INSTEAD_PUMP_ON_OFF))
           return;
         if (mySwitch != null)
-          mySwitch.SetPin(myPump, Module.Master, !mySwitch.IsOutputOn(myPump, Module.Master));
+          mySwitch.SetPin(myPump, Module.SMC5DMod0InOut, !mySwitch.IsOutputOn(myPump, Module.SMC5DMod0InOut));
         SetPumpIcon();
       }
     }
@@ -336,14 +332,14 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
     {
       lock (myThisLock)
       {
-        if (myParent.Document.Settings.MacroSettings.On && new Location((Form) myParent, false, false).MoveMacro(MACRO_START_POSITION.INSTEAD_SPINDLE_ON_OFF))
+        if (myParent.Document.Settings.MacroSettings.On && new Location(myParent, false, false).MoveMacro(MACRO_START_POSITION.INSTEAD_SPINDLE_ON_OFF))
           return;
         if (mySwitch != null)
         {
           // Spindle state before the toggle. It decides direction (on when false), whether the
           // hood and emergency inputs are checked, and whether the confirmation dialog and speed
           // value are used.
-          bool inputField = mySwitch.IsOutputOn(mySpindle, Module.Master);
+          bool inputField = mySwitch.IsOutputOn(mySpindle, Module.SMC5DMod0InOut);
           // Hood and emergency checks run only when switching on, so a spindle can always be
           // switched off even with an open hood or active emergency input.
           if (!inputField)
@@ -352,8 +348,8 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
             {
               if (myInputChecker != null)
               {
-                myInputChecker.CheckInputHood(false);
-                myInputChecker.CheckInputEmergency(false, -1, false);
+                myInputChecker.CheckInputHood(false, false);
+                myInputChecker.CheckInputEmergency(false, -1, false, null);
               }
             }
             catch (SMCException ex)
@@ -380,14 +376,14 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
           // The configured speed is sent only when switching on and the speed dialog exists;
           // switching off always sends speed 0.
           if (myDlgSpindleMinMax != null && !inputField)
-            mySwitch.SetPin(mySpindle, Module.Master, !inputField, myDlgSpindleMinMax.Speed);
+            mySwitch.SetPin(mySpindle, Module.SMC5DMod0InOut, !inputField, myDlgSpindleMinMax.Speed);
           else
-            mySwitch.SetPin(mySpindle, Module.Master, !inputField, 0);
+            mySwitch.SetPin(mySpindle, Module.SMC5DMod0InOut, !inputField, 0);
           // Any running wait timer is stopped first, so a new countdown or an immediate enable
           // replaces a pending one.
           StopTimer();
           // Reads the output back after setting it rather than trusting the requested state.
-          if (mySwitch.IsOutputOn(mySpindle, Module.Master))
+          if (mySwitch.IsOutputOn(mySpindle, Module.SMC5DMod0InOut))
           {
             ((Control) simpleButtonClampingDevice).Enabled = false;
           }
@@ -415,7 +411,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
         return;
       // No switch is treated like a running spindle, so the clamp button stays disabled until the
       // hardware state is known.
-      if (mySwitch == null || mySwitch.IsOutputOn(mySpindle, Module.Master))
+      if (mySwitch == null || mySwitch.IsOutputOn(mySpindle, Module.SMC5DMod0InOut))
       {
         simpleButtonSpindle.ImageOptions.ImageIndex = 1;
         ((Control) simpleButtonClampingDevice).Enabled = false;
@@ -437,11 +433,11 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
     {
       lock (myThisLock)
       {
-        if (myParent.Document.Settings.MacroSettings.On && new Location((Form) myParent, false, false).MoveMacro(MACRO_START_POSITION.INSTEAD_CLAMPING_DEVICE))
+        if (myParent.Document.Settings.MacroSettings.On && new Location(myParent, false, false).MoveMacro(MACRO_START_POSITION.INSTEAD_CLAMPING_DEVICE))
           return;
-        if (mySwitch != null && !mySwitch.IsOutputOn(mySpindle, Module.Master))
+        if (mySwitch != null && !mySwitch.IsOutputOn(mySpindle, Module.SMC5DMod0InOut))
         {
-          if (!mySwitch.IsOutputOn(myClampingDevice, Module.Master))
+          if (!mySwitch.IsOutputOn(myClampingDevice, Module.SMC5DMod0InOut))
           {
             // Before opening the clamp, optionally wait in a dialog for the spindle to stop;
             // closing it before it stops aborts the opening.
@@ -458,27 +454,27 @@ namespace De.Selmerex.NorraRia.Dialog.Move.Manual
             {
               if (new XtraFormOpenClampingDevice(myParent.Document.Settings.SMC5dSettings).ShowDialog() == DialogResult.Yes)
               {
-                mySwitch.SetPin(myClampingDevice, Module.Master, !mySwitch.IsOutputOn(myClampingDevice, Module.Master));
+                mySwitch.SetPin(myClampingDevice, Module.SMC5DMod0InOut, !mySwitch.IsOutputOn(myClampingDevice, Module.SMC5DMod0InOut));
                 // Opening the clamp releases the tool, so the active tool number is reset to -1,
                 // the view is redrawn and the settings are saved so the reset survives a restart.
                 myDocument.Settings.Editor.ActiveToolNumber = -1;
                 myDocument.CncEditor.View.Redraw();
-                myParent.SaveSettings(myDocument.CurrentDirectory + "\\config.xml");
+                myParent.SaveSettings(myDocument.CurrentDirectory + "\\config.xml", false);
               }
             }
             else
             {
-              mySwitch.SetPin(myClampingDevice, Module.Master, !mySwitch.IsOutputOn(myClampingDevice, Module.Master));
+              mySwitch.SetPin(myClampingDevice, Module.SMC5DMod0InOut, !mySwitch.IsOutputOn(myClampingDevice, Module.SMC5DMod0InOut));
               myDocument.Settings.Editor.ActiveToolNumber = -1;
               myDocument.CncEditor.View.Redraw();
-              myParent.SaveSettings(myDocument.CurrentDirectory + "\\config.xml");
+              myParent.SaveSettings(myDocument.CurrentDirectory + "\\config.xml", false);
             }
           }
           else
           {
             // Closing the clamp needs no checks and keeps the active tool number; the tool changer
             // info dialog is then shown on the parent's UI thread.
-            mySwitch.SetPin(myClampingDevice, Module.Master, !mySwitch.IsOutputOn(myClampingDevice, Module.Master));
+            mySwitch.SetPin(myClampingDevice, Module.SMC5DMod0InOut, !mySwitch.IsOutputOn(myClampingDevice, Module.SMC5DMod0InOut));
             myParent.Invoke((Delegate) new MethodInvoker(() =>
             {
               using (DlgAutoToolChangerInfo toolChangerInfo = new DlgAutoToolChangerInfo(myParent))

@@ -563,7 +563,8 @@ namespace De.Selmerex.SMC5D.Settings
             Standard,
             Concept_Eco,
             Lite,
-            Cobra, DvPlus, NOTSET, Basic, Prod
+            Cobra, DvPlus, NOTSET, Basic, Prod,
+            ExtendedL, ExtendedM, Core, NorraRia_2xxx, Standard_2xxx, Student_2xxx, Freeware, Wood, Vers31, Vers32, Vers33, SMC5, Lis3L, SMC5D_B952
         };
         /// <summary>
         /// Only the exact culture names de-DE and pl-PL are matched. Any other culture, including
