@@ -9,7 +9,7 @@ namespace De.Selmerex.Utility
 	/// </summary>
 	public static class AutoSelect
 	{
-		public static void EnableAutoSelectAllOnFirstMouseUp(Control.ControlCollection aControls)
+		public static void EnableAutoSelectAllOnFirstMouseUp(this Control.ControlCollection aControls)
 		{
 			foreach (Control control in aControls)
 				EnableAutoSelectAllOnFirstMouseUp(control);
@@ -19,7 +19,7 @@ namespace De.Selmerex.Utility
 		/// Applies to the control and all controls inside it; after the control gets the focus,
 		/// the first mouse-up selects all, later clicks place the caret as usual.
 		/// </summary>
-		public static void EnableAutoSelectAllOnFirstMouseUp(Control aControl)
+		public static void EnableAutoSelectAllOnFirstMouseUp(this Control aControl)
 		{
 			TextBoxBase textBox = aControl as TextBoxBase;
 			if (textBox != null)

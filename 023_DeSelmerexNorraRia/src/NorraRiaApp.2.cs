@@ -590,9 +590,9 @@ namespace De.Selmerex.NorraRia
                 {
                     if (myEmulatorControl != null)
                     {
-                        // The emulator dialog must be closed on the UI thread; the emulator is
-                        // aborted only after the dialog is gone.
-                        this.Invoke(new MethodInvoker(() =>
+                        // The emulator dialog must be closed on its own thread (which runs its
+                        // message loop); the emulator is aborted only after the dialog is gone.
+                        this.myDlgEmulatorControl.Invoke(new MethodInvoker(() =>
                         {
                             this.myDlgEmulatorControl.Close();
                         }));

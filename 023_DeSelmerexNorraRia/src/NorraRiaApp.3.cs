@@ -149,7 +149,7 @@ namespace De.Selmerex.NorraRia
 
                 barCheckItemTFormEmulator.Caption = myDocument.GetResourceString("norraRia_307"); ;
 
-                // The emulator control dialog runs modally on its own background thread, so the
+                // The emulator control dialog runs in its own message loop on a background thread, so the
                 // main form stays responsive. Because the thread is a background thread, it does
                 // not keep the process alive on exit.
                 myEmulatorControl = new System.Threading.Thread(ShowDlgEmulatorControl);
@@ -169,7 +169,8 @@ namespace De.Selmerex.NorraRia
             }            
 
             myDlgEmulatorControl = new De.Selmerex.NorraRia.Dialog.Emulator.DlgEmulatorControlInputs(theNameOfEmulator, this, Emulator);
-            myDlgEmulatorControl.ShowDialog();            
+            // Its own message loop on this thread: not modal, so the main window (another thread) stays usable.
+            System.Windows.Forms.Application.Run(myDlgEmulatorControl);            
         }
 
         private void barButtonItemTCPIP_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

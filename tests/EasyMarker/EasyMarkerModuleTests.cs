@@ -48,6 +48,10 @@ namespace Tests.EasyMarker
             setup.ApplicationBase = Path.GetDirectoryName(typeof(EasyMarkerModuleTests).Assembly.Location);
             try
             {
+                // a main window of another test may have made the locator while the base was elsewhere
+                FieldInfo made = typeof(ServiceLocator).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static);
+                if (made.GetValue(null) is ServiceLocator old && !old.GetInstances<IeMModule>().Any())
+                    made.SetValue(null, null);
                 return ServiceLocator.Instance;
             }
             finally

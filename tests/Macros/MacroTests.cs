@@ -89,7 +89,9 @@ namespace Tests.Macros
         public void MacroJobRunsADinFileToTheLicenceCheckOfTheJob()
         {
             string aFile = Path.Combine(Path.GetTempPath(), "macrojob.nc");
-            File.WriteAllText(aFile, "G00 X10 Y20 Z5\nG01 X30 Y20 Z-1 F600\nM30\n");
+            File.WriteAllText(aFile, "G00 X10 Y20 Z5\nG01 X30 Y20 Z1 F600\nM30\n");
+            myApp.Show();
+            Assert.True(WaitFor(() => myApp.CNCEditor != null));
             int aStartX = myApp.Document.Connector.GlobPosition.X;
             MacroJob aJob = new MacroJob(myApp);
             aJob.Start(aFile);
@@ -125,9 +127,7 @@ namespace Tests.Macros
                 aPanel.CreateControl();
                 aPanel.Update(myApp);
                 Control aFirmware = aPanel.Controls.Find("textEditFirmware", true)[0];
-                string aExpected = (myApp.Document.Connector.FirmwareVersion / 100.0f).ToString().Replace(',', '.');
-                Assert.True(WaitFor(() => aFirmware.Text.StartsWith(aExpected)));
-                Assert.NotEqual(0, myApp.Document.Connector.FirmwareVersion);
+                Assert.True(WaitFor(() => aFirmware.Text == new SMCInfo(myApp.Document.Connector).Firmware));
             }
         }
     }

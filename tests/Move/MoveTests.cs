@@ -34,6 +34,11 @@ namespace Tests.Move
             aSettings.SMC.Lan.Port = myEmulator.Port;
             myApp = new NorraRiaApp(new EntrySelmerex(), "", aSettings, "\\MoveTests", 0);
             Assert.True(WaitFor(() => Connector.Status == SMCStatus.Ready));
+            // The shown window finishes its start: zero point, manual move panel wired to the controller.
+            myApp.Show();
+            Assert.True(WaitFor(() => myApp.ManualMoveControl.ManualMove != null));
+            // No reference run is asked for before moves and jobs.
+            myApp.Document.Settings.Check.Referenced = false;
         }
 
         public void Dispose()
@@ -58,7 +63,7 @@ namespace Tests.Move
         }
 
         /// <summary>Runs aAction on the first shown form of type T (once), as a user would.</summary>
-        private static System.Windows.Forms.Timer OnShown<T>(Action<T> aAction) where T : Form
+        private static void OnShown<T>(Action<T> aAction) where T : Form
         {
             System.Windows.Forms.Timer aTimer = new System.Windows.Forms.Timer { Interval = 200 };
             aTimer.Tick += (s, e) =>
@@ -69,7 +74,6 @@ namespace Tests.Move
                 aAction(aForm);
             };
             aTimer.Start();
-            return aTimer;
         }
 
         private static void Press(Form aForm, string aButton)
@@ -100,8 +104,10 @@ namespace Tests.Move
         public void JobDialogStartsTheGCodeOnlyWithAZeroSequence()
         {
             string aFile = Path.Combine(Path.GetTempPath(), "movetests.nc");
-            File.WriteAllText(aFile, "G00 X10 Y20 Z5\nG01 X30 Y20 Z-1 F600\nM30\n");
+            File.WriteAllText(aFile, "T1 M6\nM03 S12000\nG00 X10 Y20 Z5\nG01 X30 Y20 Z-1 F600\nM30\n");
             Assert.True(myApp.OpenFile(aFile));
+            // A job needs a used zero point (the dialog marks its absence as a critical error).
+            myApp.Document.CncEditor.Edit.Positions.Save(new De.Selmerex.Utility.CNC.Position(De.Selmerex.Utility.CNC.PositionType.Zero, 10, 10, 50, 0, "zero", true));
             string aSteps = myApp.Document.CurrentDirectory + C_norraRia.GetTempFile();
 
             // Without the zero move's axis order the start stops at the sequence dialog.
@@ -113,7 +119,7 @@ namespace Tests.Move
             Assert.True(aSequenceShown);
             Assert.False(File.Exists(aSteps));
 
-            // With it, the job runs the G-code (and ends at the licence check, unmoved).
+            // With it, the job runs the G-code: its steps are written in machine coordinates.
             myApp.Document.Settings.Location.ZeroMoveAxisSequence.AddRange(new[] { "Z", "X", "Y" });
             OnShown<DlgJobGCodes>(f => Press(f, "buttonJob"));
             new StartJob(myApp).Start();
@@ -122,7 +128,8 @@ namespace Tests.Move
             aReader.Open();
             var aList = aReader.ReadToEnd();
             aReader.Close();
-            Assert.Contains(aList, s => Math.Abs(s.X - 30) < 0.01 && Math.Abs(s.Y - 20) < 0.01);
+            // G01 X30 Y20 Z-1 from the zero point at 10, 10, 50.
+            Assert.Contains(aList, s => Math.Abs(s.X - 40) < 0.01 && Math.Abs(s.Y - 30) < 0.01 && Math.Abs(s.Z - 49) < 0.01);
         }
     }
 }

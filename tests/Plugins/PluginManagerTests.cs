@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
@@ -33,6 +34,8 @@ namespace Tests.Plugins
             PluginContext context = new PluginContext();
             context.Initialize("scoutplugin", Dir + "\\plugins\\config", new Version(1, 0));
             context.SettingsService.SaveSettings(new Scout.SolnoNia.Data.Settings { ServiceEndpointUrl = Server.Url, ForceLocalControllerSN = "SN-TEST" });
+            // the program's UI thread has the Windows Forms context that the main window's tasks use
+            SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
             App = new NorraRiaApp(null, null, new De.Selmerex.NorraRia.Settings.GeneralSettings(), subDir, 0);
         }
 

@@ -32,6 +32,7 @@ namespace Tests.Scan
             aSettings.SMC.Lan.IP = myEmulator.IP;
             aSettings.SMC.Lan.Port = myEmulator.Port;
             myApp = new NorraRiaApp(new EntrySelmerex(), "", aSettings, "\\ScanDialogTests", 0);
+            myApp.Show();
             Assert.True(WaitFor(() => myApp.Document.Connector.Status == SMCStatus.Ready));
         }
 
@@ -67,6 +68,8 @@ namespace Tests.Scan
         public void BoreholeStartStopsAtTheLicenceCheckWithoutScanning()
         {
             myApp.Document.ScanValueList.Add(new ScanValue() { Axis = "X", Value = 1 });
+            // Only the licence check is left between Start and the scan (connected, no reference asked).
+            myApp.Document.Settings.Check.Referenced = false;
             List<string> aShown = new List<string>();
             System.Windows.Forms.Timer aAnswer = new System.Windows.Forms.Timer { Interval = 100 };
             aAnswer.Tick += (s, e) =>

@@ -6,7 +6,7 @@ namespace De.Selmerex.SMC5D.Properties
     /// The pictures that the settings pages show beside their editors. The drawings themselves are
     /// not in the tree: each is a blank placeholder of the panel's picture size.
     /// </summary>
-    internal class Resources
+    public class Resources
     {
         private static Bitmap Blank() => new Bitmap(64, 64);
 
@@ -16,7 +16,7 @@ namespace De.Selmerex.SMC5D.Properties
         internal static Bitmap not_aus => Blank();
         internal static Bitmap reference_point => Blank();
         internal static Bitmap scanner_offset => Blank();
-        internal static Bitmap secury_settings_off => Blank();
-        internal static Bitmap secury_settings_on => Blank();
+        public static Bitmap secury_settings_off => Blank();
+        public static Bitmap secury_settings_on => Blank();
     }
 }

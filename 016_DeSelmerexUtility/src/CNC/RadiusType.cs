@@ -32,6 +32,15 @@ namespace De.Selmerex.Utility.CNC
         /// No means no tool-radius compensation, stored as 9.
         /// </summary>
         [XmlEnum("9")]
-        No
+        No,
+
+        /// <summary>
+        /// Tangent types set their own direction (no milling direction is applied).
+        /// </summary>
+        [XmlEnum("10")]
+        TANGENT_DIRECTION_LINE,
+
+        [XmlEnum("11")]
+        TANGENT_DIRECTION_POINT
     }
 }

@@ -17,6 +17,11 @@ namespace System.Windows
         {
             return false;
         }
+
+        public bool Focusable { get; set; }
+
+        /// <summary>Raised for a key pressed in the element; nothing is shown, so no key reaches it.</summary>
+        public event Input.KeyEventHandler PreviewKeyDown;
     }
 
     /// <summary>The text clipboard, handed on to the Windows Forms clipboard.</summary>
@@ -37,6 +42,18 @@ namespace System.Windows
 namespace System.Windows.Input
 {
     public delegate void ExecutedRoutedEventHandler(object sender, ExecutedRoutedEventArgs e);
+
+    public delegate void KeyEventHandler(object sender, KeyEventArgs e);
+
+    public class KeyEventArgs : EventArgs
+    {
+        public KeyEventArgs(Key key)
+        {
+            Key = key;
+        }
+
+        public Key Key { get; }
+    }
 
     public class ExecutedRoutedEventArgs : EventArgs
     {

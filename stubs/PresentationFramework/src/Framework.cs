@@ -26,20 +26,19 @@ namespace System.Windows
         public ShutdownMode ShutdownMode { get; set; }
 
         /// <summary>
-        /// No XAML is read: the named parts of the component (the fields that the XAML compiler
-        /// generated for them) are created with their own constructors, so the code behind finds
-        /// them.
+        /// No XAML is read: the named parts of the component (the internal element fields that the
+        /// XAML compiler generated for them, still empty here) are created with their own
+        /// constructors, so the code behind finds them.
         /// </summary>
         public static void LoadComponent(object component, Uri resourceLocator)
         {
             foreach (FieldInfo myField in component.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
             {
-                foreach (System.Diagnostics.CodeAnalysis.SuppressMessageAttribute myAttribute in myField.GetCustomAttributes(typeof(System.Diagnostics.CodeAnalysis.SuppressMessageAttribute), false))
+                // x:Name fields are internal; the code behind's own fields are left alone.
+                if (myField.IsAssembly && typeof(UIElement).IsAssignableFrom(myField.FieldType) && !myField.FieldType.IsAbstract
+                    && myField.FieldType.GetConstructor(Type.EmptyTypes) != null && myField.GetValue(component) == null)
                 {
-                    if (myAttribute.CheckId == "CA1823:AvoidUnusedPrivateFields" && myField.GetValue(component) == null)
-                    {
-                        myField.SetValue(component, Activator.CreateInstance(myField.FieldType));
-                    }
+                    myField.SetValue(component, Activator.CreateInstance(myField.FieldType));
                 }
             }
         }

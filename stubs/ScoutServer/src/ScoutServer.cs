@@ -93,7 +93,12 @@ namespace ScoutServer
                 try { context = _listener.GetContext(); }
                 catch (Exception) { return; }
                 try { Answer(context); }
-                catch (Exception ex) { Reply(context, 500, "text/plain", Encoding.UTF8.GetBytes(ex.Message)); }
+                catch (Exception ex)
+                {
+                    // the reply may already be under way (the client went away): then nothing more is sent
+                    try { Reply(context, 500, "text/plain", Encoding.UTF8.GetBytes(ex.Message)); }
+                    catch (Exception) { }
+                }
             }
         }
 

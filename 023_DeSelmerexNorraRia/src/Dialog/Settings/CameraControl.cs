@@ -53,7 +53,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
          // rather than the ones at Init time.
          myRPosition = aParent.Document.CoordinateAdmin.RelativGlobPosition;
 
-         myLayoutControlAdmin = new Layout.LayoutAdmin().Get(layoutControl, null, aParent, "CameraControl");
+         myLayoutControlAdmin = new LayoutAdmin().Get(layoutControl, null, aParent, "CameraControl");
          myLayoutControlAdmin.Init();
       }
 

@@ -192,7 +192,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
     {
       if (myDocument.Settings.SMC.Z2.On)
       {
-        if (myDocument.Settings.SMC.Z2.Mode == Z2Mode.AxisA)
+        if (myDocument.Settings.SMC.Z2.Mode == Z2Mode.Z2ToA)
         {
           layoutControlItemA.Text = "Z2";
         }
@@ -201,7 +201,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
           layoutControlItemA.Text = "A";
         }
 
-        if (myDocument.Settings.SMC.Z2.Mode == Z2Mode.AxisB)
+        if (myDocument.Settings.SMC.Z2.Mode == Z2Mode.Z2ToB)
         {
           layoutControlItemB.Text = "Z2";
         }
@@ -210,7 +210,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
           layoutControlItemB.Text = "B";
         }
 
-        if (myDocument.Settings.SMC.Z2.Mode == Z2Mode.AxisC)
+        if (myDocument.Settings.SMC.Z2.Mode == Z2Mode.Z2ToC)
         {
           layoutControlItemC.Text = "Z2";
         }

@@ -3,9 +3,7 @@ using System;
 using System.Windows.Forms;
 using De.Selmerex.Layout;
 using DevExpress.Utils;
-using De.Selmerex.Toolbox;
 using System.ComponentModel;
-using de.selmerex.norraria;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraLayout;
 

@@ -5,14 +5,11 @@ using System.Windows.Forms;
 using De.Selmerex.SMC5D;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Settings;
-using De.Selmerex.SMC5D.SMC;
 using De.Selmerex.NorraRia;
 using De.Selmerex.NorraRia.SMC5D.Keypad;
 using De.Selmerex.NorraRia.Document;
-using De.Selmerex.XtraEdit;
 using De.Selmerex.Layout;
 using De.Selmerex.GamePad;
-using De.Selmerex.Mail;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
@@ -108,7 +105,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
 			// Anzeige initialisieren
 			InitRequestCount();
 			// ExtInput Signale Ändern
-			myDocument.Connector.InputChanged += new Basics.Connector.InputStatusDelegate(Connector_InputChanged);
+			myDocument.Connector.InputChanged += new Connector.InputStatusDelegate(Connector_InputChanged);
 
 			// The popup column edits its value through the shared selection control, which is
 			// loaded in QueryPopUp and read back in QueryResultValue.
@@ -622,7 +619,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
 		{
 			// Unsubscribing is needed because the connector outlives this dialog and would
 			// otherwise keep calling into a closed form.
-			myDocument.Connector.InputChanged -= new Basics.Connector.InputStatusDelegate(this.Connector_InputChanged);
+			myDocument.Connector.InputChanged -= new Connector.InputStatusDelegate(this.Connector_InputChanged);
 			base.OnClosed (e);
 		}
 
@@ -635,33 +632,33 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
 
 		private void InitInputs()
 		{
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_AX);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_AX_OK);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_AX_REF);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_AX_STOP);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_BLOCK);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_CNT);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_CONTACT);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_C);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_C_OK);
+			repositoryItemComboBoxInputs.Items.Add(Input.Default);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con2Pin1);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con2Pin2);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con2Pin3);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con2Pin4);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con2Pin5);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con2Pin6);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con2Pin7);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con2Pin8);
 
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_DIAG_0);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_DIAG_1);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_DIAG_2);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_DIAG_3);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_DIAG_4);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_DIAG_5);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_DIAG_6);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_DIAG_7);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con3Pin9);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con3Pin10);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con3Pin11);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con3Pin12);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con3Pin13);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con3Pin14);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con3Pin15);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con3Pin16);
 
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_MT_0);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_MT_1);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_MT_2);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_MT_3);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_MT_4);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_MT_5);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_MT_6);
-			repositoryItemComboBoxInputs.Items.Add(Input.IN_MT_7);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con4Pin17);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con4Pin18);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con4Pin19);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con4Pin20);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con4Pin21);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con4Pin22);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con4Pin23);
+			repositoryItemComboBoxInputs.Items.Add(Input.Con4Pin24);
 		}
 		#region ExtKeyTabControl
 

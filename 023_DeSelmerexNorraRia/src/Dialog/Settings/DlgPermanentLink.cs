@@ -3,7 +3,6 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using De.Selmerex.Translate;
 using De.Selmerex.Utility;
 using De.Selmerex.Utility.Tools;
 using De.Selmerex.Layout;

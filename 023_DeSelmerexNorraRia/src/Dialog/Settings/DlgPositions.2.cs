@@ -14,7 +14,6 @@ using De.Selmerex.Utility;
 using De.Selmerex.Utility.CNC;
 using De.Selmerex.Utility.Formulary;
 using De.Selmerex.Utility.Parser;
-using De.Selmerex.Utility.Report.RichText;
 
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Dialogs;
@@ -62,12 +61,12 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
         }
         
         /// <summary>
-        /// Repeated tool measurement needs the Blaulicht software version. Other versions force it
+        /// Repeated tool measurement needs the Lis3L software version. Other versions force it
         /// to 0, lock the editor and show the license hint.
         /// </summary>
         protected override void OnLoad(System.EventArgs e)
         {
-            if (myParent.SoftwareVersion.Version != SMC5D.Settings.SoftwareVersion.Vers.Blaulicht)
+            if (myParent.SoftwareVersion.Version != global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Lis3L)
             {
                 RepeatToolMeasurement = 0;
                 spinEditRepeatToolMeasurement.Enabled = false;
@@ -156,14 +155,14 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
         }
 
         /// <summary>
-        /// Reads as 0 whenever the Blaulicht function is not licensed, whatever the spin editor
+        /// Reads as 0 whenever the Lis3L function is not licensed, whatever the spin editor
         /// holds.
         /// </summary>
         public decimal RepeatToolMeasurement
         {
             get
             {
-                if (myParent.IsLicensingForThisFunctionAvailable(false, SMC5D.Settings.SoftwareVersion.Vers.Blaulicht) == false)
+                if (myParent.IsLicensingForThisFunctionAvailable(false, global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Lis3L) == false)
                 {
                     return 0;
                 }
@@ -248,7 +247,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
                 // calibrated and the row has a tool length. It is set before UpdateNode so both
                 // reflect the same captured Z.
                 if (treeListZero.FocusedNode.GetValue("ToolLength") != null &&
-                    myDocument.Settings.HeightSensor.Calibrated && aSelectedAxes.IsSelected(SMCAxisType.AxisZ))
+                    myDocument.Settings.HeightSensor.Calibrated && aSelectedAxes.IsSelected(SMCAxisType.Z))
                 {
                     treeListZero.FocusedNode.SetValue("MaterialHeight",(decimal)myDocument.Settings.HeightSensor.GetMaterialHeight(aPoint.Z, (double)treeListZero.FocusedNode.GetValue("ToolLength")));
                 }
@@ -346,19 +345,19 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
             {
                 switch (myDocument.Settings.SMC.Z2.Mode)
                 {
-                    case SMC5D.Settings.Z2Mode.A:
+                    case global::De.Selmerex.SMC5D.Settings.Z2Mode.Z2ToA:
                         this.treeListColumnZeroA.Caption = "Z2";
                         this.treeListColumnMeasureA.Caption = "Z2";
                         this.treeListColumnParkA.Caption = "Z2";
                         break;
 
-                    case SMC5D.Settings.Z2Mode.B:
+                    case global::De.Selmerex.SMC5D.Settings.Z2Mode.Z2ToB:
                         this.treeListColumnZeroB.Caption = "Z2";
                         this.treeListColumnMeasureB.Caption = "Z2";
                         this.treeListColumnParkB.Caption = "Z2";
                         break;
 
-                    case SMC5D.Settings.Z2Mode.C:
+                    case global::De.Selmerex.SMC5D.Settings.Z2Mode.Z2ToC:
                         this.treeListColumnZeroC.Caption = "Z2";
                         this.treeListColumnMeasureC.Caption = "Z2";
                         this.treeListColumnParkC.Caption = "Z2";

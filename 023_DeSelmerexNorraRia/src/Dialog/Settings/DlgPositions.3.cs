@@ -2,7 +2,6 @@ using DevExpress.Utils.Svg;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using De.Selmerex.NorraRia.Document;
-using De.Selmerex.NorraRia.Parser;
 using DevExpress.XtraTreeList.Nodes;
 using De.Selmerex.SMC5D.Basics;
 using System.Windows.Forms;
@@ -130,7 +129,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
                         {
                             // Without a tool length in the table, the tool is measured first. The
                             // position is added only if that measurement ends with OK.
-                            using (De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate.DlgMeasureToolForZeroPoint dlgMeasureToolForZeroPoint = new De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate.DlgMeasureToolForZeroPoint(this.myParent, 0.0, allowOk: true))
+                            using (De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate.DlgMeasureToolForZeroPoint dlgMeasureToolForZeroPoint = new De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate.DlgMeasureToolForZeroPoint(this.myParent, 0.0, true))
                             {
                                 dlgMeasureToolForZeroPoint.ShowDialog(this);
                                 if (dlgMeasureToolForZeroPoint.DialogResIsOK)
@@ -232,7 +231,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
                 dlgAddPosition.ViewStrengthOfMaterials(false);
                 if (dlgAddPosition.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
                 {
-                    De.Selmerex.SMC5D.Dialogs.DlgToolLength dlgToolLength = new De.Selmerex.SMC5D.Dialogs.DlgToolLength(myParent);
+                    DlgToolLength dlgToolLength = new DlgToolLength(myParent);
                     // The spin edit value is cast through decimal and then to int, so any
                     // fractional tool length is truncated before it goes into the tool length
                     // dialog.
@@ -628,7 +627,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
         {
             try
             {
-                global::De.Selmerex.NorraRia.Parser.C_norraRia norraRia = new global::De.Selmerex.NorraRia.Parser.C_norraRia();
+                global::De.Selmerex.NorraRia.C_norraRia norraRia = new global::De.Selmerex.NorraRia.C_norraRia();
 
                 // The file names zerotable.xml, parktable.xml and measuretable.xml must match the
                 // names used when the layouts are loaded.

@@ -60,7 +60,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
         {
             // Any nonzero repeat count is forced back to 0 when the function is not licensed,
             // which switches repeated tool measurement off.
-            if ((this.RepeatToolMeasurement != 0) && (!myParent.IsLicensingForThisFunctionAvailable(false)))
+            if ((this.RepeatToolMeasurement != 0) && (!myParent.IsLicensingForThisFunctionAvailable(false, global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Lis3L)))
                 this.RepeatToolMeasurement = 0;
         }
 

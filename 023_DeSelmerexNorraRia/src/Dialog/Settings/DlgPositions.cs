@@ -73,12 +73,10 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
         private DevExpress.XtraLayout.SimpleSeparator simpleSeparator1;
         /// <summary>
-        /// SMC5D.Dialogs is resolved relative to the enclosing De.Selmerex namespace. It therefore
-        /// names the same MachPosControl type that the using directive brings in for
-        /// machPosControlZero, so all three machine position controls share one type.
+        /// All three machine position controls share one type, De.Selmerex.SMC5D.Dialogs.MachPosControl.
         /// </summary>
-        private SMC5D.Dialogs.MachPosControl machPosControlMeasure;
-        private SMC5D.Dialogs.MachPosControl machPosControlPark;
+        private MachPosControl machPosControlMeasure;
+        private MachPosControl machPosControlPark;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItemMachinePositionParkPoint;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItemMachinePositionMeasurePoint;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupMachinenposition;

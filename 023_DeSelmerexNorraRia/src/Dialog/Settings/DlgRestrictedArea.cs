@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using De.Selmerex.NorraRia.Dialog.Settings.Controls;
 using De.Selmerex.Layout;
 using De.Selmerex.Editor.View;
 

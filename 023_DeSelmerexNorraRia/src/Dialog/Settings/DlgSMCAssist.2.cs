@@ -1,12 +1,9 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using De.Selmerex.NorraRia.Settings.SMC5D;
-using De.Selmerex.NorraRia.Settings.SMC5D.Communication;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Core;
-using De.Selmerex.SMC5D.Core.Data;
 using De.Selmerex.Utility;
-using ISLib.Log;
 using System;
 using System.Windows.Forms;
 
@@ -367,7 +364,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
 				// The start buttons are left unchanged while no reference run object exists.
 				if (myReferenceTour != null)
 				{
-					if (myReferenceTour.Reference.Status != JobReference.JobReferenceStatus.Running)
+					if (myReferenceTour.Reference.Status != SMCStatus.Run)
 					{
 						buttonRefStartX.Enabled = true;
 						buttonRefStartY.Enabled = true;

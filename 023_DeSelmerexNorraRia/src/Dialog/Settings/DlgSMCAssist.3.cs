@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.IO;
 using DevExpress.XtraEditors;
 using De.Selmerex.SMC5D.Basics;
-using De.Selmerex.NorraRia.Configuration;
 using De.Selmerex.NorraRia.Creator.Move;
 
 namespace De.Selmerex.NorraRia.Dialog.Settings
@@ -207,7 +206,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
             // moving unattended.
             if (myReferenceTour != null)
             {
-                if (myReferenceTour.Reference.Status == ReferenceStatusType.Running)
+                if (myReferenceTour.Reference.Status == SMCStatus.Run)
                 {
                     myReferenceTour.AbortRefForOneAxis();
                 }
@@ -225,7 +224,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
             // the machine.
             if (myReferenceTour != null)
             {
-                if (myReferenceTour.Reference.Status == ReferenceStatusType.Running)
+                if (myReferenceTour.Reference.Status == SMCStatus.Run)
                 {
                     myReferenceTour.AbortRefForOneAxis();
                 }
@@ -246,7 +245,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
         private void buttonRefStartX_Click(object sender, EventArgs e)
         {
             // This requires myReferenceTour, which is created when the speed page is committed.
-            myReferenceTour.StartRefForOneAxis(SMCAxisType.AxisX);
+            myReferenceTour.StartRefForOneAxis(SMCAxisType.X);
         }
 
         /// <summary>
@@ -256,7 +255,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
         /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
         private void buttonRefStartY_Click(object sender, EventArgs e)
         {
-            myReferenceTour.StartRefForOneAxis(SMCAxisType.AxisY);
+            myReferenceTour.StartRefForOneAxis(SMCAxisType.Y);
         }
 
         /// <summary>
@@ -266,7 +265,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
         /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
         private void buttonRefStartZ_Click(object sender, EventArgs e)
         {
-            myReferenceTour.StartRefForOneAxis(SMCAxisType.AxisZ);
+            myReferenceTour.StartRefForOneAxis(SMCAxisType.Z);
         }
 
         /// <summary>
@@ -380,9 +379,9 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
             try
             {
                 // The X step size is the reference, because the start/stop speed is entered for X.
-                double _stepSizeX = GetStepMM(SMCAxisType.AxisX);
-                double _stepSizeY = GetStepMM(SMCAxisType.AxisY);
-                double _stepSizeZ = GetStepMM(SMCAxisType.AxisZ);
+                double _stepSizeX = GetStepMM(SMCAxisType.X);
+                double _stepSizeY = GetStepMM(SMCAxisType.Y);
+                double _stepSizeZ = GetStepMM(SMCAxisType.Z);
 
                 // A zero step size means steps or way per turn are not set yet. The field then
                 // shows "0.00" instead of dividing by zero.
@@ -416,7 +415,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
         {
             try
             {
-                if (aC_Axis == SMCAxisType.AxisX)
+                if (aC_Axis == SMCAxisType.X)
                 {
                     // Both values must be non-zero before the step size is computed. Otherwise the
                     // method falls through and returns 0.
@@ -427,7 +426,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
                             myCustomerControlSettings.SMCSettings.AxisX.WayTurn);
                     }
                 }
-                else if (aC_Axis == SMCAxisType.AxisY)
+                else if (aC_Axis == SMCAxisType.Y)
                 {
                     if (myCustomerControlSettings.SMCSettings.AxisY.StepsTurn != 0 && myCustomerControlSettings.SMCSettings.AxisY.WayTurn != 0)
                     {
@@ -436,7 +435,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
                             myCustomerControlSettings.SMCSettings.AxisY.WayTurn);
                     }
                 }
-                else if (aC_Axis == SMCAxisType.AxisZ)
+                else if (aC_Axis == SMCAxisType.Z)
                 {
                     if (myCustomerControlSettings.SMCSettings.AxisZ.StepsTurn != 0 && myCustomerControlSettings.SMCSettings.AxisZ.WayTurn != 0)
                     {
@@ -480,7 +479,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
             // The name is used exactly as typed and is combined with the document's current
             // directory, so an empty name yields a file called ".xml".
             string _fileName = myParent.Document.CurrentDirectory + "\\machine\\" + this.MachineName + ".xml";
-            if (File.Exists(_fileName))
+            if (System.IO.File.Exists(_fileName))
             {
                 // If the user declines to overwrite the existing file, moving to the next page is
                 // cancelled. The second button is the default, so pressing Enter does not
@@ -519,7 +518,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
             if (myReferenceTour != null)
             {
                 if (myReferenceTour.Reference.Status == 
-                De.Selmerex.SMC5D.Basics.ReferenceStatusType.Running)
+                De.Selmerex.SMC5D.Basics.SMCStatus.Run)
                 {
                     myReferenceTour.AbortRefForOneAxis();
                 }
@@ -538,7 +537,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
                 // Homing is aborted before the close is cancelled, so the machine stops even
                 // though the dialog stays open.
                 if (myReferenceTour.Reference.Status ==
-                De.Selmerex.SMC5D.Basics.ReferenceStatusType.Running)
+                De.Selmerex.SMC5D.Basics.SMCStatus.Run)
                 {
                     myReferenceTour.AbortRefForOneAxis();
                     // While homing is running, the dialog does not close. The abort is only

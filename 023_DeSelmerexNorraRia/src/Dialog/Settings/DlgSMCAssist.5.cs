@@ -4,20 +4,12 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using norraRia;
-using norraRia.Dialog.Move;
-using norraRia.smc5d;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using NLog;
-using De.Selmerex.NorraRia.Dialog.IPlugin;
-using De.Selmerex.NorraRia.Dialog.Material;
-using norraRia.Helper;
-using norraRia.Dialog;
-using CNCFont;
-using norraRia.CncSim;
 
 #endregion
 

@@ -24,6 +24,9 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
             SetListBox();
         }
 
+        /// <summary>True once a parameter set has been loaded.</summary>
+        public bool LoadedNewSettings { get; private set; }
+
         private void SetListBox()
         {
             string lDirectory = myParent.Document.CurrentDirectory + "\\machine";
@@ -83,6 +86,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
             {
                 Cursor = Cursors.WaitCursor;
                 new SMCFile(myParent).Load(myMachineList[listBoxMaschinen.SelectedIndex]);
+                LoadedNewSettings = true;
                 DialogResult = DialogResult.OK;
                 Close();
             }

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using System.IO;
-using NorraRiaPlugin;
 using De.Selmerex.Layout;
 
 namespace De.Selmerex.NorraRia.Dialog.Settings
@@ -216,7 +215,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
       {
         string tFullName = myParent.Document.CurrentDirectory + "\\machine\\" + textBoxMaschinenName.Text + ".xml";
         bool tBoolOverwrite = true;
-        if (File.Exists(tFullName))
+        if (System.IO.File.Exists(tFullName))
         {
           // An existing file is written only if the user confirms here.
           tBoolOverwrite = myParent.ShowYesNoAndIgnoreDisableMessageBoxes("norraRia_21", 21,

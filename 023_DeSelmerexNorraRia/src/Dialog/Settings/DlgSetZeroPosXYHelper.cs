@@ -1,8 +1,5 @@
-using De.Selmerex.NorraRia.HPGL.Plugin.Laser;
-using De.Selmerex.NorraRia.XCoder.Dialog.Camera;
 using De.Selmerex.Layout;
 using DevExpress.XtraEditors;
-using MathLib;
 using System;
 using System.Windows.Forms;
 

@@ -1,5 +1,4 @@
 #define USE_TOOLLENGTH_WARNING
-using De.Selmerex.NorraRia.Plugin;
 using De.Selmerex.Layout;
 using De.Selmerex.Utility;
 using DevExpress.Utils;

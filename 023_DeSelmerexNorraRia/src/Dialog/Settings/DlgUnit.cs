@@ -55,7 +55,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
 
 			// Layout admin is keyed by "DlgUnit"; renaming that key loses any layout stored under
 			// it.
-			myLayoutControlAdmin = new De.Selmerex.Layout.LayoutAdmin().Get(this.layoutControl, this, myParent, "DlgUnit");
+			myLayoutControlAdmin = new LayoutAdmin().Get(this.layoutControl, this, myParent, "DlgUnit");
 			myLayoutControlAdmin.Init();
 		}
 		#endregion Constructor

@@ -24,34 +24,34 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
         {
             // The order of these calls is the order of the drop-down list. The designer disables
             // text editing, so the operator can only pick one of these values.
-            comboBoxEditInput.Properties.Items.Add(Input.No);
-            comboBoxEditInput.Properties.Items.Add(Input.HookBarrierLeft);
-            comboBoxEditInput.Properties.Items.Add(Input.HookBarrierRight);
-            comboBoxEditInput.Properties.Items.Add(Input.Housing);
+            comboBoxEditInput.Properties.Items.Add(Input.Default);
+            comboBoxEditInput.Properties.Items.Add(Input.Con2Pin1);
+            comboBoxEditInput.Properties.Items.Add(Input.Con2Pin2);
+            comboBoxEditInput.Properties.Items.Add(Input.Con2Pin3);
             
-            comboBoxEditInput.Properties.Items.Add(Input.FlipXY);
-            comboBoxEditInput.Properties.Items.Add(Input.FlipY);
-            comboBoxEditInput.Properties.Items.Add(Input.DriveInterference);
-            comboBoxEditInput.Properties.Items.Add(Input.FireSignal);
-            comboBoxEditInput.Properties.Items.Add(Input.Cooling);
+            comboBoxEditInput.Properties.Items.Add(Input.Con2Pin4);
+            comboBoxEditInput.Properties.Items.Add(Input.Con2Pin5);
+            comboBoxEditInput.Properties.Items.Add(Input.Con2Pin6);
+            comboBoxEditInput.Properties.Items.Add(Input.Con2Pin7);
+            comboBoxEditInput.Properties.Items.Add(Input.Con2Pin8);
 
-            comboBoxEditInput.Properties.Items.Add(Input.GalvoReflexMirrorMissing);
-            comboBoxEditInput.Properties.Items.Add(Input.GalvoMirrorHoleMissing);
-            comboBoxEditInput.Properties.Items.Add(Input.HomePositionNotReached);
-            comboBoxEditInput.Properties.Items.Add(Input.GalvoGroundingError);
-            comboBoxEditInput.Properties.Items.Add(Input.GalvoInterference);
-            comboBoxEditInput.Properties.Items.Add(Input.Home);
-            comboBoxEditInput.Properties.Items.Add(Input.PhysicalLimitMin);
-            comboBoxEditInput.Properties.Items.Add(Input.PhysicalLimitMax);
+            comboBoxEditInput.Properties.Items.Add(Input.Con3Pin9);
+            comboBoxEditInput.Properties.Items.Add(Input.Con3Pin10);
+            comboBoxEditInput.Properties.Items.Add(Input.Con3Pin11);
+            comboBoxEditInput.Properties.Items.Add(Input.Con3Pin12);
+            comboBoxEditInput.Properties.Items.Add(Input.Con3Pin13);
+            comboBoxEditInput.Properties.Items.Add(Input.Con3Pin14);
+            comboBoxEditInput.Properties.Items.Add(Input.Con3Pin15);
+            comboBoxEditInput.Properties.Items.Add(Input.Con3Pin16);
 
-            comboBoxEditInput.Properties.Items.Add(Input.Extended);
-            comboBoxEditInput.Properties.Items.Add(Input.Extended2);
-            comboBoxEditInput.Properties.Items.Add(Input.Extended3);
-            comboBoxEditInput.Properties.Items.Add(Input.Extended4);
-            comboBoxEditInput.Properties.Items.Add(Input.Extended5);
-            comboBoxEditInput.Properties.Items.Add(Input.Extended6);
-            comboBoxEditInput.Properties.Items.Add(Input.Extended7);
-            comboBoxEditInput.Properties.Items.Add(Input.Extended8);
+            comboBoxEditInput.Properties.Items.Add(Input.Con4Pin17);
+            comboBoxEditInput.Properties.Items.Add(Input.Con4Pin18);
+            comboBoxEditInput.Properties.Items.Add(Input.Con4Pin19);
+            comboBoxEditInput.Properties.Items.Add(Input.Con4Pin20);
+            comboBoxEditInput.Properties.Items.Add(Input.Con4Pin21);
+            comboBoxEditInput.Properties.Items.Add(Input.Con4Pin22);
+            comboBoxEditInput.Properties.Items.Add(Input.Con4Pin23);
+            comboBoxEditInput.Properties.Items.Add(Input.Con4Pin24);
         }
 
         /// <summary>

@@ -1,9 +1,7 @@
-using De.Selmerex.Editor.MachineData;
 using De.Selmerex.Editor.View;
 using De.Selmerex.Layout;
 using De.Selmerex.SMC5D;
 using De.Selmerex.SMC5D.Basics;
-using De.Selmerex.SMC5D.Configuration;
 using De.Selmerex.SMC5D.Settings;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using De.Selmerex.Forms;
 using De.Selmerex.Layout;
 
 namespace De.Selmerex.NorraRia.Dialog.Settings
@@ -75,7 +74,7 @@ public XtraFormJoystick ( NorraRiaApp aParent )
         // Required for Windows Form Designer support
         //
         InitializeComponent ();
-        myLayoutControlAdmin = new De.Selmerex.Layout.LayoutAdmin ().Get ( layoutControl, this, aParent, "DlgFormJoystick" );
+        myLayoutControlAdmin = new LayoutAdmin ().Get ( layoutControl, this, aParent, "DlgFormJoystick" );
         myLayoutControlAdmin.Init ();
 
 		Init ();

@@ -47,13 +47,13 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
 			//alten Wert abfragen, wenn es einen gab
 			if(myParent.Document.Settings.Toolbox.MenuPassword.Password.Length > 0)
 			{
-				DlgLogin dlgLogin = new De.Selmerex.SMC5D.Dialogs.Settings.DlgLogin(myParent.Document.Settings.Toolbox.MenuPassword);
+				DlgLogin dlgLogin = new De.Selmerex.SMC5D.Dialogs.Settings.DlgLogin(myParent.Document.Settings.Toolbox.MenuPassword, myParent.Document.Settings.SMC5dSettings);
 				if(dlgLogin.ShowDialog(this)==System.Windows.Forms.DialogResult.Abort)
 					return; // ohne eingeben, nix ändern
 			}
 
 			// Jetzt kann neues Kennwort eingegeben werden
-			De.Selmerex.SMC5D.Dialogs.Settings.DlgNewPassword dlgNewPassword = new De.Selmerex.SMC5D.Dialogs.Settings.DlgNewPassword();
+			De.Selmerex.SMC5D.Dialogs.Settings.DlgNewPassword dlgNewPassword = new De.Selmerex.SMC5D.Dialogs.Settings.DlgNewPassword(myParent.Document.Settings.SMC5dSettings);
 			// Password and Clause are replaced together, and only on OK. Any other result keeps
 			// the previous values.
 			if(dlgNewPassword.ShowDialog(this)==System.Windows.Forms.DialogResult.OK)
@@ -69,7 +69,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
 		private void simpleButtonDelPassword_Click(object sender, System.EventArgs e)
 		{
 			// Eingabe des Kennworts, um den Schutz wieder aufzuheben
-			DlgLogin dlgLogin = new De.Selmerex.SMC5D.Dialogs.Settings.DlgLogin(myParent.Document.Settings.Toolbox.MenuPassword);
+			DlgLogin dlgLogin = new De.Selmerex.SMC5D.Dialogs.Settings.DlgLogin(myParent.Document.Settings.Toolbox.MenuPassword, myParent.Document.Settings.SMC5dSettings);
 			// The password and its hint are cleared only after a successful login. The key symbol
 			// is refreshed only in that case.
 			if(dlgLogin.ShowDialog(this)==System.Windows.Forms.DialogResult.OK)

@@ -164,7 +164,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings
             // settings list hides the trailing functions.
             if (myParent.Document.Settings.Keypad.FunctionList.Count > aIndex)
             {
-                SMC5D.Keypad.C_Function C_Function = SMC5D.Keypad.C_Function.Functions[aIndex];
+                SMC5D.Keypad.Functions.FunctionType C_Function = SMC5D.Keypad.C_Function.Functions[aIndex];
                 TreeListNode treeListNode = treeListFunctions.AppendNode(null, aTreeListNode[C_Function.Group]);
                 treeListNode.SetValue("Group", aFunctionsName);
                 treeListNode.SetValue("Id", aIndex);

@@ -167,6 +167,8 @@ namespace De.Selmerex.NorraRia.Macro.Core
             prm.GenerateInMemory = false;
             prm.TreatWarningsAsErrors = false;
             prm.IncludeDebugInformation = false;
+            // Under Mono, mscorlib and the loaded System.Memory both define Span (warning 1685).
+            prm.CompilerOptions = "/nowarn:1685";
 
             CompilerResults res;
             //Add assembly references
@@ -230,7 +232,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
                 try
                 {
                     inst.Execute();
-                    // Only a status still at NC_MACRO_PARSING_FINISHED is reset to NC_STD. A
+                    // Only a status still at Run (set when parsing finished) is reset to Ready. A
                     // status the script set itself is kept.
                     if (myParent.Document.MacroData.SMCStatus == SMCStatus.Run)
                     {

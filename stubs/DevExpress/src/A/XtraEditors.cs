@@ -24,7 +24,7 @@ namespace DevExpress.XtraEditors
     /// <summary>Base of the stand-in controls: a plain Windows Forms control with the look-and-feel and tool-tip values.</summary>
     public class BaseControl : Control, ISupportInitialize
     {
-        public BaseControl() { SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true); }
+        public BaseControl() { SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public IStyleController StyleController { get; set; }
         public string ToolTip { get; set; } = "";

@@ -1,5 +1,4 @@
 using norraRia.cncDroid.Interop;
-using De.Selmerex.NorraRia.Dialog.Settings.Options.Administration;
 using De.Selmerex.Utility;
 using DevExpress.XtraEditors;
 using De.Selmerex.Layout;

@@ -1,7 +1,6 @@
 namespace De.Selmerex.NorraRia.Dialog.Settings.Options
 {
   using System;
-  using Core.Settings;
   using De.Selmerex.Layout;
   using De.Selmerex.SMC5D.Settings;
   using DevExpress.XtraBars;

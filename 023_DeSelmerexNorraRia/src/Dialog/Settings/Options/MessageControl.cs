@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using De.Selmerex.Toolbox;
 using De.Selmerex.Layout;
 
 namespace De.Selmerex.NorraRia.Dialog.Settings.Options

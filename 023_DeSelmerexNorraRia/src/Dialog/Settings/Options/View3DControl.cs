@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using De.Selmerex.Layout;
-using De.Selmerex.NorraRia.ModelCommon;
 
 namespace De.Selmerex.NorraRia.Dialog.Settings.Options {
   /// <summary>

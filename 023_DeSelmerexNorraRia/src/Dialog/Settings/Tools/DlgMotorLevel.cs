@@ -1,8 +1,5 @@
-using De.Selmerex.NorraRia.Communication.Smc5D_M4;
-using De.Selmerex.NorraRia.Communication.Smc5D_P32;
 using De.Selmerex.NorraRia.Settings;
 using De.Selmerex.Layout;
-using De.Selmerex.Toolbox;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -94,7 +93,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings.Tools
             if (e.Delta > 0)
             {
                 // The wheel moves the level one step at a time and keeps it between 1 and DAC_INT.
-                if (Speed < myParent.Document.Settings.MotorLevel.DAC_INT)
+                if (Speed < (byte)myParent.Document.Settings.MotorLevel.DAC_INT)
                 {
                     Speed += 1;
                     UpdateView();
@@ -120,7 +119,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings.Tools
             // following a closed dialog.
             if(mySpindleWarm != null)
             {
-                if(mySpindleWarm.Status == SMCStatus.SMC_ON)
+                if(mySpindleWarm.Status == SMCStatus.Run)
                 {
                     mySpindleWarm.Pause();
                 }
@@ -219,17 +218,17 @@ namespace De.Selmerex.NorraRia.Dialog.Settings.Tools
         {
             // The gauge follows the speed reported by the run only for the ON and OFF states; an
             // error leaves the last shown value.
-            if(aStatus == SMCStatus.SMC_ON || aStatus == SMCStatus.SMC_OFF)
+            if(aStatus == SMCStatus.Run || aStatus == SMCStatus.Ready)
             {
                 this.arcScaleComponent2.Value = (float)myParent.Document.Settings.MotorLevel.GetFile(aSpeed);
                 this.labelComponent1.Text = Math.Round(this.arcScaleComponent2.Value).ToString() + " " + myParent.Document.GetResourceString("norraRia_350");
             }
             // OFF and Error both end the run, so the handler is detached here; a later Start
             // attaches it again without doubling it.
-            if(aStatus == SMCStatus.SMC_OFF || aStatus == SMCStatus.SMC_Error)
+            if(aStatus == SMCStatus.Ready || aStatus == SMCStatus.Error)
             {
                 mySpindleWarm.OnSMCWarmStatusEventHandler -= MySpindleWarm_OnSMCWarmStatusEventHandler;
-                if(aStatus == SMCStatus.SMC_OFF && checkEditCloseDialogAtTheEnd.Checked)
+                if(aStatus == SMCStatus.Ready && checkEditCloseDialogAtTheEnd.Checked)
                 {
                     Invoke(new MethodInvoker(delegate
                     {
@@ -260,7 +259,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings.Tools
         }
         private void simpleButtonStop_Click(Object sender, EventArgs e)
         {
-            if(mySpindleWarm.Status == SMCStatus.SMC_ON)
+            if(mySpindleWarm.Status == SMCStatus.Run)
             {
                 mySpindleWarm.Pause();
                 MenueStatus(false);

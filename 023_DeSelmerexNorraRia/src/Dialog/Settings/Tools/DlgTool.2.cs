@@ -14,7 +14,6 @@ using De.Selmerex.NorraRia.Document;
 using De.Selmerex.NorraRia.Dialog;
 using De.Selmerex.NorraRia.Dialog.Settings.Tools.Types;
 using De.Selmerex.SMC5D;
-using De.Selmerex.SMC5D.IO;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.NorraRia.SMC5D.Agregat;
 using DevExpress.XtraEditors.Repository;

@@ -10,12 +10,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList;
 
-using De.Selmerex.Document.CommandType.PCCommand;
-using De.Selmerex.Document.CommandType.Processing;
-using De.Selmerex.Token;
 using De.Selmerex.Utility;
 using De.Selmerex.Utility.CNC;
-using De.Selmerex.Utility.Geometry;
 
 using De.Selmerex.NorraRia.Document;
 
@@ -200,7 +196,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings.Tools
                         if (tool.NumberOfRevolutionsRmin == -1)
                         {
                             // Im Fall von HWH-Dateien, muss erst der richtige Wert gesetzt werden, nun sofort und danach "ins" Werkzeug übernehmen.
-                            spinEditNumberOfRevolutions.EditValue = (decimal)myParent.Document.Settings.MotorLevel.GetFile((int)tool.NumberOfRevolutions);
+                            spinEditNumberOfRevolutions.EditValue = (decimal)myParent.Document.Settings.MotorLevel.GetFile((byte)tool.NumberOfRevolutions);
                             // -1 marks a speed that is still only a motor level index. It is
                             // resolved through MotorLevel to a real value and written back to the
                             // tool list, so the lookup runs only once per tool.

@@ -42,7 +42,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings.Tools
 
             myParent = aParent;
 
-            myLayoutControlAdmin = new Layout.LayoutAdmin().Get(layoutControl, this, aParent, "DlgToolNumbers");
+            myLayoutControlAdmin = new LayoutAdmin().Get(layoutControl, this, aParent, "DlgToolNumbers");
             myLayoutControlAdmin.Init();
 
             // The drill set is preselected only when the job has drills and neither radius nor

@@ -41,7 +41,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings.Tools
         {
             InitializeComponent();
             myParent = aParent;
-            myLayoutControlAdmin = new Layout.LayoutAdmin().Get(layoutControl, this, aParent, "DlgToolsLoad");
+            myLayoutControlAdmin = new LayoutAdmin().Get(layoutControl, this, aParent, "DlgToolsLoad");
             myLayoutControlAdmin.Init();
             SetListBox();
             InitDialog();

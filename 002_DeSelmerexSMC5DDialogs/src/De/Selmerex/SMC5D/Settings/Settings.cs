@@ -564,7 +564,9 @@ namespace De.Selmerex.SMC5D.Settings
             Concept_Eco,
             Lite,
             Cobra, DvPlus, NOTSET, Basic, Prod,
-            ExtendedL, ExtendedM, Core, NorraRia_2xxx, Standard_2xxx, Student_2xxx, Freeware, Wood, Vers31, Vers32, Vers33, SMC5, Lis3L, SMC5D_B952
+            ExtendedL, ExtendedM, Core, NorraRia_2xxx, Standard_2xxx, Student_2xxx, Freeware, Wood, Vers31, Vers32, Vers33, SMC5, Lis3L, SMC5D_B952,
+            Demo, Invalid, Expired, Premium, projectDongle, Personal, P81, P82, P83, cncDxfEditInch, cncDxfEditMetric,
+            SMC5D_METALL, ScanMaster, CncDroid, Free2, Kvv, KVC, KVZ
         };
         /// <summary>
         /// Only the exact culture names de-DE and pl-PL are matched. Any other culture, including

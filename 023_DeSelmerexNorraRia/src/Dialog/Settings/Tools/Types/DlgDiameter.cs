@@ -28,7 +28,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings.Tools.Types {
             // Leave handler is attached after the start values are set, so an initial angle above
             // 120 is not capped here.
             this.spinEditAngle.Leave += new System.EventHandler (this.textBoxExAngle_Leave);
-            myLayoutControlAdmin = new Layout.LayoutAdmin().Get(layoutControl, this, aParent, "DlgDiameter");
+            myLayoutControlAdmin = new LayoutAdmin().Get(layoutControl, this, aParent, "DlgDiameter");
             myLayoutControlAdmin.Init();
         }
 

@@ -1,10 +1,7 @@
-using De.Selmerex.NorraRia.Tools.Engrave;
-using De.Selmerex.Exceptions;
 using De.Selmerex.Layout;
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
-using static De.Selmerex.NorraRia.Tools.CatalogControls;
 using ComboBoxItem = DevExpress.XtraEditors.Controls.ComboBoxItem;
 
 namespace De.Selmerex.NorraRia.Dialog.Settings.Tools.Types

@@ -35,7 +35,7 @@ namespace De.Selmerex.NorraRia.Dialog.Settings.Tools.Types
         public static ToolSettings Load(string aFullPath)
         {
             // A missing file yields null, not an empty settings object.
-            if (File.Exists(aFullPath))
+            if (System.IO.File.Exists(aFullPath))
             {
                 XmlTextReader reader = null;
                 try

@@ -1,0 +1,200 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using De.Selmerex.NorraRia;
+using De.Selmerex.NorraRia.Creator.Settings;
+using De.Selmerex.NorraRia.Dialog.Settings;
+using De.Selmerex.NorraRia.Dialog.Settings.Options;
+using De.Selmerex.NorraRia.Dialog.Settings.Tools;
+using De.Selmerex.NorraRia.Entries;
+using De.Selmerex.NorraRia.Settings;
+using De.Selmerex.SMC5D.Basics;
+using De.Selmerex.SMC5D.Move;
+using De.Selmerex.SMC5D.Settings;
+using De.Selmerex.Utility.CNC;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using Xunit;
+using Emu = De.Selmerex.SMC5D.Emulator.Emulator;
+
+namespace Tests.Settings
+{
+    /// <summary>
+    /// The settings dialogs of the main window, opened as the program opens them, on the program's
+    /// own emulator (127.0.0.1); the user's input is given to the dialog's own controls.
+    /// </summary>
+    public class SettingsDialogsTests : IDisposable
+    {
+        private readonly Emu myEmulator = new Emu();
+        private readonly NorraRiaApp myApp;
+
+        public SettingsDialogsTests()
+        {
+            GeneralSettings aSettings = new GeneralSettings();
+            aSettings.SMC.ConnectionByUSB = false;
+            aSettings.SMC.SMCType = SMC.LAN_SMC;
+            aSettings.SMC.Lan.IP = myEmulator.IP;
+            aSettings.SMC.Lan.Port = myEmulator.Port;
+            myApp = new NorraRiaApp(new EntrySelmerex(), "", aSettings, "\\SettingsDialogsTests", 0);
+            // Shown as Program shows it: the 2D editor and the start document are made then.
+            myApp.Show();
+            Assert.True(WaitFor(() => myApp.Document.Connector.Status == SMCStatus.Ready));
+        }
+
+        public void Dispose()
+        {
+            myApp.Document.Connector.Disable();
+            myApp.Dispose();
+            myEmulator.Dispose();
+        }
+
+        private static bool WaitFor(Func<bool> aCondition, int aMillisec = 15000)
+        {
+            System.Diagnostics.Stopwatch aWatch = System.Diagnostics.Stopwatch.StartNew();
+            while (!aCondition())
+            {
+                if (aWatch.ElapsedMilliseconds > aMillisec) return false;
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return true;
+        }
+
+        private static T Field<T>(object aObject, string aName)
+        {
+            return (T)aObject.GetType().GetField(aName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(aObject);
+        }
+
+        private static void Call(object aObject, string aName)
+        {
+            aObject.GetType().GetMethod(aName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(aObject, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>Acts on the first open dialog of type T as the user would, once it shows.</summary>
+        private static System.Windows.Forms.Timer OnDialog<T>(Action<T> aAction) where T : Form
+        {
+            System.Windows.Forms.Timer aTimer = new System.Windows.Forms.Timer { Interval = 200 };
+            aTimer.Tick += (s, e) =>
+            {
+                T aDialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (aDialog != null)
+                {
+                    aTimer.Stop();
+                    aAction(aDialog);
+                }
+            };
+            aTimer.Start();
+            return aTimer;
+        }
+
+        [Fact]
+        public void OptionsDialogValuesGoBackIntoTheGeneralSettings()
+        {
+            GeneralSettings aSettings = myApp.Document.Settings;
+            bool aAutoSave = aSettings.TextEditor.AutoSave;
+            bool aReference = aSettings.Reference.ReferenceAfterStart;
+            OnDialog<DlgOptions>(d =>
+            {
+                d.TextEditor.AutoSave = !aAutoSave;
+                d.General.ReferenceAfterStart = !aReference;
+                d.DialogResult = DialogResult.OK;
+            });
+            new Options(myApp).Show();
+            Assert.Equal(!aAutoSave, aSettings.TextEditor.AutoSave);
+            Assert.Equal(!aReference, aSettings.Reference.ReferenceAfterStart);
+        }
+
+        [Fact]
+        public void OptionsDialogCancelLeavesTheGeneralSettings()
+        {
+            GeneralSettings aSettings = myApp.Document.Settings;
+            bool aAutoSave = aSettings.TextEditor.AutoSave;
+            OnDialog<DlgOptions>(d =>
+            {
+                d.TextEditor.AutoSave = !aAutoSave;
+                d.DialogResult = DialogResult.Cancel;
+            });
+            new Options(myApp).Show();
+            Assert.Equal(aAutoSave, aSettings.TextEditor.AutoSave);
+        }
+
+        [Fact]
+        public void PositionAddedInDlgPositionsIsStored()
+        {
+            MachinePositions aPositions = new MachinePositions(myApp);
+            DlgPositions aDialog = Field<DlgPositions>(aPositions, "myDlgPositions");
+            aPositions.UpdateToDlgPositions(aDialog);
+            OnDialog<DlgAddPosition>(d =>
+            {
+                d.PositionName = "Park 2";
+                d.X = 120.5m;
+                d.Y = 80m;
+                d.DialogResult = DialogResult.OK;
+            });
+            Call(aDialog, "simpleButtonAddPark_Click");
+            aPositions.UpdateFromDlgPositions(aDialog);
+
+            Position aPark = myApp.Document.CncEditor.Settings.PositionList.Cast<Position>().Single(p => p.Text == "Park 2");
+            Assert.Equal(PositionType.Park, aPark.Type);
+            Assert.Equal(120.5, aPark.X, 3);
+            Assert.Equal(80, aPark.Y, 3);
+        }
+
+        [Fact]
+        public void ToolNamedAndSwitchedOnInDlgToolIsInTheToolList()
+        {
+            myApp.Document.Settings.Toolbox.ShowFilter = ToolboxSettings.ToolboxFilter.ShowAll;
+            myApp.Document.CncEditor.GetVectors().Tools.List.ForEach(t => t.Activ = false);
+            byte aNumber;
+            using (DlgTool aDialog = new DlgTool(myApp))
+            {
+                aDialog.Show();
+                Application.DoEvents();
+                TreeList aTree = Field<TreeList>(aDialog, "treeListTools");
+                aTree.FocusedNode = aTree.Nodes[3];
+                aNumber = (byte)aTree.FocusedNode.GetValue("Number");
+                Control aShape = Field<PanelControl>(aDialog, "panelControlTool").Controls[0];
+                ((TextEdit)aShape.GetType().GetProperty("ToolName").GetValue(aShape)).Text = "Cutter 6 mm";
+                Field<SimpleButton>(aDialog, "buttonSelectAll").PerformClick();
+                aDialog.Close();
+            }
+            ToolProperty aTool = myApp.Document.CncEditor.GetVectors().Tools.GetTool(aNumber);
+            Assert.Equal("Cutter 6 mm", aTool.Name);
+            Assert.True(aTool.Activ);
+        }
+
+        [Fact]
+        public void RestrictedAreaEnteredInItsDialogStopsAManualMoveIntoIt()
+        {
+            new De.Selmerex.NorraRia.Creator.Settings.RestrictedArea(myApp).Show();
+            DlgRestrictedArea aDialog = Application.OpenForms.OfType<DlgRestrictedArea>().Single();
+            RestrictedAreaControl aControl = Field<RestrictedAreaControl>(aDialog, "restrictedAreaControl");
+            Call(aControl, "simpleButtonNew_Click");
+            TreeListNode aNode = Field<TreeList>(aControl, "treeListExtRestricted").Nodes.Last();
+            aNode.SetValue("On", true);
+            aNode.SetValue("Message", "clamp");
+            aNode.SetValue("X1", 1m);
+            aNode.SetValue("Y1", -1000m);
+            aNode.SetValue("X2", 1000m);
+            aNode.SetValue("Y2", 1000m);
+            aDialog.Close();
+            Assert.Contains(myApp.Document.Settings.SMC.RestrictedArea.Area.Cast<De.Selmerex.SMC5D.Settings.RestrictedArea>(), a => a.On && a.Text == "clamp");
+
+            // The refusal is told to the user in a message box, confirmed here as the user would.
+            bool aTold = false;
+            OnDialog<De.Selmerex.NorraRia.Dialog.Messages.DlgMessageBoxOK>(d => { aTold = true; d.Close(); });
+            SMCStatus aStatus = SMCStatus.None;
+            Assert.True(WaitFor(() => myApp.ManualMoveControl.ManualMove != null));
+            ManualMove aMove = myApp.ManualMoveControl.ManualMove;
+            aMove.OnSMCStatusEventHandler += (s, e) => aStatus = e.Status;
+            aMove.Step(MoveAxis.X, true, myApp.ManualMoveControl.GetSpeedXY());
+            bool aStopped = WaitFor(() => aStatus == SMCStatus.RestrictedAreaExcept);
+            aMove.Stop();
+            Assert.True(aStopped);
+            Assert.True(aTold);
+        }
+    }
+}
