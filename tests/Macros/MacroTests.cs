@@ -1,65 +1,30 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Threading;
 using System.Windows.Forms;
 using De.Selmerex.NorraRia;
-using De.Selmerex.NorraRia.Entries;
 using De.Selmerex.NorraRia.Dialog.Info;
 using De.Selmerex.NorraRia.Dialog.SimpleMacro;
 using De.Selmerex.NorraRia.Macro.Core;
 using De.Selmerex.NorraRia.SimpleMacro;
 using De.Selmerex.NorraRia.SimpleMacro.Commands;
-using De.Selmerex.NorraRia.Settings;
 using De.Selmerex.SMC5D.Basics;
-using De.Selmerex.SMC5D.Settings;
+using Tests.Support;
 using Xunit;
-using Emu = De.Selmerex.SMC5D.Emulator.Emulator;
 
 namespace Tests.Macros
 {
     /// <summary>
     /// Macro scripts and macro jobs of the main window on the program's own emulator (127.0.0.1).
     /// </summary>
-    public class MacroTests : IDisposable
+    public class MacroTests : MainWindowOnEmulator
     {
-        private readonly Emu myEmulator = new Emu();
-        private readonly NorraRiaApp myApp;
-
-        public MacroTests()
-        {
-            GeneralSettings aSettings = new GeneralSettings();
-            aSettings.SMC.ConnectionByUSB = false;
-            aSettings.SMC.SMCType = SMC.LAN_SMC;
-            aSettings.SMC.Lan.IP = myEmulator.IP;
-            aSettings.SMC.Lan.Port = myEmulator.Port;
-            myApp = new NorraRiaApp(new EntrySelmerex(), "", aSettings, "\\MacroTests", 0);
-            Assert.True(WaitFor(() => myApp.Document.Connector.Status == SMCStatus.Ready));
-        }
-
-        public void Dispose()
-        {
-            myApp.Document.Connector.Disable();
-            myApp.Dispose();
-            myEmulator.Dispose();
-        }
-
-        private static bool WaitFor(Func<bool> aCondition, int aMillisec = 15000)
-        {
-            System.Diagnostics.Stopwatch aWatch = System.Diagnostics.Stopwatch.StartNew();
-            while (!aCondition())
-            {
-                if (aWatch.ElapsedMilliseconds > aMillisec) return false;
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return true;
-        }
+        public MacroTests() : base("MacroTests") { }
 
         private List<string> Run(string aScript)
         {
             List<string> aMessages = new List<string>();
-            ScriptEngine aEngine = new ScriptEngine(myApp, ScriptLanguage.CSharp, aScript, new ScriptContext { Parent = myApp, Connector = myApp.Document.Connector });
+            ScriptEngine aEngine = new ScriptEngine(myApp, ScriptLanguage.CSharp, aScript, new ScriptContext { Parent = myApp, Connector = Connector });
             aEngine.StatusChanged += (s, e) => aMessages.Add(e.Status);
             aEngine.Execute();
             return aMessages;
@@ -72,7 +37,7 @@ namespace Tests.Macros
             Assert.Contains("Compilation succeeded", aMessages);
             Assert.Contains("Execution succeeded", aMessages);
             Assert.False(myApp.Document.MacroData.CompilationFailed);
-            Assert.True(WaitFor(() => { myApp.Document.Connector.RefreshData(); return new Switch(myApp.Document.Connector).IsOutputOn(OutputConverter.GetOutput(3)); }));
+            Assert.True(WaitFor(() => { Connector.RefreshData(); return new Switch(Connector).IsOutputOn(OutputConverter.GetOutput(3)); }));
         }
 
         [Fact]
@@ -90,14 +55,13 @@ namespace Tests.Macros
         {
             string aFile = Path.Combine(Path.GetTempPath(), "macrojob.nc");
             File.WriteAllText(aFile, "G00 X10 Y20 Z5\nG01 X30 Y20 Z1 F600\nM30\n");
-            myApp.Show();
             Assert.True(WaitFor(() => myApp.CNCEditor != null));
-            int aStartX = myApp.Document.Connector.GlobPosition.X;
+            int aStartX = Connector.GlobPosition.X;
             MacroJob aJob = new MacroJob(myApp);
             aJob.Start(aFile);
             // The emulator's serial number carries no licence: the job ends at the check, unmoved.
             Assert.Equal(SMCStatus.LicenseNotFound, aJob.Status);
-            Assert.Equal(aStartX, myApp.Document.Connector.GlobPosition.X);
+            Assert.Equal(aStartX, Connector.GlobPosition.X);
         }
     
         [Fact]
@@ -115,8 +79,8 @@ namespace Tests.Macros
                 Assert.True(WaitFor(() => aDialog.Status != SMCStatus.Run));
                 Assert.Equal(SMCStatus.Ready, aDialog.Status);
             }
-            myApp.Document.Connector.RefreshData();
-            Assert.True(new Switch(myApp.Document.Connector).IsOutputOn(OutputConverter.GetOutput(5)));
+            Connector.RefreshData();
+            Assert.True(new Switch(Connector).IsOutputOn(OutputConverter.GetOutput(5)));
         }
 
         [Fact]
@@ -127,7 +91,7 @@ namespace Tests.Macros
                 aPanel.CreateControl();
                 aPanel.Update(myApp);
                 Control aFirmware = aPanel.Controls.Find("textEditFirmware", true)[0];
-                Assert.True(WaitFor(() => aFirmware.Text == new SMCInfo(myApp.Document.Connector).Firmware));
+                Assert.True(WaitFor(() => aFirmware.Text == "1.43"));
             }
         }
     }

@@ -17,6 +17,8 @@ namespace De.Selmerex.SMC5D.Emulator
     public class Emulator : IDisposable
     {
         private const byte C_Running = 4;
+        /// <summary>Firmware version times 100 (1.43), as READ_DATA reports it in Update beside the flags 0x6000.</summary>
+        private const ushort C_Firmware = 143;
         private readonly EmulatorAdmin myAdmin = new EmulatorAdmin();
         private readonly JobBuffer myJobBuffer = new JobBuffer();
         private readonly JobProgress myJobProgress;
@@ -38,6 +40,9 @@ namespace De.Selmerex.SMC5D.Emulator
             myFlash = new byte[myAdmin.EmulatorSettings.GetBufferSize()];
             byte[] aText = new License.Crypto().Encrypting(Connector.C_EmulatorSn + "-00110210140212-000000000000-0000");
             Array.Copy(aText, myFlash, aText.Length);
+            ReadData aRD = myAdmin.ReadData;
+            aRD.Update = C_Firmware;
+            myAdmin.ReadData = aRD;
             myListener = new TcpListener(IPAddress.Loopback, 0);
             myListener.Start();
             Thread aThread = new Thread(Listen) { IsBackground = true, Name = "De.Selmerex.SMC5D.Emulator.Emulator, Listen()" };

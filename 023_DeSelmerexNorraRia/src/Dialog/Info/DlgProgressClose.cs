@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace De.Selmerex.NorraRia.Dialog.Info
 {
     /// <summary>
-    /// Shown while the program closes: waits until the controller connection has ended (at most a
-    /// few seconds), then closes itself.
+    /// Shown while the program closes: writes the settings to config.xml, waits until the controller
+    /// connection has ended (at most a few seconds), then closes itself.
     /// </summary>
     public class DlgProgressClose : DevExpress.XtraEditors.XtraForm
     {
@@ -34,6 +34,7 @@ namespace De.Selmerex.NorraRia.Dialog.Info
         protected override void OnShown(System.EventArgs e)
         {
             base.OnShown(e);
+            myParent.SaveSettings(myParent.Document.CurrentDirectory + "\\config.xml", false);
             myTimer.Start();
         }
 
