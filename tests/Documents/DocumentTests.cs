@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using De.Selmerex.Grf5;
 using De.Selmerex.NorraRia;
@@ -11,50 +10,32 @@ using De.Selmerex.NorraRia.Creator.Edit;
 using De.Selmerex.NorraRia.Dialog.Edit;
 using De.Selmerex.NorraRia.Dialog.File;
 using De.Selmerex.NorraRia.Document;
-using De.Selmerex.NorraRia.Entries;
-using De.Selmerex.NorraRia.Settings;
-using De.Selmerex.SMC5D.Basics;
-using De.Selmerex.SMC5D.Settings;
 using De.Selmerex.Utility.CNC;
 using Xunit;
-using Emu = De.Selmerex.SMC5D.Emulator.Emulator;
+using Tests.Support;
 
 namespace Tests.Documents
 {
     /// <summary>
     /// Documents of the main window (built as Program builds it, on the program's own emulator):
-    /// open, save and open again, undo/redo of a move, the tool-radius correction.
+    /// open, save and open again, export, insert, undo/redo of a move, the tool-radius correction.
     /// </summary>
-    public class DocumentTests : IDisposable
+    public class DocumentTests : MainWindowOnEmulator
     {
         private const string C_Square = "  0\nSECTION\n  2\nHEADER\n  0\nENDSEC\n  0\nSECTION\n  2\nENTITIES\n  0\nLWPOLYLINE\n  8\n0\n 90\n4\n 70\n1\n"
             + " 10\n0.0\n 20\n0.0\n 10\n20.0\n 20\n0.0\n 10\n20.0\n 20\n20.0\n 10\n0.0\n 20\n20.0\n  0\nENDSEC\n  0\nEOF\n";
         private const string C_GCode = "G00 X10 Y20 Z5\nG01 X30 Y20 Z-1 F600\nG01 X30 Y40\nM30\n";
 
-        private readonly Emu myEmulator = new Emu();
-        private readonly NorraRiaApp myApp;
         private readonly string myDirectory = Path.Combine(Path.GetTempPath(), "docs" + Guid.NewGuid().ToString("N"));
 
-        public DocumentTests()
+        public DocumentTests() : base("DocumentTests", s => s.FileType.DXFProperties.ShowDxfLayerDlg = false)
         {
             Directory.CreateDirectory(myDirectory);
-            GeneralSettings aSettings = new GeneralSettings();
-            aSettings.SMC.ConnectionByUSB = false;
-            aSettings.SMC.SMCType = SMC.LAN_SMC;
-            aSettings.SMC.Lan.IP = myEmulator.IP;
-            aSettings.SMC.Lan.Port = myEmulator.Port;
-            aSettings.FileType.DXFProperties.ShowDxfLayerDlg = false;
-            myApp = new NorraRiaApp(new EntrySelmerex(), "", aSettings, "\\DocumentTests", 0);
-            // Shown as Program runs it: the 2D editor is built when the window is created.
-            myApp.Show();
-            Application.DoEvents();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            myApp.Document.Connector.Disable();
-            myApp.Dispose();
-            myEmulator.Dispose();
+            base.Dispose();
             Directory.Delete(myDirectory, true);
         }
 
@@ -69,16 +50,17 @@ namespace Tests.Documents
 
         private static List<float> Points(PolygonList aList) => aList.List.SelectMany(b => new[] { Polygon.GetX(b), Polygon.GetY(b) }).ToList();
 
-        /// <summary>Width and height of the points of a list.</summary>
+        /// <summary>Width and height of the points of a list (points without X and Y left out).</summary>
         private static float[] Size(PolygonList aList)
         {
-            List<float> x = aList.List.ConvertAll(b => Polygon.GetX(b)), y = aList.List.ConvertAll(b => Polygon.GetY(b));
+            List<byte[]> aUsed = aList.List.FindAll(b => Polygon.GetX(b) != Polygon.C_NotUsedValue);
+            List<float> x = aUsed.ConvertAll(b => Polygon.GetX(b)), y = aUsed.ConvertAll(b => Polygon.GetY(b));
             return new[] { x.Max() - x.Min(), y.Max() - y.Min() };
         }
 
         /// <summary>
-        /// Runs a job of the main window and answers the windows it opens: OK of DlgRadius is
-        /// clicked, every other new window is closed. Gives the type names of the windows seen.
+        /// Runs a job of the main window and answers the windows it opens: OK of DlgRadius or
+        /// DlgInsertFile is clicked, every other new window is closed. Gives the type names of the windows seen.
         /// </summary>
         private List<string> Answering(Action aJob)
         {
@@ -91,8 +73,8 @@ namespace Tests.Documents
                     foreach (Form aForm in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !aBefore.Contains(f) && !(f is DlgProgressThread) && !(f is DlgReader)).ToList())
                     {
                         aSeen.Add(aForm.GetType().Name);
-                        if (aForm is DlgRadius)
-                            ((DevExpress.XtraEditors.SimpleButton)typeof(DlgRadius).GetField("buttonOK", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(aForm)).PerformClick();
+                        if (aForm is DlgRadius || aForm is DlgInsertFile)
+                            Field<DevExpress.XtraEditors.SimpleButton>(aForm, "buttonOK").PerformClick();
                         else
                             aForm.Close();
                     }
@@ -129,6 +111,44 @@ namespace Tests.Documents
 
             Assert.True(myApp.Document.IsGrf45File());
             Assert.Equal(aBefore, Vectors.List);
+        }
+
+        [Fact]
+        public void ExportedDinAndHpglOpenAgainAtTheirSize()
+        {
+            Assert.True(myApp.OpenFile(Write("square.dxf", C_Square)));
+            PolygonList aMill = myApp.Document.CncEditor.Edit.Radius.GetMillPolygonList();
+            // The filter index of FileChoice's export dialog plus one: 3 is DIN 66025, 2 is HPGL.
+            Assert.True(new FileWriter().Save(myApp, Path.Combine(myDirectory, "out.nc"), "export", aMill, 3));
+            Assert.True(new FileWriter().Save(myApp, Path.Combine(myDirectory, "out.plt"), "export", aMill, 2));
+
+            Assert.True(myApp.OpenFile(Path.Combine(myDirectory, "out.nc")));
+            Assert.Equal(new[] { 20f, 20f }, Size(Vectors));
+            Answering(() => Assert.True(myApp.OpenFile(Path.Combine(myDirectory, "out.plt"))));
+            // HPGL counts plotter units; the editor's unit gives millimetres.
+            Assert.Equal(20.0, Size(Vectors)[1] * myApp.Document.CncEditor.Settings.Unit, 3);
+        }
+
+        [Fact]
+        public void SecondFileIsInsertedAtTheZeroPoint()
+        {
+            Assert.True(myApp.OpenFile(Write("square.dxf", C_Square)));
+            int aCount = Vectors.List.Count;
+            myApp.Document.CncEditor.Edit.Positions.Save(new Position(PositionType.Zero, 50, 30, 0, 0, "", true));
+            myApp.Document.Settings.Insert.PositionType = 0;
+            // As NorraRiaDoc.Insert joins them once the file is chosen.
+            FileChoice aChoice = new FileChoice(myApp, Vectors.GetDimension(), false);
+            List<byte[]> aInserted = null;
+            List<string> aSeen = Answering(() =>
+            {
+                aChoice.FileReader.Open(myApp, myApp.Document.GetHelpSettings("Options.htm"), Write("other.dxf", C_Square), "*.dxf", "insert");
+                new Data(myApp, myApp.Document.Dialog).Insert(myApp, aChoice.FileReader, aChoice.FileReader.Unit, aChoice.FileReader.PropertiesShowed);
+                aInserted = Vectors.List.GetRange(aCount, Vectors.List.Count - aCount);
+            });
+
+            Assert.Contains("DlgInsertFile", aSeen);
+            Assert.Equal(new[] { 50f, 30f }, new[] { aInserted.Min(b => Polygon.GetX(b)), aInserted.Min(b => Polygon.GetY(b)) });
+            Assert.Equal(new[] { 70f, 50f }, new[] { aInserted.Max(b => Polygon.GetX(b)), aInserted.Max(b => Polygon.GetY(b)) });
         }
 
         [Fact]
