@@ -134,19 +134,20 @@ namespace Tests.Documents
         {
             Assert.True(myApp.OpenFile(Write("square.dxf", C_Square)));
             int aCount = Vectors.List.Count;
+            // Else the view, when it next draws, moves the whole drawing after the new zero.
+            myApp.Document.CncEditor.Settings.MoveAfterZeroChange = false;
             myApp.Document.CncEditor.Edit.Positions.Save(new Position(PositionType.Zero, 50, 30, 0, 0, "", true));
             myApp.Document.Settings.Insert.PositionType = 0;
             // As NorraRiaDoc.Insert joins them once the file is chosen.
             FileChoice aChoice = new FileChoice(myApp, Vectors.GetDimension(), false);
-            List<byte[]> aInserted = null;
             List<string> aSeen = Answering(() =>
             {
                 aChoice.FileReader.Open(myApp, myApp.Document.GetHelpSettings("Options.htm"), Write("other.dxf", C_Square), "*.dxf", "insert");
                 new Data(myApp, myApp.Document.Dialog).Insert(myApp, aChoice.FileReader, aChoice.FileReader.Unit, aChoice.FileReader.PropertiesShowed);
-                aInserted = Vectors.List.GetRange(aCount, Vectors.List.Count - aCount);
             });
 
             Assert.Contains("DlgInsertFile", aSeen);
+            List<byte[]> aInserted = Vectors.List.GetRange(aCount, Vectors.List.Count - aCount);
             Assert.Equal(new[] { 50f, 30f }, new[] { aInserted.Min(b => Polygon.GetX(b)), aInserted.Min(b => Polygon.GetY(b)) });
             Assert.Equal(new[] { 70f, 50f }, new[] { aInserted.Max(b => Polygon.GetX(b)), aInserted.Max(b => Polygon.GetY(b)) });
         }
