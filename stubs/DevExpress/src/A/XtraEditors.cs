@@ -199,7 +199,7 @@ namespace DevExpress.XtraEditors
         protected virtual void AddButtons(EditorButton b) => AddButton(b, b.Caption.Length > 0 ? b.Caption : ButtonText(b.Kind));
         protected Button AddButton(EditorButton b, string text)
         {
-            var btn = new Button { Text = text, Width = b.Width > 0 ? b.Width : 22, Margin = Padding.Empty, Enabled = b.Enabled, Image = b.ImageOptions.Image, Dock = DockStyle.Right, Tag = b };
+            var btn = new Button { Text = text, Width = b.Width > 0 ? b.Width : 17, Margin = Padding.Empty, Enabled = b.Enabled, Image = b.ImageOptions.Image, Dock = DockStyle.Right, Tag = b };
             btn.Click += (s, e) => PerformClick(b);
             fButtonPanel.Controls.Add(btn);
             return btn;

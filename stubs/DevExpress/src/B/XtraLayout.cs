@@ -1,6 +1,7 @@
 // Stand-in for DevExpress (not served by any registry): DevExpress.XtraLayout, only the members this program calls.
-// LayoutControl places each item's control inside the item's cell (group offsets and caption width added),
-// paints captions, group frames and tab headers, and saves/restores item geometry as plain XML.
+// LayoutControl fits the designer's item cells into its size (fixed labels and one-line editors keep theirs), places each item's
+// control inside its cell (group offsets and caption width added), paints captions, group frames and tab headers,
+// and saves/restores item geometry as plain XML.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -161,7 +162,6 @@ namespace DevExpress.XtraLayout
         /// <summary>Offset from the group's corner to the area its items are placed in.</summary>
         internal virtual Point ClientOffset => Parent == null ? (GroupBordersVisible ? new Point(12, 33) : new Point(10, 10))
             : GroupBordersVisible ? new Point(12, 33) : Point.Empty;
-        internal virtual IEnumerable<BaseLayoutItem> ShownItems => Items;
     }
 
     public class LayoutControlGroup : LayoutGroup { }
@@ -189,7 +189,6 @@ namespace DevExpress.XtraLayout
             set { int i = TabPages.IndexOf(value); if (i >= 0) SelectedTabPageIndex = i; }
         }
         internal override Point ClientOffset => new Point(12, 35);
-        internal override IEnumerable<BaseLayoutItem> ShownItems => TabPages.Where((p, i) => i == fSelected);
     }
 
     public class LayoutGroupItemCollection : BaseItemCollection
@@ -404,7 +403,9 @@ namespace DevExpress.XtraLayout
             if (fInit > 0 || fRoot == null) return;
             fPainted.Clear();
             var shown = new HashSet<Control>();
-            Place(fRoot, new Point(AutoScrollPosition.X - fRoot.Location.X, AutoScrollPosition.Y - fRoot.Location.Y), true, shown);
+            // The root fills the panel, or more when its items need more: then the panel scrolls.
+            var size = new Size(Math.Max(ClientSize.Width, Least(fRoot, true)), Math.Max(ClientSize.Height, Least(fRoot, false)));
+            Place(fRoot, new Rectangle(AutoScrollPosition, size), true, shown);
             foreach (var c in Items.OfType<LayoutControlItem>().Select(i => i.Control).Where(c => c != null && c.Parent == this))
             {
                 // Only controls hidden here are shown again, so a control the program hides itself stays hidden.
@@ -414,10 +415,105 @@ namespace DevExpress.XtraLayout
         }
         readonly HashSet<Control> fHidden = new HashSet<Control>();
 
-        void Place(BaseLayoutItem item, Point origin, bool visible, HashSet<Control> shown)
+        /// <summary>Width of an item's caption on the left of its control, with the distance to the control.</summary>
+        int CaptionWidth(LayoutControlItem ci) => !ci.TextVisible || ci.Text.Length == 0 || ci.TextLocation == Locations.Top ? 0
+            : (ci.TextSize.Width > 0 ? ci.TextSize.Width : TextRenderer.MeasureText(ci.Text, Font).Width) + ci.TextToControlDistance + 7;
+
+        /// <summary>Width an item keeps: set by equal custom size constraints, or its auto-sized label's text; -1 when it stretches.</summary>
+        int FixedWidth(BaseLayoutItem i)
+        {
+            if (i.SizeConstraintsType == SizeConstraintsType.Custom && i.MaxSize.Width > 0 && i.MaxSize.Width == i.MinSize.Width) return i.MaxSize.Width;
+            if (!(i is LayoutControlItem ci) || !(ci.Control is Control c) || !c.AutoSize || !(c is Label || c is XtraEditors.LabelControl)) return -1;
+            if (c is XtraEditors.LabelControl l && (l.AutoSizeMode == XtraEditors.LabelAutoSizeMode.None || l.AutoSizeMode == XtraEditors.LabelAutoSizeMode.Vertical)) return -1;
+            return c.PreferredSize.Width + 4 + CaptionWidth(ci);
+        }
+
+        /// <summary>Height an item keeps: set by equal custom size constraints, or the designer's for a one-line or auto-sized control; -1 when it stretches.</summary>
+        static int FixedHeight(BaseLayoutItem i)
+        {
+            if (i.SizeConstraintsType == SizeConstraintsType.Custom && i.MaxSize.Height > 0 && i.MaxSize.Height == i.MinSize.Height) return i.MaxSize.Height;
+            var c = (i as LayoutControlItem)?.Control;
+            bool oneLine = c is Label || c != null && c.AutoSize || c is CheckBox || c is RadioButton || c is System.Windows.Forms.ComboBox || c is TextBox box && !box.Multiline
+                || c is XtraEditors.LabelControl || c is XtraEditors.BaseEdit && !(c is XtraEditors.MemoEdit || c is XtraEditors.RadioGroup || c is XtraEditors.PictureEdit);
+            return oneLine ? i.Size.Height : -1;
+        }
+
+        /// <summary>Least length of an item along an axis: its fixed size, a group's frame and the least length of its items, or a small cell.</summary>
+        int Least(BaseLayoutItem i, bool horizontal)
+        {
+            int fix = horizontal ? FixedWidth(i) : FixedHeight(i);
+            if (fix >= 0) return fix;
+            if (i is LayoutGroup g)
+            {
+                var (children, frame) = Inside(g);
+                return children.Count == 0 ? 0 : (horizontal ? frame.Width : frame.Height) + Fit(children, 0, horizontal).Values.Max();
+            }
+            int least = i.SizeConstraintsType == SizeConstraintsType.Custom ? (horizontal ? i.MinSize.Width : i.MinSize.Height) : 0;
+            if (i is LayoutControlItem ci)
+            {
+                // An editor keeps room for some text beside the buttons docked at its sides.
+                int sides = ci.Control?.Controls.Cast<Control>().Where(k => k.Dock == DockStyle.Left || k.Dock == DockStyle.Right).Sum(k => k.Width) ?? 0;
+                least = Math.Max(least, Math.Min(horizontal ? i.Size.Width : i.Size.Height, horizontal ? CaptionWidth(ci) + 24 + sides : 24));
+            }
+            return least;
+        }
+
+        /// <summary>The items a group lays out (a tabbed group: its pages) and the width and height of its frame around them.</summary>
+        static (List<BaseLayoutItem> children, Size frame) Inside(LayoutGroup group)
+        {
+            var children = (group is TabbedControlGroup t ? t.TabPages : group.Items).ToList();
+            if (children.Count == 0) return (children, Size.Empty);
+            var offset = group.Parent is TabbedControlGroup ? Point.Empty : group.ClientOffset;
+            var extent = new Size(children.Max(i => i.Location.X + i.Size.Width), children.Max(i => i.Location.Y + i.Size.Height));
+            bool designed = !group.Size.IsEmpty && group.Size.Width >= extent.Width && group.Size.Height >= extent.Height;
+            return (children, designed ? group.Size - extent : new Size(2 * offset.X, 2 * offset.Y));
+        }
+
+        /// <summary>
+        /// Maps the designer's item edges along one axis into the given length. The edges cut the axis into cells; a cell that an
+        /// item of fixed size fills alone keeps that size, no item gets less than its least length, and the other cells share
+        /// what is left in the designer's proportions. Where the least lengths do not fit, the layout is longer than asked.
+        /// </summary>
+        Dictionary<int, int> Fit(List<BaseLayoutItem> items, int length, bool horizontal)
+        {
+            int Start(BaseLayoutItem i) => horizontal ? i.Location.X : i.Location.Y;
+            int End(BaseLayoutItem i) => Start(i) + (horizontal ? i.Size.Width : i.Size.Height);
+            var lines = items.SelectMany(i => new[] { Start(i), End(i) }).Append(0).Distinct().OrderBy(v => v).ToList();
+            int n = lines.Count - 1;
+            var design = new double[n];
+            var least = new double[n];
+            var pinned = new bool[n];
+            for (int k = 0; k < n; k++) design[k] = lines[k + 1] - lines[k];
+            foreach (var i in items.Where(i => !i.IsHidden).OrderBy(i => lines.IndexOf(End(i)) - lines.IndexOf(Start(i))))
+            {
+                int a = lines.IndexOf(Start(i)), b = lines.IndexOf(End(i)), fix = horizontal ? FixedWidth(i) : FixedHeight(i);
+                if (b == a + 1 && fix >= 0) { least[a] = pinned[a] ? Math.Max(least[a], fix) : fix; pinned[a] = true; continue; }
+                double need = b > a ? Least(i, horizontal) - least.Skip(a).Take(b - a).Sum() : 0;
+                if (need <= 0) continue;
+                var grow = Enumerable.Range(a, b - a).Where(k => !pinned[k]).DefaultIfEmpty(b - 1).ToList();
+                double share = grow.Sum(k => design[k]);
+                foreach (int k in grow) least[k] += share > 0 ? need * design[k] / share : need / grow.Count;
+            }
+            var cell = least.ToArray();
+            for (bool again = true; again;)
+            {
+                double free = design.Where((d, k) => !pinned[k]).Sum();
+                double factor = free > 0 ? Math.Max(0, (length - cell.Where((c, k) => pinned[k]).Sum()) / free) : 0;
+                again = false;
+                for (int k = 0; k < n; k++)
+                    if (!pinned[k] && design[k] * factor < least[k]) pinned[k] = again = true;
+                if (!again) for (int k = 0; k < n; k++) if (!pinned[k]) cell[k] = design[k] * factor;
+            }
+            var at = new Dictionary<int, int> { [lines[0]] = lines[0] };
+            double p = lines[0];
+            for (int k = 0; k < n; k++) at[lines[k + 1]] = (int)Math.Round(p += cell[k]);
+            return at;
+        }
+
+        /// <summary>Places an item in the rectangle the layout gives it; a group fits its items into its own rectangle.</summary>
+        void Place(BaseLayoutItem item, Rectangle r, bool visible, HashSet<Control> shown)
         {
             visible &= !item.IsHidden;
-            var r = new Rectangle(origin.X + item.Location.X, origin.Y + item.Location.Y, item.Size.Width, item.Size.Height);
             if (item is LayoutGroup group)
             {
                 if (visible && item is TabbedControlGroup tabs)
@@ -446,10 +542,17 @@ namespace DevExpress.XtraLayout
                     }
                 }
                 var offset = group.Parent is TabbedControlGroup ? Point.Empty : group.ClientOffset;
-                var inner = new Point(r.X + offset.X, r.Y + offset.Y);
-                foreach (var child in group.ShownItems) Place(child, inner, visible, shown);
-                if (group is TabbedControlGroup t)
-                    foreach (var page in t.TabPages.Where(p => !t.ShownItems.Contains(p))) Place(page, inner, false, shown);
+                var (children, frame) = Inside(group);
+                if (children.Count == 0) return;
+                var xs = Fit(children, r.Width - frame.Width, true);
+                var ys = Fit(children, r.Height - frame.Height, false);
+                foreach (var child in children)
+                {
+                    int x = xs[child.Location.X], y = ys[child.Location.Y];
+                    var cell = new Rectangle(r.X + offset.X + x, r.Y + offset.Y + y,
+                        xs[child.Location.X + child.Size.Width] - x, ys[child.Location.Y + child.Size.Height] - y);
+                    Place(child, cell, visible && (!(group is TabbedControlGroup tg) || tg.SelectedTabPage == child), shown);
+                }
                 return;
             }
             if (!(item is LayoutControlItem ci)) return;
