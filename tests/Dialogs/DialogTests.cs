@@ -108,6 +108,24 @@ namespace Tests.Dialogs
         }
 
         [Fact]
+        public void PasswordDialogSetsTheNewPasswordTypedTwice()
+        {
+            SMCSettings aSettings = new SMCSettings();
+            using (DlgPasswort aDialog = new DlgPasswort())
+            {
+                aDialog.Init(aSettings, NewSMC5dSettings());
+                Tests.Support.MainWindowOnEmulator.OnShown<DlgNewPassword>(f =>
+                {
+                    Field<TextEdit>(f, "textEditNewPassword").Text = "12345";
+                    Field<TextEdit>(f, "textEditRepeatNewPassword").Text = "12345";
+                    Call(f, "simpleButtonOK_Click", f, EventArgs.Empty);
+                });
+                Field<SimpleButton>(Field<Password>(aDialog, "myPassword"), "simpleButtonSetPassword").PerformClick();
+            }
+            Assert.Equal("12345", aSettings.Password.Password);
+        }
+
+        [Fact]
         public void InterfaceDialogShowsInputThatEmulatorReportsOn()
         {
             using (Emu aEmulator = new Emu())
