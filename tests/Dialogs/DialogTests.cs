@@ -90,6 +90,34 @@ namespace Tests.Dialogs
             Assert.Equal(Output.Con3Pin7, aSettings.Z2.RelaySpindleZ2);
         }
 
+        [Fact]
+        public void LicensedToShowsTheControllerAndItsFirmware()
+        {
+            using (Emu aEmulator = new Emu())
+            {
+                Connector aConnector = Connect(aEmulator, new SMCSettings());
+                try
+                {
+                    using (LicensedTo aInfo = new LicensedTo())
+                    {
+                        aInfo.InitLicensedTo(aConnector);
+                        aInfo.Check(true);
+                        TextEdit aName = Field<TextEdit>(aInfo, "textEditControllerName");
+                        DateTime aEnd = DateTime.Now.AddSeconds(10);
+                        while (aName.Text != aConnector.GetControllerName() && DateTime.Now < aEnd)
+                        {
+                            Application.DoEvents();
+                            Thread.Sleep(20);
+                        }
+                        aInfo.DeleteLicensedTo();
+                        Assert.Equal(aConnector.GetControllerName(), aName.Text);
+                        Assert.Matches(@"^\d+\.\d\d\b.*licen", Field<TextEdit>(aInfo, "textEditFirmwareVersion").Text);
+                    }
+                }
+                finally { aConnector.Disable(); }
+            }
+        }
+
         private static DialogResult Login(string aStored, string aTyped)
         {
             using (DlgLogin aDialog = new DlgLogin(new PasswordSettings { Password = aStored }, NewSMC5dSettings()))
