@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -116,6 +117,29 @@ namespace Tests.Dialogs
                 }
                 finally { aConnector.Disable(); }
             }
+        }
+
+        [Fact]
+        public void MaterialListSavesAnAddedMaterial()
+        {
+            string aFile = Path.Combine(Path.GetTempPath(), "lasersettings-" + Guid.NewGuid() + ".xml");
+            try
+            {
+                using (De.Selmerex.SMC5D.Dialogs.Laser.DlgMaterialList aDialog = new De.Selmerex.SMC5D.Dialogs.Laser.DlgMaterialList(NewSMC5dSettings()))
+                {
+                    aDialog.Init(aFile);
+                    Tests.Support.MainWindowOnEmulator.OnShown<DlgAddMaterial>(f =>
+                    {
+                        f.AddMaterialControl.Material = "Birch";
+                        Control aOk = f.Controls.Find("simpleButtonOK", true)[0];
+                        Tests.Support.MainWindowOnEmulator.WaitFor(() => aOk.Enabled, 5000);
+                        Tests.Support.MainWindowOnEmulator.Press(f, "simpleButtonOK");
+                    });
+                    Call(aDialog, "simpleButtonAddMaterial_Click", aDialog, EventArgs.Empty);
+                }
+                Assert.Equal("Birch", De.Selmerex.SMC5D.Settings.Laser.LaserListSettings.Load(aFile).List.Single().Material);
+            }
+            finally { File.Delete(aFile); }
         }
 
         private static DialogResult Login(string aStored, string aTyped)
