@@ -35,7 +35,6 @@ namespace DevExpress.XtraEditors
         internal ObjectCollection BaseItems => base.Items;
         public IStyleController StyleController { get; set; }
         public SortOrder SortOrder { get => Sorted ? SortOrder.Ascending : SortOrder.None; set => Sorted = value != SortOrder.None; }
-        public void UnSelectAll() => ClearSelected();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -94,7 +93,6 @@ namespace DevExpress.XtraEditors
             Bar.Value = Math.Max(Bar.Minimum, Math.Min(Bar.Maximum, Position));
         }
         protected internal override void OnPropertiesChanged() => UpdateInner();
-        public void Increment(int value) => Position = Math.Min(Properties.Maximum, Position + value);
     }
     public class MarqueeProgressBarControl : BaseEdit
     {
@@ -388,7 +386,6 @@ namespace DevExpress.XtraEditors.Behaviors
         public BreadCrumbEvents() { }
         public BreadCrumbEvents(IContainer container) { container?.Add(this); }
         public event EventHandler<CustomItemContentsEventArgs> CustomItemContents;
-        internal void RaiseCustomItemContents(CustomItemContentsEventArgs e) => CustomItemContents?.Invoke(this, e);
     }
     public class CustomItemContentsEventArgs : EventArgs
     {

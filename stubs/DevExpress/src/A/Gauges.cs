@@ -20,7 +20,6 @@ namespace DevExpress.XtraGauges.Core.Base
         public PointF2D(float x, float y) { X = x; Y = y; }
         public float X { get; set; }
         public float Y { get; set; }
-        public static implicit operator PointF(PointF2D p) => new PointF(p.X, p.Y);
     }
     public interface IElement<T> { }
     public interface IGaugeContainer { Core.Primitive.BasePrimitiveHitInfo CalcHitInfo(Point point); }

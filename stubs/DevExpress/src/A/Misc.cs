@@ -108,10 +108,7 @@ namespace DevExpress.Data.Mask.Internal
     public class MaskSettings
     {
         readonly Dictionary<string, object> fValues = new Dictionary<string, object>();
-        public string MaskManagerType { get; private set; }
         public void Set(string name, object value) => fValues[name] = value;
-        public void Configure<T>(Action<MaskSettings> configure = null) { MaskManagerType = typeof(T).Name; configure?.Invoke(this); }
-        public T Get<T>(string name, T defaultValue = default) => fValues.TryGetValue(name, out var v) ? (T)v : defaultValue;
     }
 }
 

@@ -178,7 +178,6 @@ namespace DevExpress.XtraPdfViewer
         public bool ShowPrintStatusDialog { get; set; }
         public PdfZoomMode ZoomMode { get; set; }
         public PdfNavigationPanePageVisibility NavigationPanePageVisibility { get; set; }
-        public void LoadDocument(string path) => DocumentFilePath = path;
         protected override void OnPaint(PaintEventArgs e) => TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
     }
 }

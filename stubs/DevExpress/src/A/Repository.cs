@@ -45,8 +45,6 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseSelectedIndexChanged(object sender, EventArgs e) => SelectedIndexChanged?.Invoke(sender, e);
         public virtual void BeginInit() { }
         public virtual void EndInit() => Changed();
-        public void BeginUpdate() { }
-        public void EndUpdate() => Changed();
     }
 
     public class RepositoryItemTextEdit : RepositoryItem

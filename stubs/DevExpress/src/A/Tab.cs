@@ -59,12 +59,7 @@ namespace DevExpress.XtraTab
         public XtraTabPage Add(string text) { var page = new XtraTabPage { Text = text }; Add(page); return page; }
         public void Add(XtraTabPage page) { page.Owner = fOwner; Pages.Add(page); }
         public void AddRange(XtraTabPage[] pages) { foreach (var p in pages) Add(p); }
-        public void Insert(int index, XtraTabPage page) { page.Owner = fOwner; Pages.Insert(index, page); }
         public void Remove(XtraTabPage page) => Pages.Remove(page);
-        public void RemoveAt(int index) => Pages.RemoveAt(index);
-        public void Clear() => Pages.Clear();
-        public bool Contains(XtraTabPage page) => Pages.Contains(page);
-        public int IndexOf(XtraTabPage page) => Pages.IndexOf(page);
         public IEnumerator<XtraTabPage> GetEnumerator() { foreach (TabPage p in Pages) yield return (XtraTabPage)p; }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }

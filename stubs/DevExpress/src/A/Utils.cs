@@ -105,9 +105,7 @@ namespace DevExpress.Utils
         public DefaultToolTipController() { }
         public DefaultToolTipController(IContainer container) { container?.Add(this); }
         public ToolTipController DefaultController => ToolTipController.DefaultController;
-        public void SetToolTip(Control control, string text) => DefaultController.SetToolTip(control, text);
         public void SetAllowHtmlText(Control control, DefaultBoolean value) { }
-        public void SetTitle(Control control, string title) { }
     }
 
     /// <summary>Image (raster or SVG) of a control or item.</summary>
@@ -139,7 +137,6 @@ namespace DevExpress.Utils
         public System.Drawing.Color TransparentColor { get => fList.TransparentColor; set => fList.TransparentColor = value; }
         public ImageList.ImageCollection Images => fList.Images;
         readonly ImageList fList = new ImageList();
-        public void SetKeyName(int index, string name) => fList.Images.SetKeyName(index, name);
         public void BeginInit() { }
         public void EndInit() { }
     }

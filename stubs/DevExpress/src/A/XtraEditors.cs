@@ -151,8 +151,6 @@ namespace DevExpress.XtraEditors
             }
         }
         public override string Text { get => fInner?.Text ?? ""; set => EditValue = value; }
-        public void SelectAll() => Box?.SelectAll();
-        public void Select(int start, int length) => Box?.Select(start, length);
         public int SelectionStart { get => Box.SelectionStart; set => Box.SelectionStart = value; }
         public int SelectionLength { get => Box.SelectionLength; set => Box.SelectionLength = value; }
         public string SelectedText { get => Box.SelectedText; set => Box.SelectedText = value; }
@@ -349,8 +347,6 @@ namespace DevExpress.XtraEditors
         }
         public object SelectedItem { get => SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; set => SelectedIndex = Properties.Items.IndexOf(value); }
         public event EventHandler SelectedIndexChanged { add => Properties.SelectedIndexChanged += value; remove => Properties.SelectedIndexChanged -= value; }
-        public void ShowPopup() => Combo.DroppedDown = true;
-        public void ClosePopup() => Combo.DroppedDown = false;
     }
 
     /// <summary>An older name of ComboBoxEdit that one form of the program uses.</summary>
@@ -412,7 +408,6 @@ namespace DevExpress.XtraEditors
         }
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
         public event EventHandler CheckedChanged;
-        public void Toggle() => Checked = !Checked;
     }
 
     public class ToggleSwitch : CheckEdit

@@ -363,8 +363,6 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; internal set; }
         public bool Visible { get => fVisible; set { fVisible = value; if (Strip != null) Strip.Visible = value; } }
         internal ToolStrip Strip;
-        public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
-        public void ClearLinks() { ItemLinks.Clear(); LinksPersistInfo.Clear(); }
         public void BeginUpdate() { }
         public void EndUpdate() => Rebuild();
         internal void Rebuild() { if (Strip != null) BarManager.FillStrip(Strip, ItemLinks, Strip is MenuStrip); }

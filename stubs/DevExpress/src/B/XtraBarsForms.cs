@@ -101,9 +101,7 @@ namespace DevExpress.XtraBars.Docking
             }
         }
 
-        public void Show() => Visibility = DockVisibility.Visible;
         public void Close() => Visibility = DockVisibility.Hidden;
-        public new void Hide() => Visibility = DockVisibility.Hidden;
         /// <summary>Puts the panel under the manager (as a hidden panel when it has no parent yet).</summary>
         public void Register(DockManager manager)
         {
