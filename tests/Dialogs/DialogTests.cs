@@ -104,7 +104,8 @@ namespace Tests.Dialogs
                         aInfo.InitLicensedTo(aConnector);
                         aInfo.Check(true);
                         TextEdit aName = Field<TextEdit>(aInfo, "textEditControllerName");
-                        DateTime aEnd = DateTime.Now.AddSeconds(10);
+                        Assert.True(Tests.Support.MainWindowOnEmulator.WaitFor(() => aConnector.Status == SMCStatus.Ready));
+                        DateTime aEnd = DateTime.Now.AddSeconds(15);
                         while (aName.Text != aConnector.GetControllerName() && DateTime.Now < aEnd)
                         {
                             Application.DoEvents();

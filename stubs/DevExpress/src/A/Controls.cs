@@ -67,7 +67,6 @@ namespace DevExpress.XtraEditors.Controls
         public object Value { get; set; }
         public string Description { get; set; }
         public System.Windows.Forms.CheckState CheckState { get; set; }
-        public bool Enabled { get; set; } = true;
         public override string ToString() => Description ?? Value?.ToString() ?? "";
     }
 
@@ -82,7 +81,6 @@ namespace DevExpress.XtraEditors.Controls
         public object Value { get; set; }
         public string Description { get; set; } = "";
         public bool Enabled { get; set; } = true;
-        public bool Visible { get; set; } = true;
         public object Tag { get; set; }
         public override string ToString() => Description;
     }
@@ -102,18 +100,12 @@ namespace DevExpress.XtraEditors.Controls
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
         public EditorButtonImageOptions ImageOptions { get; set; } = new EditorButtonImageOptions();
-        public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
-        public string ToolTip { get; set; }
-        public SuperToolTip SuperTip { get; set; }
-        public object Tag { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public int Index { get; internal set; }
     }
     public class EditorButtonImageOptions : ImageOptions
     {
         public EditorButtonImageOptions() { }
         public EditorButtonImageOptions(Image image) { Image = image; }
-        public ImageLocation Location { get; set; }
     }
     public class EditorButtonCollection : NotifyingCollection<EditorButton>
     {
@@ -143,7 +135,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         public OpenLinkEventArgs(object link) { EditValue = link; }
         public object EditValue { get; set; }
-        public bool Handled { get; set; }
     }
     public delegate void OpenLinkEventHandler(object sender, OpenLinkEventArgs e);
 

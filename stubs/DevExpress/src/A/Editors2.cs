@@ -15,8 +15,6 @@ namespace DevExpress.XtraEditors
     public class ListBoxControl : ListBox, ISupportInitialize
     {
         public IStyleController StyleController { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public SortOrder SortOrder { get => Sorted ? SortOrder.Ascending : SortOrder.None; set => Sorted = value != SortOrder.None; }
         public DefaultBoolean AllowHtmlDraw { get; set; }
         public void UnSelectAll() => ClearSelected();
         public void BeginInit() { }
@@ -140,7 +138,6 @@ namespace DevExpress.XtraEditors
     public class SeparatorControl : BaseControl
     {
         public SeparatorControl() { Size = new Size(100, 20); }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         protected override void OnPaint(PaintEventArgs e)
         {
             e.Graphics.DrawLine(SystemPens.ControlDark, 0, Height / 2, Width, Height / 2);
@@ -161,7 +158,6 @@ namespace DevExpress.XtraEditors
         public SvgImage SvgImage { get => fSvgImage; set { fSvgImage = value; Invalidate(); } }
         public SvgImageSizeMode SizeMode { get; set; }
         public SvgImageColorizationMode SvgImageColorizationMode { get; set; }
-        public DefaultBoolean AllowHtmlDraw { get; set; }
         public DefaultBoolean AllowHtmlTextInToolTips { get; set; }
         public SvgImageBoxOptionsSelection OptionsSelection { get; } = new SvgImageBoxOptionsSelection();
         public SvgImageItemCollection CustomizedItems { get; } = new SvgImageItemCollection();
@@ -203,7 +199,6 @@ namespace DevExpress.XtraEditors
         public SvgImageItemAppearance Normal { get; } = new SvgImageItemAppearance();
         public SvgImageItemAppearance Hovered { get; } = new SvgImageItemAppearance();
         public SvgImageItemAppearance Selected { get; } = new SvgImageItemAppearance();
-        public SvgImageItemAppearance Pressed { get; } = new SvgImageItemAppearance();
     }
     public class SvgImageItemAppearance
     {
@@ -222,7 +217,6 @@ namespace DevExpress.XtraEditors
     {
         public SvgImageItemMouseEventArgs(SvgImageItem item, MouseEventArgs mouse) : base(item) { Button = mouse.Button; }
         public MouseButtons Button { get; }
-        public bool Handled { get; set; }
     }
     public delegate void SvgImageItemMouseEventHandler(object sender, SvgImageItemMouseEventArgs e);
 
@@ -279,7 +273,6 @@ namespace DevExpress.XtraEditors
     {
         public string Caption { get; set; } = "";
         public string Description { get; set; } = "";
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
     public class StepProgressBarItemCollection : NotifyingCollection<StepProgressBarItem>
     {
@@ -337,11 +330,8 @@ namespace DevExpress.XtraEditors
         public XtraOpenFileDialog() { }
         public XtraOpenFileDialog(IContainer container) { container?.Add(this); }
         public string FileName { get => fDialog.FileName; set => fDialog.FileName = value; }
-        public string[] FileNames => fDialog.FileNames;
         public string Filter { get => fDialog.Filter; set => fDialog.Filter = value; }
-        public int FilterIndex { get => fDialog.FilterIndex; set => fDialog.FilterIndex = value; }
         public string InitialDirectory { get => fDialog.InitialDirectory; set => fDialog.InitialDirectory = value; }
-        public string Title { get => fDialog.Title; set => fDialog.Title = value; }
         public bool Multiselect { get => fDialog.Multiselect; set => fDialog.Multiselect = value; }
         public bool CheckPathExists { get => fDialog.CheckPathExists; set => fDialog.CheckPathExists = value; }
         public bool AddExtension { get => fDialog.AddExtension; set => fDialog.AddExtension = value; }
@@ -358,7 +348,6 @@ namespace DevExpress.XtraEditors
         public string Filter { get => fDialog.Filter; set => fDialog.Filter = value; }
         public int FilterIndex { get => fDialog.FilterIndex; set => fDialog.FilterIndex = value; }
         public string InitialDirectory { get => fDialog.InitialDirectory; set => fDialog.InitialDirectory = value; }
-        public string Title { get => fDialog.Title; set => fDialog.Title = value; }
         public bool AddExtension { get => fDialog.AddExtension; set => fDialog.AddExtension = value; }
         public bool OverwritePrompt { get => fDialog.OverwritePrompt; set => fDialog.OverwritePrompt = value; }
         public bool CheckPathExists { get => fDialog.CheckPathExists; set => fDialog.CheckPathExists = value; }
@@ -371,8 +360,6 @@ namespace DevExpress.XtraEditors
         public XtraFolderBrowserDialog() { }
         public XtraFolderBrowserDialog(IContainer container) { container?.Add(this); }
         public string SelectedPath { get => fDialog.SelectedPath; set => fDialog.SelectedPath = value; }
-        public string Description { get => fDialog.Description; set => fDialog.Description = value; }
-        public string Title { get => fDialog.Description; set => fDialog.Description = value; }
         public DialogResult ShowDialog() => fDialog.ShowDialog();
         public DialogResult ShowDialog(IWin32Window owner) => fDialog.ShowDialog(owner);
     }

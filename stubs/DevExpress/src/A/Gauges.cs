@@ -97,7 +97,6 @@ namespace DevExpress.XtraGauges.Win
         public GaugeControl() { SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint, true); Gauges = new GaugeCollection(this); }
         public GaugeCollection Gauges { get; }
         public ColorScheme ColorScheme { get; } = new ColorScheme();
-        public XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public BasePrimitiveHitInfo CalcHitInfo(Point point)
         {
             foreach (var g in Gauges) if (g is CircularGauge c && c.Bounds.Contains(point)) return new BasePrimitiveHitInfo(c);
@@ -225,7 +224,6 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
         public Core.Drawing.BaseShapeAppearance AppearanceMajorTickmark { get; } = new Core.Drawing.BaseShapeAppearance();
         public Core.Drawing.BaseShapeAppearance AppearanceMinorTickmark { get; } = new Core.Drawing.BaseShapeAppearance();
         public Core.Drawing.BaseTextAppearance AppearanceTickmarkText { get; } = new Core.Drawing.BaseTextAppearance();
-        public int ZOrder { get; set; }
 
         internal float ValueToPercent(float value) => MaxValue == MinValue ? 0f : (value - MinValue) / (MaxValue - MinValue);
         /// <summary>The share (0..1) of the arc from StartAngle to the point's angle.</summary>
@@ -298,12 +296,10 @@ namespace DevExpress.XtraVerticalGrid.Rows
     {
         public string Caption { get; set; } = "";
         public string FieldName { get; set; } = "";
-        public bool ReadOnly { get; set; }
     }
     public class BaseRow
     {
         public RowProperties Properties { get; } = new RowProperties();
-        public bool Visible { get; set; } = true;
     }
     public class EditorRow : BaseRow
     {

@@ -90,7 +90,6 @@ namespace DevExpress.XtraEditors.Mask
         public bool ShowPlaceHolders { get; set; } = true;
         public char PlaceHolder { get; set; } = '_';
         public AutoCompleteType AutoComplete { get; set; }
-        public System.Globalization.CultureInfo Culture { get; set; }
     }
 }
 

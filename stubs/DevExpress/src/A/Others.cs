@@ -52,7 +52,6 @@ namespace DevExpress.XtraWaitForm
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
         public int BarAnimationElementThickness { get; set; }
-        public bool AutoHeight { get; set; }
         protected override void OnVisibleChanged(EventArgs e) { fTimer.Enabled = Visible; base.OnVisibleChanged(e); }
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -192,7 +191,6 @@ namespace DevExpress.XtraDataLayout
     /// <summary>A layout control (data binding is not used by the program).</summary>
     public class DataLayoutControl : XtraLayout.LayoutControl
     {
-        public object DataSource { get; set; }
     }
 }
 

@@ -31,11 +31,9 @@ namespace DevExpress.XtraEditors.Repository
         public HorzAlignment GlyphAlignment { get; set; }
         public VertAlignment GlyphVerticalAlignment { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
-        public object Tag { get; set; }
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -59,14 +57,12 @@ namespace DevExpress.XtraEditors.Repository
         public char PasswordChar { get => fPasswordChar; set { fPasswordChar = value; Changed(); } }
         public bool UseSystemPasswordChar { get => fUseSystemPasswordChar; set { fUseSystemPasswordChar = value; Changed(); } }
         public CharacterCasing CharacterCasing { get => fCasing; set { fCasing = value; Changed(); } }
-        public ContextMenuStrip ContextMenuStrip { get; set; }
         public DefaultBoolean AllowNullInput { get; set; }
         public string EditMask { get => Mask.EditMask; set => Mask.EditMask = value; }
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
-        public bool WordWrap { get; set; } = true;
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -92,7 +88,6 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCalcEdit : RepositoryItemSpinEdit
     {
-        public bool ShowCloseButton { get; set; }
     }
 
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
@@ -100,7 +95,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemComboBox() : this(new ComboBoxItemCollection()) { }
         protected RepositoryItemComboBox(ComboBoxItemCollection items) { Items = items; Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
         public ComboBoxItemCollection Items { get; }
-        public bool Sorted { get; set; }
     }
 
     public class RepositoryItemImageComboBox : RepositoryItemComboBox
@@ -108,7 +102,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemImageComboBox() : base(new ImageComboBoxItemCollection()) { }
         public new ImageComboBoxItemCollection Items => (ImageComboBoxItemCollection)base.Items;
         public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
     }
 
     public class BaseRepositoryItemCheckEdit : RepositoryItem
@@ -132,7 +125,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public string OnText { get; set; } = "On";
         public string OffText { get; set; } = "Off";
-        public bool ShowText { get; set; } = true;
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem
@@ -176,7 +168,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowLabels { get; set; }
         public TrackBarLabelCollection Labels { get; } = new TrackBarLabelCollection();
         public ScrollThumbStyle ScrollThumbStyle { get; set; }
-        public Orientation Orientation { get; set; }
         public AppearanceObject LabelAppearance { get; } = new AppearanceObject();
     }
     public class RepositoryItemZoomTrackBar : RepositoryItemTrackBar { }
@@ -186,7 +177,6 @@ namespace DevExpress.XtraEditors.Repository
         public TrackBarLabel(string label, int value) { Label = label; Value = value; }
         public string Label { get; set; }
         public int Value { get; set; }
-        public bool Visible { get; set; } = true;
     }
     public class TrackBarLabelCollection : List<TrackBarLabel> { }
 
@@ -222,8 +212,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public Image RootGlyph { get; set; }
         public int RootImageIndex { get; set; } = -1;
-        public object Images { get; set; }
-        public List<BreadCrumbNode> Nodes { get; } = new List<BreadCrumbNode>();
     }
 
     public class ClearButton : EditorButton { public ClearButton() : base(ButtonPredefines.Delete) { } }

@@ -18,9 +18,6 @@ namespace DevExpress.XtraTab
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
         public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
         public TabButtons HeaderButtons { get; set; }
-        public PageAppearance Appearance { get; } = new PageAppearance();
-        public object Images { get; set; }
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event EventHandler CloseButtonClick;
         protected override void OnSelectedIndexChanged(EventArgs e)
@@ -81,10 +78,7 @@ namespace DevExpress.XtraTab
                 if (value) Owner.TabPages.Add(this); else Owner.TabPages.Remove(this);
             }
         }
-        public string Tooltip { get => ToolTipText; set => ToolTipText = value; }
-        public ImageOptions ImageOptions { get; } = new ImageOptions();
         public PageAppearance Appearance { get; } = new PageAppearance();
-        public DefaultBoolean ShowCloseButton { get; set; }
     }
 
     public class TabPageChangedEventArgs : EventArgs

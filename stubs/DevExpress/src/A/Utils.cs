@@ -40,7 +40,6 @@ namespace DevExpress.Utils
         public Font Font { get; set; } = Control.DefaultFont;
         public System.Drawing.Color ForeColor { get; set; }
         public System.Drawing.Color BackColor { get; set; }
-        public System.Drawing.Color BorderColor { get; set; }
         public Image Image { get; set; }
         public LinearGradientMode GradientMode { get; set; }
         public int FontSizeDelta { get; set; }
@@ -61,10 +60,6 @@ namespace DevExpress.Utils
     public class ToolTipItem : ToolTipItemBase
     {
         public string Text { get; set; } = "";
-        public Image Image { get; set; }
-        public ToolTipItemImageOptions ImageOptions { get; } = new ToolTipItemImageOptions();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool AllowHtmlText { get; set; }
     }
     public class ToolTipTitleItem : ToolTipItem { }
     public class ToolTipSeparatorItem : ToolTipItemBase { }
@@ -91,11 +86,8 @@ namespace DevExpress.Utils
         public ToolTipController() { }
         public ToolTipController(IContainer container) { container?.Add(this); }
         public static ToolTipController DefaultController { get; } = new ToolTipController();
-        public bool AllowHtmlText { get; set; }
-        public bool Rounded { get; set; }
         public bool KeepWhileHovered { get; set; }
         public event HyperlinkClickEventHandler HyperlinkClick;
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public void SetToolTip(Control control, string text) => fToolTip.SetToolTip(control, text);
         protected override void Dispose(bool disposing) { if (disposing) fToolTip.Dispose(); base.Dispose(disposing); }
     }

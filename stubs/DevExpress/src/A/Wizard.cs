@@ -36,9 +36,6 @@ namespace DevExpress.XtraWizard
         public WizardStyle WizardStyle { get; set; }
         public string CancelText { get => fCancel.Text; set => fCancel.Text = value; }
         public string FinishText { get => fFinishText; set { fFinishText = value; UpdateButtons(); } }
-        public Image Image { get; set; }
-        public Utils.AppearanceObject Appearance { get; } = new Utils.AppearanceObject();
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
 
         public BaseWizardPage SelectedPage
         {
@@ -132,7 +129,6 @@ namespace DevExpress.XtraWizard
     public class CompletionWizardPage : BaseWizardPage
     {
         public string FinishText { get; set; } = "";
-        public string ProceedText { get; set; } = "";
     }
 }
 

@@ -25,11 +25,9 @@ namespace DevExpress.XtraEditors
     public class BaseControl : Control, ISupportInitialize
     {
         public BaseControl() { SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true); }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public IStyleController StyleController { get; set; }
         public string ToolTip { get; set; } = "";
         public SuperToolTip SuperTip { get; set; }
-        public ToolTipController ToolTipController { get; set; }
         public BorderStyles BorderStyle { get; set; }
         public bool AutoSizeInLayoutControl { get; set; }
         public bool AllowTouchScroll { get; set; }
@@ -101,7 +99,6 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
         public event ChangingEventHandler EditValueChanging { add => Properties.EditValueChanging += value; remove => Properties.EditValueChanging -= value; }
-        public bool ReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
         public string ErrorText { get; set; } = "";
         public ImageOptions ErrorImageOptions { get; } = new ImageOptions();
         /// <summary>True while the user edits the value (the editor holds the focus).</summary>
@@ -153,7 +150,6 @@ namespace DevExpress.XtraEditors
         public override string Text { get => fInner?.Text ?? ""; set => EditValue = value; }
         public int SelectionStart { get => Box.SelectionStart; set => Box.SelectionStart = value; }
         public int SelectionLength { get => Box.SelectionLength; set => Box.SelectionLength = value; }
-        public string SelectedText { get => Box.SelectedText; set => Box.SelectedText = value; }
         public void ScrollToCaret() => Box?.ScrollToCaret();
     }
 
@@ -524,15 +520,11 @@ namespace DevExpress.XtraEditors
         bool fDefault, fPressed;
         public SimpleButton() { Size = new Size(75, 23); SetStyle(ControlStyles.Selectable | ControlStyles.StandardClick, true); }
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
         public int ImageIndex { get => ImageOptions.ImageIndex; set => ImageOptions.ImageIndex = value; }
         public BorderStyles ButtonStyle { get; set; }
         public DialogResult DialogResult { get; set; }
         public bool AllowFocus { get; set; } = true;
-        public bool AllowGlyphSkinning { get; set; }
         public void NotifyDefault(bool value) { fDefault = value; Invalidate(); }
         public void PerformClick() { if (CanSelect || Enabled) OnClick(EventArgs.Empty); }
         protected override void OnClick(EventArgs e)
@@ -591,8 +583,6 @@ namespace DevExpress.XtraEditors
     public class LabelControlAppearanceObject : AppearanceObject { }
     public class LabelControlImageOptions : ImageOptions
     {
-        public ImageAlignToText ImageToTextAlignment { get; set; }
-        public object ImageList { get; set; }
     }
 
     /// <summary>A label whose link text raises HyperlinkClick when clicked.</summary>
@@ -636,8 +626,6 @@ namespace DevExpress.XtraEditors
     {
         public GroupControl() { Padding = new Padding(2, 20, 2, 2); ShowCaption = true; }
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
-        public ButtonsPanelControl.GroupBoxButtonCollection CustomHeaderButtons { get; } = new ButtonsPanelControl.GroupBoxButtonCollection();
         public event ButtonPanel.BaseButtonEventHandler CustomButtonClick;
         protected override void OnTextChanged(EventArgs e) { Invalidate(); base.OnTextChanged(e); }
         protected override void OnPaint(PaintEventArgs e)
@@ -651,20 +639,16 @@ namespace DevExpress.XtraEditors
     public class XtraScrollableControl : ScrollableControl
     {
         public XtraScrollableControl() { AutoScroll = true; }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     /// <summary>A form (skins, icon options and border effects are only held).</summary>
     public class XtraForm : Form
     {
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormBorderEffect FormBorderEffect { get; set; }
         protected Image BackgroundImageStore { get => BackgroundImage; set => BackgroundImage = value; }
         protected ImageLayout BackgroundImageLayoutStore { get => BackgroundImageLayout; set => BackgroundImageLayout = value; }
-        public Utils.Drawing.ScaleHelper ScaleHelper => new Utils.Drawing.ScaleHelper(this);
     }
     public class FormIconOptions : ImageOptions
     {
@@ -685,7 +669,6 @@ namespace DevExpress.XtraEditors
     /// <summary>A user control.</summary>
     public class XtraUserControl : UserControl
     {
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public Utils.Drawing.ScaleHelper ScaleHelper => new Utils.Drawing.ScaleHelper(this);
     }

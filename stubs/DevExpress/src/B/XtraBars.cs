@@ -353,7 +353,6 @@ namespace DevExpress.XtraBars
         public BarDockStyle DockStyle { get; set; } = BarDockStyle.Top;
         public BarCanDockStyle CanDockStyle { get; set; } = BarCanDockStyle.All;
         public Point FloatLocation { get; set; }
-        public Size FloatSize { get; set; }
         public int Offset { get; set; }
         public BarOptions OptionsBar { get; } = new BarOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -429,7 +428,6 @@ namespace DevExpress.XtraBars
         public bool AllowMdiChildButtons { get; set; } = true;
         public event DevExpress.Utils.LayoutUpgradeEventHandler LayoutUpgrade;
         public List<XtraEditors.Repository.RepositoryItem> RepositoryItems { get; } = new List<XtraEditors.Repository.RepositoryItem>();
-        public object Controller { get; set; }
         public event ItemClickEventHandler ItemClick;
         public event CreateCustomizationFormEventHandler CreateCustomizationForm;
         internal void RaiseItemClick(ItemClickEventArgs e) => ItemClick?.Invoke(this, e);

@@ -59,7 +59,6 @@ namespace DevExpress.XtraBars.Docking
         public bool TabsScroll { get; set; }
         public DockPanelOptions Options { get; } = new DockPanelOptions();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
-        public ControlContainer ControlContainer => Controls.OfType<ControlContainer>().FirstOrDefault();
         internal DockPanel ParentPanel => Parent as DockPanel;
         public event VisibilityChangedEventHandler VisibilityChanged;
 

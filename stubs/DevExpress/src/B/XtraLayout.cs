@@ -28,11 +28,6 @@ namespace DevExpress.XtraLayout
 
     public class TabPageAppearance
     {
-        public AppearanceObject PageClient { get; } = new AppearanceObject();
-        public AppearanceObject Header { get; } = new AppearanceObject();
-        public AppearanceObject HeaderActive { get; } = new AppearanceObject();
-        public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
-        public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
     }
 
     public class OptionsItemText
@@ -116,7 +111,6 @@ namespace DevExpress.XtraLayout
         }
         internal override IEnumerable<Control> Controls() => fControl == null ? Enumerable.Empty<Control>() : new[] { fControl };
         public ContentAlignment ControlAlignment { get; set; }
-        public ImageOptions ContentImageOptions { get; } = new ImageOptions();
     }
 
     public class EmptySpaceItem : BaseLayoutItem { }
@@ -172,7 +166,6 @@ namespace DevExpress.XtraLayout
         int fSelected;
         public TabbedControlGroup() { TabPages = new LayoutGroupItemCollection(this); }
         public LayoutGroupItemCollection TabPages { get; }
-        public new TabPageAppearance AppearanceTabPage { get; } = new TabPageAppearance();
         public int SelectedTabPageIndex
         {
             get => fSelected;
@@ -213,12 +206,10 @@ namespace DevExpress.XtraLayout
     {
         public bool ShareLookAndFeelWithChildren { get; set; } = true;
         public bool DrawItemBorders { get; set; }
-        public bool AllowHotTrack { get; set; }
     }
     public class OptionsFocus
     {
         public bool EnableAutoTabOrder { get; set; } = true;
-        public MoveFocusDirectionGroup MoveFocusDirection { get; set; }
     }
     public class OptionsSerialization
     {
@@ -283,9 +274,7 @@ namespace DevExpress.XtraLayout
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public OptionsView OptionsView { get; } = new OptionsView();
         public OptionsFocus OptionsFocus { get; } = new OptionsFocus();
-        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public OptionsSerialization OptionsSerialization { get; } = new OptionsSerialization();
-        public LayoutAppearance OptionsPrint { get; } = new LayoutAppearance();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public object Images { get; set; }
         public UndoManager UndoManager { get; }

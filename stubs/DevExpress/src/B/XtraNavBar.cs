@@ -38,7 +38,6 @@ namespace DevExpress.XtraNavBar
         bool fVisible = true, fEnabled = true;
         public string Name { get; set; } = "";
         public NavBarImageOptions ImageOptions { get; } = new NavBarImageOptions();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public NavBarControl NavBar { get; internal set; }
         public string Caption { get => fCaption; set { fCaption = value ?? ""; NavBar?.Rebuild(); } }
         public bool Visible { get => fVisible; set { fVisible = value; NavBar?.Rebuild(); } }
@@ -62,7 +61,6 @@ namespace DevExpress.XtraNavBar
         public NavBarItemLink(NavBarItem item) { Item = item; item.Links.Add(this); }
         public NavBarItem Item { get; }
         public NavBarGroup Group { get; internal set; }
-        public NavBarControl NavBar => Group?.NavBar ?? Item.NavBar;
         public string Caption => Item.Caption;
         public bool Visible => Item.Visible;
         public bool Enabled => Item.Enabled;

@@ -63,7 +63,6 @@ namespace DevExpress.XtraTreeList
         public TreeListColumn Column { get; }
         internal string CellText { get; set; }
         public AppearanceObject Appearance { get; }
-        public bool Handled { get; set; }
     }
     public delegate void CustomDrawNodeCellEventHandler(object sender, CustomDrawNodeCellEventArgs e);
     public class CustomDrawNodeImagesEventArgs : NodeEventArgs
@@ -136,7 +135,6 @@ namespace DevExpress.XtraTreeList
     }
     public class TreeListOptionsFilter
     {
-        public bool AllowFilter { get; set; } = true;
         public bool AllowFilterEditor { get; set; } = true;
         public DefaultBoolean AllowAutoFilterConditionChange { get; set; }
         public DefaultBoolean ShowCustomFunctions { get; set; }
@@ -568,7 +566,6 @@ namespace DevExpress.XtraTreeList.Columns
         public bool AllowMoveToCustomizationForm { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
-        public bool AllowFilter { get; set; } = true;
     }
 
     public class TreeListOptionsColumnFilter
@@ -587,7 +584,6 @@ namespace DevExpress.XtraTreeList.Columns
         public TreeList TreeList { get; internal set; }
         public string Name { get; set; } = "";
         public string FieldName { get; set; } = "";
-        public object Tag { get; set; }
         public string Caption { get => fCaption; set { fCaption = value ?? ""; Changed(); } }
         public bool Visible { get => fVisible; set { fVisible = value; if (value && fVisibleIndex < 0) fVisibleIndex = TreeList?.Columns.Count(c => c.Visible) ?? 0; if (!value) fVisibleIndex = -1; Changed(); } }
         public int VisibleIndex { get => fVisibleIndex; set { fVisibleIndex = value; fVisible = value >= 0; Changed(); } }
@@ -599,9 +595,6 @@ namespace DevExpress.XtraTreeList.Columns
         public TreeListOptionsColumnFilter OptionsFilter { get; } = new TreeListOptionsColumnFilter();
         public FormatInfo Format { get; } = new FormatInfo();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
-        public int ImageIndex { get; set; } = -1;
-        public string ToolTip { get; set; }
-        public SortOrder SortOrder { get; set; }
         void Changed() => TreeList?.RefreshRows();
         internal bool IsCheckColumn => fEdit is XtraEditors.Repository.RepositoryItemCheckEdit;
 
@@ -677,8 +670,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNode NextNode { get { int i = ParentCollection?.IndexOf(this) ?? -1; return i >= 0 && i + 1 < ParentCollection.Count ? ParentCollection[i + 1] : null; } }
         public int ImageIndex { get; set; } = -1;
         public int SelectImageIndex { get; set; } = -1;
-        public bool Checked { get => fChecked; set => fChecked = value; }
-        public CheckState CheckState { get => fChecked ? CheckState.Checked : CheckState.Unchecked; set => fChecked = value == CheckState.Checked; }
         public bool Visible { get => fVisible; set { fVisible = value; var row = TreeList.Row(this); if (row != null) row.Visible = value; } }
         public bool Selected
         {
@@ -743,7 +734,6 @@ namespace DevExpress.XtraTreeList.Nodes
         readonly TreeList fTreeList;
         internal TreeListNodes(TreeList treeList, TreeListNode owner) { fTreeList = treeList; ParentNode = owner; }
         internal TreeListNode ParentNode { get; }
-        public TreeList TreeList => fTreeList;
         public int Count => fList.Count;
         public TreeListNode this[int index] => fList[index];
         public int IndexOf(TreeListNode node) => fList.IndexOf(node);
