@@ -115,7 +115,6 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayValueChecked { get; set; }
         public string DisplayValueUnchecked { get; set; }
         public string DisplayValueGrayed { get; set; }
-        public event EventHandler CheckedChanged;
         public CheckState GetCheckState(object value) =>
             Equals(value, ValueChecked) ? CheckState.Checked : Equals(value, ValueUnchecked) || value == null && !AllowGrayed ? CheckState.Unchecked : CheckState.Indeterminate;
     }
@@ -201,7 +200,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
     {
         public string Caption { get; set; }
-        public event OpenLinkEventHandler OpenLink;
     }
 
     public class RepositoryItemSearchControl : RepositoryItemButtonEdit

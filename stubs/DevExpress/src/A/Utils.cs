@@ -63,7 +63,6 @@ namespace DevExpress.Utils
     }
     public class ToolTipTitleItem : ToolTipItem { }
     public class ToolTipSeparatorItem : ToolTipItemBase { }
-    public class ToolTipItemImageOptions : ImageOptions { }
 
     public class ToolTipItemCollection : List<ToolTipItemBase>
     {
@@ -88,7 +87,6 @@ namespace DevExpress.Utils
         public static ToolTipController DefaultController { get; } = new ToolTipController();
         public bool KeepWhileHovered { get; set; }
         public event HyperlinkClickEventHandler HyperlinkClick;
-        public void SetToolTip(Control control, string text) => fToolTip.SetToolTip(control, text);
         protected override void Dispose(bool disposing) { if (disposing) fToolTip.Dispose(); base.Dispose(disposing); }
     }
 

@@ -219,7 +219,6 @@ namespace DevExpress.XtraEditors
             Properties.RaiseButtonClick(this, args);
         }
         public event ButtonPressedEventHandler ButtonClick { add => Properties.ButtonClick += value; remove => Properties.ButtonClick -= value; }
-        public event ButtonPressedEventHandler ButtonPressed { add => Properties.ButtonPressed += value; remove => Properties.ButtonPressed -= value; }
     }
 
     /// <summary>A numeric editor: its value is a decimal kept between MinValue and MaxValue (no limit when both are 0).</summary>
@@ -626,7 +625,6 @@ namespace DevExpress.XtraEditors
     {
         public GroupControl() { Padding = new Padding(2, 20, 2, 2); ShowCaption = true; }
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public event ButtonPanel.BaseButtonEventHandler CustomButtonClick;
         protected override void OnTextChanged(EventArgs e) { Invalidate(); base.OnTextChanged(e); }
         protected override void OnPaint(PaintEventArgs e)
         {

@@ -124,7 +124,6 @@ namespace DevExpress.XtraBars
         {
             var e = new ItemClickEventArgs(this, link);
             ItemClick?.Invoke(this, e);
-            Manager?.RaiseItemClick(e);
         }
 
         internal virtual ToolStripItem CreateView(bool inMenu)
@@ -257,11 +256,9 @@ namespace DevExpress.XtraBars
         public LinksInfo LinksPersistInfo { get; }
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
         public void ClearLinks() { ItemLinks.Clear(); LinksPersistInfo.Clear(); }
-        public event EventHandler Popup;
         internal override ToolStripItem CreateView(bool inMenu)
         {
             var view = inMenu ? new ToolStripMenuItem() : (ToolStripDropDownItem)new ToolStripDropDownButton { ShowDropDownArrow = true };
-            view.DropDownOpening += (s, e) => Popup?.Invoke(this, EventArgs.Empty);
             return view;
         }
         internal override void UpdateView(ToolStripItem view)
@@ -426,11 +423,8 @@ namespace DevExpress.XtraBars
         public bool AllowShowToolbarsPopup { get; set; } = true;
         public bool AllowMoveBarOnToolbar { get; set; } = true;
         public bool AllowMdiChildButtons { get; set; } = true;
-        public event DevExpress.Utils.LayoutUpgradeEventHandler LayoutUpgrade;
         public List<XtraEditors.Repository.RepositoryItem> RepositoryItems { get; } = new List<XtraEditors.Repository.RepositoryItem>();
-        public event ItemClickEventHandler ItemClick;
         public event CreateCustomizationFormEventHandler CreateCustomizationForm;
-        internal void RaiseItemClick(ItemClickEventArgs e) => ItemClick?.Invoke(this, e);
 
         public void BeginInit() => fInit++;
         public void EndInit() { if (fInit > 0) fInit--; Arrange(); }

@@ -26,10 +26,6 @@ namespace DevExpress.XtraLayout
         public AppearanceObject AppearanceGroupCaption { get; } = new AppearanceObject();
     }
 
-    public class TabPageAppearance
-    {
-    }
-
     public class OptionsItemText
     {
         public int TextToControlDistance { get; set; } = 5;
