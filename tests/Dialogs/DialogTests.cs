@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -90,6 +91,58 @@ namespace Tests.Dialogs
             Assert.Equal(Output.Con3Pin7, aSettings.Z2.RelaySpindleZ2);
         }
 
+        [Fact]
+        public void LicensedToShowsTheControllerAndItsFirmware()
+        {
+            using (Emu aEmulator = new Emu())
+            {
+                Connector aConnector = Connect(aEmulator, new SMCSettings());
+                try
+                {
+                    using (LicensedTo aInfo = new LicensedTo())
+                    {
+                        aInfo.InitLicensedTo(aConnector);
+                        aInfo.Check(true);
+                        TextEdit aName = Field<TextEdit>(aInfo, "textEditControllerName");
+                        Assert.True(Tests.Support.MainWindowOnEmulator.WaitFor(() => aConnector.Status == SMCStatus.Ready));
+                        DateTime aEnd = DateTime.Now.AddSeconds(15);
+                        while (aName.Text != aConnector.GetControllerName() && DateTime.Now < aEnd)
+                        {
+                            Application.DoEvents();
+                            Thread.Sleep(20);
+                        }
+                        aInfo.DeleteLicensedTo();
+                        Assert.Equal(aConnector.GetControllerName(), aName.Text);
+                        Assert.Matches(@"^\d+\.\d\d\b.*licen", Field<TextEdit>(aInfo, "textEditFirmwareVersion").Text);
+                    }
+                }
+                finally { aConnector.Disable(); }
+            }
+        }
+
+        [Fact]
+        public void MaterialListSavesAnAddedMaterial()
+        {
+            string aFile = Path.Combine(Path.GetTempPath(), "lasersettings-" + Guid.NewGuid() + ".xml");
+            try
+            {
+                using (De.Selmerex.SMC5D.Dialogs.Laser.DlgMaterialList aDialog = new De.Selmerex.SMC5D.Dialogs.Laser.DlgMaterialList(NewSMC5dSettings()))
+                {
+                    aDialog.Init(aFile);
+                    Tests.Support.MainWindowOnEmulator.OnShown<DlgAddMaterial>(f =>
+                    {
+                        f.AddMaterialControl.Material = "Birch";
+                        Control aOk = f.Controls.Find("simpleButtonOK", true)[0];
+                        Tests.Support.MainWindowOnEmulator.WaitFor(() => aOk.Enabled, 5000);
+                        Tests.Support.MainWindowOnEmulator.Press(f, "simpleButtonOK");
+                    });
+                    Call(aDialog, "simpleButtonAddMaterial_Click", aDialog, EventArgs.Empty);
+                }
+                Assert.Equal("Birch", De.Selmerex.SMC5D.Settings.Laser.LaserListSettings.Load(aFile).List.Single().Material);
+            }
+            finally { File.Delete(aFile); }
+        }
+
         private static DialogResult Login(string aStored, string aTyped)
         {
             using (DlgLogin aDialog = new DlgLogin(new PasswordSettings { Password = aStored }, NewSMC5dSettings()))
@@ -105,6 +158,24 @@ namespace Tests.Dialogs
         {
             Assert.Equal(DialogResult.OK, Login("secret", "secret"));
             Assert.NotEqual(DialogResult.OK, Login("secret", "other"));
+        }
+
+        [Fact]
+        public void PasswordDialogSetsTheNewPasswordTypedTwice()
+        {
+            SMCSettings aSettings = new SMCSettings();
+            using (DlgPasswort aDialog = new DlgPasswort())
+            {
+                aDialog.Init(aSettings, NewSMC5dSettings());
+                Tests.Support.MainWindowOnEmulator.OnShown<DlgNewPassword>(f =>
+                {
+                    Field<TextEdit>(f, "textEditNewPassword").Text = "12345";
+                    Field<TextEdit>(f, "textEditRepeatNewPassword").Text = "12345";
+                    Call(f, "simpleButtonOK_Click", f, EventArgs.Empty);
+                });
+                Field<SimpleButton>(Field<Password>(aDialog, "myPassword"), "simpleButtonSetPassword").PerformClick();
+            }
+            Assert.Equal("12345", aSettings.Password.Password);
         }
 
         [Fact]

@@ -90,7 +90,6 @@ namespace DevExpress.XtraEditors.Mask
         public bool ShowPlaceHolders { get; set; } = true;
         public char PlaceHolder { get; set; } = '_';
         public AutoCompleteType AutoComplete { get; set; }
-        public System.Globalization.CultureInfo Culture { get; set; }
     }
 }
 
@@ -108,10 +107,7 @@ namespace DevExpress.Data.Mask.Internal
     public class MaskSettings
     {
         readonly Dictionary<string, object> fValues = new Dictionary<string, object>();
-        public string MaskManagerType { get; private set; }
         public void Set(string name, object value) => fValues[name] = value;
-        public void Configure<T>(Action<MaskSettings> configure = null) { MaskManagerType = typeof(T).Name; configure?.Invoke(this); }
-        public T Get<T>(string name, T defaultValue = default) => fValues.TryGetValue(name, out var v) ? (T)v : defaultValue;
     }
 }
 

@@ -18,9 +18,6 @@ namespace DevExpress.XtraTab
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
         public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
         public TabButtons HeaderButtons { get; set; }
-        public PageAppearance Appearance { get; } = new PageAppearance();
-        public object Images { get; set; }
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event EventHandler CloseButtonClick;
         protected override void OnSelectedIndexChanged(EventArgs e)
@@ -59,12 +56,7 @@ namespace DevExpress.XtraTab
         public XtraTabPage Add(string text) { var page = new XtraTabPage { Text = text }; Add(page); return page; }
         public void Add(XtraTabPage page) { page.Owner = fOwner; Pages.Add(page); }
         public void AddRange(XtraTabPage[] pages) { foreach (var p in pages) Add(p); }
-        public void Insert(int index, XtraTabPage page) { page.Owner = fOwner; Pages.Insert(index, page); }
         public void Remove(XtraTabPage page) => Pages.Remove(page);
-        public void RemoveAt(int index) => Pages.RemoveAt(index);
-        public void Clear() => Pages.Clear();
-        public bool Contains(XtraTabPage page) => Pages.Contains(page);
-        public int IndexOf(XtraTabPage page) => Pages.IndexOf(page);
         public IEnumerator<XtraTabPage> GetEnumerator() { foreach (TabPage p in Pages) yield return (XtraTabPage)p; }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -86,10 +78,7 @@ namespace DevExpress.XtraTab
                 if (value) Owner.TabPages.Add(this); else Owner.TabPages.Remove(this);
             }
         }
-        public string Tooltip { get => ToolTipText; set => ToolTipText = value; }
-        public ImageOptions ImageOptions { get; } = new ImageOptions();
         public PageAppearance Appearance { get; } = new PageAppearance();
-        public DefaultBoolean ShowCloseButton { get; set; }
     }
 
     public class TabPageChangedEventArgs : EventArgs

@@ -40,7 +40,6 @@ namespace DevExpress.Utils
         public Font Font { get; set; } = Control.DefaultFont;
         public System.Drawing.Color ForeColor { get; set; }
         public System.Drawing.Color BackColor { get; set; }
-        public System.Drawing.Color BorderColor { get; set; }
         public Image Image { get; set; }
         public LinearGradientMode GradientMode { get; set; }
         public int FontSizeDelta { get; set; }
@@ -61,14 +60,9 @@ namespace DevExpress.Utils
     public class ToolTipItem : ToolTipItemBase
     {
         public string Text { get; set; } = "";
-        public Image Image { get; set; }
-        public ToolTipItemImageOptions ImageOptions { get; } = new ToolTipItemImageOptions();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool AllowHtmlText { get; set; }
     }
     public class ToolTipTitleItem : ToolTipItem { }
     public class ToolTipSeparatorItem : ToolTipItemBase { }
-    public class ToolTipItemImageOptions : ImageOptions { }
 
     public class ToolTipItemCollection : List<ToolTipItemBase>
     {
@@ -91,12 +85,8 @@ namespace DevExpress.Utils
         public ToolTipController() { }
         public ToolTipController(IContainer container) { container?.Add(this); }
         public static ToolTipController DefaultController { get; } = new ToolTipController();
-        public bool AllowHtmlText { get; set; }
-        public bool Rounded { get; set; }
         public bool KeepWhileHovered { get; set; }
         public event HyperlinkClickEventHandler HyperlinkClick;
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public void SetToolTip(Control control, string text) => fToolTip.SetToolTip(control, text);
         protected override void Dispose(bool disposing) { if (disposing) fToolTip.Dispose(); base.Dispose(disposing); }
     }
 
@@ -105,9 +95,7 @@ namespace DevExpress.Utils
         public DefaultToolTipController() { }
         public DefaultToolTipController(IContainer container) { container?.Add(this); }
         public ToolTipController DefaultController => ToolTipController.DefaultController;
-        public void SetToolTip(Control control, string text) => DefaultController.SetToolTip(control, text);
         public void SetAllowHtmlText(Control control, DefaultBoolean value) { }
-        public void SetTitle(Control control, string title) { }
     }
 
     /// <summary>Image (raster or SVG) of a control or item.</summary>
@@ -139,7 +127,6 @@ namespace DevExpress.Utils
         public System.Drawing.Color TransparentColor { get => fList.TransparentColor; set => fList.TransparentColor = value; }
         public ImageList.ImageCollection Images => fList.Images;
         readonly ImageList fList = new ImageList();
-        public void SetKeyName(int index, string name) => fList.Images.SetKeyName(index, name);
         public void BeginInit() { }
         public void EndInit() { }
     }

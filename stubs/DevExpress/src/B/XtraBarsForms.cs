@@ -59,7 +59,6 @@ namespace DevExpress.XtraBars.Docking
         public bool TabsScroll { get; set; }
         public DockPanelOptions Options { get; } = new DockPanelOptions();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
-        public ControlContainer ControlContainer => Controls.OfType<ControlContainer>().FirstOrDefault();
         internal DockPanel ParentPanel => Parent as DockPanel;
         public event VisibilityChangedEventHandler VisibilityChanged;
 
@@ -101,9 +100,7 @@ namespace DevExpress.XtraBars.Docking
             }
         }
 
-        public void Show() => Visibility = DockVisibility.Visible;
         public void Close() => Visibility = DockVisibility.Hidden;
-        public new void Hide() => Visibility = DockVisibility.Hidden;
         /// <summary>Puts the panel under the manager (as a hidden panel when it has no parent yet).</summary>
         public void Register(DockManager manager)
         {
