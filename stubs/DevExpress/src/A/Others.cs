@@ -5,8 +5,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Xml.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
@@ -87,31 +90,51 @@ namespace DevExpress.Utils
 {
     /// <summary>Keeps named work spaces (window layouts) of its target control. The stand-in bars and docks keep no
     /// layout to capture, so a work space is a name with no content: saving writes it, loading reads it back.</summary>
+    /// <summary>
+    /// Keeps work spaces: the visibility of each dock panel of the target form, by panel name;
+    /// saved and loaded as &lt;Workspace Name=".."&gt;&lt;Panel Name=".." Visibility=".."/&gt;&lt;/Workspace&gt;.
+    /// </summary>
     public class WorkspaceManager : Component
     {
-        readonly Dictionary<string, string> fWorkspaces = new Dictionary<string, string>();
+        readonly Dictionary<string, Dictionary<string, DockVisibility>> fWorkspaces = new Dictionary<string, Dictionary<string, DockVisibility>>();
         public WorkspaceManager() { }
         public WorkspaceManager(IContainer container) { container?.Add(this); }
         public Control TargetControl { get; set; }
         public object TransitionType { get; set; }
+        IEnumerable<DockPanel> Panels() => DockManager.Managers.Where(m => m.Form == TargetControl)
+            .SelectMany(m => m.RootPanels.Concat(m.HiddenPanels)).SelectMany(DockManager.All).Where(p => !string.IsNullOrEmpty(p.Name));
         public void CaptureWorkspace(string name) => CaptureWorkspace(name, false);
-        public void CaptureWorkspace(string name, bool isHidden) => fWorkspaces[name] = name;
-        public bool ApplyWorkspace(string name) => fWorkspaces.ContainsKey(name);
+        public void CaptureWorkspace(string name, bool isHidden)
+        {
+            var panels = new Dictionary<string, DockVisibility>();
+            foreach (var p in Panels()) panels[p.Name] = p.Visibility;
+            fWorkspaces[name] = panels;
+        }
+        public bool ApplyWorkspace(string name)
+        {
+            if (!fWorkspaces.TryGetValue(name, out var panels)) return false;
+            foreach (var p in Panels().ToList())
+                if (panels.TryGetValue(p.Name, out var visibility)) p.Visibility = visibility;
+            return true;
+        }
         public bool SaveWorkspace(string name, string path) { using var s = File.Create(path); return SaveWorkspace(name, s, false); }
         public bool SaveWorkspace(string name, Stream stream, bool createIfNotExist)
         {
             if (!fWorkspaces.ContainsKey(name)) { if (!createIfNotExist) return false; CaptureWorkspace(name); }
             var w = new StreamWriter(stream);
-            w.Write("<Workspace Name=\"" + System.Security.SecurityElement.Escape(name) + "\" />");
+            new XElement("Workspace", new XAttribute("Name", name), fWorkspaces[name].Select(p =>
+                new XElement("Panel", new XAttribute("Name", p.Key), new XAttribute("Visibility", p.Value)))).Save(w);
             w.Flush();
             return true;
         }
         public bool LoadWorkspace(string name, string path) { using var s = File.OpenRead(path); return LoadWorkspace(name, s); }
         public bool LoadWorkspace(string name, Stream stream)
         {
-            var text = new StreamReader(stream).ReadToEnd();
-            if (!text.TrimStart().StartsWith("<Workspace")) return false;
-            fWorkspaces[name] = name;
+            XElement workspace;
+            try { workspace = XElement.Load(stream); } catch (System.Xml.XmlException) { return false; }
+            if (workspace.Name != "Workspace") return false;
+            fWorkspaces[name] = workspace.Elements("Panel").ToDictionary(p => (string)p.Attribute("Name"),
+                p => (DockVisibility)Enum.Parse(typeof(DockVisibility), (string)p.Attribute("Visibility")));
             return true;
         }
     }

@@ -234,7 +234,10 @@ namespace DevExpress.XtraBars.Docking
     {
         Control fForm;
         int fInit;
-        public DockManager() { RootPanels = new DockPanelCollection(this); HiddenPanels = new DockPanelCollection(this); }
+        /// <summary>The managers not yet disposed: a WorkspaceManager finds the dock panels of its form through them.</summary>
+        internal static readonly List<DockManager> Managers = new List<DockManager>();
+        public DockManager() { RootPanels = new DockPanelCollection(this); HiddenPanels = new DockPanelCollection(this); Managers.Add(this); }
+        protected override void Dispose(bool disposing) { Managers.Remove(this); base.Dispose(disposing); }
         public DockManager(IContainer container) : this() { container?.Add(this); }
         public Control Form
         {
@@ -253,7 +256,7 @@ namespace DevExpress.XtraBars.Docking
         public bool ValidateFormChildrenOnDeactivate { get; set; }
         public event DevExpress.Utils.LayoutUpgradeEventHandler LayoutUpgrade;
 
-        static IEnumerable<DockPanel> All(DockPanel p) => new[] { p }.Concat(p.Controls.OfType<DockPanel>().SelectMany(All));
+        internal static IEnumerable<DockPanel> All(DockPanel p) => new[] { p }.Concat(p.Controls.OfType<DockPanel>().SelectMany(All));
 
         internal void Attach(DockPanel panel)
         {
