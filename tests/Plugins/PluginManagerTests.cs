@@ -1,59 +1,62 @@
 using System;
-using System.Threading;
 using System.Collections.Generic;
 using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using De.Selmerex.NorraRia;
 using De.Selmerex.NorraRia.Plugins;
+using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.Utility.CNC;
 using eldaVel.Common2;
 using norraRia.iPlugin;
+using Tests.Support;
 using Xunit;
+using Xunit.Sdk;
 using Server = ScoutServer.ScoutServer;
 
 namespace Tests.Plugins
 {
     /// <summary>
-    /// The main window as the program makes it, with the plug-in DLLs in its plugins folder and the
-    /// Scout plug-in's setting pointing at the stand-in server.
+    /// The plug-ins run through the main window's PluginManager, with the plug-in DLLs in the
+    /// plugins folder of its config folder and the Scout plug-in's setting pointing at the stand-in server.
     /// </summary>
-    public sealed class AppWithPlugins : IDisposable
+    public class PluginManagerTests : MainWindowOnEmulator
     {
-        public readonly Server Server = Server.OnFreePort();
-        public readonly string Dir;
-        public readonly NorraRiaApp App;
+        private const string C_Config = "PluginManagerTests";
+        // A field initializer runs before the base constructor, so the server is there when the plug-ins are put.
+        private readonly Server myServer = myNewServer = Server.OnFreePort();
+        private static Server myNewServer;
+        private static string PluginDir => new C_norraRia().GetConfigDirectory("\\" + C_Config) + "\\plugins";
 
-        public AppWithPlugins()
+        public PluginManagerTests() : base(C_Config, s => PutPlugins()) { }
+
+        // Before the window is made (it loads the plug-ins when it starts), as the user puts them there.
+        private static void PutPlugins()
         {
-            string subDir = "\\PluginTests" + Guid.NewGuid().ToString("N");
-            Dir = new C_norraRia().GetConfigDirectory(subDir);
-            Directory.CreateDirectory(Dir + "\\plugins");
+            Directory.CreateDirectory(PluginDir);
             foreach (Type type in new[] { typeof(FirstPlugin.PluginSample), typeof(LoadFile.Load), typeof(eldaVel.pathOffset.PathOffsetPlugin), typeof(Scout.SolnoNia.ScoutPlugin) })
-                File.Copy(type.Assembly.Location, Dir + "\\plugins\\" + Path.GetFileName(type.Assembly.Location));
-            Server.Start();
+                File.Copy(type.Assembly.Location, Path.Combine(PluginDir, Path.GetFileName(type.Assembly.Location)), true);
             PluginContext context = new PluginContext();
-            context.Initialize("scoutplugin", Dir + "\\plugins\\config", new Version(1, 0));
-            context.SettingsService.SaveSettings(new Scout.SolnoNia.Data.Settings { ServiceEndpointUrl = Server.Url, ForceLocalControllerSN = "SN-TEST" });
-            // the program's UI thread has the Windows Forms context that the main window's tasks use
-            SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
-            App = new NorraRiaApp(null, null, new De.Selmerex.NorraRia.Settings.GeneralSettings(), subDir, 0);
+            context.Initialize("scoutplugin", PluginDir + "\\config", new Version(1, 0));
+            context.SettingsService.SaveSettings(new Scout.SolnoNia.Data.Settings { ServiceEndpointUrl = myNewServer.Url });
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            App.Dispose();
-            Server.Dispose();
+            base.Dispose();
+            myServer.Dispose();
         }
-    }
 
-    public class PluginManagerTests : IClassFixture<AppWithPlugins>
-    {
-        private readonly AppWithPlugins myFixture;
-        private PluginManager Manager => myFixture.App.PluginManager;
+        private PluginManager Manager => myApp.PluginManager;
 
-        public PluginManagerTests(AppWithPlugins aFixture)
+        // The redraw that a result asks for ends on the message loop (async void in the view), and
+        // xunit waits for it after the test: the loop runs, as the program's does, until it is done.
+        // (A message box's loop leaves the Windows Forms context in place, so that redraw is not waited for.)
+        private static void MessageLoopDone()
         {
-            myFixture = aFixture;
+            Task done = ((AsyncTestSyncContext)SynchronizationContext.Current).WaitForCompletionAsync();
+            Assert.True(WaitFor(() => done.IsCompleted));
         }
 
         [Fact]
@@ -66,7 +69,7 @@ namespace Tests.Plugins
         [Fact]
         public void MyFirstPluginShiftsTheDrawing()
         {
-            PolygonList vectors = myFixture.App.Document.CncEditor.GetVectors();
+            PolygonList vectors = myApp.Document.CncEditor.GetVectors();
             vectors.List.Clear();
             vectors.List.Add(new Polygon(250, 100, 0, 1).ToByteArray());
             using (new MessageBoxAnswer(DialogResult.Yes))
@@ -83,7 +86,7 @@ namespace Tests.Plugins
             using (new MessageBoxAnswer(DialogResult.OK))
                 result = Manager.Do("Load file", true, "", true, null);
 
-            Assert.Equal(myFixture.Dir + "\\plugins\\ball.nc", result.LoadFile);
+            Assert.Equal(PluginDir + "\\ball.nc", result.LoadFile);
             Assert.Same(result, Manager.PluginResult);
         }
 
@@ -102,6 +105,7 @@ namespace Tests.Plugins
             PolygonList outList = new PolygonList(Dimension.Level2D);
 
             Manager.Do("Path offset", false, "", inList, outList, false, null);
+            MessageLoopDone();
 
             Assert.True(outList.List.Exists(p => Math.Abs(Polygon.GetX(p) + 3) < 0.01));
         }
@@ -109,6 +113,7 @@ namespace Tests.Plugins
         [Fact]
         public void ScoutSignUpAndQueuesReachTheServer()
         {
+            myServer.Start();
             Dictionary<string, object> user = new Dictionary<string, object>
             {
                 { "FirmName", "Firm" }, { "UserName", "jdoe" }, { "FirstName", "John" }, { "Surname", "Doe" }, { "UserEmail", "jdoe@example.com" }
@@ -117,7 +122,7 @@ namespace Tests.Plugins
             PluginResult queues = Manager.Do("Scout integration", false, "GetQueuesInfos", false, new Dictionary<string, object> { { "UnreadOnly", false } });
 
             Assert.True((bool)signUp.ResultData["IsSuccess"]);
-            Assert.NotNull(myFixture.Server.ActivationKeyOf("SN-TEST"));
+            Assert.NotNull(myServer.ActivationKeyOf(Connector.C_EmulatorSn));
             Assert.Equal(0, queues.ResultData["Count"]);
         }
 
