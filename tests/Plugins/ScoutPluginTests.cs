@@ -58,7 +58,7 @@ namespace Tests.Plugins
             myConnector.Disable();
             myEmulator.Dispose();
             myServer.Dispose();
-            Directory.Delete(myDir + "\\", true);
+            Directory.Delete(myDir, true);
         }
 
         private static bool WaitFor(Func<bool> aCondition)
@@ -103,8 +103,7 @@ namespace Tests.Plugins
             Assert.True(WaitFor(() =>
             {
                 result = Run(false, "GetQueuesInfos", new Dictionary<string, object>());
-                // (Its file is not written under Mono: the repository's data\<id>\ path is one literal name there.)
-                return (int)result.ResultData["Count"] == 1 && result.ResultData["Queues[0].Name"] != null;
+                return (int)result.ResultData["Count"] == 1 && (bool)result.ResultData["Queues[0].IsReady"];
             }));
             Assert.Equal(id, result.ResultData["Queues[0].Id"]);
             Assert.Equal("Queue A", result.ResultData["Queues[0].Name"]);
