@@ -1,59 +1,25 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using De.Selmerex.NorraRia;
 using De.Selmerex.NorraRia.Dialog.Messages;
 using De.Selmerex.NorraRia.Dialog.Scan;
-using De.Selmerex.NorraRia.Entries;
 using De.Selmerex.NorraRia.Settings;
 using De.Selmerex.NorraRia.SMC5D.Scan;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Settings;
+using Tests.Support;
 using Xunit;
-using Emu = De.Selmerex.SMC5D.Emulator.Emulator;
 
 namespace Tests.Scan
 {
     /// <summary>
     /// Probing dialogs of the main window on the program's own emulator (127.0.0.1).
     /// </summary>
-    public class ScanDialogTests : IDisposable
+    public class ScanDialogTests : MainWindowOnEmulator
     {
-        private readonly Emu myEmulator = new Emu();
-        private readonly NorraRiaApp myApp;
-
-        public ScanDialogTests()
-        {
-            GeneralSettings aSettings = new GeneralSettings();
-            aSettings.SMC.ConnectionByUSB = false;
-            aSettings.SMC.SMCType = SMC.LAN_SMC;
-            aSettings.SMC.Lan.IP = myEmulator.IP;
-            aSettings.SMC.Lan.Port = myEmulator.Port;
-            myApp = new NorraRiaApp(new EntrySelmerex(), "", aSettings, "\\ScanDialogTests", 0);
-            myApp.Show();
-            Assert.True(WaitFor(() => myApp.Document.Connector.Status == SMCStatus.Ready));
-        }
-
-        public void Dispose()
-        {
-            myApp.Document.Connector.Disable();
-            myApp.Dispose();
-            myEmulator.Dispose();
-        }
-
-        private static bool WaitFor(Func<bool> aCondition, int aMillisec = 15000)
-        {
-            System.Diagnostics.Stopwatch aWatch = System.Diagnostics.Stopwatch.StartNew();
-            while (!aCondition())
-            {
-                if (aWatch.ElapsedMilliseconds > aMillisec) return false;
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return true;
-        }
+        public ScanDialogTests() : base("ScanDialogTests") { }
 
         private static IEnumerable<Control> All(Control aParent)
         {
