@@ -588,17 +588,14 @@ namespace De.Selmerex.NorraRia
                 // this click turns the emulator off.
                 if (myDocument.Connector.IsEmulator())
                 {
-                    if (myEmulatorControl != null)
+                    if (myDlgEmulatorControl != null)
                     {
-                        // The emulator dialog must be closed on its own thread (which runs its
-                        // message loop); the emulator is aborted only after the dialog is gone.
-                        this.myDlgEmulatorControl.Invoke(new MethodInvoker(() =>
+                        // The emulator dialog must be closed on the UI thread.
+                        this.Invoke(new MethodInvoker(() =>
                         {
                             this.myDlgEmulatorControl.Close();
                         }));
                         myDlgEmulatorControl = null;
-                        myEmulatorControl.Abort();
-                        myEmulatorControl = null;
                     }
                     // After leaving emulation the real handwheel and joystick inputs are set up
                     // again, so they follow SimulationDisable.

@@ -149,12 +149,9 @@ namespace De.Selmerex.NorraRia
 
                 barCheckItemTFormEmulator.Caption = myDocument.GetResourceString("norraRia_307"); ;
 
-                // The emulator control dialog runs in its own message loop on a background thread, so the
-                // main form stays responsive. Because the thread is a background thread, it does
-                // not keep the process alive on exit.
-                myEmulatorControl = new System.Threading.Thread(ShowDlgEmulatorControl);
-                myEmulatorControl.IsBackground = true;
-                myEmulatorControl.Start();              
+                // The emulator control dialog is shown without a modal loop, so the main form stays
+                // responsive (a second UI thread deadlocks Mono's X11 driver).
+                ShowDlgEmulatorControl();
             }            
         }
 
@@ -169,8 +166,7 @@ namespace De.Selmerex.NorraRia
             }            
 
             myDlgEmulatorControl = new De.Selmerex.NorraRia.Dialog.Emulator.DlgEmulatorControlInputs(theNameOfEmulator, this, Emulator);
-            // Its own message loop on this thread: not modal, so the main window (another thread) stays usable.
-            System.Windows.Forms.Application.Run(myDlgEmulatorControl);            
+            myDlgEmulatorControl.Show(this);
         }
 
         private void barButtonItemTCPIP_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

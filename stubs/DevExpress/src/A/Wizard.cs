@@ -32,6 +32,8 @@ namespace DevExpress.XtraWizard
             base.Controls.Add(fTitle);
             Size = new Size(500, 400);
         }
+        /// <summary>Lays out the title, the pages and the button row once the control has its size.</summary>
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); PerformLayout(); }
         public WizardPageCollection Pages { get; }
         public WizardStyle WizardStyle { get; set; }
         public string CancelText { get => fCancel.Text; set => fCancel.Text = value; }
