@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using De.Selmerex.NorraRia;
 using De.Selmerex.NorraRia.Creator.Move;
 using De.Selmerex.NorraRia.Dialog.File;
+using De.Selmerex.NorraRia.Dialog.Messages;
 using De.Selmerex.NorraRia.Entries;
 using De.Selmerex.NorraRia.Settings;
 using De.Selmerex.NorraRia.SMC5D.Keypad;
@@ -20,7 +21,7 @@ using De.Selmerex.SMC5D.Move;
 using De.Selmerex.SMC5D.Settings;
 using De.Selmerex.Utility.Formulary;
 using Xunit;
-using Emu = De.Selmerex.SMC5D.Emulator.Emulator;
+using Tests.Support;
 
 namespace Tests.RunLayer
 {
@@ -28,50 +29,25 @@ namespace Tests.RunLayer
     /// The machine-run layer of the main window on the program's own emulator (127.0.0.1): the
     /// window is built as Program builds it, with the controller set to the emulator's address.
     /// </summary>
-    public class RunLayerTests : IDisposable
+    public class RunLayerTests : MainWindowOnEmulator
     {
-        private readonly Emu myEmulator = new Emu();
-        private readonly NorraRiaApp myApp;
-
-        public RunLayerTests()
-        {
-            GeneralSettings aSettings = new GeneralSettings();
-            aSettings.SMC.ConnectionByUSB = false;
-            aSettings.SMC.SMCType = SMC.LAN_SMC;
-            aSettings.SMC.Lan.IP = myEmulator.IP;
-            aSettings.SMC.Lan.Port = myEmulator.Port;
-            myApp = new NorraRiaApp(new EntrySelmerex(), "", aSettings, "\\RunLayerTests", 0);
-            Assert.True(WaitFor(() => Connector.Status == SMCStatus.Ready));
-        }
-
-        public void Dispose()
-        {
-            Connector.Disable();
-            myApp.Dispose();
-            myEmulator.Dispose();
-        }
-
-        private Connector Connector => myApp.Document.Connector;
-
-        private static bool WaitFor(Func<bool> aCondition, int aMillisec = 15000)
-        {
-            System.Diagnostics.Stopwatch aWatch = System.Diagnostics.Stopwatch.StartNew();
-            while (!aCondition())
-            {
-                if (aWatch.ElapsedMilliseconds > aMillisec) return false;
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return true;
-        }
+        // A config folder of its own each time (the recent-documents list saved under Mono's
+        // backslash names is not read back); the user's options: no reference run after start,
+        // none asked for before moves and jobs.
+        public RunLayerTests() : base("RunLayerTests" + Guid.NewGuid().ToString("N"), s => { s.Reference.ReferenceAfterStart = false; s.Check.Referenced = false; }) { }
 
         [Fact]
         public void GCodeBecomesTheStepListOfTheJobWhoseStartStopsAtTheLicenceCheck()
         {
             string aFile = Path.Combine(Path.GetTempPath(), "runlayer.nc");
-            File.WriteAllText(aFile, "G00 X10 Y20 Z5\nG01 X30 Y20 Z-1 F600\nG01 X30 Y40\nM30\n");
+            File.WriteAllText(aFile, "M03 S12000\nG00 X10 Y20 Z5\nG01 X30 Y20 Z-1 F600\nG01 X30 Y40\nM30\n");
             Assert.True(myApp.OpenFile(aFile));
+            // The user's zero point at 10, 10, 50: the job's steps stand in machine coordinates.
+            myApp.Document.CncEditor.Edit.Positions.Save(new De.Selmerex.Utility.CNC.Position(De.Selmerex.Utility.CNC.PositionType.Zero, 10, 10, 50, 0, "zero", true));
 
+            // The job ends at the licence check (the emulator's serial number carries none), and the
+            // program says so: the user confirms the message.
+            OnShown<DlgMessageBoxOK>(f => Press(f, "simpleButtonOK"));
             JobExe aJob = new JobExe(myApp);
             aJob.Start(new Group(Group.GroupType.Vectors));
             Assert.True(WaitFor(() => aJob.Status != SMCStatus.Run && !myApp.Document.RunTime.IsRun()));
@@ -80,9 +56,8 @@ namespace Tests.RunLayer
             aReader.Open();
             var aSteps = aReader.ReadToEnd();
             aReader.Close();
-            Assert.Contains(aSteps, s => Math.Abs(s.X - 30) < 0.01 && Math.Abs(s.Y - 20) < 0.01 && Math.Abs(s.Z + 1) < 0.01);
-            Assert.Contains(aSteps, s => Math.Abs(s.X - 30) < 0.01 && Math.Abs(s.Y - 40) < 0.01);
-            // The emulator's serial number carries no licence: the job ends at the check, unmoved.
+            Assert.Contains(aSteps, s => Math.Abs(s.X - 40) < 0.01 && Math.Abs(s.Y - 30) < 0.01 && Math.Abs(s.Z - 49) < 0.01);
+            Assert.Contains(aSteps, s => Math.Abs(s.X - 40) < 0.01 && Math.Abs(s.Y - 50) < 0.01);
             Assert.Equal(SMCStatus.LicenseNotFound, aJob.Status);
         }
 
@@ -91,6 +66,9 @@ namespace Tests.RunLayer
         {
             int aStartX = Connector.GlobPosition.X;
             Location aLocation = new Location(myApp, false);
+            // The unreferenced machine stands at Z 0, below the security height that CheckArea asks
+            // of each step: the user sets that height to 0, as in the controller settings.
+            Connector.SetSecureZ(0);
             Assert.True(aLocation.MoveTo(new Commute(new PointD6D(15, 0, 0, 0, 0, 0), 1000, 500, 100, 100, 100, true)));
             Assert.True(WaitFor(() => aLocation.Status != SMCStatus.Run));
             Assert.Equal(SMCStatus.LicenseNotFound, aLocation.Status);
@@ -108,6 +86,7 @@ namespace Tests.RunLayer
         [Fact]
         public void KeyMoveXPlusMovesTheXAxis()
         {
+            Assert.True(WaitFor(() => myApp.ManualMoveControl.ManualMove != null));
             int aStartX = Connector.GlobPosition.X;
             KeyMove aKey = new KeyMove(myApp, new[] { C_Function.MoveXPlus.Number, C_Function.MoveXMinus.Number });
             aKey.SetIndex(C_Function.MoveXPlus.Number);
@@ -129,15 +108,8 @@ namespace Tests.RunLayer
             string aFile = Path.Combine(Path.GetTempPath(), "runlayer-scan.nc");
 
             // The export asks for its options first; the dialog is confirmed as a user would.
-            System.Windows.Forms.Timer aConfirm = new System.Windows.Forms.Timer { Interval = 200 };
-            aConfirm.Tick += (s, e) =>
-            {
-                Form aDialog = Application.OpenForms.OfType<DlgScanToDin>().FirstOrDefault();
-                if (aDialog != null) aDialog.DialogResult = DialogResult.OK;
-            };
-            aConfirm.Start();
+            OnShown<DlgScanToDin>(f => f.DialogResult = DialogResult.OK);
             new DinPublisher(myApp).Save(aFile, aData);
-            aConfirm.Stop();
 
             string aText = File.ReadAllText(aFile);
             Assert.Contains("X10 Y0", aText);

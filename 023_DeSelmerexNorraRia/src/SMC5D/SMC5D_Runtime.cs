@@ -543,7 +543,7 @@ namespace De.Selmerex.NorraRia.SMC5D
                         {
                             I_Runtime theI_Runtime = (I_Runtime)myObject;
                             // Pause is forwarded only while the object reports the running status.
-                            if (theI_Runtime.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Error)
+                            if (theI_Runtime.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Run)
                                 theI_Runtime.Pause();
                         }
                         this.myAfterEndDialogStatusDefault = true;
@@ -555,7 +555,7 @@ namespace De.Selmerex.NorraRia.SMC5D
                             I_Runtime theI_Runtime = (I_Runtime)myObject;
                             // Wait is forwarded only while running and when RunName equals
                             // "RunName"; the object is then cast to JobExe.
-                            if (theI_Runtime.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Error
+                            if (theI_Runtime.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Run
                                 && theI_Runtime.RunName == "RunName")
                             {
                                 ((Mill.JobExe)this.myObject).Wait((int)aObject);
@@ -565,7 +565,7 @@ namespace De.Selmerex.NorraRia.SMC5D
 
                     case C_IsRun:
                         if (myObject != null
-                            && ((I_Runtime)myObject).Status == SMCStatus.Error)
+                            && ((I_Runtime)myObject).Status == SMCStatus.Run)
                         {
                             return true;
                         }
@@ -577,7 +577,7 @@ namespace De.Selmerex.NorraRia.SMC5D
                         if (myObject != null)
                         {
                             I_Runtime theI_Runtime = (I_Runtime)myObject;
-                            if (theI_Runtime.Status == SMCStatus.Error)
+                            if (theI_Runtime.Status == SMCStatus.Run)
                             {
                                 theI_Runtime.Check();
                                 myParent.RunDialogStatus(theI_Runtime.LockDialog);
