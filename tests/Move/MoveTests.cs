@@ -5,6 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using De.Selmerex.NorraRia;
 using De.Selmerex.NorraRia.Creator.Move;
+using De.Selmerex.NorraRia.Dialog.Messages;
 using De.Selmerex.NorraRia.Dialog.Move;
 using De.Selmerex.NorraRia.Entries;
 using De.Selmerex.NorraRia.Settings;
@@ -12,7 +13,7 @@ using De.Selmerex.SMC5D.Move;
 using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Settings;
 using Xunit;
-using Emu = De.Selmerex.SMC5D.Emulator.Emulator;
+using Tests.Support;
 
 namespace Tests.Move
 {
@@ -20,65 +21,15 @@ namespace Tests.Move
     /// The move dialogs and the manual move panel of the main window, on the program's own
     /// emulator (127.0.0.1); a timer answers each dialog as a user would.
     /// </summary>
-    public class MoveTests : IDisposable
+    public class MoveTests : MainWindowOnEmulator
     {
-        private readonly Emu myEmulator = new Emu();
-        private readonly NorraRiaApp myApp;
-
-        public MoveTests()
+        // A config folder of its own each time (the recent-documents list saved under Mono's
+        // backslash names is not read back); the user's options: no reference run after start,
+        // none asked for before moves and jobs.
+        public MoveTests() : base("MoveTests" + Guid.NewGuid().ToString("N"), s => { s.Reference.ReferenceAfterStart = false; s.Check.Referenced = false; })
         {
-            GeneralSettings aSettings = new GeneralSettings();
-            aSettings.SMC.ConnectionByUSB = false;
-            aSettings.SMC.SMCType = SMC.LAN_SMC;
-            aSettings.SMC.Lan.IP = myEmulator.IP;
-            aSettings.SMC.Lan.Port = myEmulator.Port;
-            myApp = new NorraRiaApp(new EntrySelmerex(), "", aSettings, "\\MoveTests", 0);
-            Assert.True(WaitFor(() => Connector.Status == SMCStatus.Ready));
             // The shown window finishes its start: zero point, manual move panel wired to the controller.
-            myApp.Show();
             Assert.True(WaitFor(() => myApp.ManualMoveControl.ManualMove != null));
-            // No reference run is asked for before moves and jobs.
-            myApp.Document.Settings.Check.Referenced = false;
-        }
-
-        public void Dispose()
-        {
-            Connector.Disable();
-            myApp.Dispose();
-            myEmulator.Dispose();
-        }
-
-        private Connector Connector => myApp.Document.Connector;
-
-        private static bool WaitFor(Func<bool> aCondition, int aMillisec = 15000)
-        {
-            System.Diagnostics.Stopwatch aWatch = System.Diagnostics.Stopwatch.StartNew();
-            while (!aCondition())
-            {
-                if (aWatch.ElapsedMilliseconds > aMillisec) return false;
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return true;
-        }
-
-        /// <summary>Runs aAction on the first shown form of type T (once), as a user would.</summary>
-        private static void OnShown<T>(Action<T> aAction) where T : Form
-        {
-            System.Windows.Forms.Timer aTimer = new System.Windows.Forms.Timer { Interval = 200 };
-            aTimer.Tick += (s, e) =>
-            {
-                T aForm = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (aForm == null) return;
-                aTimer.Stop();
-                aAction(aForm);
-            };
-            aTimer.Start();
-        }
-
-        private static void Press(Form aForm, string aButton)
-        {
-            ((DevExpress.XtraEditors.SimpleButton)aForm.Controls.Find(aButton, true).First()).PerformClick();
         }
 
         [Fact]
@@ -119,17 +70,16 @@ namespace Tests.Move
             Assert.True(aSequenceShown);
             Assert.False(File.Exists(aSteps));
 
-            // With it, the job runs the G-code: its steps are written in machine coordinates.
+            // With it, the job starts and ends at the licence check (the emulator's serial number
+            // carries none): the program says so and the user confirms.
             myApp.Document.Settings.Location.ZeroMoveAxisSequence.AddRange(new[] { "Z", "X", "Y" });
+            string aMessage = null;
             OnShown<DlgJobGCodes>(f => Press(f, "buttonJob"));
+            OnShown<DlgMessageBoxOK>(f => { aMessage = Field<string>(f, "myText"); Press(f, "simpleButtonOK"); });
             new StartJob(myApp).Start();
-            Assert.True(WaitFor(() => File.Exists(aSteps) && !myApp.Document.RunTime.IsRun()));
-            StepReader aReader = new StepReader(aSteps);
-            aReader.Open();
-            var aList = aReader.ReadToEnd();
-            aReader.Close();
-            // G01 X30 Y20 Z-1 from the zero point at 10, 10, 50.
-            Assert.Contains(aList, s => Math.Abs(s.X - 40) < 0.01 && Math.Abs(s.Y - 30) < 0.01 && Math.Abs(s.Z - 49) < 0.01);
+            Assert.True(WaitFor(() => aMessage != null && !myApp.Document.RunTime.IsRun()));
+            Assert.True(File.Exists(aSteps));
+            Assert.Equal(myApp.Document.GetResourceString("stepcontrol_1020"), aMessage);
         }
     }
 }
