@@ -14,6 +14,7 @@ using De.Selmerex.SMC5D.Basics;
 using De.Selmerex.SMC5D.Settings;
 using Xunit;
 using Tests.Support;
+using Emulator = De.Selmerex.SMC5D.Emulator.Emulator;
 
 namespace Tests.Move
 {
@@ -80,6 +81,41 @@ namespace Tests.Move
             Assert.True(WaitFor(() => aMessage != null && !myApp.Document.RunTime.IsRun()));
             Assert.True(File.Exists(aSteps));
             Assert.Equal(myApp.Document.GetResourceString("stepcontrol_1020"), aMessage);
+        }
+    }
+
+    /// <summary>
+    /// The manual move of the controller library on the program's own emulator, made before the
+    /// controller answers (as the main window makes its panel while the machine is still off).
+    /// </summary>
+    public class ManualMoveRestrictedAreaTests : IDisposable
+    {
+        private readonly Emulator myEmulator = new Emulator();
+        private readonly Connector myConnector = new Connector(Path.GetTempPath());
+
+        public void Dispose()
+        {
+            myConnector.Disable();
+            myEmulator.Dispose();
+        }
+
+        [Fact]
+        public void AManualMoveMadeBeforeTheControllerAnsweredStopsAtARestrictedArea()
+        {
+            SMCSettings aSettings = new SMCSettings { ConnectionByUSB = false, SMCType = SMC.LAN_SMC };
+            aSettings.Lan.IP = myEmulator.IP;
+            aSettings.Lan.Port = myEmulator.Port;
+            aSettings.RestrictedArea.Area.Add(new RestrictedArea { On = true, Text = "clamp", X1 = 5, Y1 = -1000, X2 = 1000, Y2 = 1000 });
+            myConnector.SMCSettings = aSettings;
+            ManualMove aMove = new ManualMove(myConnector);
+            myConnector.Enable();
+            Assert.True(MainWindowOnEmulator.WaitFor(() => myConnector.Status == SMCStatus.Ready));
+
+            SMCStatus aStatus = SMCStatus.None;
+            aMove.OnSMCStatusEventHandler += (s, e) => aStatus = e.Status;
+            aMove.Step(MoveAxis.X, true, 20);
+            Assert.True(MainWindowOnEmulator.WaitFor(() => aStatus == SMCStatus.RestrictedAreaExcept));
+            Assert.NotEqual(SMCStatus.Run, aMove.Status);
         }
     }
 }

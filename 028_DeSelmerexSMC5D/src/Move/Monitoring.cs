@@ -33,8 +33,10 @@ namespace De.Selmerex.SMC5D.Move
             myConnector = aConnector;
             mySMCSettings = aConnector.SMCSettings;
             mySpeed = new Speed(mySMCSettings);
-            // The brake-way calculator takes a copy of the INIT2 data at construction. Settings
-            // changed later are not seen here.
+            // The brake-way calculator takes a copy of the INIT and INIT2 data at construction;
+            // INIT is built from the settings first (as Puffer does), since it is otherwise built
+            // only when written to the controller. Settings changed later are not seen here.
+            mySMCSettings.SetToInitStruct();
             myAccelerationBrakeWay = new ABWay(mySMCSettings.INIT, mySMCSettings.GetCopyOfINIT2Struct(false, false));
         }
         
