@@ -135,7 +135,7 @@ namespace Tests.Settings
         // Out of the run until 028 Move/Monitoring.cs takes the INIT when it checks: the main window's
         // ManualMove is made (BeginInvoke at start) before the first connect writes Slope into INIT,
         // so its brake way divides by 0 (ABWay.Init) on a thread-pool timer and ends the whole run.
-        [Fact(Skip = "DivideByZeroException in 028 ABWay.Init ends the run: Monitoring keeps the INIT of before the connect")]
+        [Fact]
         public void RestrictedAreaEnteredInItsDialogStopsAManualMoveIntoIt()
         {
             new De.Selmerex.NorraRia.Creator.Settings.RestrictedArea(myApp).Show();
