@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using De.Selmerex.NorraRia;
 using De.Selmerex.NorraRia.Plugins;
@@ -12,7 +11,6 @@ using eldaVel.Common2;
 using norraRia.iPlugin;
 using Tests.Support;
 using Xunit;
-using Xunit.Sdk;
 using Server = ScoutServer.ScoutServer;
 
 namespace Tests.Plugins
@@ -49,15 +47,6 @@ namespace Tests.Plugins
         }
 
         private PluginManager Manager => myApp.PluginManager;
-
-        // The redraw that a result asks for ends on the message loop (async void in the view), and
-        // xunit waits for it after the test: the loop runs, as the program's does, until it is done.
-        // (A message box's loop leaves the Windows Forms context in place, so that redraw is not waited for.)
-        private static void MessageLoopDone()
-        {
-            Task done = ((AsyncTestSyncContext)SynchronizationContext.Current).WaitForCompletionAsync();
-            Assert.True(WaitFor(() => done.IsCompleted));
-        }
 
         [Fact]
         public void ThePlugInNamesComeFromTheDllsInThePluginsFolder()
@@ -104,8 +93,10 @@ namespace Tests.Plugins
             inList.Tools.GetTool(1).RadiusPType = RadiusType.ExternalClosed;
             PolygonList outList = new PolygonList(Dimension.Level2D);
 
+            // The view redraws after the result (async void): in the program on the Windows Forms
+            // context of Application.Run, set here too so that xunit does not wait for that redraw.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Manager.Do("Path offset", false, "", inList, outList, false, null);
-            MessageLoopDone();
 
             Assert.True(outList.List.Exists(p => Math.Abs(Polygon.GetX(p) + 3) < 0.01));
         }

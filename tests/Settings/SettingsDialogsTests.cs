@@ -132,9 +132,6 @@ namespace Tests.Settings
             Assert.True(aTool.Activ);
         }
 
-        // Out of the run until 028 Move/Monitoring.cs takes the INIT when it checks: the main window's
-        // ManualMove is made (BeginInvoke at start) before the first connect writes Slope into INIT,
-        // so its brake way divides by 0 (ABWay.Init) on a thread-pool timer and ends the whole run.
         [Fact]
         public void RestrictedAreaEnteredInItsDialogStopsAManualMoveIntoIt()
         {
