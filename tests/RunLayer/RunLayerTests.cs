@@ -34,7 +34,12 @@ namespace Tests.RunLayer
         // A config folder of its own each time (the recent-documents list saved under Mono's
         // backslash names is not read back); the user's options: no reference run after start,
         // none asked for before moves and jobs.
-        public RunLayerTests() : base("RunLayerTests" + Guid.NewGuid().ToString("N"), s => { s.Reference.ReferenceAfterStart = false; s.Check.Referenced = false; }) { }
+        public RunLayerTests() : base("RunLayerTests" + Guid.NewGuid().ToString("N"), s => { s.Reference.ReferenceAfterStart = false; s.Check.Referenced = false; })
+        {
+            // The runner wraps this context for the test and waits for the work posted to it
+            // (the 2D view's redraw awaits a task): posted to the thread pool, it ends on its own.
+            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
+        }
 
         [Fact]
         public void GCodeBecomesTheStepListOfTheJobWhoseStartStopsAtTheLicenceCheck()
@@ -68,7 +73,7 @@ namespace Tests.RunLayer
             Location aLocation = new Location(myApp, false);
             // The unreferenced machine stands at Z 0, below the security height that CheckArea asks
             // of each step: the user sets that height to 0, as in the controller settings.
-            Connector.SetSecureZ(0);
+            myApp.Document.Settings.SMC.AxisZ.Monitoring.MinPos = 0;
             Assert.True(aLocation.MoveTo(new Commute(new PointD6D(15, 0, 0, 0, 0, 0), 1000, 500, 100, 100, 100, true)));
             Assert.True(WaitFor(() => aLocation.Status != SMCStatus.Run));
             Assert.Equal(SMCStatus.LicenseNotFound, aLocation.Status);
@@ -115,6 +120,13 @@ namespace Tests.RunLayer
             Assert.Contains("X10 Y0", aText);
             Assert.Contains("G01 Z-2.25", aText);
             Assert.EndsWith("M30", aText);
+        }
+
+        /// <summary>The window's message-loop context leaves with it; the next window brings its own.</summary>
+        public override void Dispose()
+        {
+            base.Dispose();
+            SynchronizationContext.SetSynchronizationContext(null);
         }
     }
 }
