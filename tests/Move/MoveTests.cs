@@ -31,9 +31,6 @@ namespace Tests.Move
         {
             // The shown window finishes its start: zero point, manual move panel wired to the controller.
             Assert.True(WaitFor(() => myApp.ManualMoveControl.ManualMove != null));
-            // The runner wraps this context for the test and waits for the work posted to it
-            // (the 2D view's redraw awaits a task): posted to the thread pool, it ends on its own.
-            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
         }
 
         [Fact]
@@ -87,11 +84,6 @@ namespace Tests.Move
         }
 
         /// <summary>The window's message-loop context leaves with it; the next window brings its own.</summary>
-        public override void Dispose()
-        {
-            base.Dispose();
-            SynchronizationContext.SetSynchronizationContext(null);
-        }
     }
 
     /// <summary>

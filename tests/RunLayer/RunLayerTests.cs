@@ -34,12 +34,7 @@ namespace Tests.RunLayer
         // A config folder of its own each time (the recent-documents list saved under Mono's
         // backslash names is not read back); the user's options: no reference run after start,
         // none asked for before moves and jobs.
-        public RunLayerTests() : base("RunLayerTests" + Guid.NewGuid().ToString("N"), s => { s.Reference.ReferenceAfterStart = false; s.Check.Referenced = false; })
-        {
-            // The runner wraps this context for the test and waits for the work posted to it
-            // (the 2D view's redraw awaits a task): posted to the thread pool, it ends on its own.
-            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
-        }
+        public RunLayerTests() : base("RunLayerTests" + Guid.NewGuid().ToString("N"), s => { s.Reference.ReferenceAfterStart = false; s.Check.Referenced = false; }) { }
 
         [Fact]
         public void GCodeBecomesTheStepListOfTheJobWhoseStartStopsAtTheLicenceCheck()
@@ -123,10 +118,5 @@ namespace Tests.RunLayer
         }
 
         /// <summary>The window's message-loop context leaves with it; the next window brings its own.</summary>
-        public override void Dispose()
-        {
-            base.Dispose();
-            SynchronizationContext.SetSynchronizationContext(null);
-        }
     }
 }

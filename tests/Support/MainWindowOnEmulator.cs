@@ -33,6 +33,9 @@ namespace Tests.Support
             myApp = new NorraRiaApp(new EntrySelmerex(), "", aSettings, "\\" + aConfigName, 0);
             myApp.Show();
             Assert.True(WaitFor(() => Connector.Status == SMCStatus.Ready));
+            // The runner wraps this context for the test and waits for the work posted to it (the 2D
+            // view's redraw is async void): posted to the thread pool, not to an unpumped window loop.
+            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
         }
 
         public virtual void Dispose()
@@ -40,6 +43,7 @@ namespace Tests.Support
             Connector.Disable();
             myApp.Dispose();
             myEmulator.Dispose();
+            SynchronizationContext.SetSynchronizationContext(null);
         }
 
         protected Connector Connector => myApp.Document.Connector;
