@@ -21,6 +21,13 @@ namespace De.Selmerex.NorraRia.Plugins
 		public PluginManager(NorraRiaApp aParent)
 		{
 			myParent = aParent;
+			// A plug-in's own references stand beside its copy in Cache\ (under Mono the loader does
+			// not look there when the path is joined with backslashes).
+			AppDomain.CurrentDomain.AssemblyResolve += (s, e) =>
+			{
+				string lReference = myParent.Document?.CurrentDirectory + "\\Cache\\" + new AssemblyName(e.Name).Name + ".dll";
+				return System.IO.File.Exists(lReference) ? Assembly.LoadFrom(lReference) : null;
+			};
 		}
 
 		/// <summary>
