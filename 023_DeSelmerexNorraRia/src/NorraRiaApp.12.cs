@@ -69,7 +69,7 @@ namespace De.Selmerex.NorraRia
                 if (!Creator.File.FileSecure.Exist(myDocument.CurrentDirectory + "\\archive\\" + "\\config.xml") ||
                     !Creator.File.FileSecure.FileCompare(myDocument.CurrentDirectory + "\\config.xml", myDocument.CurrentDirectory + "\\archive\\" + Path.GetFileName("\\config.xml")))
                 {
-                    Creator.File.FileSecure.SaveConfig(myDocument.CurrentDirectory + "\\config.xml", myDocument.CurrentDirectory + "\\archive\\", Path.GetFileName("\\config.xml"));
+                    Creator.File.FileSecure.SaveConfig(myDocument.CurrentDirectory + "\\config.xml", myDocument.CurrentDirectory + "\\archive\\");
                 }
 
                 // The monthly snapshot is named from the month and year without padding. For

@@ -729,7 +729,7 @@ namespace De.Selmerex.NorraRia
 
             // Only the top folder is searched. Any name containing ".$$$" counts, even when it is
             // not the extension.
-            foreach (string fileName in Directory.GetFiles(myDocument.CurrentDirectory + Path.DirectorySeparatorChar))
+            foreach (string fileName in Directory.GetFiles(myDocument.CurrentDirectory + "\\"))
             {
                 if (fileName.IndexOf(".$$$") != -1)
                 {

@@ -75,7 +75,7 @@ namespace Tests.Start
             Assert.Equal(3, myLoaded.SoftType);
             Assert.Equal(1234.5, myLoaded.SMC.AxisX.Length);
             Assert.Equal("v8.0.214 Build 261106", myLoaded.SoftVersion);
-            Assert.True(File.Exists(myDirectory + "\\archive\\\\config.xml"));
+            Assert.True(File.Exists(myDirectory + "\\archive\\config.xml"));
         }
 
         [Fact]

@@ -25,7 +25,7 @@ namespace De.Selmerex.NorraRia.Creator.File
 				{
 					// Create an XmlSerializer for the ApplicationSettings type.
 					XmlSerializer deserializer = new XmlSerializer(typeof(GeneralSettings)); //Typ der gleach zurückgegeben wird   
-					textReader = new XmlTextReader(System.IO.File.OpenRead(aFullPath));
+					textReader = new XmlTextReader(aFullPath);
 					// A null resolver stops external entities and DTDs from being fetched while
 					// reading.
 					textReader.XmlResolver = null;
