@@ -42,8 +42,12 @@ namespace Tests.RunLayer
             string aFile = Path.Combine(Path.GetTempPath(), "runlayer.nc");
             File.WriteAllText(aFile, "M03 S12000\nG00 X10 Y20 Z5\nG01 X30 Y20 Z-1 F600\nG01 X30 Y40\nM30\n");
             Assert.True(myApp.OpenFile(aFile));
-            // The user's zero point at 10, 10, 50: the job's steps stand in machine coordinates.
+            // The user's zero point at 10, 10, 50, saved as the positions dialog does, which then
+            // redraws the view: the drawing follows the zero there, and the job's steps stand in
+            // machine coordinates.
             myApp.Document.CncEditor.Edit.Positions.Save(new De.Selmerex.Utility.CNC.Position(De.Selmerex.Utility.CNC.PositionType.Zero, 10, 10, 50, 0, "zero", true));
+            myApp.Document.CncEditor.View.Draw(De.Selmerex.Editor.View.Drawing.Active);
+            Assert.True(WaitFor(() => Math.Abs(myApp.Document.CncEditor.GetVectors().Min.X - 40) < 0.01));
 
             // The job ends at the licence check (the emulator's serial number carries none), and the
             // program says so: the user confirms the message.
