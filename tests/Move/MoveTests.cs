@@ -59,7 +59,10 @@ namespace Tests.Move
             File.WriteAllText(aFile, "T1 M6\nM03 S12000\nG00 X10 Y20 Z5\nG01 X30 Y20 Z-1 F600\nM30\n");
             Assert.True(myApp.OpenFile(aFile));
             // A job needs a used zero point (the dialog marks its absence as a critical error).
+            // Saved as the positions dialog does, which redraws the view: the drawing follows the zero.
             myApp.Document.CncEditor.Edit.Positions.Save(new De.Selmerex.Utility.CNC.Position(De.Selmerex.Utility.CNC.PositionType.Zero, 10, 10, 50, 0, "zero", true));
+            myApp.Document.CncEditor.View.Draw(De.Selmerex.Editor.View.Drawing.Active);
+            Assert.True(WaitFor(() => Math.Abs(myApp.Document.CncEditor.GetVectors().Max.X - 40) < 0.01));
             string aSteps = myApp.Document.CurrentDirectory + C_norraRia.GetTempFile();
 
             // Without the zero move's axis order the start stops at the sequence dialog.
