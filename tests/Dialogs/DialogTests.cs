@@ -99,9 +99,14 @@ namespace Tests.Dialogs
                 Connector aConnector = Connect(aEmulator, new SMCSettings());
                 try
                 {
+                    using (Form aAbout = new Form())
                     using (LicensedTo aInfo = new LicensedTo())
                     {
+                        // As the about dialogs host it: the check starts once their window is made
+                        // (the poll is a window timer).
+                        aAbout.Controls.Add(aInfo);
                         aInfo.InitLicensedTo(aConnector);
+                        aAbout.Show();
                         aInfo.Check(true);
                         TextEdit aName = Field<TextEdit>(aInfo, "textEditControllerName");
                         Assert.True(Tests.Support.MainWindowOnEmulator.WaitFor(() => aConnector.Status == SMCStatus.Ready));
