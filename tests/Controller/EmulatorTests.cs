@@ -8,6 +8,7 @@ using De.Selmerex.SMC5D.Move;
 using De.Selmerex.SMC5D.Settings;
 using Xunit;
 using Emu = De.Selmerex.SMC5D.Emulator.Emulator;
+using static Tests.Support.MainWindowOnEmulator;
 
 namespace Tests.Controller
 {
@@ -24,17 +25,6 @@ namespace Tests.Controller
         {
             myConnector.Disable();
             myEmulator.Dispose();
-        }
-
-        private static bool WaitFor(Func<bool> aCondition, int aMillisec = 10000)
-        {
-            System.Diagnostics.Stopwatch aWatch = System.Diagnostics.Stopwatch.StartNew();
-            while (!aCondition())
-            {
-                if (aWatch.ElapsedMilliseconds > aMillisec) return false;
-                Thread.Sleep(20);
-            }
-            return true;
         }
 
         private void Connect(int aPort)

@@ -22,6 +22,7 @@ using norraRia.cncDroid.Communication.Impl;
 using S7.Net;
 using S7.StructIO.Services;
 using Xunit;
+using static Tests.Support.MainWindowOnEmulator;
 
 namespace Tests.Extensions
 {
@@ -51,16 +52,6 @@ namespace Tests.Extensions
             var settings = new GeneralSettings();
             settings.ServerSettings.Directory = ServerDirectory;
             myApp = new NorraRiaApp(new EntrySelmerex(), "", settings, mySubDir, 0);
-        }
-
-        private static void WaitFor(Func<bool> aCondition)
-        {
-            var watch = System.Diagnostics.Stopwatch.StartNew();
-            while (!aCondition() && watch.ElapsedMilliseconds < 15000)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
         }
 
         public bool TcpipLicensed() => LicChecker.IsLicenseAvailable("TCPIP");

@@ -14,6 +14,7 @@ using Scout.SolnoNia;
 using Xunit;
 using Emu = De.Selmerex.SMC5D.Emulator.Emulator;
 using Server = ScoutServer.ScoutServer;
+using static Tests.Support.MainWindowOnEmulator;
 
 namespace Tests.Plugins
 {
@@ -59,17 +60,6 @@ namespace Tests.Plugins
             myEmulator.Dispose();
             myServer.Dispose();
             Directory.Delete(myDir, true);
-        }
-
-        private static bool WaitFor(Func<bool> aCondition)
-        {
-            System.Diagnostics.Stopwatch watch = System.Diagnostics.Stopwatch.StartNew();
-            while (!aCondition())
-            {
-                if (watch.ElapsedMilliseconds > 15000) return false;
-                Thread.Sleep(50);
-            }
-            return true;
         }
 
         private PluginResult Run(bool aAutostart, string aFunction, Dictionary<string, object> aArgs)
