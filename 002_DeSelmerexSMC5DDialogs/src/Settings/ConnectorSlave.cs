@@ -42,9 +42,9 @@ namespace De.Selmerex.SMC5D.Dialogs.Settings {
 			mySoftwareVersion = aSoftwareversion;
 			myLayoutControlAdmin = new LayoutAdminHelper().Get(layoutControl, null,"dlgmachineparameters-connectorslavecontrol", aSMC5dSettings.LayoutSettings);
 			myLayoutControlAdmin.Init();
-			// Editions other than Prod force the switch off and lock it, and keep the upgrade
+			// Editions other than Basic (PRO) force the switch off and lock it, and keep the upgrade
 			// notice visible.
-			if (aSoftwareversion.Version != De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Prod) {
+			if (aSoftwareversion.Version != De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Basic) {
 				checkEditOnSlave.Checked = false;
 				checkEditOnSlave.Enabled = false;
 				layoutControlItemLicenseInfo.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;

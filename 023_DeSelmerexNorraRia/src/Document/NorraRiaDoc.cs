@@ -764,7 +764,7 @@ namespace De.Selmerex.NorraRia.Document
       De.Selmerex.NorraRia.Settings.LastFileInfo aInfo = mySettings.LastFile[aNumber];
       if (File.Exists(aInfo.FullPath) == true)
       {
-        if(myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Premium || myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Lite)
+        if(myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Premium || myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Core)
         {
           if(aInfo.FileType == "*.dxf")
           { 
@@ -907,7 +907,7 @@ namespace De.Selmerex.NorraRia.Document
     /// </summary>
     public void Save(String aFullPath)
     {
-      if(myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Premium || myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Lite)
+      if(myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Premium || myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Core)
       {
         myParent.ShowLicensingMessage();
         return;
@@ -941,7 +941,7 @@ namespace De.Selmerex.NorraRia.Document
     }
     public void SaveAs()
     {
-      if(myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Premium || myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Lite)
+      if(myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Premium || myParent.SoftwareVersion.Version == De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Core)
       {
         myParent.ShowLicensingMessage();
         return;

@@ -137,7 +137,7 @@ namespace De.Selmerex.NorraRia.Dialog.Macro
         /// </summary>
         private bool InitVersion()
         {
-            if (myParent.SoftwareVersion.Version != global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Prod)
+            if (myParent.SoftwareVersion.Version != global::De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Basic)
             {
                 layoutControlItemTextEditor.Enabled = false;
                 layoutControlItemOutput.Enabled = false;

@@ -108,7 +108,7 @@ namespace De.Selmerex.NorraRia.Dialog.Macro {
 		/// </summary>
 		private void InitVersion() {
 
-			if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Full) {
+			if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Basic) {
 				checkEditOn.Checked = false;
 				checkEditOn.Enabled = false;
 				layoutControlItemLicenseInfo.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;

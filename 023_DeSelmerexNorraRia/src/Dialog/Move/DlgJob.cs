@@ -98,9 +98,9 @@ namespace De.Selmerex.NorraRia.Dialog.Move
     {
       // Without the professional version, height correction is forced off, and the handlers
       // registered below cancel every later attempt to check it.
-      if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Prod) checkBoxScanCorrection.Checked = false;
+      if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Basic) checkBoxScanCorrection.Checked = false;
 
-      if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Prod)
+      if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Basic)
         {
         checkBoxScanCorrection.Validating += new global::System.ComponentModel.CancelEventHandler(CheckOn_Validating);
         checkBoxScanCorrection.EditValueChanging += new global::DevExpress.XtraEditors.Controls.ChangingEventHandler(CheckOn_EditValueChanging);
@@ -112,7 +112,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
 
     private void CheckOn_Validating(object sender, CancelEventArgs e)
     {
-      if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Prod)
+      if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Basic)
       {
         checkBoxScanCorrection.ErrorText = myParent.GetLicensingText();
       }
@@ -120,7 +120,7 @@ namespace De.Selmerex.NorraRia.Dialog.Move
 
     private void CheckOn_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
     {
-      if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Prod) e.Cancel = true;
+      if (myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Basic) e.Cancel = true;
     }
 
     private void ToolSequenceGroupChanged(GroupType aGroup)

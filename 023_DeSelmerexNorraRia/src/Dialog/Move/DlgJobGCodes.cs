@@ -191,11 +191,11 @@ namespace De.Selmerex.NorraRia.Dialog.Move {
         #region Display Settings
 
         /// <summary>
-        /// In any version other than Prod, height correction is forced off, marked with the
+        /// In any version other than Basic (PRO), height correction is forced off, marked with the
         /// licence symbol, and locked through the two handlers below.
         /// </summary>
         private void InitVersion() {
-            if (this.myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Prod) {
+            if (this.myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Basic) {
                 this.checkBoxScanCorrection.Checked = false;
                 this.checkBoxScanCorrection.Validating += CheckOn_Validating;
                 this.checkBoxScanCorrection.EditValueChanging += CheckOn_EditValueChanging;
@@ -206,16 +206,16 @@ namespace De.Selmerex.NorraRia.Dialog.Move {
         }
 
         private void CheckOn_Validating(object sender, CancelEventArgs e) {
-            if (this.myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Prod)
+            if (this.myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Basic)
                 this.checkBoxScanCorrection.ErrorText = this.myParent.GetLicensingText();
         }
 
         /// <summary>
-        /// Cancelling the change keeps the box unchecked in versions other than Prod, whatever
+        /// Cancelling the change keeps the box unchecked in versions other than Basic, whatever
         /// the user clicks.
         /// </summary>
         private void CheckOn_EditValueChanging(object sender, ChangingEventArgs e) {
-            if (this.myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Prod) {
+            if (this.myParent.SoftwareVersion.Version != SoftwareVersion.Vers.Basic) {
                 e.Cancel = true;
             }
         }

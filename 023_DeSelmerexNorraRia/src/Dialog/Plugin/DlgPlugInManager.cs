@@ -61,7 +61,7 @@ public class DlgPlugInManager : DevExpress.XtraEditors.XtraForm
     {
         // Every edition except Pro gets the list and the directory field disabled and the upgrade
         // notice shown. Pro shows the notice only in layout customization.
-        if (myParent.SoftwareVersion.Version != De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Prod)
+        if (myParent.SoftwareVersion.Version != De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Basic)
         {
             layoutControlItemPlugInList.Enabled = false;
             layoutControlItemPluginDirectory.Enabled = false;
