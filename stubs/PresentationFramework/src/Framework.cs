@@ -1,4 +1,4 @@
-// Stand-in for the run-time PresentationFramework (WPF, not in Mono): only the members that the program's start path runs through (the WPF application object and the base classes of the G-code editor's control); nothing is rendered.
+// Stand-in for the run-time PresentationFramework (WPF, not in Mono): only the members that the program's start path runs through (the WPF application object and its dispatcher, the base classes of the G-code editor's control); nothing is rendered.
 using System.Reflection;
 
 namespace System.Windows
@@ -10,11 +10,13 @@ namespace System.Windows
         OnExplicitShutdown
     }
 
-    /// <summary>The application object: the first one made is Current.</summary>
+    /// <summary>The application object: the first one made is Current; its Dispatcher is the one of the thread that makes it.</summary>
     public class Application : System.Windows.Threading.DispatcherObject
     {
         public Application()
         {
+            // Mono's DispatcherObject finds the dispatcher of its thread only once that dispatcher is made.
+            _ = System.Windows.Threading.Dispatcher.CurrentDispatcher;
             if (Current == null)
             {
                 Current = this;

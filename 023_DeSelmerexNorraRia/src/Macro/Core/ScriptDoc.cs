@@ -34,7 +34,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 		{
 			this.myParent = aParent;
 			this.myMacroFileName = this.myParent.Document.GetResourceString("norraRia_196") + aNr.ToString();
-			System.Windows.Application.Current.Dispatcher.Invoke((Action)(() =>
+			Invoke((Action)(() =>
 			{
 				this.myTextControl = new TextControl();
 				this.myTextControl.LoadCSharpLanguage(aParent.CSharpAssembly, aTextControlErrors);
@@ -44,6 +44,17 @@ namespace De.Selmerex.NorraRia.Macro.Core
 
 				this.myTextControl.SyntaxEditor.IsCurrentLineHighlightingEnabled = true;
 			}));
+		}
+
+		/// <summary>
+		/// Runs aAction on the thread of the WPF dispatcher at Send priority, as Invoke(Action) does:
+		/// at once when called there (Mono's Dispatcher only queues it and lacks Invoke(Action)).
+		/// </summary>
+		internal static void Invoke(Action aAction)
+		{
+			System.Windows.Threading.Dispatcher aDispatcher = System.Windows.Application.Current.Dispatcher;
+			if (aDispatcher.CheckAccess()) aAction();
+			else aDispatcher.Invoke(System.Windows.Threading.DispatcherPriority.Send, aAction);
 		}
 
 		private void DocumentOnTextChanged(object sender, ActiproSoftware.Text.TextSnapshotChangedEventArgs textSnapshotChangedEventArgs)
@@ -62,7 +73,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 			this.myElementHost.Dock = DockStyle.Fill;
 			aPage.Controls.Add(this.myElementHost);
 			this.myElementHost.Name = "elementHost";
-			System.Windows.Application.Current.Dispatcher.Invoke((Action)(() =>
+			Invoke((Action)(() =>
 			{
 				this.myElementHost.Child = this.myTextControl;
 			}));
@@ -81,7 +92,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 			get
 			{
 				string aText = string.Empty;
-				System.Windows.Application.Current.Dispatcher.Invoke((Action)(() =>
+				Invoke((Action)(() =>
 				{
 					aText = this.myTextControl.SyntaxEditor.Text;
 				}));
@@ -98,7 +109,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 		{
 			if (File.Exists(aFileName) && !this.IsOpened(aScriptDocList, aFileName))
 			{
-				System.Windows.Application.Current.Dispatcher.Invoke((Action)(() =>
+				Invoke((Action)(() =>
 				{
 					((ITextDocument)myTextControl.SyntaxEditor.Document).TextChanged -= new EventHandler<ActiproSoftware.Text.TextSnapshotChangedEventArgs>(DocumentOnTextChanged);
 					myTextControl.Load(aFileName);
@@ -128,7 +139,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 			if (aOpenMacro.ShowDialog(this.myParent) == DialogResult.OK &&
 				!this.IsOpened(aScriptDocList, aOpenMacro.FileName))
 			{
-				System.Windows.Application.Current.Dispatcher.Invoke((Action)(() =>
+				Invoke((Action)(() =>
 				{
 					((ITextDocument)myTextControl.SyntaxEditor.Document).TextChanged -= new EventHandler<ActiproSoftware.Text.TextSnapshotChangedEventArgs>(DocumentOnTextChanged);
 					myTextControl.Load(aOpenMacro.FileName);
@@ -167,7 +178,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 		{
 			if (this.myFullFileName.Length > 0)
 			{
-				System.Windows.Application.Current.Dispatcher.Invoke((Action)(() =>
+				Invoke((Action)(() =>
 				{
 					this.myTextControl.Save(this.myFullFileName);
 				}));
@@ -190,7 +201,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 			aSaveMacro.InitialDirectory = this.myParent.Document.CurrentDirectory + @"\macros";
 			if (aSaveMacro.ShowDialog(this.myParent) == DialogResult.OK)
 			{
-				System.Windows.Application.Current.Dispatcher.Invoke((Action)(() =>
+				Invoke((Action)(() =>
 				{
 					this.myTextControl.Save(aSaveMacro.FileName);
 				}));

@@ -183,11 +183,11 @@ namespace De.Selmerex.NorraRia.Macro.Core
                     prm.ReferencedAssemblies.Add(ass.Location);
                 }
             }
-            // Loaded assemblies are added by full path: the bare name is added only when no loaded
-            // System.Runtime.dll is referenced (Mono's compiler does not find the bare name).
+            // Loaded assemblies are added by full path, and so is System.Runtime when it is not
+            // loaded yet: by the path it loads from (Mono's compiler does not find the bare name).
             if (!System.Linq.Enumerable.Any(System.Linq.Enumerable.Cast<string>(prm.ReferencedAssemblies), r => Path.GetFileName(r) == "System.Runtime.dll"))
             {
-                prm.ReferencedAssemblies.Add("System.Runtime.dll");
+                prm.ReferencedAssemblies.Add(Assembly.Load("System.Runtime, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a").Location);
             }
 
             //Create the compile task: and get the CompilerResults

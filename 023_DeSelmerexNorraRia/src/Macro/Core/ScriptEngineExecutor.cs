@@ -77,7 +77,7 @@ namespace De.Selmerex.NorraRia.Macro.Core
 				this.Status = SMCStatus.Run;
 
 				TextControl aTextControl = null;
-				System.Windows.Application.Current.Dispatcher.Invoke((Action)(() =>
+				ScriptDoc.Invoke((Action)(() =>
 				{
 					aTextControl = new TextControl();
 					aTextControl.Load(aFile);
