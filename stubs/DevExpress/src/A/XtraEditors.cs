@@ -513,7 +513,7 @@ namespace DevExpress.XtraEditors
         public override string Text { get => ""; set { } }
     }
 
-    /// <summary>A push button that paints itself; Click closes its form with DialogResult like a Button.</summary>
+    /// <summary>A push button that paints itself; after its Click handlers it gives its form its DialogResult, like a Button.</summary>
     public class SimpleButton : BaseStyleControl, IButtonControl
     {
         bool fDefault, fPressed;
@@ -526,11 +526,14 @@ namespace DevExpress.XtraEditors
         public bool AllowFocus { get; set; } = true;
         public void NotifyDefault(bool value) { fDefault = value; Invalidate(); }
         public void PerformClick() { if (CanSelect || Enabled) OnClick(EventArgs.Empty); }
+        /// <summary>As on .NET, the form closes only after the Click handlers (Mono closes a modal form as soon as it has a
+        /// result); a result that a handler gives the form, None included, stands.</summary>
         protected override void OnClick(EventArgs e)
         {
             var form = FindForm();
-            if (DialogResult != DialogResult.None && form != null) form.DialogResult = DialogResult;
+            if (form is XtraForm xtraForm) xtraForm.ResultGiven = false;
             base.OnClick(e);
+            if (DialogResult != DialogResult.None && form != null && form.DialogResult == DialogResult.None && !(form is XtraForm { ResultGiven: true })) form.DialogResult = DialogResult;
         }
         protected override void OnMouseDown(MouseEventArgs e) { fPressed = true; Invalidate(); base.OnMouseDown(e); }
         protected override void OnMouseUp(MouseEventArgs e) { fPressed = false; Invalidate(); base.OnMouseUp(e); }
@@ -642,6 +645,9 @@ namespace DevExpress.XtraEditors
     /// <summary>A form (skins, icon options and border effects are only held).</summary>
     public class XtraForm : Form
     {
+        /// <summary>Set when the program gives the form a result; read by a SimpleButton after its Click handlers.</summary>
+        internal bool ResultGiven;
+        public new DialogResult DialogResult { get => base.DialogResult; set { ResultGiven = true; base.DialogResult = value; } }
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormBorderEffect FormBorderEffect { get; set; }
