@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Svg;
@@ -150,10 +151,14 @@ namespace DevExpress.XtraEditors
     public enum SvgImageSizeMode { Clip, Stretch, Zoom, Squeeze, AutoSize }
     public enum SvgImageItemSelectionMode { None, Single, Multiple, Extended }
 
-    /// <summary>Shows an SVG image (drawn blank: no SVG renderer stands in) and holds its items, found by tag.</summary>
+    /// <summary>Shows an SVG image and holds its items, found by tag. No SVG renderer stands in and the pictures are not
+    /// here, so the items lie as their tags name them: axis letters each with a run of p (plus) or m (minus), X across and
+    /// the others upwards, the run's length counting rings from the outside ("Xp" the outer ring on the right, "XppppYpppp"
+    /// the inner ring upper right); an item of another tag is the centre. The item under the mouse raises the item events.</summary>
     public class SvgImageBox : BaseControl
     {
         SvgImage fSvgImage;
+        SvgImageItem fHot;
         public SvgImageBox() { Size = new Size(100, 100); }
         public SvgImage SvgImage { get => fSvgImage; set { fSvgImage = value; Invalidate(); } }
         public SvgImageSizeMode SizeMode { get; set; }
@@ -169,15 +174,98 @@ namespace DevExpress.XtraEditors
         public event SvgImageItemEventHandler ItemLeave;
         public event SvgImageItemMouseEventHandler ItemClick;
         public event SvgImageItemMouseEventHandler ItemPress;
+
+        /// <summary>The item's direction (dy up is -1) and its run length; 0 for the centre.</summary>
+        static int Place(SvgImageItem item, out int dx, out int dy)
+        {
+            dx = dy = 0; int run = 0;
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(item.Tag as string ?? "", "([XYZABC])(p+|m+)"))
+            {
+                int sign = m.Groups[2].Value[0] == 'p' ? 1 : -1;
+                if (m.Groups[1].Value == "X") dx = sign; else dy = -sign;
+                run = m.Groups[2].Length;
+            }
+            return run;
+        }
+        int Rings => Math.Max(1, CustomizedItems.ConvertAll(i => Place(i, out _, out _)).DefaultIfEmpty(0).Max());
+        /// <summary>A pad (items across) is round; a bar's rings are bands above and below the middle.</summary>
+        bool IsPad => CustomizedItems.Exists(i => Place(i, out var dx, out _) > 0 && dx != 0);
+        float Radius => IsPad ? Math.Min(Width, Height) / 2f : Height / 2f;
+
+        SvgImageItem ItemAt(Point p)
+        {
+            float x = p.X - Width / 2f, y = p.Y - Height / 2f, step = Radius / (Rings + 1);
+            int dx = 0, dy = Math.Sign(y);
+            if (IsPad)
+            {
+                var k = (int)Math.Round(Math.Atan2(y, x) / (Math.PI / 4));
+                dx = (int)Math.Round(Math.Cos(k * Math.PI / 4)); dy = (int)Math.Round(Math.Sin(k * Math.PI / 4));
+            }
+            var band = (int)((IsPad ? Math.Sqrt(x * x + y * y) : Math.Abs(y)) / step);
+            if (band > Rings) return null;
+            int run = band == 0 ? 0 : Rings + 1 - band;
+            return CustomizedItems.Find(i => i.Visible && i.Enabled && Place(i, out var ix, out var iy) == run && (run == 0 || ix == dx && iy == dy));
+        }
+        void SetHot(SvgImageItem item)
+        {
+            if (item == fHot) return;
+            var old = fHot;
+            fHot = item;
+            if (old != null) ItemLeave?.Invoke(this, new SvgImageItemEventArgs(old));
+            if (item != null) ItemEnter?.Invoke(this, new SvgImageItemEventArgs(item));
+            Invalidate();
+        }
+        protected override void OnMouseMove(MouseEventArgs e) { SetHot(ItemAt(e.Location)); base.OnMouseMove(e); }
+        protected override void OnMouseLeave(EventArgs e) { SetHot(null); base.OnMouseLeave(e); }
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            SetHot(ItemAt(e.Location));
+            if (fHot != null) ItemPress?.Invoke(this, new SvgImageItemMouseEventArgs(fHot, e));
+            base.OnMouseDown(e);
+        }
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
-            var item = CustomizedItems.Find(i => i.Visible && i.Enabled);
-            if (item != null) ItemClick?.Invoke(this, new SvgImageItemMouseEventArgs(item, e));
+            if (fHot != null) ItemClick?.Invoke(this, new SvgImageItemMouseEventArgs(fHot, e));
         }
+        /// <summary>Draws the rings, the hovered item filled, and the outer ring's directions ("X+", "Y-" ...).</summary>
         protected override void OnPaint(PaintEventArgs e)
         {
-            if (fSvgImage != null) ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlLight, ButtonBorderStyle.Dotted);
+            var g = e.Graphics;
+            if (fSvgImage != null) ControlPaint.DrawBorder(g, ClientRectangle, SystemColors.ControlLight, ButtonBorderStyle.Dotted);
+            if (CustomizedItems.Count == 0) { base.OnPaint(e); return; }
+            float cx = Width / 2f, cy = Height / 2f, r = Radius, step = r / (Rings + 1);
+            if (fHot != null)
+            {
+                int run = Place(fHot, out var dx, out var dy), band = run == 0 ? 0 : Rings + 1 - run;
+                using var hot = new SolidBrush(fHot.Appearance.Hovered.FillColor.IsEmpty ? SystemColors.Highlight : fHot.Appearance.Hovered.FillColor);
+                if (!IsPad) g.FillRectangle(hot, 0, dy < 0 ? cy - (band + 1) * step : cy + band * step, Width, step);
+                else if (band == 0) g.FillEllipse(hot, cx - step, cy - step, 2 * step, 2 * step);
+                else
+                {
+                    using var path = new System.Drawing.Drawing2D.GraphicsPath();
+                    float a = (float)(Math.Atan2(dy, dx) * 180 / Math.PI) - 22.5f, o = (band + 1) * step, i = band * step;
+                    path.AddArc(cx - o, cy - o, 2 * o, 2 * o, a, 45);
+                    path.AddArc(cx - i, cy - i, 2 * i, 2 * i, a + 45, -45);
+                    g.FillPath(hot, path);
+                }
+            }
+            for (int k = 1; k <= Rings + 1; k++)
+                if (IsPad) g.DrawEllipse(SystemPens.ControlDark, cx - k * step, cy - k * step, 2 * k * step, 2 * k * step);
+                else { g.DrawLine(SystemPens.ControlDark, 0, cy - k * step, Width, cy - k * step); g.DrawLine(SystemPens.ControlDark, 0, cy + k * step, Width, cy + k * step); }
+            for (int k = 0; IsPad && k < 8; k++)
+            {
+                double a = (k + 0.5) * Math.PI / 4;
+                g.DrawLine(SystemPens.ControlDark, cx + step * (float)Math.Cos(a), cy + step * (float)Math.Sin(a), cx + r * (float)Math.Cos(a), cy + r * (float)Math.Sin(a));
+            }
+            foreach (var item in CustomizedItems)
+            {
+                if (!item.Visible || Place(item, out var dx, out var dy) != 1) continue;
+                var text = System.Text.RegularExpressions.Regex.Replace((string)item.Tag, "([XYZABC])(p+|m+).*?(?=[XYZABC]|$)", m => m.Groups[1].Value + (m.Groups[2].Value[0] == 'p' ? "+" : "-"));
+                float d = r - step / 2, tx = cx + dx * d * (dy != 0 && dx != 0 ? 0.7071f : 1), ty = cy + dy * d * (dy != 0 && dx != 0 ? 0.7071f : 1);
+                var size = TextRenderer.MeasureText(text, Font);
+                TextRenderer.DrawText(g, text, Font, new Point((int)(tx - size.Width / 2f), (int)(ty - size.Height / 2f)), item.Enabled ? ForeColor : SystemColors.GrayText);
+            }
             base.OnPaint(e);
         }
     }

@@ -563,22 +563,53 @@ namespace DevExpress.XtraEditors
         public LabelControlAppearanceObject AppearancePressed { get; } = new LabelControlAppearanceObject();
         public LabelControlAppearanceObject AppearanceDisabled { get; } = new LabelControlAppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get; set; }
-        public bool AllowHtmlString { get; set; }
+        bool fAllowHtmlString;
+        /// <summary>The text is DevExpress HTML: &lt;b&gt; draws bold, &lt;br&gt; starts a new line, other tags are left out.</summary>
+        public bool AllowHtmlString { get => fAllowHtmlString; set { fAllowHtmlString = value; FitText(); } }
         public ImageAlignToText ImageAlignToText { get; set; }
         public bool ShowToolTips { get; set; } = true;
         public event HyperlinkClickEventHandler HyperlinkClick;
         protected void OnHyperlinkClick(HyperlinkClickEventArgs e) => HyperlinkClick?.Invoke(this, e);
-        protected override void OnTextChanged(EventArgs e) { if (AutoSize && AutoSizeMode != LabelAutoSizeMode.None && AutoSizeMode != LabelAutoSizeMode.Vertical) Size = GetPreferredSize(Size.Empty); Invalidate(); base.OnTextChanged(e); }
-        public override Size GetPreferredSize(Size proposedSize) => TextRenderer.MeasureText(Text, Font) + new Size(4, 2);
+        protected override void OnTextChanged(EventArgs e) { FitText(); base.OnTextChanged(e); }
+        void FitText() { if (AutoSize && AutoSizeMode != LabelAutoSizeMode.None && AutoSizeMode != LabelAutoSizeMode.Vertical) Size = GetPreferredSize(Size.Empty); Invalidate(); }
+        /// <summary>The text's size; HTML text wraps at a given width as the label wraps it.</summary>
+        public override Size GetPreferredSize(Size proposedSize) => (AllowHtmlString ? DrawHtml(null, new Rectangle(Point.Empty, proposedSize), Color.Empty, proposedSize.Width > 0 && Wraps) : TextRenderer.MeasureText(Text, Font)) + new Size(4, 2);
+        bool Wraps => Appearance.TextOptions.WordWrap == WordWrap.Wrap || AutoSizeMode == LabelAutoSizeMode.Vertical;
+        static int LineHeight(Font font) => TextRenderer.MeasureText("Ag", font, Size.Empty, TextFormatFlags.NoPadding).Height;
+        /// <summary>Lays the HTML text out word by word from the rectangle's top left (draws it when g is given); gives its size.</summary>
+        Size DrawHtml(Graphics g, Rectangle r, Color color, bool wrap)
+        {
+            var font = Appearance.Options.UseFont ? Appearance.Font : Font;
+            using var bold = new Font(font, FontStyle.Bold);
+            int x = 0, y = 0, width = 0, line = LineHeight(font);
+            bool isBold = false;
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(Text, @"<(/?)(\w+)[^>]*>|\r?\n|[ \t]+|[^<\s]+|<"))
+            {
+                var tag = m.Groups[2].Value.ToLowerInvariant();
+                if (tag == "br" || m.Value.EndsWith("\n")) { x = 0; y += line; continue; }
+                if (tag.Length > 0) { if (tag == "b") isBold = m.Groups[1].Length == 0; continue; }
+                var f = isBold ? bold : font;
+                int w = TextRenderer.MeasureText(m.Value, f, Size.Empty, TextFormatFlags.NoPadding).Width;
+                if (wrap && x > 0 && x + w > r.Width && m.Value.Trim().Length > 0) { x = 0; y += line; }
+                if (x == 0 && m.Value.Trim().Length == 0) continue;
+                if (g != null) TextRenderer.DrawText(g, m.Value, f, new Point(r.X + x, r.Y + y), color, TextFormatFlags.NoPadding);
+                x += w; width = Math.Max(width, x);
+            }
+            return new Size(width, y + line);
+        }
         protected override void OnPaint(PaintEventArgs e)
         {
             var image = ImageOptions.Image;
             var r = ClientRectangle;
             if (image != null) { e.Graphics.DrawImage(image, 0, Math.Max(0, (r.Height - image.Height) / 2)); r.X += image.Width + 2; r.Width -= image.Width + 2; }
-            var flags = TextFormatFlags.Left | TextFormatFlags.VerticalCenter | (Appearance.TextOptions.WordWrap == WordWrap.Wrap || AutoSizeMode == LabelAutoSizeMode.Vertical ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine);
+            var flags = TextFormatFlags.Left | TextFormatFlags.VerticalCenter | (Wraps ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine);
             if (Appearance.TextOptions.HAlignment == HorzAlignment.Center) flags |= TextFormatFlags.HorizontalCenter;
             else if (Appearance.TextOptions.HAlignment == HorzAlignment.Far) flags |= TextFormatFlags.Right;
-            TextRenderer.DrawText(e.Graphics, Text, Appearance.Options.UseFont ? Appearance.Font : Font, r, Enabled ? (Appearance.Options.UseForeColor ? Appearance.ForeColor : ForeColor) : SystemColors.GrayText, flags);
+            var color = Enabled ? (Appearance.Options.UseForeColor ? Appearance.ForeColor : ForeColor) : SystemColors.GrayText;
+            var font = Appearance.Options.UseFont ? Appearance.Font : Font;
+            // Centred as one block; a block taller than the label starts with its first line where one line would stand.
+            if (AllowHtmlString) { r.Y += (int)Math.Floor(Math.Max(r.Height - DrawHtml(null, r, color, Wraps).Height, Math.Min(0, r.Height - LineHeight(font))) / 2.0); DrawHtml(e.Graphics, r, color, Wraps); }
+            else TextRenderer.DrawText(e.Graphics, Text, font, r, color, flags);
             base.OnPaint(e);
         }
     }
