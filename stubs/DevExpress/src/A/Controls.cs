@@ -80,13 +80,18 @@ namespace DevExpress.XtraEditors.Controls
         public string Name { get; set; }
         public object Value { get; set; }
         public string Description { get; set; } = "";
-        public bool Enabled { get; set; } = true;
+        bool fEnabled = true;
+        internal RadioGroupItemCollection Owner;
+        /// <summary>A disabled item cannot be chosen; its group shows the change.</summary>
+        public bool Enabled { get => fEnabled; set { fEnabled = value; Owner?.ItemChanged(); } }
         public object Tag { get; set; }
         public override string ToString() => Description;
     }
     public class RadioGroupItemCollection : NotifyingCollection<RadioGroupItem>
     {
-        public void AddRange(RadioGroupItem[] items) => base.AddRange(items);
+        public void AddRange(RadioGroupItem[] items) { foreach (var i in items) i.Owner = this; base.AddRange(items); }
+        protected override void InsertItem(int index, RadioGroupItem item) { item.Owner = this; base.InsertItem(index, item); }
+        internal void ItemChanged() => OnChanged();
     }
 
     /// <summary>A button of a ButtonEdit.</summary>

@@ -431,11 +431,15 @@ namespace DevExpress.XtraEditors
             fPanel.Controls.Clear();
             var columns = Properties.Columns > 0 ? Properties.Columns : 1;
             fPanel.ColumnCount = columns;
+            // The rows share the group's height, as the items of the control do.
+            fPanel.RowCount = Math.Max(1, (Properties.Items.Count + columns - 1) / columns);
+            fPanel.RowStyles.Clear();
+            for (int i = 0; i < fPanel.RowCount; i++) fPanel.RowStyles.Add(new RowStyle(SizeType.Percent, 100f / fPanel.RowCount));
             for (int i = 0; i < Properties.Items.Count; i++)
             {
                 var item = Properties.Items[i];
                 var index = i;
-                var rb = new RadioButton { Text = item.Description, Enabled = item.Enabled && !Properties.ReadOnly, AutoSize = true, Tag = item };
+                var rb = new RadioButton { Text = item.Description, Enabled = item.Enabled && !Properties.ReadOnly, AutoSize = true, Anchor = AnchorStyles.Left, Margin = new Padding(3, 0, 3, 0), Tag = item };
                 rb.CheckedChanged += (s, e) => { if (!fUpdating && rb.Checked) SelectedIndex = index; };
                 rb.MouseDown += (s, e) => OnMouseDown(e);
                 rb.MouseUp += (s, e) => OnMouseUp(e);
