@@ -77,6 +77,9 @@ namespace DevExpress.XtraEditors.Repository
         public event MouseEventHandler MouseUp;
         internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) => ButtonClick?.Invoke(sender, e);
         internal void RaiseButtonPressed(object sender, ButtonPressedEventArgs e) => ButtonPressed?.Invoke(sender, e);
+        /// <summary>Raised by a grid when the button of one of its cells that this item edits is pressed and let go.</summary>
+        internal void RaiseMouseDown(object sender, MouseEventArgs e) => MouseDown?.Invoke(sender, e);
+        internal void RaiseMouseUp(object sender, MouseEventArgs e) => MouseUp?.Invoke(sender, e);
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
