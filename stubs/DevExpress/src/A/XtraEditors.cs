@@ -431,11 +431,15 @@ namespace DevExpress.XtraEditors
             fPanel.Controls.Clear();
             var columns = Properties.Columns > 0 ? Properties.Columns : 1;
             fPanel.ColumnCount = columns;
+            // The rows share the group's height, as the items of the control do.
+            fPanel.RowCount = Math.Max(1, (Properties.Items.Count + columns - 1) / columns);
+            fPanel.RowStyles.Clear();
+            for (int i = 0; i < fPanel.RowCount; i++) fPanel.RowStyles.Add(new RowStyle(SizeType.Percent, 100f / fPanel.RowCount));
             for (int i = 0; i < Properties.Items.Count; i++)
             {
                 var item = Properties.Items[i];
                 var index = i;
-                var rb = new RadioButton { Text = item.Description, Enabled = item.Enabled && !Properties.ReadOnly, AutoSize = true, Tag = item };
+                var rb = new RadioButton { Text = item.Description, Enabled = item.Enabled && !Properties.ReadOnly, AutoSize = true, Anchor = AnchorStyles.Left, Margin = new Padding(3, 0, 3, 0), Tag = item };
                 rb.CheckedChanged += (s, e) => { if (!fUpdating && rb.Checked) SelectedIndex = index; };
                 rb.MouseDown += (s, e) => OnMouseDown(e);
                 rb.MouseUp += (s, e) => OnMouseUp(e);
@@ -513,7 +517,7 @@ namespace DevExpress.XtraEditors
         public override string Text { get => ""; set { } }
     }
 
-    /// <summary>A push button that paints itself; Click closes its form with DialogResult like a Button.</summary>
+    /// <summary>A push button that paints itself; after its Click handlers it gives its form its DialogResult, like a Button.</summary>
     public class SimpleButton : BaseStyleControl, IButtonControl
     {
         bool fDefault, fPressed;
@@ -526,11 +530,14 @@ namespace DevExpress.XtraEditors
         public bool AllowFocus { get; set; } = true;
         public void NotifyDefault(bool value) { fDefault = value; Invalidate(); }
         public void PerformClick() { if (CanSelect || Enabled) OnClick(EventArgs.Empty); }
+        /// <summary>As on .NET, the form closes only after the Click handlers (Mono closes a modal form as soon as it has a
+        /// result); a result that a handler gives the form, None included, stands.</summary>
         protected override void OnClick(EventArgs e)
         {
             var form = FindForm();
-            if (DialogResult != DialogResult.None && form != null) form.DialogResult = DialogResult;
+            if (form is XtraForm xtraForm) xtraForm.ResultGiven = false;
             base.OnClick(e);
+            if (DialogResult != DialogResult.None && form != null && form.DialogResult == DialogResult.None && !(form is XtraForm { ResultGiven: true })) form.DialogResult = DialogResult;
         }
         protected override void OnMouseDown(MouseEventArgs e) { fPressed = true; Invalidate(); base.OnMouseDown(e); }
         protected override void OnMouseUp(MouseEventArgs e) { fPressed = false; Invalidate(); base.OnMouseUp(e); }
@@ -560,22 +567,53 @@ namespace DevExpress.XtraEditors
         public LabelControlAppearanceObject AppearancePressed { get; } = new LabelControlAppearanceObject();
         public LabelControlAppearanceObject AppearanceDisabled { get; } = new LabelControlAppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get; set; }
-        public bool AllowHtmlString { get; set; }
+        bool fAllowHtmlString;
+        /// <summary>The text is DevExpress HTML: &lt;b&gt; draws bold, &lt;br&gt; starts a new line, other tags are left out.</summary>
+        public bool AllowHtmlString { get => fAllowHtmlString; set { fAllowHtmlString = value; FitText(); } }
         public ImageAlignToText ImageAlignToText { get; set; }
         public bool ShowToolTips { get; set; } = true;
         public event HyperlinkClickEventHandler HyperlinkClick;
         protected void OnHyperlinkClick(HyperlinkClickEventArgs e) => HyperlinkClick?.Invoke(this, e);
-        protected override void OnTextChanged(EventArgs e) { if (AutoSize && AutoSizeMode != LabelAutoSizeMode.None && AutoSizeMode != LabelAutoSizeMode.Vertical) Size = GetPreferredSize(Size.Empty); Invalidate(); base.OnTextChanged(e); }
-        public override Size GetPreferredSize(Size proposedSize) => TextRenderer.MeasureText(Text, Font) + new Size(4, 2);
+        protected override void OnTextChanged(EventArgs e) { FitText(); base.OnTextChanged(e); }
+        void FitText() { if (AutoSize && AutoSizeMode != LabelAutoSizeMode.None && AutoSizeMode != LabelAutoSizeMode.Vertical) Size = GetPreferredSize(Size.Empty); Invalidate(); }
+        /// <summary>The text's size; HTML text wraps at a given width as the label wraps it.</summary>
+        public override Size GetPreferredSize(Size proposedSize) => (AllowHtmlString ? DrawHtml(null, new Rectangle(Point.Empty, proposedSize), Color.Empty, proposedSize.Width > 0 && Wraps) : TextRenderer.MeasureText(Text, Font)) + new Size(4, 2);
+        bool Wraps => Appearance.TextOptions.WordWrap == WordWrap.Wrap || AutoSizeMode == LabelAutoSizeMode.Vertical;
+        static int LineHeight(Font font) => TextRenderer.MeasureText("Ag", font, Size.Empty, TextFormatFlags.NoPadding).Height;
+        /// <summary>Lays the HTML text out word by word from the rectangle's top left (draws it when g is given); gives its size.</summary>
+        Size DrawHtml(Graphics g, Rectangle r, Color color, bool wrap)
+        {
+            var font = Appearance.Options.UseFont ? Appearance.Font : Font;
+            using var bold = new Font(font, FontStyle.Bold);
+            int x = 0, y = 0, width = 0, line = LineHeight(font);
+            bool isBold = false;
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(Text, @"<(/?)(\w+)[^>]*>|\r?\n|[ \t]+|[^<\s]+|<"))
+            {
+                var tag = m.Groups[2].Value.ToLowerInvariant();
+                if (tag == "br" || m.Value.EndsWith("\n")) { x = 0; y += line; continue; }
+                if (tag.Length > 0) { if (tag == "b") isBold = m.Groups[1].Length == 0; continue; }
+                var f = isBold ? bold : font;
+                int w = TextRenderer.MeasureText(m.Value, f, Size.Empty, TextFormatFlags.NoPadding).Width;
+                if (wrap && x > 0 && x + w > r.Width && m.Value.Trim().Length > 0) { x = 0; y += line; }
+                if (x == 0 && m.Value.Trim().Length == 0) continue;
+                if (g != null) TextRenderer.DrawText(g, m.Value, f, new Point(r.X + x, r.Y + y), color, TextFormatFlags.NoPadding);
+                x += w; width = Math.Max(width, x);
+            }
+            return new Size(width, y + line);
+        }
         protected override void OnPaint(PaintEventArgs e)
         {
             var image = ImageOptions.Image;
             var r = ClientRectangle;
             if (image != null) { e.Graphics.DrawImage(image, 0, Math.Max(0, (r.Height - image.Height) / 2)); r.X += image.Width + 2; r.Width -= image.Width + 2; }
-            var flags = TextFormatFlags.Left | TextFormatFlags.VerticalCenter | (Appearance.TextOptions.WordWrap == WordWrap.Wrap || AutoSizeMode == LabelAutoSizeMode.Vertical ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine);
+            var flags = TextFormatFlags.Left | TextFormatFlags.VerticalCenter | (Wraps ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine);
             if (Appearance.TextOptions.HAlignment == HorzAlignment.Center) flags |= TextFormatFlags.HorizontalCenter;
             else if (Appearance.TextOptions.HAlignment == HorzAlignment.Far) flags |= TextFormatFlags.Right;
-            TextRenderer.DrawText(e.Graphics, Text, Appearance.Options.UseFont ? Appearance.Font : Font, r, Enabled ? (Appearance.Options.UseForeColor ? Appearance.ForeColor : ForeColor) : SystemColors.GrayText, flags);
+            var color = Enabled ? (Appearance.Options.UseForeColor ? Appearance.ForeColor : ForeColor) : SystemColors.GrayText;
+            var font = Appearance.Options.UseFont ? Appearance.Font : Font;
+            // Centred as one block; a block taller than the label starts with its first line where one line would stand.
+            if (AllowHtmlString) { r.Y += (int)Math.Floor(Math.Max(r.Height - DrawHtml(null, r, color, Wraps).Height, Math.Min(0, r.Height - LineHeight(font))) / 2.0); DrawHtml(e.Graphics, r, color, Wraps); }
+            else TextRenderer.DrawText(e.Graphics, Text, font, r, color, flags);
             base.OnPaint(e);
         }
     }
@@ -642,6 +680,9 @@ namespace DevExpress.XtraEditors
     /// <summary>A form (skins, icon options and border effects are only held).</summary>
     public class XtraForm : Form
     {
+        /// <summary>Set when the program gives the form a result; read by a SimpleButton after its Click handlers.</summary>
+        internal bool ResultGiven;
+        public new DialogResult DialogResult { get => base.DialogResult; set { ResultGiven = true; base.DialogResult = value; } }
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormBorderEffect FormBorderEffect { get; set; }
