@@ -88,33 +88,48 @@ namespace DevExpress.Utils.Frames
 
 namespace DevExpress.Utils
 {
-    /// <summary>Keeps named work spaces (window layouts) of its target control. The stand-in bars and docks keep no
-    /// layout to capture, so a work space is a name with no content: saving writes it, loading reads it back.</summary>
     /// <summary>
-    /// Keeps work spaces: the visibility of each dock panel of the target form, by panel name;
-    /// saved and loaded as &lt;Workspace Name=".."&gt;&lt;Panel Name=".." Visibility=".."/&gt;&lt;/Workspace&gt;.
+    /// Keeps work spaces: for each dock panel of the target form, by panel name, its visibility, dock style, docked size,
+    /// parent panel and whether it shows its panels as tabs; saved and loaded as &lt;Workspace Name=".."&gt;&lt;Panel
+    /// Name=".." Visibility=".." Dock=".." OriginalSize="w, h" Parent=".." Tabbed="true"/&gt;&lt;/Workspace&gt;. Applying one
+    /// sets the panels in the file's order (a missing attribute leaves that state) and makes a tab container that the form
+    /// does not have yet, as restoring a layout does.
     /// </summary>
     public class WorkspaceManager : Component
     {
-        readonly Dictionary<string, Dictionary<string, DockVisibility>> fWorkspaces = new Dictionary<string, Dictionary<string, DockVisibility>>();
+        readonly Dictionary<string, XElement> fWorkspaces = new Dictionary<string, XElement>();
         public WorkspaceManager() { }
         public WorkspaceManager(IContainer container) { container?.Add(this); }
         public Control TargetControl { get; set; }
         public object TransitionType { get; set; }
         IEnumerable<DockPanel> Panels() => DockManager.Managers.Where(m => m.Form == TargetControl)
-            .SelectMany(m => m.RootPanels.Concat(m.HiddenPanels)).SelectMany(DockManager.All).Where(p => !string.IsNullOrEmpty(p.Name));
+            .SelectMany(m => m.RootPanels.Concat(m.HiddenPanels)).SelectMany(DockManager.All).Where(p => !string.IsNullOrEmpty(p.Name)).Distinct();
+        DockPanel Panel(XElement e, string attribute) => Panels().FirstOrDefault(p => p.Name == (string)e.Attribute(attribute));
         public void CaptureWorkspace(string name) => CaptureWorkspace(name, false);
         public void CaptureWorkspace(string name, bool isHidden)
         {
-            var panels = new Dictionary<string, DockVisibility>();
-            foreach (var p in Panels()) panels[p.Name] = p.Visibility;
-            fWorkspaces[name] = panels;
+            fWorkspaces[name] = new XElement("Workspace", new XAttribute("Name", name), Panels().Select(p => new XElement("Panel",
+                new XAttribute("Name", p.Name), new XAttribute("Visibility", p.Visibility), new XAttribute("Dock", p.Dock),
+                p.OriginalSize.IsEmpty ? null : new XAttribute("OriginalSize", $"{p.OriginalSize.Width}, {p.OriginalSize.Height}"),
+                p.Parent is DockPanel parent ? new XAttribute("Parent", parent.Name) : null, p.Tabbed ? new XAttribute("Tabbed", true) : null)));
         }
         public bool ApplyWorkspace(string name)
         {
-            if (!fWorkspaces.TryGetValue(name, out var panels)) return false;
-            foreach (var p in Panels().ToList())
-                if (panels.TryGetValue(p.Name, out var visibility)) p.Visibility = visibility;
+            if (!fWorkspaces.TryGetValue(name, out var workspace)) return false;
+            var manager = DockManager.Managers.FirstOrDefault(m => m.Form == TargetControl);
+            foreach (var e in workspace.Elements("Panel"))
+            {
+                var p = Panel(e, "Name");
+                if (p == null && (bool?)e.Attribute("Tabbed") == true && manager != null)
+                    manager.RootPanels.Add(p = new DockPanel { Name = (string)e.Attribute("Name"), Tabbed = true });
+                if (p == null) continue;
+                var size = ((string)e.Attribute("OriginalSize"))?.Split(',');
+                if (size != null) p.OriginalSize = new Size(int.Parse(size[0]), int.Parse(size[1]));
+                if (e.Attribute("Dock") != null) p.Dock = (DockingStyle)Enum.Parse(typeof(DockingStyle), (string)e.Attribute("Dock"));
+                var parent = Panel(e, "Parent");
+                if (parent != null && p.Parent != parent) parent.Controls.Add(p);
+                if (e.Attribute("Visibility") != null) p.Visibility = (DockVisibility)Enum.Parse(typeof(DockVisibility), (string)e.Attribute("Visibility"));
+            }
             return true;
         }
         public bool SaveWorkspace(string name, string path) { using var s = File.Create(path); return SaveWorkspace(name, s, false); }
@@ -122,8 +137,9 @@ namespace DevExpress.Utils
         {
             if (!fWorkspaces.ContainsKey(name)) { if (!createIfNotExist) return false; CaptureWorkspace(name); }
             var w = new StreamWriter(stream);
-            new XElement("Workspace", new XAttribute("Name", name), fWorkspaces[name].Select(p =>
-                new XElement("Panel", new XAttribute("Name", p.Key), new XAttribute("Visibility", p.Value)))).Save(w);
+            var workspace = new XElement(fWorkspaces[name]);
+            workspace.SetAttributeValue("Name", name);
+            workspace.Save(w);
             w.Flush();
             return true;
         }
@@ -133,8 +149,7 @@ namespace DevExpress.Utils
             XElement workspace;
             try { workspace = XElement.Load(stream); } catch (System.Xml.XmlException) { return false; }
             if (workspace.Name != "Workspace") return false;
-            fWorkspaces[name] = workspace.Elements("Panel").ToDictionary(p => (string)p.Attribute("Name"),
-                p => (DockVisibility)Enum.Parse(typeof(DockVisibility), (string)p.Attribute("Visibility")));
+            fWorkspaces[name] = workspace;
             return true;
         }
     }

@@ -523,7 +523,7 @@ namespace DevExpress.XtraBars
         internal void Arrange(IEnumerable<Bar> bars)
         {
             bool vertical = Side == BarDockStyle.Left || Side == BarDockStyle.Right;
-            var strips = bars.Where(b => b.Strip?.Parent == this).OrderByDescending(b => b.DockRow).ThenByDescending(b => b.DockCol).Select(b => b.Strip).ToList();
+            var strips = bars.Where(b => b.Strip?.Parent == this).OrderBy(b => b.DockRow).ThenBy(b => b.DockCol).Select(b => b.Strip).ToList();
             foreach (var s in strips)
             {
                 s.Dock = vertical ? DockStyle.Left : DockStyle.Top;

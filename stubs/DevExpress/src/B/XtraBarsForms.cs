@@ -122,7 +122,9 @@ namespace DevExpress.XtraBars.Docking
             }
             if (fDock == DockingStyle.Float && DockManager?.Form != null)
             {
-                if (shown)
+                // Not while the designer code runs: it sets the dock style before the visibility, and a panel that lived in a
+                // window of its own is not moved into a dock container under Mono (it stays in no window).
+                if (shown && !DockManager.Initializing)
                 {
                     if (fFloatForm == null)
                     {
@@ -159,6 +161,7 @@ namespace DevExpress.XtraBars.Docking
                 var names = DockManager?.TopZIndexControls ?? new List<string>();
                 foreach (var c in Parent.Controls.Cast<Control>().Where(c => names.Contains(c.GetType().FullName)).ToArray()) c.SendToBack();
             }
+            else if (Parent != null) BringToFront(); // the filling panel is docked last: it takes the space the others leave
             Visible = shown;
         }
 
@@ -167,30 +170,34 @@ namespace DevExpress.XtraBars.Docking
         {
             var children = Controls.OfType<DockPanel>().Where(p => p.fVisibility != DockVisibility.Hidden).ToList();
             if (children.Count == 0) { if (fTabs != null) fTabs.Visible = false; return; }
-            if (fActive == null || !children.Contains(fActive)) fActive = children[0];
+            // The designer names the active child before adding it: it becomes active once it is added.
+            if (fActive == null || fActive.Parent == this && !children.Contains(fActive)) fActive = children[0];
+            var active = children.Contains(fActive) ? fActive : children[0];
             Padding = fTabbed ? new Padding(0, ParentPanel == null ? CaptionHeight : 0, 0, 0) : Padding;
+            // Shown and hidden in the children's (the tabs') order: a child's VisibleChanged sees those before it switched.
             foreach (var child in Controls.OfType<DockPanel>())
             {
                 child.Padding = fTabbed ? Padding.Empty : new Padding(0, CaptionHeight, 0, 0);
-                child.Visible = children.Contains(child) && (!fTabbed || child == fActive);
+                child.Visible = children.Contains(child) && (!fTabbed || child == active);
                 if (!fTabbed) child.base_Dock = child.fDock == DockingStyle.Fill || children.Count == 1 ? DockStyle.Fill : DockStyle.Top;
             }
             if (fTabbed)
             {
                 if (fTabs == null)
                 {
-                    fTabs = new ToolStrip { Dock = DockStyle.Bottom, GripStyle = ToolStripGripStyle.Hidden };
+                    // The tabs wrap into more rows where one row is too narrow: every tab stays reachable.
+                    fTabs = new ToolStrip { Dock = DockStyle.Bottom, GripStyle = ToolStripGripStyle.Hidden, LayoutStyle = ToolStripLayoutStyle.Flow };
                     Controls.Add(fTabs);
                 }
                 fTabs.Items.Clear();
                 foreach (var child in children)
                 {
-                    var tab = new ToolStripButton(child.TabText ?? child.Text) { Checked = child == fActive, Tag = child };
+                    var tab = new ToolStripButton(child.TabText ?? child.Text) { Checked = child == active, Tag = child };
                     tab.Click += (s, e) => ActiveChild = (DockPanel)((ToolStripItem)s).Tag;
                     fTabs.Items.Add(tab);
                 }
                 fTabs.Visible = true;
-                fActive.BringToFront();
+                fTabs.SendToBack(); // docked before the children, also before those added after it
             }
             Invalidate();
         }
@@ -234,6 +241,7 @@ namespace DevExpress.XtraBars.Docking
     {
         Control fForm;
         int fInit;
+        internal bool Initializing => fInit > 0;
         /// <summary>The managers not yet disposed: a WorkspaceManager finds the dock panels of its form through them.</summary>
         internal static readonly List<DockManager> Managers = new List<DockManager>();
         public DockManager() { RootPanels = new DockPanelCollection(this); HiddenPanels = new DockPanelCollection(this); Managers.Add(this); }
@@ -305,7 +313,12 @@ namespace DevExpress.XtraBars.ToolbarForm
             set { fForm = value; if (value != null) value.ToolbarFormControl = this; }
         }
         public void BeginInit() { }
-        public void EndInit() => BarManager.FillStrip(Strip, TitleItemLinks, false);
+        /// <summary>Fills the strip; the control takes the strip's height, whatever size the form's resources gave it.</summary>
+        public void EndInit()
+        {
+            BarManager.FillStrip(Strip, TitleItemLinks, false);
+            Height = Strip.PreferredSize.Height;
+        }
     }
 }
 
