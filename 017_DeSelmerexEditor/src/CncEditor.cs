@@ -537,14 +537,15 @@ namespace De.Selmerex.Editor
 		/// <param name="e"></param>
 		protected override void OnSizeChanged(EventArgs e)
 		{
+			// The base lays out the docked picture box first, so the drawing takes its new size.
+			base.OnSizeChanged( e );
+
 			// Skips drawing before the handle exists, because a draw would need a live picture
 			// box.
 			if ( myCncView != null && this.Created )
 			{
 				myCncView.Draw();
 			}
-
-			base.OnSizeChanged( e );
 		}
 
 		protected override void OnCreateControl()
