@@ -41,7 +41,7 @@ namespace Tests.EasyMarker
         /// The ServiceLocator scans the program folder once; under the runner (-noappdomain, Mono) that
         /// is the runner's folder, so it is the tests' folder while the locator is made.
         /// </summary>
-        private static ServiceLocator Locator()
+        internal static ServiceLocator Locator()
         {
             var setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AppDomain.CurrentDomain);
             string runnerBase = setup.ApplicationBase;
