@@ -569,6 +569,10 @@ namespace De.Selmerex.NorraRia.Document
           myUnitSettings.Show(false, false);
         }
       }
+      else
+      {
+        myCreateTool.SetUnit(myParent, aFileReader);
+      }
       LoadTools(aFileReader, aShowMessageToolsFromGrfFile);
       myParent.UpdateDrawNavigation();
       myCreateTool.Check(myParent, aFileReader, IsGrf45File());
