@@ -61,9 +61,8 @@ namespace De.Selmerex.SMC5D.Move
         }
         public bool IsRun()
         {
-            // Other states, such as WaitSleepJoin, also count as not running. This throws if Start
-            // was never called.
-            if (myThread.ThreadState == ThreadState.Running) return true;
+            // A thread that waits (WaitSleepJoin) still runs. This throws if Start was never called.
+            if (myThread.IsAlive) return true;
             return false;
         }
         public int Time 
