@@ -1,6 +1,6 @@
 // Stand-in for DevExpress (not served by any registry): DevExpress.XtraLayout, only the members this program calls.
 // LayoutControl fits the designer's item cells into its size (fixed labels and one-line editors keep theirs), places each item's
-// control inside its cell (group offsets and caption width added), paints captions, group frames and tab headers,
+// control inside its cell (group offsets and the caption width, measured in its font, added), paints captions, group frames and tab headers,
 // and saves/restores item geometry as plain XML.
 using System;
 using System.Collections.Generic;
@@ -387,9 +387,11 @@ namespace DevExpress.XtraLayout
             base.OnLayout(e);
             if (fInit > 0 || fRoot == null) return;
             fPainted.Clear();
+            fTextWidths.Clear();
             var shown = new HashSet<Control>();
             // The root fills the panel, or more when its items need more: then the panel scrolls.
-            var size = new Size(Math.Max(ClientSize.Width, Least(fRoot, true)), Math.Max(ClientSize.Height, Least(fRoot, false)));
+            AutoScrollMinSize = new Size(Least(fRoot, true), Least(fRoot, false));
+            var size = new Size(Math.Max(ClientSize.Width, AutoScrollMinSize.Width), Math.Max(ClientSize.Height, AutoScrollMinSize.Height));
             Place(fRoot, new Rectangle(AutoScrollPosition, size), true, shown);
             foreach (var c in Items.OfType<LayoutControlItem>().Select(i => i.Control).Where(c => c != null && c.Parent == this))
             {
@@ -401,8 +403,27 @@ namespace DevExpress.XtraLayout
         readonly HashSet<Control> fHidden = new HashSet<Control>();
 
         /// <summary>Width of an item's caption on the left of its control, with the distance to the control.</summary>
-        int CaptionWidth(LayoutControlItem ci) => !ci.TextVisible || ci.Text.Length == 0 || ci.TextLocation == Locations.Top ? 0
-            : (ci.TextSize.Width > 0 ? ci.TextSize.Width : TextRenderer.MeasureText(ci.Text, Font).Width) + ci.TextToControlDistance + 7;
+        int CaptionWidth(LayoutControlItem ci) => LeftCaption(ci) ? TextWidth(ci) + ci.TextToControlDistance + 7 : 0;
+        static bool LeftCaption(LayoutControlItem ci) => ci.TextVisible && ci.Text.Length > 0 && ci.TextLocation != Locations.Top;
+
+        /// <summary>
+        /// Width of a caption's text as this font draws it: a custom size keeps the designer's, an auto-sized caption its own text's,
+        /// and the others align: the widest caption of their group (AlignInGroups) or of the whole layout.
+        /// </summary>
+        int TextWidth(LayoutControlItem ci)
+        {
+            int Own(LayoutControlItem i) => Math.Max(i.TextSize.Width, TextRenderer.MeasureText(i.Text, Font).Width);
+            if (ci.TextAlignMode == TextAlignModeItem.CustomSize && ci.TextSize.Width > 0) return ci.TextSize.Width;
+            if (ci.TextAlignMode == TextAlignModeItem.AutoSize || ci.TextAlignMode == TextAlignModeItem.CustomSize) return TextRenderer.MeasureText(ci.Text, Font).Width;
+            var group = ci.TextAlignMode == TextAlignModeItem.AlignInGroups ? ci.Parent : null;
+            if (!fTextWidths.TryGetValue(group ?? fRoot, out int width))
+                fTextWidths[group ?? fRoot] = width = (group?.Items ?? Items).OfType<LayoutControlItem>()
+                    .Where(i => !i.IsHidden && LeftCaption(i) && (i.TextAlignMode == TextAlignModeItem.AlignInGroups) == (group != null)
+                        && i.TextAlignMode != TextAlignModeItem.AutoSize && i.TextAlignMode != TextAlignModeItem.CustomSize)
+                    .Select(Own).DefaultIfEmpty(Own(ci)).Max();
+            return width;
+        }
+        readonly Dictionary<LayoutGroup, int> fTextWidths = new Dictionary<LayoutGroup, int>();
 
         /// <summary>Width an item keeps: set by equal custom size constraints, or its auto-sized label's text; -1 when it stretches.</summary>
         int FixedWidth(BaseLayoutItem i)
@@ -418,10 +439,14 @@ namespace DevExpress.XtraLayout
         {
             if (i.SizeConstraintsType == SizeConstraintsType.Custom && i.MaxSize.Height > 0 && i.MaxSize.Height == i.MinSize.Height) return i.MaxSize.Height;
             var c = (i as LayoutControlItem)?.Control;
-            bool oneLine = c is Label || c != null && c.AutoSize || c is CheckBox || c is RadioButton || c is System.Windows.Forms.ComboBox || c is TextBox box && !box.Multiline
-                || c is XtraEditors.LabelControl || c is XtraEditors.BaseEdit && !(c is XtraEditors.MemoEdit || c is XtraEditors.RadioGroup || c is XtraEditors.PictureEdit);
-            return oneLine ? i.Size.Height : -1;
+            // A control sized by the layout (a radio group) gets the height of what it holds.
+            if (c is XtraEditors.BaseControl b && b.AutoSizeInLayoutControl)
+                return Math.Max(i.Size.Height, c.Controls.Cast<Control>().Select(k => k.PreferredSize.Height + 4).DefaultIfEmpty(0).Max());
+            return c != null && (c.AutoSize || OneLine(c)) ? i.Size.Height : -1;
         }
+
+        static bool OneLine(Control c) => c is Label || c is CheckBox || c is RadioButton || c is System.Windows.Forms.ComboBox || c is TextBox box && !box.Multiline
+            || c is XtraEditors.LabelControl || c is XtraEditors.BaseEdit && !(c is XtraEditors.MemoEdit || c is XtraEditors.RadioGroup || c is XtraEditors.PictureEdit);
 
         /// <summary>Least length of an item along an axis: its fixed size, a group's frame and the least length of its items, or a small cell.</summary>
         int Least(BaseLayoutItem i, bool horizontal)
@@ -436,9 +461,9 @@ namespace DevExpress.XtraLayout
             int least = i.SizeConstraintsType == SizeConstraintsType.Custom ? (horizontal ? i.MinSize.Width : i.MinSize.Height) : 0;
             if (i is LayoutControlItem ci)
             {
-                // An editor keeps room for some text beside the buttons docked at its sides.
+                // An editor keeps room for its caption and some text beside the buttons docked at its sides, however narrow its cell.
                 int sides = ci.Control?.Controls.Cast<Control>().Where(k => k.Dock == DockStyle.Left || k.Dock == DockStyle.Right).Sum(k => k.Width) ?? 0;
-                least = Math.Max(least, Math.Min(horizontal ? i.Size.Width : i.Size.Height, horizontal ? CaptionWidth(ci) + 24 + sides : 24));
+                least = Math.Max(least, horizontal ? CaptionWidth(ci) + 40 + sides : Math.Min(i.Size.Height, 24));
             }
             return least;
         }
@@ -542,10 +567,9 @@ namespace DevExpress.XtraLayout
             }
             if (!(item is LayoutControlItem ci)) return;
             r.Inflate(-2, -2);
-            bool caption = ci.TextVisible && ci.Text.Length > 0;
-            if (visible && caption)
+            var text = Rectangle.Empty;
+            if (visible && ci.TextVisible && ci.Text.Length > 0)
             {
-                int tw = ci.TextSize.Width > 0 ? ci.TextSize.Width : TextRenderer.MeasureText(ci.Text, Font).Width;
                 int th = ci.TextSize.Height > 0 ? ci.TextSize.Height : Font.Height;
                 if (ci.TextLocation == Locations.Top)
                 {
@@ -554,23 +578,28 @@ namespace DevExpress.XtraLayout
                 }
                 else
                 {
-                    fPainted.Add((new Rectangle(r.X, r.Y, tw, r.Height), ci.Text, ci, 0, null));
+                    int tw = TextWidth(ci);
+                    text = new Rectangle(r.X, r.Y, tw, r.Height);
                     r = Rectangle.FromLTRB(r.X + tw + ci.TextToControlDistance + 7, r.Y, r.Right, r.Bottom);
                 }
             }
-            if (ci.Control == null || ci.Control.Parent != this) return;
-            if (visible)
+            var c = ci.Control?.Parent == this ? ci.Control : null;
+            if (visible && c != null)
             {
-                shown.Add(ci.Control);
+                shown.Add(c);
                 if (r.Width > 0 && r.Height > 0)
                 {
-                    // A label or check box keeps its own height, like a one-line editor.
-                    int h = ci.Control.MaximumSize.Height > 0 ? Math.Min(r.Height, ci.Control.MaximumSize.Height) : r.Height;
-                    if (ci.Control is Label || ci.Control.AutoSize) h = Math.Min(h, Math.Max(ci.Control.Height, 1));
-                    ci.Control.SetBounds(r.X, r.Y, r.Width, h);
+                    // A label or check box keeps its own height, a one-line editor its designer's, at the top of a taller cell.
+                    int h = c.MaximumSize.Height > 0 ? Math.Min(r.Height, c.MaximumSize.Height) : r.Height;
+                    if (c is Label || c.AutoSize) h = Math.Min(h, Math.Max(c.Height, 1));
+                    else if (OneLine(c)) h = Math.Min(h, fLineHeights.TryGetValue(c, out int line) ? line : fLineHeights[c] = Math.Max(c.Height, 1));
+                    c.SetBounds(r.X, r.Y, r.Width, h);
+                    text.Height = Math.Min(text.Height, h); // the caption on its left stands beside it
                 }
             }
+            if (text.Width > 0) fPainted.Add((text, ci.Text, ci, 0, null));
         }
+        readonly Dictionary<Control, int> fLineHeights = new Dictionary<Control, int>();
 
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -579,7 +608,7 @@ namespace DevExpress.XtraLayout
             {
                 if (kind == 0)
                     TextRenderer.DrawText(e.Graphics, text, Font, rect, item.Enabled ? ForeColor : SystemColors.GrayText,
-                        TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                        TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
                 else if (kind == 1)
                 {
                     e.Graphics.DrawRectangle(SystemPens.ControlDark, rect.X, rect.Y, rect.Width - 1, rect.Height - 1);
