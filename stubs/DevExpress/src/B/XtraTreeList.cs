@@ -420,6 +420,8 @@ namespace DevExpress.XtraTreeList
         {
             var value = node.GetValue(column);
             if (column.IsCheckColumn) return value is bool b && b;
+            // A picture cell shows an image (an SVG image as the blank bitmap the stand-in renders), nothing else.
+            if (column.IsPictureColumn) return value is Utils.Svg.SvgImage svg ? Utils.Svg.SvgImageExtension.Render(svg, new Size(16, 16)) : value as Image;
             return value;
         }
 
@@ -444,7 +446,7 @@ namespace DevExpress.XtraTreeList
             CustomDrawNodeCell?.Invoke(this, draw);
             if (!appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = appearance.ForeColor;
             if (!appearance.BackColor.IsEmpty) e.CellStyle.BackColor = appearance.BackColor;
-            if (column.IsCheckColumn) return;
+            if (column.IsCheckColumn || column.IsPictureColumn) return;
             if (e.ColumnIndex == 0 && IsTree)
                 draw.CellText = new string(' ', 4 * node.Level) + (node.HasChildren || node.ChildrenLoaded == false ? (node.Expanded ? "− " : "+ ") : "   ") + draw.CellText;
             e.Value = draw.CellText;
@@ -597,6 +599,7 @@ namespace DevExpress.XtraTreeList.Columns
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         void Changed() => TreeList?.RefreshRows();
         internal bool IsCheckColumn => fEdit is XtraEditors.Repository.RepositoryItemCheckEdit;
+        internal bool IsPictureColumn => fEdit is XtraEditors.Repository.RepositoryItemPictureEdit;
 
         internal string DisplayText(object value)
         {
@@ -618,6 +621,7 @@ namespace DevExpress.XtraTreeList.Columns
         internal DataGridViewColumn CreateGridColumn(bool editable)
         {
             DataGridViewColumn column = IsCheckColumn ? new DataGridViewCheckBoxColumn()
+                : IsPictureColumn ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom, DefaultCellStyle = { NullValue = null } }
                 : fEdit is XtraEditors.Repository.RepositoryItemComboBox combo && !(fEdit is XtraEditors.Repository.RepositoryItemImageComboBox) ? ComboColumn(combo)
                 : (DataGridViewColumn)new DataGridViewTextBoxColumn();
             column.HeaderText = Caption;
