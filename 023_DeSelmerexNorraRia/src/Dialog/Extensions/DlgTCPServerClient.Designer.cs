@@ -1237,7 +1237,7 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1510, 897);
+            this.ClientSize = new System.Drawing.Size(1280, 800);
             this.Controls.Add(this.layoutControl);
             this.IconOptions.ShowIcon = false;
             this.MinimizeBox = false;
