@@ -131,6 +131,7 @@ namespace De.Selmerex.Din66025
 			this.layoutControlItemRelays = new DevExpress.XtraLayout.LayoutControlItem();
 			this.layoutControl.SuspendLayout();
 			this.SuspendLayout();
+			_ = this.propertyGrid.BrowsableAttributes; // Mono's setter keeps a new filter only once its getter has made the default one
 			this.propertyGrid.BrowsableAttributes = new AttributeCollection(new CategoryAttribute(C_Category));
 			this.propertyGrid.ToolbarVisible = false;
 			this.propertyGrid.Location = new System.Drawing.Point(12, 12);
