@@ -390,9 +390,9 @@ namespace DevExpress.XtraLayout
             fTextWidths.Clear();
             var shown = new HashSet<Control>();
             // The root fills the panel, or more when its items need more: then the panel scrolls.
-            AutoScrollMinSize = new Size(Least(fRoot, true), Least(fRoot, false));
-            var size = new Size(Math.Max(ClientSize.Width, AutoScrollMinSize.Width), Math.Max(ClientSize.Height, AutoScrollMinSize.Height));
+            var size = new Size(Math.Max(ClientSize.Width, Least(fRoot, true)), Math.Max(ClientSize.Height, Least(fRoot, false)));
             Place(fRoot, new Rectangle(AutoScrollPosition, size), true, shown);
+            AdjustFormScrollbars(AutoScroll); // the scroll range follows the controls as now placed
             foreach (var c in Items.OfType<LayoutControlItem>().Select(i => i.Control).Where(c => c != null && c.Parent == this))
             {
                 // Only controls hidden here are shown again, so a control the program hides itself stays hidden.
@@ -434,7 +434,7 @@ namespace DevExpress.XtraLayout
             return c.PreferredSize.Width + 4 + CaptionWidth(ci);
         }
 
-        /// <summary>Height an item keeps: set by equal custom size constraints, or the designer's for a one-line or auto-sized control; -1 when it stretches.</summary>
+        /// <summary>Height an item keeps: set by equal custom size constraints, or a one-line or auto-sized control's; -1 when it stretches.</summary>
         static int FixedHeight(BaseLayoutItem i)
         {
             if (i.SizeConstraintsType == SizeConstraintsType.Custom && i.MaxSize.Height > 0 && i.MaxSize.Height == i.MinSize.Height) return i.MaxSize.Height;
@@ -442,7 +442,8 @@ namespace DevExpress.XtraLayout
             // A control sized by the layout (a radio group) gets the height of what it holds.
             if (c is XtraEditors.BaseControl b && b.AutoSizeInLayoutControl)
                 return Math.Max(i.Size.Height, c.Controls.Cast<Control>().Select(k => k.PreferredSize.Height + 4).DefaultIfEmpty(0).Max());
-            return c != null && (c.AutoSize || OneLine(c)) ? i.Size.Height : -1;
+            // A one-line or auto-sized control's cell is no taller than the control: the space a designer cell has below it goes to the others.
+            return c != null && (c.AutoSize || OneLine(c)) ? Math.Min(i.Size.Height, c.Height + 4) : -1;
         }
 
         static bool OneLine(Control c) => c is Label || c is CheckBox || c is RadioButton || c is System.Windows.Forms.ComboBox || c is TextBox box && !box.Multiline
