@@ -92,7 +92,7 @@ namespace De.Selmerex.NorraRia
       {
         // A pt-BR culture name is mapped to pt-PT before SetCulture runs, so the later CultureInfo
         // is always built from pt-PT.
-        if (aSettings.CultureName.IndexOf("pt-BR") != -1)
+        if (aSettings != null && aSettings.CultureName.IndexOf("pt-BR") != -1)
         {
           aSettings.CultureName = "pt-PT";
         }
