@@ -811,9 +811,8 @@ namespace De.Selmerex.NorraRia
             try
             {
                 // The archive takes its file list from the parent directory and is written into
-                // the current directory. Its name joins the product name with the short date in
-                // the current culture.
-                if (lBackup.BackupSystem(GetZipFile(myDocument.CurrentParentDirectory), myDocument.CurrentDirectory, "\\" + C_norraRia.GetName(SoftwareVersion) + "_" + DateTime.Now.ToShortDateString() + ".sbf8"))
+                // the current directory. Its name joins the product name with the date.
+                if (lBackup.BackupSystem(GetZipFile(myDocument.CurrentParentDirectory), myDocument.CurrentDirectory, "\\" + C_norraRia.GetName(SoftwareVersion) + "_" + DateTime.Now.ToString("yyyy-MM-dd") + ".sbf8"))
                 {
                     ShowOK("norraRia_126", 126, MessageBoxIcon.Information);
                     if(aSendToScout)

@@ -356,12 +356,10 @@ internal static class Program
         De.Selmerex.SendProblem.Backup myBackup = new();
         try
         {
-            // The backup name uses the short date in the current culture. A date format with '/'
-            // would put path separators into the file name.
             if (!myBackup.BackupSystem(
                 NorraRiaApp.GetZipFile(myApp.Document.CurrentParentDirectory),
                 myApp.Document.CurrentParentDirectory,
-                "\\" + C_norraRia.GetName(myApp.SoftwareVersion) + "_" + System.DateTime.Now.ToShortDateString() + ".sbf8"))
+                "\\" + C_norraRia.GetName(myApp.SoftwareVersion) + "_" + System.DateTime.Now.ToString("yyyy-MM-dd") + ".sbf8"))
             {
                 // If the backup fails or throws, nothing is sent, so the send dialog never
                 // receives a missing backup file.
