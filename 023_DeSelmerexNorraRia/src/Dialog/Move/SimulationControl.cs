@@ -6,7 +6,8 @@ namespace De.Selmerex.NorraRia.Dialog.Move
 {
     /// <summary>
     /// The simulation panel of the main window: starts the step simulation (SimExe) of the drawing
-    /// with all its tools, pauses and continues it, and stops it.
+    /// with all its tools, pauses and continues it, and stops it; its speed (0 - 5) is the setting
+    /// Simulation.Speed and the StepSize of a running simulation.
     /// </summary>
     public class SimulationControl : DevExpress.XtraEditors.XtraUserControl
     {
@@ -15,9 +16,15 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         private readonly DevExpress.XtraEditors.SimpleButton myStart = new DevExpress.XtraEditors.SimpleButton { Text = "Start", Dock = DockStyle.Left };
         private readonly DevExpress.XtraEditors.SimpleButton myPause = new DevExpress.XtraEditors.SimpleButton { Text = "Pause", Dock = DockStyle.Left };
         private readonly DevExpress.XtraEditors.SimpleButton myStop = new DevExpress.XtraEditors.SimpleButton { Text = "Stop", Dock = DockStyle.Left };
+        private readonly DevExpress.XtraEditors.LabelControl mySpeedLabel = new DevExpress.XtraEditors.LabelControl { Text = "Speed", Dock = DockStyle.Left };
+        private readonly DevExpress.XtraEditors.TrackBarControl mySpeed = new DevExpress.XtraEditors.TrackBarControl { Dock = DockStyle.Left, Width = 150 };
 
         public SimulationControl()
         {
+            Dock = DockStyle.Top;
+            mySpeed.Properties.Maximum = 5;
+            Controls.Add(mySpeed);
+            Controls.Add(mySpeedLabel);
             Controls.Add(myStop);
             Controls.Add(myPause);
             Controls.Add(myStart);
@@ -29,6 +36,17 @@ namespace De.Selmerex.NorraRia.Dialog.Move
         public void Init(NorraRiaApp aParent)
         {
             myParent = aParent;
+            mySpeed.Value = myParent.Document.Settings.Simulation.Speed;
+            mySpeed.EditValueChanged += SpeedChanged;
+        }
+
+        private void SpeedChanged(object sender, EventArgs e)
+        {
+            myParent.Document.Settings.Simulation.Speed = mySpeed.Value;
+            if (mySimExe != null)
+            {
+                mySimExe.StepSize = mySpeed.Value;
+            }
         }
 
         /// <summary>True while a simulation started here runs.</summary>
