@@ -84,7 +84,6 @@ namespace De.Selmerex.NorraRia.Dialog.Settings.Tools
 			spinEditClampingDeviceOffset.EditValue = myDocument.Settings.ClampingDeviceOffsetZ;
 			spinEditToollength.Properties.ReadOnly = !myDocument.Settings.ToollengthEdit;
 			spinEditClampingDeviceOffset.Visible = !myDocument.Settings.ToollengthEdit;
-			SetFilter();
 			checkEditBodyLength.Checked = myDocument.Settings.UseBodyLength;
 			comboBoxEditTools.Enabled = myDocument.Settings.UseBodyLength;
 			comboBoxEditTools.SelectedIndex = myDocument.Settings.UseBodyTool;
@@ -128,6 +127,8 @@ namespace De.Selmerex.NorraRia.Dialog.Settings.Tools
 			{
 				repositoryItemComboBoxSequence.Items.Add(j.ToString());
 			}
+			// After the sequence items: a changed filter rebuilds the tool list, which reads them.
+			SetFilter();
 
 			De.Selmerex.Utility.AutoSelect.EnableAutoSelectAllOnFirstMouseUp(layoutControl.Controls);
 		}
