@@ -188,6 +188,8 @@ namespace DevExpress.XtraTreeList
             Grid.DataError += (s, e) => e.ThrowException = false;
             Grid.MouseClick += (s, e) => OnMouseClick(e);
             Grid.MouseDoubleClick += (s, e) => { OnDoubleClick(e); OnMouseDoubleClick(e); };
+            Grid.CellMouseDown += (s, e) => CellButton(e)?.RaiseMouseDown(this, e);
+            Grid.CellMouseUp += (s, e) => CellButton(e)?.RaiseMouseUp(this, e);
             Grid.MouseDown += (s, e) => OnMouseDown(e);
             Grid.MouseUp += (s, e) => OnMouseUp(e);
             Grid.KeyDown += (s, e) => OnKeyDown(e);
@@ -236,6 +238,9 @@ namespace DevExpress.XtraTreeList
         public void ForceInitialize() => RefreshRows();
         public override void Refresh() { RefreshRows(); base.Refresh(); }
 
+        /// <summary>The button editor of a button cell under the mouse.</summary>
+        XtraEditors.Repository.RepositoryItemButtonEdit CellButton(DataGridViewCellMouseEventArgs e) =>
+            e.RowIndex >= 0 && e.ColumnIndex >= 0 && Grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn b ? (b.Tag as TreeListColumn)?.ColumnEdit as XtraEditors.Repository.RepositoryItemButtonEdit : null;
         internal int NewId() => fNextId++;
 
         /// <summary>Adds a node under parent (the top level when null); values are taken in column order.</summary>
@@ -623,6 +628,7 @@ namespace DevExpress.XtraTreeList.Columns
             DataGridViewColumn column = IsCheckColumn ? new DataGridViewCheckBoxColumn()
                 : IsPictureColumn ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom, DefaultCellStyle = { NullValue = null } }
                 : fEdit is XtraEditors.Repository.RepositoryItemComboBox combo && !(fEdit is XtraEditors.Repository.RepositoryItemImageComboBox) ? ComboColumn(combo)
+                : fEdit?.GetType() == typeof(XtraEditors.Repository.RepositoryItemButtonEdit) ? new DataGridViewButtonColumn()
                 : (DataGridViewColumn)new DataGridViewTextBoxColumn();
             column.HeaderText = Caption;
             column.Name = Name;
