@@ -442,6 +442,8 @@ namespace DevExpress.XtraLayout
             // A control sized by the layout (a radio group) gets the height of what it holds.
             if (c is XtraEditors.BaseControl b && b.AutoSizeInLayoutControl)
                 return Math.Max(i.Size.Height, c.Controls.Cast<Control>().Select(k => k.PreferredSize.Height + 4).DefaultIfEmpty(0).Max());
+            // A label sized vertically takes the height of its text at its width (all lines of a wrapped or HTML text).
+            if (c is XtraEditors.LabelControl l && l.AutoSizeMode == XtraEditors.LabelAutoSizeMode.Vertical) return l.GetPreferredSize(new Size(l.Width, 0)).Height + 4;
             // A one-line or auto-sized control's cell is no taller than the control: the space a designer cell has below it goes to the others.
             return c != null && (c.AutoSize || OneLine(c)) ? Math.Min(i.Size.Height, c.Height + 4) : -1;
         }
@@ -592,7 +594,8 @@ namespace DevExpress.XtraLayout
                 {
                     // A label or check box keeps its own height, a one-line editor its designer's, at the top of a taller cell.
                     int h = c.MaximumSize.Height > 0 ? Math.Min(r.Height, c.MaximumSize.Height) : r.Height;
-                    if (c is Label || c.AutoSize) h = Math.Min(h, Math.Max(c.Height, 1));
+                    if (c is XtraEditors.LabelControl l && l.AutoSizeMode == XtraEditors.LabelAutoSizeMode.Vertical) h = Math.Min(h, l.GetPreferredSize(new Size(r.Width, 0)).Height);
+                    else if (c is Label || c.AutoSize) h = Math.Min(h, Math.Max(c.Height, 1));
                     else if (OneLine(c)) h = Math.Min(h, fLineHeights.TryGetValue(c, out int line) ? line : fLineHeights[c] = Math.Max(c.Height, 1));
                     c.SetBounds(r.X, r.Y, r.Width, h);
                     text.Height = Math.Min(text.Height, h); // the caption on its left stands beside it
