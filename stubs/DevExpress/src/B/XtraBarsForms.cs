@@ -284,6 +284,8 @@ namespace DevExpress.XtraBars.ToolbarForm
     {
         public ToolbarFormControl ToolbarFormControl { get; set; }
         public bool ShowText { get; set; } = true;
+        /// <summary>The tool bar docks first, so the panels added after it stand below it instead of under it.</summary>
+        protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); ToolbarFormControl?.SendToBack(); }
     }
 
     /// <summary>The bar manager of a toolbar form.</summary>
