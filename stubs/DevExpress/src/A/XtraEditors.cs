@@ -261,10 +261,11 @@ namespace DevExpress.XtraEditors
             if (decimal.TryParse(text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out var d)) { fUpdating = true; try { EditValue = d; } finally { fUpdating = false; } }
         }
         protected override void UpdateInner() { if (!fUpdating) base.UpdateInner(); }
-        /// <summary>The spin button (given as Combo) shows as an up and a down button; only one pair is shown.</summary>
+        /// <summary>The spin button (given as Combo, or as a plain default button) shows as an up and a down button; only one pair is shown.</summary>
         protected override void AddButtons(EditorButton b)
         {
-            if (b.Kind != ButtonPredefines.Combo && b.Kind != ButtonPredefines.SpinUp && b.Kind != ButtonPredefines.SpinDown) { base.AddButtons(b); return; }
+            bool plain = b.Kind == ButtonPredefines.Glyph && b.Caption.Length == 0 && b.ImageOptions.Image == null;
+            if (!plain && b.Kind != ButtonPredefines.Combo && b.Kind != ButtonPredefines.SpinUp && b.Kind != ButtonPredefines.SpinDown) { base.AddButtons(b); return; }
             foreach (Control c in ShownButtons) if (c.Tag is EditorButton e && e.Kind == ButtonPredefines.SpinUp) return;
             AddButton(new EditorButton(ButtonPredefines.SpinDown), "▼");
             AddButton(new EditorButton(ButtonPredefines.SpinUp), "▲");
