@@ -163,6 +163,8 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoEdit();
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
         public string[] Lines { get => Box.Lines; set => EditValue = string.Join(Environment.NewLine, value); }
+        /// <summary>Mono gives the text box a one-line height when its handle is made: it fills the editor again.</summary>
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
     }
 
     /// <summary>A text editor with buttons beside the text; a button click raises ButtonClick.</summary>
