@@ -692,6 +692,14 @@ namespace DevExpress.XtraEditors
         public FormBorderEffect FormBorderEffect { get; set; }
         protected Image BackgroundImageStore { get => BackgroundImage; set => BackgroundImage = value; }
         protected ImageLayout BackgroundImageLayoutStore { get => BackgroundImageLayout; set => BackgroundImageLayout = value; }
+        /// <summary>Keeps the form within the screen's working area, as .NET does when it centres a form on a smaller parent (Mono does not).</summary>
+        protected override void OnShown(EventArgs e)
+        {
+            var area = Screen.FromControl(this).WorkingArea;
+            if (TopLevel && WindowState == FormWindowState.Normal)
+                Location = new Point(Math.Max(area.X, Math.Min(Left, area.Right - Width)), Math.Max(area.Y, Math.Min(Top, area.Bottom - Height)));
+            base.OnShown(e);
+        }
     }
     public class FormIconOptions : ImageOptions
     {
