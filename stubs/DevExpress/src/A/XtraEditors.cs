@@ -579,8 +579,9 @@ namespace DevExpress.XtraEditors
         protected void OnHyperlinkClick(HyperlinkClickEventArgs e) => HyperlinkClick?.Invoke(this, e);
         protected override void OnTextChanged(EventArgs e) { FitText(); base.OnTextChanged(e); }
         void FitText() { if (AutoSize && AutoSizeMode != LabelAutoSizeMode.None && AutoSizeMode != LabelAutoSizeMode.Vertical) Size = GetPreferredSize(Size.Empty); Invalidate(); }
-        /// <summary>The text's size; a wrapping text wraps at a given width as the label wraps it.</summary>
-        public override Size GetPreferredSize(Size proposedSize) => (AllowHtmlString ? DrawHtml(null, new Rectangle(Point.Empty, proposedSize), Color.Empty, proposedSize.Width > 0 && Wraps)
+        /// <summary>The text's size; a wrapping text wraps at a given width as the label wraps it (a label sized vertically keeps its width).</summary>
+        public override Size GetPreferredSize(Size proposedSize) => AutoSizeMode == LabelAutoSizeMode.Vertical && proposedSize.Width <= 0 && Width > 0 ? new Size(Width, GetPreferredSize(new Size(Width, 0)).Height)
+            : (AllowHtmlString ? DrawHtml(null, new Rectangle(Point.Empty, proposedSize), Color.Empty, proposedSize.Width > 0 && Wraps)
             : proposedSize.Width > 0 && Wraps ? TextRenderer.MeasureText(Text, Font, new Size(proposedSize.Width, 0), TextFormatFlags.WordBreak) : TextRenderer.MeasureText(Text, Font)) + new Size(4, 2);
         bool Wraps => Appearance.TextOptions.WordWrap == WordWrap.Wrap || AutoSizeMode == LabelAutoSizeMode.Vertical;
         static int LineHeight(Font font) => TextRenderer.MeasureText("Ag", font, Size.Empty, TextFormatFlags.NoPadding).Height;

@@ -558,6 +558,9 @@ namespace DevExpress.XtraLayout
                 var (children, frame) = Inside(group);
                 if (children.Count == 0) return;
                 var xs = Fit(children, r.Width - frame.Width, true);
+                // A label sized vertically takes its cell's width first: its height is that of its text at that width.
+                foreach (var li in children.OfType<LayoutControlItem>().Where(i => i.Control is XtraEditors.LabelControl { AutoSizeMode: XtraEditors.LabelAutoSizeMode.Vertical }))
+                    li.Control.Width = Math.Max(1, xs[li.Location.X + li.Size.Width] - xs[li.Location.X] - 4 - CaptionWidth(li));
                 var ys = Fit(children, r.Height - frame.Height, false);
                 foreach (var child in children)
                 {
