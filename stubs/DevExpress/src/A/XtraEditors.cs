@@ -427,6 +427,8 @@ namespace DevExpress.XtraEditors
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRadioGroup();
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
+        /// <summary>The rows of items at their own height (Mono gives a table of shared rows no preferred height).</summary>
+        public override Size GetPreferredSize(Size proposedSize) => new Size(Width, fPanel.Controls.Count == 0 ? 0 : fPanel.RowCount * fPanel.Controls[0].PreferredSize.Height);
 
         void FillItems()
         {

@@ -64,7 +64,7 @@ namespace DevExpress.XtraLayout
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public LayoutGroup Parent { get; set; }
         public ILayoutControl Owner { get; set; }
-        internal bool IsHidden => Visibility == LayoutVisibility.Never || Visibility == LayoutVisibility.OnlyInCustomization;
+        internal bool IsHidden => Visibility == LayoutVisibility.Never || Visibility == LayoutVisibility.OnlyInCustomization || this is LayoutControlItem { ControlHidden: true };
         /// <summary>Whether the item shows: not hidden, in a shown group, and on the selected page of a tabbed group.</summary>
         public bool Visible => !IsHidden && (Parent == null || Parent.Visible && (!(Parent is TabbedControlGroup t) || t.SelectedTabPage == this));
         bool fEnabled = true;
@@ -107,6 +107,8 @@ namespace DevExpress.XtraLayout
         }
         internal override IEnumerable<Control> Controls() => fControl == null ? Enumerable.Empty<Control>() : new[] { fControl };
         public ContentAlignment ControlAlignment { get; set; }
+        /// <summary>The program has hidden the control: the item is hidden with it.</summary>
+        internal bool ControlHidden { get; set; }
     }
 
     public class EmptySpaceItem : BaseLayoutItem { }
@@ -389,11 +391,13 @@ namespace DevExpress.XtraLayout
             fPainted.Clear();
             fTextWidths.Clear();
             var shown = new HashSet<Control>();
+            // While the layout shows, a control's Visible is its own: one hidden other than by the layout was hidden by the program.
+            if (Visible) foreach (var i in Items.OfType<LayoutControlItem>().Where(i => i.Control?.Parent == this && !fHidden.Contains(i.Control))) i.ControlHidden = !i.Control.Visible;
             // The root fills the panel, or more when its items need more: then the panel scrolls.
             var size = new Size(Math.Max(ClientSize.Width, Least(fRoot, true)), Math.Max(ClientSize.Height, Least(fRoot, false)));
             Place(fRoot, new Rectangle(AutoScrollPosition, size), true, shown);
             AdjustFormScrollbars(AutoScroll); // the scroll range follows the controls as now placed
-            foreach (var c in Items.OfType<LayoutControlItem>().Select(i => i.Control).Where(c => c != null && c.Parent == this))
+            foreach (var c in Items.OfType<LayoutControlItem>().Where(i => !i.ControlHidden).Select(i => i.Control).Where(c => c != null && c.Parent == this))
             {
                 // Only controls hidden here are shown again, so a control the program hides itself stays hidden.
                 if (shown.Contains(c)) { if (fHidden.Remove(c)) c.Visible = true; }
@@ -441,7 +445,7 @@ namespace DevExpress.XtraLayout
             var c = (i as LayoutControlItem)?.Control;
             // A control sized by the layout (a radio group) gets the height of what it holds.
             if (c is XtraEditors.BaseControl b && b.AutoSizeInLayoutControl)
-                return Math.Max(i.Size.Height, c.Controls.Cast<Control>().Select(k => k.PreferredSize.Height + 4).DefaultIfEmpty(0).Max());
+                return Math.Max(i.Size.Height, (c is XtraEditors.RadioGroup ? new[] { c } : c.Controls.Cast<Control>()).Select(k => k.PreferredSize.Height + 4).DefaultIfEmpty(0).Max());
             // A label sized vertically takes the height of its text at its width (all lines of a wrapped or HTML text).
             if (c is XtraEditors.LabelControl l && l.AutoSizeMode == XtraEditors.LabelAutoSizeMode.Vertical) return l.GetPreferredSize(new Size(l.Width, 0)).Height + 4;
             // A one-line or auto-sized control's cell is no taller than the control: the space a designer cell has below it goes to the others.
