@@ -163,6 +163,8 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoEdit();
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
         public string[] Lines { get => Box.Lines; set => EditValue = string.Join(Environment.NewLine, value); }
+        /// <summary>Mono gives the text box a one-line height when its handle is made: it fills the editor again.</summary>
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
     }
 
     /// <summary>A text editor with buttons beside the text; a button click raises ButtonClick.</summary>
@@ -261,10 +263,11 @@ namespace DevExpress.XtraEditors
             if (decimal.TryParse(text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out var d)) { fUpdating = true; try { EditValue = d; } finally { fUpdating = false; } }
         }
         protected override void UpdateInner() { if (!fUpdating) base.UpdateInner(); }
-        /// <summary>The spin button (given as Combo) shows as an up and a down button; only one pair is shown.</summary>
+        /// <summary>The spin button (given as Combo, or as a plain default button) shows as an up and a down button; only one pair is shown.</summary>
         protected override void AddButtons(EditorButton b)
         {
-            if (b.Kind != ButtonPredefines.Combo && b.Kind != ButtonPredefines.SpinUp && b.Kind != ButtonPredefines.SpinDown) { base.AddButtons(b); return; }
+            bool plain = b.Kind == ButtonPredefines.Glyph && b.Caption.Length == 0 && b.ImageOptions.Image == null;
+            if (!plain && b.Kind != ButtonPredefines.Combo && b.Kind != ButtonPredefines.SpinUp && b.Kind != ButtonPredefines.SpinDown) { base.AddButtons(b); return; }
             foreach (Control c in ShownButtons) if (c.Tag is EditorButton e && e.Kind == ButtonPredefines.SpinUp) return;
             AddButton(new EditorButton(ButtonPredefines.SpinDown), "▼");
             AddButton(new EditorButton(ButtonPredefines.SpinUp), "▲");
@@ -424,6 +427,8 @@ namespace DevExpress.XtraEditors
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRadioGroup();
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
+        /// <summary>The rows of items at their own height (Mono gives a table of shared rows no preferred height).</summary>
+        public override Size GetPreferredSize(Size proposedSize) => new Size(Width, fPanel.Controls.Count == 0 ? 0 : fPanel.RowCount * fPanel.Controls[0].PreferredSize.Height);
 
         void FillItems()
         {
@@ -576,8 +581,10 @@ namespace DevExpress.XtraEditors
         protected void OnHyperlinkClick(HyperlinkClickEventArgs e) => HyperlinkClick?.Invoke(this, e);
         protected override void OnTextChanged(EventArgs e) { FitText(); base.OnTextChanged(e); }
         void FitText() { if (AutoSize && AutoSizeMode != LabelAutoSizeMode.None && AutoSizeMode != LabelAutoSizeMode.Vertical) Size = GetPreferredSize(Size.Empty); Invalidate(); }
-        /// <summary>The text's size; HTML text wraps at a given width as the label wraps it.</summary>
-        public override Size GetPreferredSize(Size proposedSize) => (AllowHtmlString ? DrawHtml(null, new Rectangle(Point.Empty, proposedSize), Color.Empty, proposedSize.Width > 0 && Wraps) : TextRenderer.MeasureText(Text, Font)) + new Size(4, 2);
+        /// <summary>The text's size; a wrapping text wraps at a given width as the label wraps it (a label sized vertically keeps its width).</summary>
+        public override Size GetPreferredSize(Size proposedSize) => AutoSizeMode == LabelAutoSizeMode.Vertical && proposedSize.Width <= 0 && Width > 0 ? new Size(Width, GetPreferredSize(new Size(Width, 0)).Height)
+            : (AllowHtmlString ? DrawHtml(null, new Rectangle(Point.Empty, proposedSize), Color.Empty, proposedSize.Width > 0 && Wraps)
+            : proposedSize.Width > 0 && Wraps ? TextRenderer.MeasureText(Text, Font, new Size(proposedSize.Width, 0), TextFormatFlags.WordBreak) : TextRenderer.MeasureText(Text, Font)) + new Size(4, 2);
         bool Wraps => Appearance.TextOptions.WordWrap == WordWrap.Wrap || AutoSizeMode == LabelAutoSizeMode.Vertical;
         static int LineHeight(Font font) => TextRenderer.MeasureText("Ag", font, Size.Empty, TextFormatFlags.NoPadding).Height;
         /// <summary>Lays the HTML text out word by word from the rectangle's top left (draws it when g is given); gives its size.</summary>
@@ -688,6 +695,14 @@ namespace DevExpress.XtraEditors
         public FormBorderEffect FormBorderEffect { get; set; }
         protected Image BackgroundImageStore { get => BackgroundImage; set => BackgroundImage = value; }
         protected ImageLayout BackgroundImageLayoutStore { get => BackgroundImageLayout; set => BackgroundImageLayout = value; }
+        /// <summary>Keeps the form within the screen's working area, as .NET does when it centres a form on a smaller parent (Mono does not).</summary>
+        protected override void OnShown(EventArgs e)
+        {
+            var area = Screen.FromControl(this).WorkingArea;
+            if (TopLevel && WindowState == FormWindowState.Normal)
+                Location = new Point(Math.Max(area.X, Math.Min(Left, area.Right - Width)), Math.Max(area.Y, Math.Min(Top, area.Bottom - Height)));
+            base.OnShown(e);
+        }
     }
     public class FormIconOptions : ImageOptions
     {
