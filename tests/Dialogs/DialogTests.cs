@@ -191,21 +191,21 @@ namespace Tests.Dialogs
                 Connector aConnector = Connect(aEmulator, new SMCSettings());
                 try
                 {
-                    aEmulator.SetInput(Input.Con2Pin3, De.Selmerex.SMC5D.Basics.Module.SMC5DMod0InOut, true);
+                    aEmulator.SetInput(Input.Con2Pin5, De.Selmerex.SMC5D.Basics.Module.SMC5DMod0InOut, true);
                     DateTime aWait = DateTime.Now.AddSeconds(10);
-                    while (!aConnector.IsInputOn(Input.Con2Pin3, false) && DateTime.Now < aWait) Thread.Sleep(20);
+                    while (!aConnector.IsInputOn(Input.Con2Pin5, false) && DateTime.Now < aWait) Thread.Sleep(20);
                     using (DlgInterface aDialog = new DlgInterface(aConnector, NewSMC5dSettings()))
                     {
                         aDialog.Show();
-                        Control aLabel = Field<Control>(Field<InputCon2Control>(aDialog, "inputCon2Control"), "label3");
+                        Control aLabel = Field<Control>(Field<InputCon2Control>(aDialog, "inputCon2Control"), "label5");
                         DateTime aEnd = DateTime.Now.AddSeconds(10);
                         while (!aLabel.Text.Contains("H") && DateTime.Now < aEnd)
                         {
                             Application.DoEvents();
                             Thread.Sleep(20);
                         }
-                        Assert.StartsWith("[3]     H", aLabel.Text);
-                        Assert.StartsWith("[1]     L", Field<Control>(Field<InputCon2Control>(aDialog, "inputCon2Control"), "label1").Text);
+                        Assert.StartsWith("[5]     H", aLabel.Text);
+                        Assert.StartsWith("[8]     L", Field<Control>(Field<InputCon2Control>(aDialog, "inputCon2Control"), "label8").Text);
                         aDialog.Close();
                     }
                 }

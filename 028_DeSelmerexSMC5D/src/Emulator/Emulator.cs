@@ -282,8 +282,11 @@ namespace De.Selmerex.SMC5D.Emulator
                 case 0x20: // FLASH_READ
                     Reply(aStream, myFlash);
                     break;
-                case 0x21: // INIT_REFERENCE_INPUT
+                case 0x21: // INIT_REFERENCE_INPUT: a free opener (OpenCloseSwitch, the program's default) reads on
                     myAdmin.SMC5DSettings.INIT_REFERENCE = Get<INIT_REFERENCE>(aFrame);
+                    aRD = myAdmin.ReadData;
+                    aRD.WEJSCIA |= myAdmin.SMC5DSettings.INIT_REFERENCE.OpenCloseSwitch;
+                    myAdmin.ReadData = aRD;
                     break;
                 case 0x22: // READ_INIT_REFERENCE_INPUT
                     Reply(aStream, myAdmin.SMC5DSettings.INIT_REFERENCE);

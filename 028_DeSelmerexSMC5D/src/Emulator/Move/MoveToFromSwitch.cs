@@ -85,10 +85,10 @@ namespace De.Selmerex.SMC5D.Emulator.Move
         /// <param name="aJAZDA_NA_I_OD_LACZNIKA">Move Command</param>
         public void ToRefSwitch(JAZDA_NA_I_OD_LACZNIKA aJAZDA_NA_I_OD_LACZNIKA)
         {
-            myJAZDA_NA_I_OD_LACZNIKA = aJAZDA_NA_I_OD_LACZNIKA;
+            myJAZDA_NA_I_OD_LACZNIKA = GetRefY(aJAZDA_NA_I_OD_LACZNIKA);
             // The reference variants do not start myMoveToDistance, because their stop condition
             // comes from IsInputPosition and the axis limits instead.
-            myPoint5D = GetMoveMaxDistanceFromToSwitch(aJAZDA_NA_I_OD_LACZNIKA);
+            myPoint5D = GetMoveMaxDistanceFromToSwitch(myJAZDA_NA_I_OD_LACZNIKA);
             myToSwitch = true;
             myIsRef = true;
             this.ThreadUpdate();
@@ -101,11 +101,25 @@ namespace De.Selmerex.SMC5D.Emulator.Move
         /// <param name="aJAZDA_NA_I_OD_LACZNIKA">Move Command</param>
         public void FromRefSwitch(JAZDA_NA_I_OD_LACZNIKA aJAZDA_NA_I_OD_LACZNIKA)
         {
-            myJAZDA_NA_I_OD_LACZNIKA = aJAZDA_NA_I_OD_LACZNIKA;
-            myPoint5D = GetMoveMaxDistanceFromToSwitch(aJAZDA_NA_I_OD_LACZNIKA);
+            myJAZDA_NA_I_OD_LACZNIKA = GetRefY(aJAZDA_NA_I_OD_LACZNIKA);
+            myPoint5D = GetMoveMaxDistanceFromToSwitch(myJAZDA_NA_I_OD_LACZNIKA);
             myToSwitch = false;
             myIsRef = true;
             this.ThreadUpdate();
+        }
+
+        /// <summary>
+        /// A reference leg of Y runs against the Y jog: the program puts the Y switch at 0 for the
+        /// Plus leg (corners LU, RU) and at the axis maximum for the Minus leg (LO, RO), as its
+        /// counters after the reference (Reference.ResetLastCounter) say.
+        /// </summary>
+        private static JAZDA_NA_I_OD_LACZNIKA GetRefY(JAZDA_NA_I_OD_LACZNIKA aJAZDA_NA_I_OD_LACZNIKA)
+        {
+            if (aJAZDA_NA_I_OD_LACZNIKA.dane_osi == (byte)ManualMoveAxis.YPlus || aJAZDA_NA_I_OD_LACZNIKA.dane_osi == (byte)ManualMoveAxis.YMinus)
+            {
+                aJAZDA_NA_I_OD_LACZNIKA.dane_osi = aJAZDA_NA_I_OD_LACZNIKA.dane_osi == (byte)ManualMoveAxis.YPlus ? (byte)ManualMoveAxis.YMinus : (byte)ManualMoveAxis.YPlus;
+            }
+            return aJAZDA_NA_I_OD_LACZNIKA;
         }
 
         /// <summary>
