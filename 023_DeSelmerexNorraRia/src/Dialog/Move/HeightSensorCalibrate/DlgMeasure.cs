@@ -351,6 +351,13 @@ namespace De.Selmerex.NorraRia.Dialog.Move.HeightSensorCalibrate
 
     private void OnLocationEventHandler ( object source, De.Selmerex.NorraRia.Events.StatusEventArgs e )
     {
+      // The controller refused the move to the measuring point for want of a licence, as DlgMeasureTool says.
+      if ( e.Status == De.Selmerex.SMC5D.Basics.SMCStatus.LicenseNotFound )
+      {
+        myParent.ShowOK("stepcontrol_1020", 1020, MessageBoxIcon.Error);
+        this.Close();
+        return;
+      }
       if ( e.Status == De.Selmerex.SMC5D.Basics.SMCStatus.Ready )
       {
         // A second OK from the location status is the move up after the measurement, so the result
