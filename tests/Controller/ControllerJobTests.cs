@@ -35,9 +35,7 @@ namespace Tests.Controller
             Assert.True(WaitFor(() => myApp.ManualMoveControl.ManualMove != null));
         }
 
-        // Skipped until the DevExpress stand-in's TreeList.RestoreLayoutFromXml no longer stays in
-        // update mode when the saved layout file is missing (issue 26).
-        [Fact(Skip = "needs the TreeList stand-in patch of issue 26")]
+        [Fact]
         public void ZeroTabListsTheConfiguredZeroPoint()
         {
             myApp.Document.CncEditor.Edit.Positions.Save(new Position(PositionType.Zero, 10, 10, 50, 0, "sample zero point", true));
@@ -91,9 +89,7 @@ namespace Tests.Controller
             Assert.Equal(myApp.Document.GetResourceString("stepcontrol_1020"), aMessage);
         }
 
-        // Skipped until the DevExpress stand-in's XtraForm gives the keyboard focus back to the form
-        // below a closed dialog (Mono without a window manager does not, issue 26).
-        [Fact(Skip = "needs the XtraForm stand-in patch of issue 26")]
+        [Fact]
         public void KeyPressedOnTheMainWindowMovesX()
         {
             // Settings > Inputs > Keypad: NumPad6 on "Move X plus", Use ticked, OK.

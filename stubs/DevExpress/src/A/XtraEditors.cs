@@ -703,6 +703,21 @@ namespace DevExpress.XtraEditors
                 Location = new Point(Math.Max(area.X, Math.Min(Left, area.Right - Width)), Math.Max(area.Y, Math.Min(Top, area.Bottom - Height)));
             base.OnShown(e);
         }
+
+        // Mono without a window manager activates no form again when a dialog over it closes: its
+        // owner, or else the form that had the keyboard focus, gets the focus back.
+        Form fBelow;
+        protected override void OnLoad(EventArgs e)
+        {
+            if (Modal) fBelow = Owner ?? System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.Cast<Form>(Application.OpenForms), f => f != this && f.ContainsFocus);
+            base.OnLoad(e);
+        }
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            Form aBelow = fBelow;
+            if (aBelow != null && aBelow.IsHandleCreated) aBelow.BeginInvoke(new Action(() => aBelow.ActiveControl?.Focus()));
+        }
     }
     public class FormIconOptions : ImageOptions
     {

@@ -545,8 +545,9 @@ namespace DevExpress.XtraTreeList
             new System.Xml.Linq.XAttribute("VisibleIndex", c.VisibleIndex), new System.Xml.Linq.XAttribute("Width", c.Width)))).Save(path);
         public void RestoreLayoutFromXml(string path)
         {
+            var columns = System.Xml.Linq.XElement.Load(path).Elements("Column");
             BeginUpdate();
-            foreach (var e in System.Xml.Linq.XElement.Load(path).Elements("Column"))
+            foreach (var e in columns)
             {
                 var c = Columns.FirstOrDefault(x => x.Name == (string)e.Attribute("Name"));
                 if (c == null) continue;
