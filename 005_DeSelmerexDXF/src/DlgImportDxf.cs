@@ -84,7 +84,7 @@ namespace De.Selmerex.DXF {
             // 
             this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.buttonOK.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.buttonOK.Location = new System.Drawing.Point(12, 306);
+            this.buttonOK.Location = new System.Drawing.Point(12, 409);
             this.buttonOK.Name = "buttonOK";
             this.buttonOK.Size = new System.Drawing.Size(375, 22);
             this.buttonOK.StyleController = this.layoutControl;
@@ -100,7 +100,7 @@ namespace De.Selmerex.DXF {
             this.layoutControl.Location = new System.Drawing.Point(0, 0);
             this.layoutControl.Name = "layoutControl";
             this.layoutControl.Root = this.Root;
-            this.layoutControl.Size = new System.Drawing.Size(779, 340);
+            this.layoutControl.Size = new System.Drawing.Size(779, 443);
             this.layoutControl.TabIndex = 4;
             this.layoutControl.Text = "layoutControl1";
             // 
@@ -108,13 +108,13 @@ namespace De.Selmerex.DXF {
             // 
             this.fileDxfControl.Location = new System.Drawing.Point(12, 12);
             this.fileDxfControl.Name = "fileDxfControl";
-            this.fileDxfControl.Size = new System.Drawing.Size(755, 290);
+            this.fileDxfControl.Size = new System.Drawing.Size(755, 393);
             this.fileDxfControl.TabIndex = 3;
             // 
             // buttonHelp
             // 
             this.buttonHelp.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.buttonHelp.Location = new System.Drawing.Point(391, 306);
+            this.buttonHelp.Location = new System.Drawing.Point(391, 409);
             this.buttonHelp.Name = "buttonHelp";
             this.buttonHelp.Size = new System.Drawing.Size(376, 22);
             this.buttonHelp.StyleController = this.layoutControl;
@@ -131,14 +131,14 @@ namespace De.Selmerex.DXF {
             this.layoutControlItemHelp,
             this.layoutControlItemDxfControl});
             this.Root.Name = "Root";
-            this.Root.Size = new System.Drawing.Size(779, 340);
+            this.Root.Size = new System.Drawing.Size(779, 443);
             this.Root.TextVisible = false;
             // 
             // layoutControlItemOK
             // 
             this.layoutControlItemOK.Control = this.buttonOK;
             this.layoutControlItemOK.CustomizationFormText = "[OK Button]";
-            this.layoutControlItemOK.Location = new System.Drawing.Point(0, 294);
+            this.layoutControlItemOK.Location = new System.Drawing.Point(0, 397);
             this.layoutControlItemOK.Name = "layoutControlItemOK";
             this.layoutControlItemOK.Size = new System.Drawing.Size(379, 26);
             this.layoutControlItemOK.Text = "OK";
@@ -149,7 +149,7 @@ namespace De.Selmerex.DXF {
             // 
             this.layoutControlItemHelp.Control = this.buttonHelp;
             this.layoutControlItemHelp.CustomizationFormText = "[Help Button]";
-            this.layoutControlItemHelp.Location = new System.Drawing.Point(379, 294);
+            this.layoutControlItemHelp.Location = new System.Drawing.Point(379, 397);
             this.layoutControlItemHelp.Name = "layoutControlItemHelp";
             this.layoutControlItemHelp.Size = new System.Drawing.Size(380, 26);
             this.layoutControlItemHelp.Text = "Help";
@@ -162,7 +162,7 @@ namespace De.Selmerex.DXF {
             this.layoutControlItemDxfControl.CustomizationFormText = "[DXF Control]";
             this.layoutControlItemDxfControl.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItemDxfControl.Name = "layoutControlItemDxfControl";
-            this.layoutControlItemDxfControl.Size = new System.Drawing.Size(759, 294);
+            this.layoutControlItemDxfControl.Size = new System.Drawing.Size(759, 397);
             this.layoutControlItemDxfControl.Text = "DXF control";
             this.layoutControlItemDxfControl.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItemDxfControl.TextVisible = false;
@@ -170,7 +170,7 @@ namespace De.Selmerex.DXF {
             // DlgImportDxf
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.ClientSize = new System.Drawing.Size(779, 340);
+            this.ClientSize = new System.Drawing.Size(779, 443);
             this.Controls.Add(this.layoutControl);
             this.IconOptions.ShowIcon = false;
             this.MinimizeBox = false;
