@@ -190,6 +190,7 @@ namespace DevExpress.XtraTreeList
             Grid.MouseDoubleClick += (s, e) => { OnDoubleClick(e); OnMouseDoubleClick(e); };
             Grid.CellMouseDown += (s, e) => CellButton(e)?.RaiseMouseDown(this, e);
             Grid.CellMouseUp += (s, e) => CellButton(e)?.RaiseMouseUp(this, e);
+            Grid.EditingControlShowing += (s, e) => { if (e.Control is ComboBox box) { box.SelectionChangeCommitted -= OnComboPicked; box.SelectionChangeCommitted += OnComboPicked; } };
             Grid.MouseDown += (s, e) => OnMouseDown(e);
             Grid.MouseUp += (s, e) => OnMouseUp(e);
             Grid.KeyDown += (s, e) => OnKeyDown(e);
@@ -241,6 +242,12 @@ namespace DevExpress.XtraTreeList
         /// <summary>The button editor of a button cell under the mouse.</summary>
         XtraEditors.Repository.RepositoryItemButtonEdit CellButton(DataGridViewCellMouseEventArgs e) =>
             e.RowIndex >= 0 && e.ColumnIndex >= 0 && Grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn b ? (b.Tag as TreeListColumn)?.ColumnEdit as XtraEditors.Repository.RepositoryItemButtonEdit : null;
+        /// <summary>A pick in a combo cell raises its editor's EditValueChanged, the sender an editor holding the picked item, as the in-place editor does.</summary>
+        void OnComboPicked(object sender, EventArgs e)
+        {
+            if (Grid.CurrentCell?.OwningColumn.Tag is TreeListColumn { ColumnEdit: XtraEditors.Repository.RepositoryItemComboBox combo })
+                using (var editor = new XtraEditors.ComboBoxEdit { EditValue = ((ComboBox)sender).SelectedItem }) InGridEvent(() => combo.RaiseEditValueChanged(editor, EventArgs.Empty));
+        }
         internal int NewId() => fNextId++;
 
         /// <summary>Adds a node under parent (the top level when null); values are taken in column order.</summary>
