@@ -205,7 +205,13 @@ namespace De.Selmerex.NorraRia
       repositoryItemTFormTextEditRelA.Mask.EditMask = "f" + myDocument.Settings.CoordinatesDigits.ToString();
       repositoryItemTFormTextEditRelB.Mask.EditMask = "f" + myDocument.Settings.CoordinatesDigits.ToString();
 
-      barCheckItemTFormEmulator.Caption = myDocument.GetResourceString("norraRia_306");
+      // A start in emulator mode (the saved settings name an earlier run's emulator) goes to this
+      // run's emulator, which listens on a port of its own.
+      if (myDocument.Connector.IsEmulator())
+      {
+        myDocument.Connector.SMCSettings.Lan.Port = Emulator.Port;
+      }
+      barCheckItemTFormEmulator.Caption = myDocument.GetResourceString(myDocument.Connector.IsEmulator() ? "norraRia_307" : "norraRia_306");
 
       // Logging is configured only near the end of the constructor, so Logger calls made before
       // this point have no target configured here.
