@@ -58,6 +58,8 @@ namespace Tests.Documents
             // The program started with the file as its argument, as Program.Main makes it.
             GeneralSettings aSettings = new GeneralSettings();
             aSettings.FileType.ShowMessageToolsFromGrfFile = false;
+            // The blank (the material, 100 x 70 by default) holds the part with its 3 mm distance.
+            aSettings.Editor.Material.Size.X = 200;
             using (NorraRiaApp aApp = new NorraRiaApp(new EntrySelmerex(), aFile, aSettings, "\\DocumentJobStart", 0))
             using (OnShown<DlgMessageBoxOK>(aMessage => aMessage.Close()))
             {
@@ -71,7 +73,7 @@ namespace Tests.Documents
                 Field<SimpleButton>(aNesting, "simpleButtonAdd").PerformClick();
                 Field<DevExpress.XtraTreeList.TreeList>(aNesting, "treeListNestingList").Nodes[0].SetValue("Number", 1m);
                 Field<SimpleButton>(aNesting, "simpleButtonStart").PerformClick();
-                Assert.True(WaitFor(() => aApp.Document.Settings.Editor.Unit == 1.0 && Field<SimpleButton>(aNesting, "simpleButtonStart").Enabled));
+                Assert.True(WaitFor(() => !Field<System.Threading.Thread>(aNesting.NestingCreator, "myThread").IsAlive));
 
                 PolygonList aVectors = aApp.Document.CncEditor.GetVectors();
                 Assert.Equal(100f, aVectors.List.Max(b => Polygon.GetX(b)) - aVectors.List.Min(b => Polygon.GetX(b)), 2);
