@@ -183,9 +183,8 @@ public class ControlSimpleMacroAdmin : XtraUserControl
 		if (listBoxControlSimpleMacroList.SelectedIndex != -1 && myParent.Document.Settings.SimpleMacroSettings[listBoxControlSimpleMacroList.SelectedIndex].SimpleCommands.Count > 0)
 		{
 			SaveFileDialog saveFileDialog = new SaveFileDialog();
-			// The suggested name is the product name plus the current short date plus ".cmds", so
-			// the date part follows the user's regional format.
-			saveFileDialog.FileName = C_norraRia.GetName(myParent.SoftwareVersion) + DateTime.Now.ToShortDateString() + ".cmds";
+			// The suggested name is the product name plus the current date plus ".cmds".
+			saveFileDialog.FileName = C_norraRia.GetName(myParent.SoftwareVersion) + DateTime.Now.ToString("yyyy-MM-dd") + ".cmds";
 			saveFileDialog.Filter = C_norraRia.GetName(myParent.SoftwareVersion) + " (*.cmds)|*.cmds";
 			saveFileDialog.CheckPathExists = true;
 			saveFileDialog.AddExtension = true;
