@@ -155,12 +155,14 @@ namespace De.Selmerex.NorraRia.Dialog.Edit
         if (myTimeCalculation == null)
           return;
 
+        // Whether it runs is read before the time, so the time shown once it has stopped is final.
+        bool run = myTimeCalculation.IsRun();
         // Time is truncated to whole seconds before conversion, e.g. 125.9 becomes 125.
         mySecCalc.Convert((long)myTimeCalculation.Time);
         textBoxResult.Text = mySecCalc.Time;
 
         // Once the calculation stops, the last result stays shown and Calculate is enabled again.
-        if (!myTimeCalculation.IsRun())
+        if (!run)
         {
           buttonFindTime.Enabled = true;
           timer.Stop();
