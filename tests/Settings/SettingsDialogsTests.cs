@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -89,6 +90,7 @@ namespace Tests.Settings
         [Fact]
         public void MaterialMarkedInUseInDlgMaterialBecomesTheEditorsMaterial()
         {
+            bool aUsed = false;
             OnShown<DlgMaterial>(d =>
             {
                 MaterialListControl aList = Field<MaterialListControl>(d, "materialControl");
@@ -99,11 +101,17 @@ namespace Tests.Settings
                 aNode.SetValue("Y", 400m);
                 aNode.SetValue("Z", 19m);
                 aTree.FocusedNode = aNode;
-                Call(aList, "repositoryItemPictureEdit_Click");
+                DataGridView aGrid = aTree.Controls.OfType<DataGridView>().Single();
+                Rectangle aCell = aGrid.GetCellDisplayRectangle(aGrid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Status").Index, aGrid.Rows.Cast<DataGridViewRow>().Single(r => r.Tag == aNode).Index, false);
+                MouseEventArgs aClick = new MouseEventArgs(MouseButtons.Left, 1, aCell.X + aCell.Width / 2, aCell.Y + aCell.Height / 2, 0);
+                foreach (string aEvent in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                    typeof(DataGridView).GetMethod(aEvent, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(MouseEventArgs) }, null).Invoke(aGrid, new object[] { aClick });
+                aUsed = (bool)aNode.GetValue("Used");
                 Press(d, "buttonOK");
             });
             new MaterialSettings(myApp).Show();
             De.Selmerex.Editor.Settings.MaterialSettings aMaterial = myApp.Document.Settings.Editor.Material;
+            Assert.True(aUsed);
             Assert.True(aMaterial.View);
             Assert.Equal(600, aMaterial.Size.X, 3);
             Assert.Equal(19, aMaterial.Size.Z, 3);

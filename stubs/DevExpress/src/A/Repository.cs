@@ -146,6 +146,7 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean ShowEditMenuItem { get; set; }
         public Size SvgImageSize { get; set; }
         public event EventHandler Click;
+        internal void RaiseClick(object sender, EventArgs e) => Click?.Invoke(sender, e);
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
     }
 

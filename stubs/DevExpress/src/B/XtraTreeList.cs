@@ -475,10 +475,11 @@ namespace DevExpress.XtraTreeList
             e.Handled = true;
         }
 
-        /// <summary>A click on the +/- of the first column expands or collapses the node.</summary>
+        /// <summary>A click on the +/- of the first column expands or collapses the node; one on a picture cell raises its editor's Click.</summary>
         void OnGridCellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && !Grid.Columns[e.ColumnIndex].ReadOnly && !(Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)) Grid.BeginEdit(true);
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && Grid.Columns[e.ColumnIndex].Tag is TreeListColumn { ColumnEdit: XtraEditors.Repository.RepositoryItemPictureEdit picture }) picture.RaiseClick(this, e);
             if (e.RowIndex < 0 || e.ColumnIndex != 0 || !IsTree || !(Grid.Rows[e.RowIndex].Tag is TreeListNode node)) return;
             var rect = Grid.GetCellDisplayRectangle(0, e.RowIndex, false);
             var pos = Grid.PointToClient(Cursor.Position);
