@@ -101,6 +101,9 @@ namespace Tests.Controller
                 Press(f, "buttonOK");
             });
             new Keypad(myApp).Show();
+            // The user clicks into the main window: the closed dialog's focus is not left to chance.
+            myApp.Focus();
+            Assert.True(WaitFor(() => myApp.ContainsFocus));
 
             int aX = Connector.GlobPosition.X;
             PressKey(Keys.NumPad6, true);
