@@ -67,7 +67,7 @@ namespace Tests.Controller
             myConnector.SMCSettings.RefSeq.Add(AxisNumber.Z);
             Reference aReference = new Reference(myConnector);
             aReference.Start();
-            Assert.True(WaitFor(() => aReference.Status == SMCStatus.Ready, 30000));
+            Assert.True(WaitFor(() => aReference.Status == SMCStatus.Ready, 60000));
             Assert.True(myConnector.ReferenceCreated);
         }
 

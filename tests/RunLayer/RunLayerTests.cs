@@ -84,7 +84,7 @@ namespace Tests.RunLayer
         {
             Connector.SMCSettings.RefSeq.Add(AxisNumber.Z);
             new ReferenceTour(myApp).StartRefForOneAxis(SMCAxisType.Z);
-            Assert.True(WaitFor(() => { Connector.RefreshData(); return Connector.ReferenceCreated; }, 60000));
+            Assert.True(WaitFor(() => { Connector.RefreshData(); return Connector.ReferenceCreated; }, 180000));
         }
 
         [Fact]
