@@ -668,7 +668,12 @@ namespace De.Selmerex.NorraRia
                 Reference(false);
             }
 
-            SimulationDisable(true);
+            // A restart (Change Version, language ...) comes back as it was: in emulator mode the
+            // settings written at close keep the emulator, and the next start goes to its own.
+            if (!myRestartApp)
+            {
+                SimulationDisable(true);
+            }
             ShowMacroIcon(false);
 
             manualMoveControl.SaveSettingsToConfig();
