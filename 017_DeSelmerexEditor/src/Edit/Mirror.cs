@@ -42,6 +42,7 @@ namespace De.Selmerex.Editor.Edit
                 Create(myCncEditor.GetVectors(), aXAxis, aPoint);
                 Create(myCncEditor.GetDrills (), aXAxis, aPoint);
 
+                myCncEditor.RadiusListClear();
                 myCncEditor.RadiusListDeletedEvent();
                 }
             }
@@ -54,6 +55,7 @@ namespace De.Selmerex.Editor.Edit
 
                 Create(myCncEditor.GetVectors(), aXAxis, aPoint);
 
+                myCncEditor.RadiusListClear();
                 myCncEditor.RadiusListDeletedEvent();
                 }
             }
@@ -85,6 +87,7 @@ namespace De.Selmerex.Editor.Edit
                 CreateSelected(myCncEditor.GetVectors(), aXAxis, aPoint);
                 }
 
+            myCncEditor.RadiusListClear();
             myCncEditor.RadiusListDeletedEvent();
             }
 
