@@ -7,8 +7,9 @@ using System.Drawing;
 namespace De.Selmerex.Editor.Edit
 {
     /// <summary>
-    /// Rotates vectors, radius paths and drills about a point or about each list's bounding-box
-    /// centre, with one undo save per call.
+    /// Rotates vectors, radius paths and drills about a point or, without one, vectors and radius
+    /// paths about the vectors' bounding-box centre and drills about their own, with one undo save
+    /// per call.
     /// </summary>
     public class Rotate
     {
@@ -37,13 +38,12 @@ namespace De.Selmerex.Editor.Edit
 
                 if (aPoint == null)
                 {
-                    Create(myCncEditor.GetVectors(), aAngle, aRight);
+                    // The radius list is turned about the vectors' centre, not its own, so the
+                    // tool paths stay on the drawing when they do not cover every vector.
+                    PointF lCenter = MathEx.GetCentre(myCncEditor.GetVectors().Max.X, myCncEditor.GetVectors().Max.Y, myCncEditor.GetVectors().Min.X, myCncEditor.GetVectors().Min.Y);
 
-                    // Radius bounds are refreshed first because the radius list is rotated about
-                    // its own centre when no point is given.
-                    myCncEditor.GetRadius().UpdateMinMax();
-
-                    Create(myCncEditor.GetRadius (), aAngle, aRight);
+                    Create(myCncEditor.GetVectors(), lCenter, aAngle, aRight);
+                    Create(myCncEditor.GetRadius (), lCenter, aAngle, aRight);
                     Create(myCncEditor.GetDrills (), aAngle, aRight);
                     }
                 else
@@ -87,11 +87,10 @@ namespace De.Selmerex.Editor.Edit
 
                 if (aPoint == null)
                 {
-                    Create(myCncEditor.GetVectors(), aAngle, aRight);
+                    PointF lCenter = MathEx.GetCentre(myCncEditor.GetVectors().Max.X, myCncEditor.GetVectors().Max.Y, myCncEditor.GetVectors().Min.X, myCncEditor.GetVectors().Min.Y);
 
-                    myCncEditor.GetRadius().UpdateMinMax();
-
-                    Create(myCncEditor.GetRadius (), aAngle, aRight);
+                    Create(myCncEditor.GetVectors(), lCenter, aAngle, aRight);
+                    Create(myCncEditor.GetRadius (), lCenter, aAngle, aRight);
                     }
                 else
                 {
