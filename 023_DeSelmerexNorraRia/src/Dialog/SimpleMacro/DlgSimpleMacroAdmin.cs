@@ -31,7 +31,7 @@ namespace De.Selmerex.NorraRia.Dialog.SimpleMacro {
     }
 
     protected override void OnLoad(EventArgs e) {
-      if (myParent.SoftwareVersion.Version != De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Core) {
+      if (myParent.SoftwareVersion.Version != De.Selmerex.SMC5D.Settings.SoftwareVersion.Vers.Basic) {
         controlSimpleMacroAdmin.Enabled = false;
         layoutControlItemLicenseInfo.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
       } else {
