@@ -253,6 +253,9 @@ namespace De.Selmerex.NorraRia.Creator.Edit
             ((Editor.View.BitmapCreator)myParent.Document.CncEditor.View).Redraw();
 
 			mySMCStatus = De.Selmerex.SMC5D.Basics.SMCStatus.Abort;
+			// A run that ends between two status ticks is never seen by RunDialogStatus, which
+			// would set the save buttons; they are set for the nested result here.
+			myParent.BeginInvoke(new Action<bool>(myParent.SaveDlg), true);
 
 			if (myNestingControl.InvokeRequired)
 				myNestingControl.BeginInvoke(new Action<bool>(myNestingControl.Run), false);
