@@ -293,8 +293,7 @@ namespace DevExpress.XtraBars
 
         internal override ToolStripItem CreateView(bool inMenu)
         {
-            var box = new ToolStripTextBox();
-            if (Width > 0) box.Width = Width;
+            var box = new EditBox { EditWidth = Width > 0 ? Width : 100 };
             box.Enter += (s, e) => ShownEditor?.Invoke(this, new ItemClickEventArgs(this, box.Tag as BarItemLink));
             box.Leave += (s, e) => Commit(box.Text);
             box.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) Commit(box.Text); };
@@ -312,6 +311,14 @@ namespace DevExpress.XtraBars
                 case double _: if (double.TryParse(text, out var d)) value = d; else return; break;
             }
             EditValue = value;
+        }
+
+        /// <summary>A box as wide as its editor: Mono lays a text box out at the width of the text it held then
+        /// (none at the start), so a value written later fell into a box a few pixels wide.</summary>
+        class EditBox : ToolStripTextBox
+        {
+            internal int EditWidth;
+            public override Size GetPreferredSize(Size constrainingSize) => new Size(EditWidth, base.GetPreferredSize(constrainingSize).Height);
         }
 
         internal override void UpdateView(ToolStripItem view)
