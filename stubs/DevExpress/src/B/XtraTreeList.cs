@@ -527,11 +527,16 @@ namespace DevExpress.XtraTreeList
             var column = Grid.Columns[e.ColumnIndex].Tag as TreeListColumn;
             if (node == null || column == null) return;
             var value = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            // A spin cell keeps its value within its editor's MinValue..MaxValue (no limit when both are 0), as the SpinEdit does.
+            var spin = column.ColumnEdit as XtraEditors.Repository.RepositoryItemSpinEdit;
+            bool clamp = spin != null && spin.MaxValue > spin.MinValue && value != null && !(value is string);
+            if (clamp) value = Convert.ChangeType(Math.Max(spin.MinValue, Math.Min(spin.MaxValue, Convert.ToDecimal(value))), value.GetType());
             var args = new CellValueChangedEventArgs(column, node, value);
             InGridEvent(() =>
             {
                 CellValueChanging?.Invoke(this, args);
                 node.SetValueQuiet(column, args.Value);
+                if (clamp) UpdateCell(node, column);
                 CellValueChanged?.Invoke(this, args);
             });
         }
