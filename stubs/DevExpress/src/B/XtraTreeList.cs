@@ -242,11 +242,22 @@ namespace DevExpress.XtraTreeList
         /// <summary>The button editor of a button cell under the mouse.</summary>
         XtraEditors.Repository.RepositoryItemButtonEdit CellButton(DataGridViewCellMouseEventArgs e) =>
             e.RowIndex >= 0 && e.ColumnIndex >= 0 && Grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn b ? (b.Tag as TreeListColumn)?.ColumnEdit as XtraEditors.Repository.RepositoryItemButtonEdit : null;
+        void OnComboPicked(object sender, EventArgs e) => RaisePicked(((ComboBox)sender).SelectedItem);
         /// <summary>A pick in a combo cell raises its editor's EditValueChanged, the sender an editor holding the picked item, as the in-place editor does.</summary>
-        void OnComboPicked(object sender, EventArgs e)
+        void RaisePicked(object item)
         {
             if (Grid.CurrentCell?.OwningColumn.Tag is TreeListColumn { ColumnEdit: XtraEditors.Repository.RepositoryItemComboBox combo })
-                using (var editor = new XtraEditors.ComboBoxEdit { EditValue = ((ComboBox)sender).SelectedItem }) InGridEvent(() => combo.RaiseEditValueChanged(editor, EventArgs.Empty));
+                using (var editor = new XtraEditors.ComboBoxEdit { EditValue = item }) InGridEvent(() => combo.RaiseEditValueChanged(editor, EventArgs.Empty));
+        }
+        /// <summary>Opens a combo-box cell's item list below it (Mono's grid opens no editor for such a cell); a pick sets the cell.</summary>
+        void ShowItems(DataGridViewComboBoxColumn column, int row)
+        {
+            var menu = new ContextMenuStrip();
+            foreach (var item in column.Items)
+                menu.Items.Add(item.ToString(), null, (s, a) => { RaisePicked(item); Grid.Rows[row].Cells[column.Index].Value = item; });
+            menu.Closed += (s, a) => BeginInvoke(new Action(menu.Dispose));
+            var r = Grid.GetCellDisplayRectangle(column.Index, row, false);
+            menu.Show(Grid, new Point(r.Left, r.Bottom));
         }
         internal int NewId() => fNextId++;
 
@@ -465,9 +476,18 @@ namespace DevExpress.XtraTreeList
             e.FormattingApplied = true;
         }
 
-        /// <summary>Lets CustomDrawNodeImages draw the node's image in front of the first cell's text.</summary>
+        /// <summary>Lets CustomDrawNodeImages draw the node's image in front of the first cell's text; a picture cell with no image
+        /// draws nothing (not Mono's red-cross error image), a colour cell a swatch of its colour.</summary>
         void OnGridCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
+            var edit = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? (Grid.Columns[e.ColumnIndex].Tag as TreeListColumn)?.ColumnEdit : null;
+            if (edit is XtraEditors.Repository.RepositoryItemPictureEdit && e.Value == null || edit is XtraEditors.Repository.RepositoryItemColorEdit && e.Value is Color)
+            {
+                e.Paint(e.CellBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+                if (e.Value is Color color) using (var brush = new SolidBrush(color)) e.Graphics.FillRectangle(brush, Rectangle.Inflate(e.CellBounds, -4, -3));
+                e.Handled = true;
+                return;
+            }
             if (e.ColumnIndex != 0 || e.RowIndex < 0 || CustomDrawNodeImages == null || !(Grid.Rows[e.RowIndex].Tag is TreeListNode node)) return;
             e.Paint(e.CellBounds, DataGridViewPaintParts.All);
             var location = new Point(e.CellBounds.X + 2, e.CellBounds.Y + Math.Max(0, (e.CellBounds.Height - 16) / 2));
@@ -475,10 +495,12 @@ namespace DevExpress.XtraTreeList
             e.Handled = true;
         }
 
-        /// <summary>A click on the +/- of the first column expands or collapses the node; one on a picture cell raises its editor's Click.</summary>
+        /// <summary>A click on the +/- of the first column expands or collapses the node; one on a picture cell raises its editor's Click;
+        /// one on a combo-box cell opens its item list.</summary>
         void OnGridCellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && !Grid.Columns[e.ColumnIndex].ReadOnly && !(Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)) Grid.BeginEdit(true);
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && !Grid.Columns[e.ColumnIndex].ReadOnly && Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn combo) ShowItems(combo, e.RowIndex);
+            else if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && !Grid.Columns[e.ColumnIndex].ReadOnly && !(Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)) Grid.BeginEdit(true);
             if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && Grid.Columns[e.ColumnIndex].Tag is TreeListColumn { ColumnEdit: XtraEditors.Repository.RepositoryItemPictureEdit picture }) picture.RaiseClick(this, e);
             if (e.RowIndex < 0 || e.ColumnIndex != 0 || !IsTree || !(Grid.Rows[e.RowIndex].Tag is TreeListNode node)) return;
             var rect = Grid.GetCellDisplayRectangle(0, e.RowIndex, false);
