@@ -12,11 +12,23 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>A list box built on the Windows Forms ListBox.</summary>
+    /// <summary>A list box built on the Windows Forms ListBox; with AllowHtmlDraw it draws its items' HTML text.</summary>
     public class ListBoxControl : ListBox, ISupportInitialize
     {
+        DefaultBoolean fAllowHtmlDraw;
         public IStyleController StyleController { get; set; }
-        public DefaultBoolean AllowHtmlDraw { get; set; }
+        public DefaultBoolean AllowHtmlDraw { get => fAllowHtmlDraw; set { fAllowHtmlDraw = value; DrawMode = value == DefaultBoolean.True ? DrawMode.OwnerDrawVariable : DrawMode.Normal; } }
+        protected override void OnMeasureItem(MeasureItemEventArgs e)
+        {
+            base.OnMeasureItem(e);
+            if (e.Index >= 0) e.ItemHeight = HtmlText.Draw(null, GetItemText(Items[e.Index]), Font, Rectangle.Empty, ForeColor, false).Height + 2;
+        }
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0) HtmlText.DrawItem(e, GetItemText(Items[e.Index]));
+            base.OnDrawItem(e);
+        }
         public void UnSelectAll() => ClearSelected();
         public void BeginInit() { }
         public void EndInit() { }

@@ -296,6 +296,7 @@ namespace DevExpress.XtraEditors
             var combo = new System.Windows.Forms.ComboBox { DropDownStyle = ComboBoxStyle.DropDown };
             combo.SelectedIndexChanged += (s, e) => { if (!fUpdating && combo.SelectedIndex >= 0) SelectedIndex = combo.SelectedIndex; };
             combo.TextChanged += (s, e) => { if (!fUpdating && combo.SelectedIndex < 0 && Properties.TextEditStyle == TextEditStyles.Standard) EditValue = combo.Text; };
+            combo.DrawItem += (s, e) => { e.DrawBackground(); if (e.Index >= 0) HtmlText.DrawItem(e, combo.GetItemText(combo.Items[e.Index])); };
             SetInner(combo);
             Properties.Items.Changed += (s, e) => FillItems();
         }
@@ -325,6 +326,7 @@ namespace DevExpress.XtraEditors
         {
             if (fInner == null) return;
             Combo.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            Combo.DrawMode = Properties.AllowHtmlDraw == DefaultBoolean.True ? DrawMode.OwnerDrawFixed : DrawMode.Normal;
             Combo.Enabled = !Properties.ReadOnly;
             UpdateInner();
         }
@@ -587,27 +589,7 @@ namespace DevExpress.XtraEditors
             : proposedSize.Width > 0 && Wraps ? TextRenderer.MeasureText(Text, Font, new Size(proposedSize.Width, 0), TextFormatFlags.WordBreak) : TextRenderer.MeasureText(Text, Font)) + new Size(4, 2);
         bool Wraps => Appearance.TextOptions.WordWrap == WordWrap.Wrap || AutoSizeMode == LabelAutoSizeMode.Vertical;
         static int LineHeight(Font font) => TextRenderer.MeasureText("Ag", font, Size.Empty, TextFormatFlags.NoPadding).Height;
-        /// <summary>Lays the HTML text out word by word from the rectangle's top left (draws it when g is given); gives its size.</summary>
-        Size DrawHtml(Graphics g, Rectangle r, Color color, bool wrap)
-        {
-            var font = Appearance.Options.UseFont ? Appearance.Font : Font;
-            using var bold = new Font(font, FontStyle.Bold);
-            int x = 0, y = 0, width = 0, line = LineHeight(font);
-            bool isBold = false;
-            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(Text, @"<(/?)(\w+)[^>]*>|\r?\n|[ \t]+|[^<\s]+|<"))
-            {
-                var tag = m.Groups[2].Value.ToLowerInvariant();
-                if (tag == "br" || m.Value.EndsWith("\n")) { x = 0; y += line; continue; }
-                if (tag.Length > 0) { if (tag == "b") isBold = m.Groups[1].Length == 0; continue; }
-                var f = isBold ? bold : font;
-                int w = TextRenderer.MeasureText(m.Value, f, Size.Empty, TextFormatFlags.NoPadding).Width;
-                if (wrap && x > 0 && x + w > r.Width && m.Value.Trim().Length > 0) { x = 0; y += line; }
-                if (x == 0 && m.Value.Trim().Length == 0) continue;
-                if (g != null) TextRenderer.DrawText(g, m.Value, f, new Point(r.X + x, r.Y + y), color, TextFormatFlags.NoPadding);
-                x += w; width = Math.Max(width, x);
-            }
-            return new Size(width, y + line);
-        }
+        Size DrawHtml(Graphics g, Rectangle r, Color color, bool wrap) => HtmlText.Draw(g, Text, Appearance.Options.UseFont ? Appearance.Font : Font, r, color, wrap);
         protected override void OnPaint(PaintEventArgs e)
         {
             var image = ImageOptions.Image;
@@ -624,6 +606,54 @@ namespace DevExpress.XtraEditors
             base.OnPaint(e);
         }
     }
+    /// <summary>DevExpress HTML text as labels, lists and combo boxes with HTML drawing show it: &lt;b&gt; bold, &lt;br&gt; a new line,
+    /// &lt;color=...&gt; (r,g,b, an ARGB number or a colour name) in its colour, other tags left out.</summary>
+    internal static class HtmlText
+    {
+        /// <summary>Lays the HTML text out word by word from the rectangle's top left (draws it when g is given); gives its size.</summary>
+        internal static Size Draw(Graphics g, string text, Font font, Rectangle r, Color color, bool wrap)
+        {
+            using var bold = new Font(font, FontStyle.Bold);
+            int x = 0, y = 0, width = 0, line = TextRenderer.MeasureText("Ag", font, Size.Empty, TextFormatFlags.NoPadding).Height;
+            bool isBold = false;
+            var colors = new Stack<Color>();
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(text ?? "", @"<(/?)(\w+)=?([^>]*)>|\r?\n|[ \t]+|[^<\s]+|<"))
+            {
+                var tag = m.Groups[2].Value.ToLowerInvariant();
+                if (tag == "br" || m.Value.EndsWith("\n")) { x = 0; y += line; continue; }
+                if (tag == "color" && m.Groups[1].Length == 0) colors.Push(ParseColor(m.Groups[3].Value.Trim(), colors.Count > 0 ? colors.Peek() : color));
+                else if (tag == "color" && colors.Count > 0) colors.Pop();
+                if (tag.Length > 0) { if (tag == "b") isBold = m.Groups[1].Length == 0; continue; }
+                var f = isBold ? bold : font;
+                int w = TextRenderer.MeasureText(m.Value, f, Size.Empty, TextFormatFlags.NoPadding).Width;
+                if (wrap && x > 0 && x + w > r.Width && m.Value.Trim().Length > 0) { x = 0; y += line; }
+                if (x == 0 && m.Value.Trim().Length == 0) continue;
+                if (g != null) TextRenderer.DrawText(g, m.Value, f, new Point(r.X + x, r.Y + y), colors.Count > 0 ? colors.Peek() : color, TextFormatFlags.NoPadding);
+                x += w; width = Math.Max(width, x);
+            }
+            return new Size(width, y + line);
+        }
+
+        /// <summary>Draws a list item's HTML text in its bounds, centred vertically.</summary>
+        internal static void DrawItem(DrawItemEventArgs e, string text)
+        {
+            var r = e.Bounds;
+            r.Y += (r.Height - Draw(null, text, e.Font, r, e.ForeColor, false).Height) / 2;
+            Draw(e.Graphics, text, e.Font, r, e.ForeColor, false);
+        }
+
+        /// <summary>A colour given as r,g,b, an ARGB number or a name; one that cannot be read, or with no alpha, leaves the text plain.</summary>
+        static Color ParseColor(string value, Color plain)
+        {
+            var parts = value.Split(',');
+            Color c;
+            if (parts.Length == 3 && Array.TrueForAll(parts, p => int.TryParse(p, out var v) && v >= 0 && v < 256)) c = Color.FromArgb(int.Parse(parts[0]), int.Parse(parts[1]), int.Parse(parts[2]));
+            else if (int.TryParse(value, out var argb)) c = Color.FromArgb(argb);
+            else try { c = ColorTranslator.FromHtml(value); } catch (Exception) { c = plain; }
+            return c.A == 0 ? plain : c;
+        }
+    }
+
     public class LabelControlAppearanceObject : AppearanceObject { }
     public class LabelControlImageOptions : ImageOptions
     {
