@@ -811,7 +811,7 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1445, 794);
+            this.ClientSize = new System.Drawing.Size(1280, 794);
             this.Controls.Add(this.layoutControl);
             this.IconOptions.ShowIcon = false;
             this.MinimizeBox = false;
