@@ -617,9 +617,9 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
             // 
             // simpleButtonClentSendMessage
             // 
-            this.simpleButtonClentSendMessage.Location = new System.Drawing.Point(526, 759);
+            this.simpleButtonClentSendMessage.Location = new System.Drawing.Point(589, 759);
             this.simpleButtonClentSendMessage.Name = "simpleButtonClentSendMessage";
-            this.simpleButtonClentSendMessage.Size = new System.Drawing.Size(248, 22);
+            this.simpleButtonClentSendMessage.Size = new System.Drawing.Size(185, 22);
             this.simpleButtonClentSendMessage.StyleController = this.layoutControl;
             this.simpleButtonClentSendMessage.TabIndex = 20;
             this.simpleButtonClentSendMessage.Text = "Nachricht schicken";
@@ -630,7 +630,7 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
             this.textEditClientMessage.EditValue = "Message from client";
             this.textEditClientMessage.Location = new System.Drawing.Point(295, 759);
             this.textEditClientMessage.Name = "textEditClientMessage";
-            this.textEditClientMessage.Size = new System.Drawing.Size(50, 20);
+            this.textEditClientMessage.Size = new System.Drawing.Size(150, 20);
             this.textEditClientMessage.StyleController = this.layoutControl;
             this.textEditClientMessage.TabIndex = 19;
             this.textEditClientMessage.EditValueChanged += new System.EventHandler(this.textEditClientMessage_EditValueChanged);
@@ -862,7 +862,7 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
             this.layoutControlItemClientMessage.CustomizationFormText = "[Client - Message]";
             this.layoutControlItemClientMessage.Location = new System.Drawing.Point(157, 747);
             this.layoutControlItemClientMessage.Name = "layoutControlItemClientMessage";
-            this.layoutControlItemClientMessage.Size = new System.Drawing.Size(180, 26);
+            this.layoutControlItemClientMessage.Size = new System.Drawing.Size(280, 26);
             this.layoutControlItemClientMessage.Text = "Nachricht";
             this.layoutControlItemClientMessage.TextSize = new System.Drawing.Size(122, 13);
             // 
@@ -1030,9 +1030,9 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
             // 
             this.layoutControlItemClientSendMessage.Control = this.simpleButtonClentSendMessage;
             this.layoutControlItemClientSendMessage.CustomizationFormText = "[Client - Send Message]";
-            this.layoutControlItemClientSendMessage.Location = new System.Drawing.Point(514, 747);
+            this.layoutControlItemClientSendMessage.Location = new System.Drawing.Point(577, 747);
             this.layoutControlItemClientSendMessage.Name = "layoutControlItemClientSendMessage";
-            this.layoutControlItemClientSendMessage.Size = new System.Drawing.Size(252, 26);
+            this.layoutControlItemClientSendMessage.Size = new System.Drawing.Size(189, 26);
             this.layoutControlItemClientSendMessage.Text = "Send message";
             this.layoutControlItemClientSendMessage.TextVisible = false;
             // 
@@ -1217,19 +1217,19 @@ namespace De.Selmerex.NorraRia.Dialog.Extensions
             // 
             // checkEditSendAsHexValue
             // 
-            this.checkEditSendAsHexValue.Location = new System.Drawing.Point(349, 759);
+            this.checkEditSendAsHexValue.Location = new System.Drawing.Point(449, 759);
             this.checkEditSendAsHexValue.Name = "checkEditSendAsHexValue";
             this.checkEditSendAsHexValue.Properties.Caption = "Send as hex value";
-            this.checkEditSendAsHexValue.Size = new System.Drawing.Size(173, 19);
+            this.checkEditSendAsHexValue.Size = new System.Drawing.Size(136, 19);
             this.checkEditSendAsHexValue.StyleController = this.layoutControl;
             this.checkEditSendAsHexValue.TabIndex = 49;
             // 
             // layoutControlItemSendAsHexValue
             // 
             this.layoutControlItemSendAsHexValue.Control = this.checkEditSendAsHexValue;
-            this.layoutControlItemSendAsHexValue.Location = new System.Drawing.Point(337, 747);
+            this.layoutControlItemSendAsHexValue.Location = new System.Drawing.Point(437, 747);
             this.layoutControlItemSendAsHexValue.Name = "layoutControlItemSendAsHexValue";
-            this.layoutControlItemSendAsHexValue.Size = new System.Drawing.Size(177, 26);
+            this.layoutControlItemSendAsHexValue.Size = new System.Drawing.Size(140, 26);
             this.layoutControlItemSendAsHexValue.Text = "[Send As Hex Value]";
             this.layoutControlItemSendAsHexValue.TextVisible = false;
             // 
