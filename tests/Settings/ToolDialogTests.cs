@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using De.Selmerex.NorraRia.Dialog.Settings.Tools;
+using De.Selmerex.NorraRia.Dialog.Settings.Tools.Types;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using Tests.Plugins;
@@ -22,13 +23,18 @@ namespace Tests.Settings
 
         public ToolDialogTests() : base("ToolDialogTests", s => s.FileType.DXFProperties.ShowDxfLayerDlg = false) { }
 
-        [Fact]
-        public void ToolsAdjustListsTheToolsOfTheOpenDrawing()
+        private void OpenSquare()
         {
             string aFile = Path.Combine(Path.GetTempPath(), "tooldlg" + Guid.NewGuid().ToString("N") + ".dxf");
             File.WriteAllText(aFile, C_Square);
             Assert.True(myApp.OpenFile(aFile));
             File.Delete(aFile);
+        }
+
+        [Fact]
+        public void ToolsAdjustListsTheToolsOfTheOpenDrawing()
+        {
+            OpenSquare();
             List<int> aListed = null;
             using (OnShown<DlgTool>(d =>
             {
@@ -39,6 +45,22 @@ namespace Tests.Settings
 
             Assert.NotEmpty(aListed);
             Assert.Equal(myApp.Document.CncEditor.GetVectors().ActiveTools.Select(t => t.T), aListed);
+        }
+
+        [Fact]
+        public void AChangedDiameterIsKeptAfterOK()
+        {
+            OpenSquare();
+            byte aNumber = 0;
+            using (OnShown<DlgTool>(d =>
+            {
+                aNumber = (byte)Field<TreeList>(d, "treeListTools").FocusedNode.GetValue("Number");
+                Field<EndMillSimpleControl>(d, "myEndMillControl").Diameter.EditValue = 6m;
+                Press(d, "buttonOK");
+            }))
+                PluginManagerDialogTests.ClickMenu(myApp, "barButtonItemTFormToolsAdjust");
+
+            Assert.Equal(6, myApp.Document.CncEditor.GetVectors().Tools.GetTool(aNumber).Diameter);
         }
     }
 }

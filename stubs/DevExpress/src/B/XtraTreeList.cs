@@ -260,6 +260,8 @@ namespace DevExpress.XtraTreeList
             menu.Show(Grid, new Point(r.Left, r.Bottom));
         }
         internal int NewId() => fNextId++;
+        /// <summary>Clearing the top nodes empties the tree's data, so the next node is Id 0 again (unbound, Id is the node's record index).</summary>
+        internal void ClearIds() => fNextId = 0;
 
         /// <summary>Adds a node under parent (the top level when null); values are taken in column order.</summary>
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode) => AppendNode(nodeData, parentNode, null);
@@ -319,7 +321,6 @@ namespace DevExpress.XtraTreeList
                 fDataSource = value;
                 BeginUpdate();
                 Nodes.Clear();
-                fNextId = 0;
                 if (value is IList list && VirtualTreeGetChildNodes == null)
                     foreach (var row in list) Nodes.Add(new TreeListNode(this, NewId()) { Row = row });
                 EndUpdate();
@@ -788,7 +789,7 @@ namespace DevExpress.XtraTreeList.Nodes
         internal void AddQuiet(TreeListNode node) { node.ParentNode = ParentNode; node.ParentCollection = this; fList.Add(node); }
         public void Remove(TreeListNode node) { if (fList.Remove(node)) { node.ParentCollection = null; fTreeList.RefreshRows(); } }
         public void RemoveAt(int index) => Remove(fList[index]);
-        public void Clear() { foreach (var n in fList) n.ParentCollection = null; fList.Clear(); fTreeList.RefreshRows(); }
+        public void Clear() { foreach (var n in fList) n.ParentCollection = null; fList.Clear(); if (ParentNode == null) fTreeList.ClearIds(); fTreeList.RefreshRows(); }
         internal void Move(TreeListNode node, int index) { fList.Remove(node); fList.Insert(index, node); fTreeList.RefreshRows(); }
         internal IEnumerable<TreeListNode> All() => fList.SelectMany(n => new[] { n }.Concat(n.Nodes.All()));
         internal IEnumerable<TreeListNode> Shown() => fList.SelectMany(n => n.Expanded ? new[] { n }.Concat(n.Nodes.Shown()) : new[] { n });
