@@ -92,7 +92,30 @@ namespace Tests.Controller
         [Fact]
         public void KeyPressedOnTheMainWindowMovesX()
         {
-            // Settings > Inputs > Keypad: NumPad6 on "Move X plus", Use ticked, OK.
+            BindNumPad6ToXPlus();
+            int aX = Connector.GlobPosition.X;
+            PressKey(Keys.NumPad6, true);
+            Assert.True(WaitFor(() => { Connector.RefreshData(); return Connector.GlobPosition.X > aX; }));
+            // Let go in the single steps: X comes to rest.
+            PressKey(Keys.NumPad6, false);
+            AssertXComesToRest();
+        }
+
+        [Fact]
+        public void AShortKeyPressStopsTheRunningMoveOnRelease()
+        {
+            BindNumPad6ToXPlus();
+            // Held past the single steps (the emulator runs the move), let go 300 ms later.
+            PressKey(Keys.NumPad6, true);
+            Assert.True(WaitFor(() => { Connector.RefreshData(); return Connector.IsRun(); }));
+            WaitFor(() => false, 300);
+            PressKey(Keys.NumPad6, false);
+            AssertXComesToRest();
+        }
+
+        /// <summary>Settings > Inputs > Keypad: NumPad6 on "Move X plus", Use ticked, OK; the user clicks into the main window.</summary>
+        private void BindNumPad6ToXPlus()
+        {
             OnShown<DlgKeyExt>(f =>
             {
                 Field<CheckEdit>(f, "checkBoxON").Checked = true;
@@ -101,15 +124,13 @@ namespace Tests.Controller
                 Press(f, "buttonOK");
             });
             new Keypad(myApp).Show();
-            // The user clicks into the main window: the closed dialog's focus is not left to chance.
+            // The closed dialog's focus is not left to chance.
             myApp.Focus();
             Assert.True(WaitFor(() => myApp.ContainsFocus));
+        }
 
-            int aX = Connector.GlobPosition.X;
-            PressKey(Keys.NumPad6, true);
-            Assert.True(WaitFor(() => { Connector.RefreshData(); return Connector.GlobPosition.X > aX; }));
-            // Let go: X comes to rest.
-            PressKey(Keys.NumPad6, false);
+        private void AssertXComesToRest()
+        {
             int aLast = int.MinValue;
             System.Diagnostics.Stopwatch aRest = System.Diagnostics.Stopwatch.StartNew();
             Assert.True(WaitFor(() =>

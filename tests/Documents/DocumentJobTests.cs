@@ -12,6 +12,7 @@ using De.Selmerex.NorraRia.Entries;
 using De.Selmerex.NorraRia.Settings;
 using De.Selmerex.Utility.CNC;
 using DevExpress.XtraEditors;
+using DevExpress.XtraBars;
 using Xunit;
 using Tests.Support;
 
@@ -23,9 +24,6 @@ namespace Tests.Documents
     /// </summary>
     public class DocumentJobTests : MainWindowOnEmulator
     {
-        private const string C_Rectangle = "  0\nSECTION\n  2\nHEADER\n  0\nENDSEC\n  0\nSECTION\n  2\nENTITIES\n  0\nLWPOLYLINE\n  8\n0\n 90\n4\n 70\n1\n"
-            + " 10\n0.0\n 20\n0.0\n 10\n100.0\n 20\n0.0\n 10\n100.0\n 20\n60.0\n 10\n0.0\n 20\n60.0\n  0\nENDSEC\n  0\nEOF\n";
-
         private readonly string myDirectory = Path.Combine(Path.GetTempPath(), "jobs" + Guid.NewGuid().ToString("N"));
 
         public DocumentJobTests() : base("DocumentJobTests", s => s.FileType.DXFProperties.ShowDxfLayerDlg = false)
@@ -50,7 +48,7 @@ namespace Tests.Documents
         public void NestedCopyOfTheDrawingOpenedAtTheStartKeepsItsSize()
         {
             // A 100 x 60 rectangle saved as GRF8 (unit 1) by the program's own writer.
-            Assert.True(myApp.OpenFile(Write("rect.dxf", C_Rectangle)));
+            Assert.True(myApp.OpenFile(Write("rect.dxf", C_Rectangle100x60)));
             Grf5Data aData = (Grf5Data)typeof(NorraRiaDoc).GetMethod("Set", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(myApp.Document, null);
             string aFile = Path.Combine(myDirectory, "rect.grf8");
             Assert.True(new FileWriter().Save(myApp, aFile, "save", aData));
@@ -67,18 +65,30 @@ namespace Tests.Documents
                 aApp.Show();
                 Assert.Equal(aFile, aApp.Document.FullPath);
                 // Drawing panel > Nesting, Add (the open drawing) with one copy, Start.
-                UserControlDrawingNav aNav = Field<UserControlDrawingNav>(aApp, "myUserControlDrawingNav");
-                typeof(UserControlDrawingNav).GetMethod("SendEvent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(aNav, new object[] { UserControlDrawingNav.Function.Nesting });
-                NestingControl aNesting = Field<NestingControl>(aApp, "myNestingControl");
-                Field<SimpleButton>(aNesting, "simpleButtonAdd").PerformClick();
-                Field<DevExpress.XtraTreeList.TreeList>(aNesting, "treeListNestingList").Nodes[0].SetValue("Number", 1m);
-                Field<SimpleButton>(aNesting, "simpleButtonStart").PerformClick();
-                Assert.True(WaitFor(() => !Field<System.Threading.Thread>(aNesting.NestingCreator, "myThread").IsAlive));
+                Nest(aApp, aList => aList.Nodes[0].SetValue("Number", 1m));
 
                 PolygonList aVectors = aApp.Document.CncEditor.GetVectors();
                 Assert.Equal(100f, aVectors.List.Max(b => Polygon.GetX(b)) - aVectors.List.Min(b => Polygon.GetX(b)), 2);
                 Assert.Equal(60f, aVectors.List.Max(b => Polygon.GetY(b)) - aVectors.List.Min(b => Polygon.GetY(b)), 2);
             }
+        }
+
+        /// <summary>File > Save follows the nested result, also when the run ends between two ticks of the status timer (stopped here).</summary>
+        [Fact]
+        public void SaveFollowsTheNestedResult()
+        {
+            Assert.True(myApp.OpenFile(Write("save.dxf", C_Rectangle100x60)));
+            myApp.TimerStatusTickEnable(false);
+            BarButtonItem aSave = Field<BarButtonItem>(myApp, "barButtonItemTFormSave");
+
+            // The 100 x 60 part with a 3 mm distance is not placed on the 100 x 70 blank: nothing to save.
+            Nest(myApp, aList => aList.Nodes[0].SetValue("Offset", 3m));
+            Assert.True(WaitFor(() => !aSave.Enabled, 3000));
+            myApp.Document.CncEditor.Edit.Undo.Back();
+            // Without a distance it is placed.
+            Nest(myApp, aList => aList.Nodes[0].SetValue("Offset", 0m));
+            Assert.True(WaitFor(() => aSave.Enabled, 3000));
+            Assert.True(Field<BarButtonItem>(myApp, "barButtonItemTFormSaveAs").Enabled);
         }
 
         [Fact]

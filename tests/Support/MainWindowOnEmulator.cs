@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using De.Selmerex.NorraRia;
+using De.Selmerex.NorraRia.Dialog.Edit;
 using De.Selmerex.NorraRia.Entries;
 using De.Selmerex.NorraRia.Settings;
 using De.Selmerex.SMC5D.Basics;
@@ -47,6 +48,22 @@ namespace Tests.Support
         }
 
         protected Connector Connector => myApp.Document.Connector;
+
+        /// <summary>A DXF drawing of a 100 x 60 rectangle.</summary>
+        public const string C_Rectangle100x60 = "  0\nSECTION\n  2\nHEADER\n  0\nENDSEC\n  0\nSECTION\n  2\nENTITIES\n  0\nLWPOLYLINE\n  8\n0\n 90\n4\n 70\n1\n"
+            + " 10\n0.0\n 20\n0.0\n 10\n100.0\n 20\n0.0\n 10\n100.0\n 20\n60.0\n 10\n0.0\n 20\n60.0\n  0\nENDSEC\n  0\nEOF\n";
+
+        /// <summary>Drawing panel > Nesting of aApp, Add (the open drawing), aSet on its list, Start; waits for the run's end.</summary>
+        public static void Nest(NorraRiaApp aApp, Action<DevExpress.XtraTreeList.TreeList> aSet)
+        {
+            UserControlDrawingNav aNav = Field<UserControlDrawingNav>(aApp, "myUserControlDrawingNav");
+            typeof(UserControlDrawingNav).GetMethod("SendEvent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(aNav, new object[] { UserControlDrawingNav.Function.Nesting });
+            NestingControl aNesting = Field<NestingControl>(aApp, "myNestingControl");
+            Field<DevExpress.XtraEditors.SimpleButton>(aNesting, "simpleButtonAdd").PerformClick();
+            aSet(Field<DevExpress.XtraTreeList.TreeList>(aNesting, "treeListNestingList"));
+            Field<DevExpress.XtraEditors.SimpleButton>(aNesting, "simpleButtonStart").PerformClick();
+            Assert.True(WaitFor(() => !Field<Thread>(aNesting.NestingCreator, "myThread").IsAlive));
+        }
 
         /// <summary>Lets the message loop run until aCondition holds; false after aMillisec.</summary>
         public static bool WaitFor(Func<bool> aCondition, int aMillisec = 15000)

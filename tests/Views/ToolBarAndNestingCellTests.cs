@@ -31,24 +31,18 @@ namespace Tests.Views
         public void ZeroTypedIntoTheNumberCellIsNotKeptAndStartNests()
         {
             string aFile = Path.Combine(Path.GetTempPath(), "nest" + Guid.NewGuid().ToString("N") + ".dxf");
-            File.WriteAllText(aFile, "  0\nSECTION\n  2\nHEADER\n  0\nENDSEC\n  0\nSECTION\n  2\nENTITIES\n  0\nLWPOLYLINE\n  8\n0\n 90\n4\n 70\n1\n 10\n0.0\n 20\n0.0\n 10\n100.0\n 20\n0.0\n"
-                + " 10\n100.0\n 20\n60.0\n 10\n0.0\n 20\n60.0\n  0\nENDSEC\n  0\nEOF\n");
+            File.WriteAllText(aFile, C_Rectangle100x60);
             Assert.True(myApp.OpenFile(aFile));
             // Drawing list > Extras > Nesting, Add (the open drawing), 0 typed into its Number cell, Start.
-            UserControlDrawingNav aNav = Field<UserControlDrawingNav>(myApp, "myUserControlDrawingNav");
-            typeof(UserControlDrawingNav).GetMethod("SendEvent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(aNav, new object[] { UserControlDrawingNav.Function.Nesting });
-            NestingControl aNesting = Field<NestingControl>(myApp, "myNestingControl");
-            Field<SimpleButton>(aNesting, "simpleButtonAdd").PerformClick();
-            TreeList aList = Field<TreeList>(aNesting, "treeListNestingList");
-            DataGridView aGrid = Field<DataGridView>(aList, "Grid");
-            aGrid.CurrentCell = aGrid.Rows[0].Cells["treeListColumnNumber"];
-            Assert.True(aGrid.BeginEdit(true));
-            aGrid.EditingControl.Text = "0";
-            Assert.True(aGrid.EndEdit());
-            Assert.Equal(1m, aList.Nodes[0].GetValue("Number"));
-
-            Field<SimpleButton>(aNesting, "simpleButtonStart").PerformClick();
-            Assert.True(WaitFor(() => !Field<System.Threading.Thread>(aNesting.NestingCreator, "myThread").IsAlive));
+            Nest(myApp, aList =>
+            {
+                DataGridView aGrid = Field<DataGridView>(aList, "Grid");
+                aGrid.CurrentCell = aGrid.Rows[0].Cells["treeListColumnNumber"];
+                Assert.True(aGrid.BeginEdit(true));
+                aGrid.EditingControl.Text = "0";
+                Assert.True(aGrid.EndEdit());
+                Assert.Equal(1m, aList.Nodes[0].GetValue("Number"));
+            });
             PolygonList aVectors = myApp.Document.CncEditor.GetVectors();
             Assert.Equal(100f, aVectors.List.Max(b => Polygon.GetX(b)) - aVectors.List.Min(b => Polygon.GetX(b)), 2);
             File.Delete(aFile);

@@ -588,7 +588,6 @@ namespace DevExpress.XtraEditors
             : (AllowHtmlString ? DrawHtml(null, new Rectangle(Point.Empty, proposedSize), Color.Empty, proposedSize.Width > 0 && Wraps)
             : proposedSize.Width > 0 && Wraps ? TextRenderer.MeasureText(Text, Font, new Size(proposedSize.Width, 0), TextFormatFlags.WordBreak) : TextRenderer.MeasureText(Text, Font)) + new Size(4, 2);
         bool Wraps => Appearance.TextOptions.WordWrap == WordWrap.Wrap || AutoSizeMode == LabelAutoSizeMode.Vertical;
-        static int LineHeight(Font font) => TextRenderer.MeasureText("Ag", font, Size.Empty, TextFormatFlags.NoPadding).Height;
         Size DrawHtml(Graphics g, Rectangle r, Color color, bool wrap) => HtmlText.Draw(g, Text, Appearance.Options.UseFont ? Appearance.Font : Font, r, color, wrap);
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -601,7 +600,7 @@ namespace DevExpress.XtraEditors
             var color = Enabled ? (Appearance.Options.UseForeColor ? Appearance.ForeColor : ForeColor) : SystemColors.GrayText;
             var font = Appearance.Options.UseFont ? Appearance.Font : Font;
             // Centred as one block; a block taller than the label starts with its first line where one line would stand.
-            if (AllowHtmlString) { r.Y += (int)Math.Floor(Math.Max(r.Height - DrawHtml(null, r, color, Wraps).Height, Math.Min(0, r.Height - LineHeight(font))) / 2.0); DrawHtml(e.Graphics, r, color, Wraps); }
+            if (AllowHtmlString) { r.Y += (int)Math.Floor(Math.Max(r.Height - DrawHtml(null, r, color, Wraps).Height, Math.Min(0, r.Height - HtmlText.LineHeight(font))) / 2.0); DrawHtml(e.Graphics, r, color, Wraps); }
             else TextRenderer.DrawText(e.Graphics, Text, font, r, color, flags);
             base.OnPaint(e);
         }
@@ -614,7 +613,7 @@ namespace DevExpress.XtraEditors
         internal static Size Draw(Graphics g, string text, Font font, Rectangle r, Color color, bool wrap)
         {
             using var bold = new Font(font, FontStyle.Bold);
-            int x = 0, y = 0, width = 0, line = TextRenderer.MeasureText("Ag", font, Size.Empty, TextFormatFlags.NoPadding).Height;
+            int x = 0, y = 0, width = 0, line = LineHeight(font);
             bool isBold = false;
             var colors = new Stack<Color>();
             foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(text ?? "", @"<(/?)(\w+)=?([^>]*)>|\r?\n|[ \t]+|[^<\s]+|<"))
@@ -633,6 +632,8 @@ namespace DevExpress.XtraEditors
             }
             return new Size(width, y + line);
         }
+
+        internal static int LineHeight(Font font) => TextRenderer.MeasureText("Ag", font, Size.Empty, TextFormatFlags.NoPadding).Height;
 
         /// <summary>Draws a list item's HTML text in its bounds, centred vertically.</summary>
         internal static void DrawItem(DrawItemEventArgs e, string text)
